@@ -1,0 +1,15 @@
+using RENSATO.Entities.Faturamento.Entities;
+using System;
+
+namespace RENSATO.Entities.Base.Entities
+{
+    /// <summary>
+    /// Pairs an electronic invoice with the body text of the e-mail that sends it.
+    /// </summary>
+    public class Email
+    {
+        public NotaFiscalEletronica NotaFiscalEletronica { get; set; }
+
+        public String MensagemEmail { get; set; }
+    }
+}

@@ -1,0 +1,74 @@
+using RENSATO.Entities.Validation;
+using RENSATO.Entities.Validation.Interface;
+using System;
+using System.Collections.Generic;
+
+namespace RENSATO.Entities.Base.Entities
+{
+    /// <summary>
+    /// Cost group under a GrupoCustoPai, with display flags and an Ordem for sorting.
+    /// </summary>
+    public class GrupoCusto : IValidate
+    {
+        #region [ PROPRIEDADES ]
+
+        public int IdGrupoCusto { get; set; }
+
+        public string Descricao { get; set; }
+
+        /// <summary>
+        /// S ou N
+        /// </summary>
+        public string MostraDRE { get; set; }
+
+        /// <summary>
+        /// S ou N
+        /// </summary>
+        public string MostraCPagar { get; set; }
+
+        public int Ordem { get; set; }
+
+        /// <summary>
+        /// C - Custo / L - Lucro
+        /// </summary>
+        public string Tipo { get; set; }
+
+        /// <summary>
+        /// O - OK / I - Inativo / F - Excluído
+        /// </summary>
+        public string Status { get; set; }
+
+        #endregion
+
+        #region [ OBJETOS VINCULADOS ]
+
+        public virtual GrupoCustoPai GrupoCustoPai { get; set; }
+
+        /// <summary>
+        /// Flows booked against this cost group.
+        /// </summary>
+        public virtual ICollection<Fluxo> Fluxo { get; set; } 
+
+        #endregion
+
+
+        public GrupoCusto()
+        {
+            Errors = new ErrorsDictionary();
+        }
+
+        public IErrorsDictionary Errors { get; set; }
+
+        /// <summary>
+        /// Always returns true for now, since no rule adds an error.
+        /// </summary>
+        public Boolean IsValid()
+        {
+            Errors = new ErrorsDictionary();
+
+            //Inválido
+            if (Errors.HasErrors()) return false;
+            return true;
+        }
+    }
+}

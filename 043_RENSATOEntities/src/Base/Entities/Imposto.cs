@@ -1,0 +1,30 @@
+namespace RENSATO.Entities.Base.Entities
+{
+    //!-TABELA - impnanota
+    public class Imposto
+    {
+        public decimal VlBruto { get; set; }
+        public decimal VlBase { get; set; }
+
+        public decimal VlIRRF { get; set; }
+        public decimal VlCSLL { get; set; }
+        public decimal VlBaseCOFINS { get; set; }
+        public decimal VlCOFINS { get; set; }
+        public decimal VlPIS { get; set; }
+        public decimal VlISSQN { get; set; }
+        public decimal PercISSQN { get; set; }
+        public decimal VlOutros { get; set; }
+
+        public decimal VlLiquido
+        {
+            // Net value is the gross minus every withheld tax and VlOutros; VlBase and
+            // VlBaseCOFINS take no part. Gross 1000 with IRRF 15 and ISSQN 50 gives 935.
+            get { return this.VlBruto - this.VlIRRF - this.VlCSLL - this.VlCOFINS - this.VlPIS - this.VlISSQN - this.VlOutros; }
+        }
+
+        /// <summary>
+        /// Kept as text and not read by VlLiquido, so ISSQN is subtracted whatever this holds.
+        /// </summary>
+        public string RetemISSQN { get; set; }
+    }
+}

@@ -1,0 +1,87 @@
+using RENSATO.Entities.Base.Enums;
+using RENSATO.Entities.Validation;
+using RENSATO.Entities.Validation.Interface;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+
+namespace RENSATO.Entities.Base.Entities
+{
+    public class NotaFiscal : IValidate
+    {
+        public int IdNFiscal { get; set; }
+        public DateTime? DataRegistro { get; set; }
+        public DateTime? DataEmissao { get; set; }
+        public int Numero { get; set; }
+        public string Cidade { get; set; }
+        public string UF { get; set; }
+        public string Nome { get; set; }
+        public string CNPJ_CPF { get; set; }
+        public string IE { get; set; }
+        public string StDistribuido { get; set; }
+        public string Situacao { get; set; }
+        public string UtilizaNFSE { get; set; }
+        public string Email { get; set; }
+        public string CidadeIBGE { get; set; }
+        public string UFIBGE { get; set; }
+
+        public Endereco Endereco { get; set; }
+        public Imposto Imposto { get; set; }
+
+        public virtual Clinica Clinica { get; set; }
+        public virtual Portador Portador { get; set; }
+
+        public virtual ICollection<Lote> Lote { get; set; }
+        public virtual ICollection<Fluxo> Fluxo { get; set; }
+
+        public virtual IList<NotaFiscalItem> NotaFiscalItem { get; set; }
+        
+        /// <summary>
+        /// Every reference and the item list start non-null, so the null checks in IsValid only
+        /// fail if a caller sets them to null afterwards.
+        /// </summary>
+        public NotaFiscal()
+        {
+            Errors = new ErrorsDictionary();
+            Endereco = new Endereco();
+            Imposto = new Imposto();
+            Clinica = new Clinica();
+            Portador = new Portador();
+            NotaFiscalItem = new List<NotaFiscalItem>();
+
+        }
+
+        public IErrorsDictionary Errors { get; set; }
+
+        public bool IsValid()
+        {
+            // Errors is replaced on each call, so messages from an earlier run never carry over.
+            Errors = new ErrorsDictionary();
+
+            // Only presence is checked here. An empty Clinica or Portador object still passes.
+            if (Clinica == null)
+                Errors.Add("Clinica", "A clinica deve ser informada.");
+
+            if (Portador == null)
+                Errors.Add("Portador", "O portador deve ser informado.");
+
+            // Whitespace-only text counts as missing, so "   " fails just like null or "".
+            if (string.IsNullOrWhiteSpace(Nome))
+                Errors.Add("Nome", "O campo Nome deve ser informado.");
+
+            if (string.IsNullOrWhiteSpace(Situacao))
+                Errors.Add("Situacao", "O campo Situacao deve ser informado.");
+
+            if (string.IsNullOrWhiteSpace(StDistribuido))
+                Errors.Add("StDistribuido", "O campo StDistribuido deve ser informado.");
+
+            // All checks run before returning, so a caller sees every missing field at once rather
+            // than only the first.
+            if (Errors.HasErrors())
+                return false;
+            else
+                return true;
+        }
+
+    }
+}

@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using RENSATO.Entities.Validation;
+using RENSATO.Entities.Validation.Interface;
+using ValidationText = RENSATO.Entities.Validation.Resources.Erros;
+
+namespace RENSATO.Entities.Base.Entities
+{
+    /// <summary>
+    /// Only Errors is set by the constructor; Endereco, the virtual references and the collections
+    /// all start null until assigned or loaded.
+    /// </summary>
+    public class Paciente : IValidate
+    {
+        public int IdPaciente { get; set; }
+        public string Nome { get; set; }
+        public string Pesquisa { get; set; }
+        /// <summary>
+        /// Nascimento is nullable, while DataRegistro and DataAtualizado are not and hold
+        /// DateTime.MinValue when unset.
+        /// </summary>
+        public DateTime? Nascimento { get; set; }
+        public string CPF { get; set; }
+        public string Sexo { get; set; }
+        public Endereco Endereco { get; set; }
+        public string Fone { get; set; }
+        public string FoneAux { get; set; }
+        public string Responsavel { get; set; }
+        public string FoneR { get; set; }
+        public string NomeMae { get; set; }
+        public string DocumentoValor { get; set; }
+        public string Profissao { get; set; }
+        public string EMail { get; set; }
+        public DateTime DataRegistro { get; set; }
+        public DateTime DataAtualizado { get; set; }
+        public string RecebeMalaDireta { get; set; }
+        public string Observacao { get; set; }
+        public string Situacao { get; set; }
+        public string Status { get; set; }
+        public int? CodIntegracao { get; set; }
+        public decimal? Peso { get; set; }
+        public int? Altura { get; set; }
+        /// <summary>
+        /// Idade is stored beside Nascimento with its own IdadeUnidade, so the two can disagree;
+        /// nothing here derives one from the other.
+        /// </summary>
+        public int? Idade { get; set; }
+        public string IdadeUnidade { get; set; }
+        public int? TMPCodIntegracao { get; set; }
+        public int? IdProfissional { get; set; }
+
+        public virtual Documento Documento { get; set; }
+        public virtual EstadoCivil EstadoCivil { get; set; }
+        public virtual Cidade Cidade { get; set; }
+
+
+        public virtual ICollection<Fluxo> Fluxo { get; set; }
+        public virtual ICollection<Autorizacao> Autorizacao { get; set; }
+
+        public Paciente()
+        {
+            this.Errors = new ErrorsDictionary();
+            
+        }
+        #region IValidate Members
+        private IErrorsDictionary errors;
+        public IErrorsDictionary Errors
+        {
+            get { return errors; }
+            set { errors = value; }
+        }
+
+        /// <summary>
+        /// Always returns true, so an empty Nome or CPF passes; Errors is replaced with an empty
+        /// dictionary on each call.
+        /// </summary>
+        public bool IsValid()
+        {
+            this.Errors = new ErrorsDictionary();
+            return true;
+        }
+        #endregion
+    }
+}

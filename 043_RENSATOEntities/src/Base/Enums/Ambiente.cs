@@ -1,0 +1,14 @@
+using RENSATO.Entities.Core;
+
+namespace RENSATO.Entities.Base.Enums
+{
+    /// <summary>
+    /// Numbering starts at 1, so default(Ambiente), which is 0, matches no member.
+    /// </summary>
+    public enum Ambiente
+    {
+        Homologacao = 1,
+        Producao = 2,
+        Testes = 3
+    }
+}

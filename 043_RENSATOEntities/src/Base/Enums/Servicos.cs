@@ -1,0 +1,12 @@
+using RENSATO.Entities.Core;
+
+namespace RENSATO.Entities.Base.Enums
+{
+    /// <summary>
+    /// Starts at 1, so 0 is not a valid service.
+    /// </summary>
+    public enum Servicos
+    {
+         Abrasf = 1
+    }
+}

@@ -1,0 +1,14 @@
+using RENSATO.Entities.Base.Entities;
+
+namespace RENSATO.Entities.Base.Interfaces
+{
+    /// <summary>
+    /// Common identification fields for a Portador-linked record.
+    /// </summary>
+    public interface IIdentificacao
+    {
+        int IdPortador { get; set; }
+        string RazaoNome { get; set; }
+        string FantasiaApelido { get; set; }
+    }
+}

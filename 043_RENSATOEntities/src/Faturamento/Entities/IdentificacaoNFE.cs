@@ -1,0 +1,35 @@
+using System.ComponentModel.DataAnnotations;
+using RENSATO.Entities.Validation.Interface;
+using Newtonsoft.Json;
+
+namespace RENSATO.Entities.Faturamento.Entities
+{
+    public class IdentificacaoNFE : IValidate
+    {
+        public int IdIdentificacaoNFE { get; set; }
+        /// <summary>
+        /// Numero is a string while Serie is an int, so a zero Serie means unset.
+        /// </summary>
+        public string Numero { get; set; }
+        public int Serie { get; set; }
+        public string Tipo { get; set; }
+
+        #region Structural 
+        public IdentificacaoNFE()
+        {
+            Errors = new Validation.ErrorsDictionary();
+        }
+
+        public IErrorsDictionary Errors { get; set; }
+
+        /// <summary>
+        /// Always true; any earlier errors are dropped by the fresh dictionary.
+        /// </summary>
+        public bool IsValid()
+        {
+            Errors = new Validation.ErrorsDictionary();
+            return true;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using RENSATO.Entities.Base.Interfaces;
+using RENSATO.Entities.Financeiro.Entities;
+
+namespace RENSATO.Entities.Financeiro.DTO
+{
+    /// <summary>
+    /// Plain holder with no validation; Convenio and Lotes start null, so callers must assign them
+    /// before use.
+    /// </summary>
+    public class ConvenioFinanceiro
+    {
+        public decimal ValorReceber { get; set; }
+        public IIdentificacao Convenio { get; set; }
+        public ICollection<LoteFinanceiro> Lotes { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace IpThumbs
+{
+	public partial class ThumbPanel
+	{
+	}
+}
