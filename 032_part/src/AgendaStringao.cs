@@ -395,9 +395,9 @@ public class AgendaStringao
     {
         DataRow[] iDRs;
         if (pIdPortador != null)
-            iDRs = cDTStringao.Select("IdPortador = " + pIdPortador.Value + " AND Data >= '" + pDataHoraInicial.Date + "'");
+            iDRs = cDTStringao.Select("IdPortador = " + pIdPortador.Value + " AND Data <= '" + pDataHoraInicial.Date + "'");
         else
-            iDRs = cDTStringao.Select("Data >= '" + pDataHoraInicial.Date + "'");
+            iDRs = cDTStringao.Select("Data <= '" + pDataHoraInicial.Date + "'");
 
         string iStringao;
         int iIdPortadorAtual = -1;

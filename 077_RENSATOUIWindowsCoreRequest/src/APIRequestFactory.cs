@@ -1,7 +1,7 @@
 using RENSATO.Core.Insights;
 using RENSATO.Core.JSON;
 using RENSATO.Core.Util;
-using RENSATO.Infra.Estacao.Registro;
+using static RENSATO.Infra.Estacao.Registro;
 using System;
 using System.Configuration;
 using System.Diagnostics;

@@ -19,7 +19,7 @@ using ValreNia.My;
 
 namespace ValreNia.Sistema
 {
-    public class Sistema
+    public class Sistema : SistemaBase
     {
         private Usuario cUsuario;
         Parametros cParametros;
@@ -283,7 +283,7 @@ namespace ValreNia.Sistema
                         lUrlServidor = lUrlServidor + "/";
                     }
                     string lUrlOriginal = lSercvice.Url.Replace("https://", "");
-                    lUrlOriginal = lSercvice.Url.Replace("http://", "");
+                    lUrlOriginal = lUrlOriginal.Replace("http://", "");
                     int lPosPrimeiraBarra = lUrlOriginal.IndexOf("/");
                     lSercvice.Url = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(lProtocolo, lUrlServidor), lUrlOriginal.Substring(lPosPrimeiraBarra + 1)));
                 }
@@ -507,8 +507,10 @@ namespace ValreNia.Sistema
                             {
                                 lPasso = "lAssemb.GetType";
                                 // The lookup ignores case and throws when the type is missing, so
-                                // a misspelled class name fails here rather than returning null.
-                                var lTipoFormulario = lAssemb.GetType(lNomeClasse, true, true);
+                                // a misspelled class name fails here rather than returning null. A
+                                // two-part name whose class has no global type is read as the full
+                                // name ("wcFenmetroGrupoPreco.frmGrupoCustoExames").
+                                var lTipoFormulario = lAssemb.GetType(lNomeClasse, false, true) ?? lAssemb.GetType(pComponente, true, true);
 
                                 lPasso = string.Format("Activator.CreateInstance('{0}', True, BindingFlags.CreateInstance, Nothing, New Object() {{Me, pParametrosEnviar}}, Nothing, Nothing)", lNomeClasse);
                                 // The plug-in class must have a constructor that accepts (Sistema,
@@ -912,6 +914,13 @@ namespace ValreNia.Sistema
         public DialogResult ShowFormDialogCS(string pForm, Parametros pParametrosEnviar, ref Parametros pParametrosRetorno)
         {
             return ShowFormDialogCS(pForm, pParametrosEnviar, ref pParametrosRetorno, FormWindowState.Normal, false);
+        }
+
+        // The out form callers use; C# does not overload on ref/out alone, hence the window state.
+        public DialogResult ShowFormDialogCS(string pForm, Parametros pParametrosEnviar, out Parametros pParametrosRetorno, FormWindowState pWindowState = FormWindowState.Normal)
+        {
+            pParametrosRetorno = null;
+            return ShowFormDialogCS(pForm, pParametrosEnviar, ref pParametrosRetorno, pWindowState, false);
         }
 
         /// <summary>

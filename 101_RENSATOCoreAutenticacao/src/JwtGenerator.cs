@@ -54,8 +54,7 @@ namespace RENSATO.Core.Autenticacao
         }
 
         /// <summary>
-        /// The key bytes come from UTF-8 here, but the validator uses ASCII. For a secret that is
-        /// all ASCII the bytes are the same; for any other character the two keys differ.
+        /// The key bytes come from UTF-8, as in the validator.
         /// </summary>
         private static SymmetricSecurityKey ObterChaveSimetrica(string segredo)
         {

@@ -23,7 +23,7 @@ namespace RENSATO.Core.Autenticacao
                     ValidateAudience = true,
                     ValidIssuer = issuer,
                     ValidAudience = audience,
-                    IssuerSigningKey = new SymmetricSecurityKey(Encoding.ASCII.GetBytes(secret)),
+                    IssuerSigningKey = new SymmetricSecurityKey(Encoding.UTF8.GetBytes(secret)),
                     ClockSkew = new TimeSpan(0, 0, 10)
                 }, out var tokenDesincriptografado);
             }

@@ -1,9 +1,9 @@
-using RENSATO.Entities.Base.Entities;
-using RENSATO.Entities.Base.Interfaces;
+using RENSATO.Entities.Gemed.Base.Entities;
+using RENSATO.Entities.Gemed.Base.Interfaces;
 using Newtonsoft.Json.Converters;
 using System;
 
-namespace RENSATO.Entities.Base.Converter
+namespace RENSATO.Entities.Gemed.Base.Converter
 {
     /// <summary>
     /// Lets Json.NET deserialize members typed as IIdentificacao by building a concrete Portador

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using RENSATO.Entities.Validation;
 using RENSATO.Entities.Validation.Interface;
 
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     /// <summary>
     /// Insurance authorization for a patient, tied to a payer plan (Convenio) and, once billed, to

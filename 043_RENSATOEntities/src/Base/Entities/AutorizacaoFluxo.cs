@@ -3,7 +3,7 @@ using RENSATO.Entities.Validation.Interface;
 using System;
 using System.Collections.Generic;
 
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     /// <summary>
     /// Link between an Autorizacao and a Fluxo, carrying the value and any disallowed-claim records

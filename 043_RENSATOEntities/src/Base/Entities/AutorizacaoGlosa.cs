@@ -2,7 +2,7 @@ using RENSATO.Entities.Validation;
 using RENSATO.Entities.Validation.Interface;
 using System;
 
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     public class AutorizacaoGlosa : IValidate
     {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using RENSATO.Entities.Validation;
 using RENSATO.Entities.Validation.Interface;
 
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     /// <summary>
     /// Bank entity. Its key IdBanco is a string, unlike the int keys of the other entities here.

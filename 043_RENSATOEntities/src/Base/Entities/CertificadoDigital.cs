@@ -1,4 +1,4 @@
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     /// <summary>
     /// Holds the parts of an XML digital signature as plain strings.

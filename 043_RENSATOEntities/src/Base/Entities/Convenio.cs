@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using RENSATO.Entities.Validation.Interface;
 
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     public class Convenio : IValidate
     {

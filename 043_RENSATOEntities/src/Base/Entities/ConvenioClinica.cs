@@ -2,7 +2,7 @@ using RENSATO.Entities.Validation;
 using RENSATO.Entities.Validation.Interface;
 using System;
 
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     /// <summary>
     /// Settings for one insurer at one clinic: payment term, registrations, tax retention flags and

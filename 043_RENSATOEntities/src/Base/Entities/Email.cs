@@ -1,7 +1,7 @@
-using RENSATO.Entities.Faturamento.Entities;
+using RENSATO.Entities.Gemed.Faturamento.Entities;
 using System;
 
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     /// <summary>
     /// Pairs an electronic invoice with the body text of the e-mail that sends it.

@@ -1,8 +1,7 @@
 using RENSATO.Entities.Validation;
 using RENSATO.Entities.Validation.Interface;
-using ValidationText = RENSATO.Entities.Validation.Resources.Erros;
 
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     /// <summary>
     /// Address fields are all strings, Cep and Numero included, so leading zeros and non-numeric

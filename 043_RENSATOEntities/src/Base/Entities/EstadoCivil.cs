@@ -2,7 +2,7 @@ using RENSATO.Entities.Validation;
 using RENSATO.Entities.Validation.Interface;
 using System.Collections.Generic;
 
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     //!-TABELA - estcivil
     public class EstadoCivil : IValidate

@@ -3,7 +3,7 @@ using RENSATO.Entities.Validation.Interface;
 using Newtonsoft.Json;
 using System;
 
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     //!-TABELA - fluxo
     public class Fluxo : IValidate

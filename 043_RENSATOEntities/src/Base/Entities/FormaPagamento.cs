@@ -2,7 +2,7 @@ using RENSATO.Entities.Validation;
 using RENSATO.Entities.Validation.Interface;
 using System;
 
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     /// <summary>
     /// Payment method identified by a string key, optionally tied to a Portador.

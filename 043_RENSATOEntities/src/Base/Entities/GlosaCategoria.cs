@@ -3,7 +3,7 @@ using RENSATO.Entities.Validation.Interface;
 using System;
 using System.Collections.Generic;
 
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     /// <summary>
     /// Category used to classify disallowed-claim records, as seen from its AutorizacaoGlosa

@@ -3,7 +3,7 @@ using RENSATO.Entities.Validation.Interface;
 using System;
 using System.Collections.Generic;
 
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     /// <summary>
     /// Cost group under a GrupoCustoPai, with display flags and an Ordem for sorting.

@@ -3,7 +3,7 @@ using RENSATO.Entities.Validation.Interface;
 using System;
 using System.Collections.Generic;
 
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     /// <summary>
     /// Top-level cost group that owns the GrupoCusto entries beneath it.

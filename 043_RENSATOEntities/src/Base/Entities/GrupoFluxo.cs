@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using RENSATO.Entities.Validation;
 using RENSATO.Entities.Validation.Interface;
 
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     /// <summary>
     /// Cash-flow group that sorts entries as expense, income, bank or other, according to Tipo.

@@ -1,4 +1,4 @@
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     //!-TABELA - impnanota
     public class Imposto

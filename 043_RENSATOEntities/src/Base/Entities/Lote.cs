@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using RENSATO.Entities.Validation;
 using RENSATO.Entities.Validation.Interface;
 
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     /// <summary>
     /// Billing batch sent to a payer, grouping authorizations under a protocol and number. VlBruto

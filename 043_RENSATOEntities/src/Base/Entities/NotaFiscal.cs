@@ -1,11 +1,11 @@
-using RENSATO.Entities.Base.Enums;
+using RENSATO.Entities.Gemed.Base.Enums;
 using RENSATO.Entities.Validation;
 using RENSATO.Entities.Validation.Interface;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     public class NotaFiscal : IValidate
     {

@@ -2,9 +2,8 @@ using System;
 using System.Collections.Generic;
 using RENSATO.Entities.Validation;
 using RENSATO.Entities.Validation.Interface;
-using ValidationText = RENSATO.Entities.Validation.Resources.Erros;
 
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     /// <summary>
     /// Only Errors is set by the constructor; Endereco, the virtual references and the collections

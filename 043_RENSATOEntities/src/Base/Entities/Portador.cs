@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using RENSATO.Entities.Base.Interfaces;
+using RENSATO.Entities.Gemed.Base.Interfaces;
 using RENSATO.Entities.Validation;
 using RENSATO.Entities.Validation.Interface;
 
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     /// <summary>
     /// Payer entity with contact details, address and cash-flow links. A new instance already holds

@@ -1,7 +1,7 @@
 using RENSATO.Entities.Validation;
 using RENSATO.Entities.Validation.Interface;
 
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     //!-TABELA - referencia
     public class ReferenciaPath : IValidate

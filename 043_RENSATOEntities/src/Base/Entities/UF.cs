@@ -1,7 +1,7 @@
 using RENSATO.Entities.Validation.Interface;
 using Newtonsoft.Json;
 
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     /// <summary>
     /// Every field is a string and nothing is checked, so blank or null values pass.

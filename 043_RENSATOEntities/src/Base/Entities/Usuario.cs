@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 using System;
 using RENSATO.Entities.Validation.Interface;
 
-namespace RENSATO.Entities.Base.Entities
+namespace RENSATO.Entities.Gemed.Base.Entities
 {
     /// <summary>
     /// Senha and Hash are plain strings; nothing in this class sets, compares or transforms them.

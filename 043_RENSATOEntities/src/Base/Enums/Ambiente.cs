@@ -1,6 +1,6 @@
 using RENSATO.Entities.Core;
 
-namespace RENSATO.Entities.Base.Enums
+namespace RENSATO.Entities.Gemed.Base.Enums
 {
     /// <summary>
     /// Numbering starts at 1, so default(Ambiente), which is 0, matches no member.

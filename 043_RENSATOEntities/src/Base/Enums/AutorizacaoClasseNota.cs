@@ -1,6 +1,6 @@
 using RENSATO.Entities.Core;
 
-namespace RENSATO.Entities.Base.Enums
+namespace RENSATO.Entities.Gemed.Base.Enums
 {
     /// <summary>
     /// The stored code is the description text, not the numeric value. Classe02 is "02".

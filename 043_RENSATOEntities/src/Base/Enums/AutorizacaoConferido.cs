@@ -1,6 +1,6 @@
 using RENSATO.Entities.Core;
 
-namespace RENSATO.Entities.Base.Enums
+namespace RENSATO.Entities.Gemed.Base.Enums
 {
     /// <summary>
     /// Each member maps to a one-letter code. Sim is "S" and Nao is "N".

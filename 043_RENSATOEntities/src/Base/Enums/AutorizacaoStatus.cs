@@ -1,6 +1,6 @@
 using RENSATO.Entities.Core;
 
-namespace RENSATO.Entities.Base.Enums
+namespace RENSATO.Entities.Gemed.Base.Enums
 {
     /// <summary>
     /// Each code letter must stay unique within this enum for reverse lookup to be unambiguous.

@@ -1,6 +1,6 @@
 using RENSATO.Entities.Core;
 
-namespace RENSATO.Entities.Base.Enums
+namespace RENSATO.Entities.Gemed.Base.Enums
 {
    /// <summary>
    /// Letters do not follow the names, for example ChequeCaucao is "Q" and ConsultaConvenio is "O",

@@ -1,7 +1,7 @@
 using RENSATO.Entities.Core;
 using System.ComponentModel.DataAnnotations;
 
-namespace RENSATO.Entities.Base.Enums
+namespace RENSATO.Entities.Gemed.Base.Enums
 {
     /// <summary>
     /// The member name is the single-letter folder code. Order sets display order, not the numeric

@@ -1,6 +1,6 @@
-using RENSATO.Entities.Base.Entities;
+using RENSATO.Entities.Gemed.Base.Entities;
 
-namespace RENSATO.Entities.Base.Interfaces
+namespace RENSATO.Entities.Gemed.Base.Interfaces
 {
     /// <summary>
     /// Common identification fields for a Portador-linked record.

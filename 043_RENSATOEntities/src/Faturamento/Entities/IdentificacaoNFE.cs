@@ -2,7 +2,7 @@ using System.ComponentModel.DataAnnotations;
 using RENSATO.Entities.Validation.Interface;
 using Newtonsoft.Json;
 
-namespace RENSATO.Entities.Faturamento.Entities
+namespace RENSATO.Entities.Gemed.Faturamento.Entities
 {
     public class IdentificacaoNFE : IValidate
     {

@@ -1,7 +1,7 @@
 using RENSATO.Entities.Validation;
 using RENSATO.Entities.Validation.Interface;
 
-namespace RENSATO.Entities.Faturamento.Entities
+namespace RENSATO.Entities.Gemed.Faturamento.Entities
 {
     /// <summary>
     /// Numero, Serie and Tipo of the substitution record an invoice carries; always created empty

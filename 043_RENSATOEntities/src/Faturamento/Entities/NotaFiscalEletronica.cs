@@ -1,9 +1,9 @@
 using System;
-using RENSATO.Entities.Base.Entities;
+using RENSATO.Entities.Gemed.Base.Entities;
 using RENSATO.Entities.Validation;
 using RENSATO.Entities.Validation.Interface;
 
-namespace RENSATO.Entities.Faturamento.Entities
+namespace RENSATO.Entities.Gemed.Faturamento.Entities
 {
     public class NotaFiscalEletronica : IValidate
     {

@@ -1,8 +1,7 @@
 using RENSATO.Entities.Validation;
 using RENSATO.Entities.Validation.Interface;
-using ValidationText = RENSATO.Entities.Validation.Resources.Erros;
 
-namespace RENSATO.Entities.Faturamento.Entities
+namespace RENSATO.Entities.Gemed.Faturamento.Entities
 {
     /// <summary>
     /// Unlike its siblings, this class does not implement IValidate, though it has the same Errors

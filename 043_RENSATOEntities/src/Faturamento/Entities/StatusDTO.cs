@@ -1,7 +1,7 @@
 using RENSATO.Entities.Validation;
 using RENSATO.Entities.Validation.Interface;
 
-namespace RENSATO.Entities.Faturamento.Entities
+namespace RENSATO.Entities.Gemed.Faturamento.Entities
 {
     public class StatusDTO : IValidate
     {

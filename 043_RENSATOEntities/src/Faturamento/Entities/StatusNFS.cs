@@ -3,7 +3,7 @@ using RENSATO.Entities.Validation;
 using RENSATO.Entities.Validation.Interface;
 
 
-namespace RENSATO.Entities.Faturamento.Entities
+namespace RENSATO.Entities.Gemed.Faturamento.Entities
 {
     /// <summary>
     /// One status entry for an invoice, linked by IdNFSe; DataHora, DataHoraGravacao and

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
-using RENSATO.Entities.Base.Interfaces;
-using RENSATO.Entities.Financeiro.Entities;
+using RENSATO.Entities.Gemed.Base.Interfaces;
+using RENSATO.Entities.Gemed.Financeiro.Entities;
 
-namespace RENSATO.Entities.Financeiro.DTO
+namespace RENSATO.Entities.Gemed.Financeiro.DTO
 {
     /// <summary>
     /// Plain holder with no validation; Convenio and Lotes start null, so callers must assign them

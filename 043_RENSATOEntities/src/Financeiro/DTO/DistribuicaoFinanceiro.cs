@@ -1,9 +1,9 @@
-using RENSATO.Entities.Base.Entities;
-using RENSATO.Entities.Base.Enums;
-using RENSATO.Entities.Financeiro.Entities;
+using RENSATO.Entities.Gemed.Base.Entities;
+using RENSATO.Entities.Gemed.Base.Enums;
+using RENSATO.Entities.Gemed.Financeiro.Entities;
 using System.Collections.Generic;
 
-namespace RENSATO.Entities.Financeiro.DTO
+namespace RENSATO.Entities.Gemed.Financeiro.DTO
 {
     /// <summary>
     /// Pairs one Fluxo with its authorizations. The constructor does not create the list, so it

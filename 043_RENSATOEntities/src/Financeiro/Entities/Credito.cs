@@ -1,6 +1,6 @@
 using System;
 
-namespace RENSATO.Entities.Financeiro.Entities
+namespace RENSATO.Entities.Gemed.Financeiro.Entities
 {
     /// <summary>
     /// Amount credited to one authorization within a statement.

@@ -1,8 +1,8 @@
-using RENSATO.Entities.Base.Entities;
+using RENSATO.Entities.Gemed.Base.Entities;
 using System;
 using System.Collections.Generic;
 
-namespace RENSATO.Entities.Financeiro.Entities
+namespace RENSATO.Entities.Gemed.Financeiro.Entities
 {
     /// <summary>
     /// Insurer payment statement. Its credit and disallowance lists start empty, never null.

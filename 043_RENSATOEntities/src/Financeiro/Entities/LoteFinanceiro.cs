@@ -1,7 +1,7 @@
-using RENSATO.Entities.Base.Entities;
+using RENSATO.Entities.Gemed.Base.Entities;
 using System;
 
-namespace RENSATO.Entities.Financeiro.Entities
+namespace RENSATO.Entities.Gemed.Financeiro.Entities
 {
     /// <summary>
     /// Lote extended with batch-level received, disallowed and receivable totals.

@@ -1,0 +1,11 @@
+using System;
+
+namespace RENSATO.Core.Exceptions
+{
+	public class AdapterException : BaseException
+	{
+		public AdapterException(string message, Exception inner) : base(message, inner)
+		{
+		}
+	}
+}

@@ -1,0 +1,385 @@
+using System;
+using System.Collections;
+using System.Configuration;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using ValreNia.Sistema;
+
+namespace Inicio
+{
+    /// <summary>
+    /// Início do programa e hospedeiro dos plug-ins e das classes COM:
+    ///   Inicio.exe &lt;Assembly.Classe&gt; [nome=valor | Grupo/Item=valor ...]  abre a tela;
+    ///   Inicio.exe &lt;Namespace.Classe&gt; &lt;Metodo&gt; [arg ...]             chama o método e
+    ///   imprime o retorno e as propriedades do objeto.
+    /// </summary>
+    static class Programa
+    {
+        private static string cPathBin = Path.GetDirectoryName(typeof(Programa).Assembly.Location);
+
+        [STAThread]
+        static int Main(string[] args)
+        {
+            try
+            {
+                if (args.Length == 0)
+                {
+                    throw new Exception("Uso: Inicio.exe <Assembly.Classe> [nome=valor ...] | <Namespace.Classe> <Metodo> [arg ...]");
+                }
+
+                Sistema lSis = CriarSistema();
+                GravaRegistro(lSis);
+
+                if (args.Length > 1 && !args[1].Contains("="))
+                {
+                    Type lTipo = LocalizaTipo(args[0]);
+                    if (lTipo != null && lTipo.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static).Any(m => m.Name.Equals(args[1], StringComparison.OrdinalIgnoreCase)))
+                    {
+                        ChamaMetodo(lSis, lTipo, args[1], args.Skip(2).ToArray());
+                        return 0;
+                    }
+                    throw new Exception(string.Format("'{1}' não é par nome=valor nem método público de '{0}'{2}.", args[0], args[1], lTipo == null ? " (classe não encontrada nos assemblies de " + cPathBin + ")" : ""));
+                }
+
+                AbreTela(lSis, args[0], MontaParametros(args.Skip(1).ToArray()));
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                Exception lErro = ex;
+                while (lErro is TargetInvocationException && lErro.InnerException != null)
+                {
+                    lErro = lErro.InnerException;
+                }
+                Console.Error.WriteLine(lErro.Message);
+                for (Exception lInner = lErro.InnerException; lInner != null; lInner = lInner.InnerException)
+                {
+                    Console.Error.WriteLine(lInner.Message);
+                }
+                return 1;
+            }
+        }
+
+        /// <summary>
+        /// Monta o Sistema como SisConfig.CriarSistemaRESTLocal, com os valores do Inicio.exe.config;
+        /// PathBin é a pasta do próprio executável.
+        /// </summary>
+        private static Sistema CriarSistema()
+        {
+            var ls_cfg = ConfigurationManager.AppSettings;
+            var lSis = new Sistema()
+            {
+                Sistema = new SistemaInfo() { Sistema = ls_cfg["Sistema"] },
+                Cliente = new Cliente() { Nome = ls_cfg["Cliente"] },
+                Empresa = new Empresa() { IdEmpresa = Convert.ToInt32(ls_cfg["IdEmpresa"]), Fantasia = ls_cfg["Fantasia"] },
+                Usuario = new Usuario() { IdUsuario = Convert.ToInt32(ls_cfg["IdUsuario"]), Login = ls_cfg["Usuario"], NomeCompleto = ls_cfg["NomeUsuario"] },
+                URLServidor = ls_cfg["UrlServidor"]
+            };
+            lSis.Parametros.pAddItem("Sistema", "PathBin", cPathBin);
+            lSis.Parametros.pAddItemDados("IdClinica", Convert.ToInt32(ls_cfg["IdClinica"]));
+            lSis.InicializaAssemblyResolve();
+            return lSis;
+        }
+
+        /// <summary>
+        /// Grava o que o instalador grava em HKLM\SOFTWARE\ValreNia\&lt;Sistema&gt;[\&lt;Cliente&gt;]
+        /// (Clientes; UrlServidor e PathBin), lido pelas classes COM que montam o seu próprio Sistema.
+        /// </summary>
+        private static void GravaRegistro(Sistema pSis)
+        {
+            using (RegistryKey lChaveSistema = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\ValreNia\" + pSis.Sistema.Sistema))
+            {
+                if (lChaveSistema.GetValue("Clientes") == null)
+                {
+                    lChaveSistema.SetValue("Clientes", pSis.Cliente.Nome);
+                }
+                using (RegistryKey lChaveCliente = lChaveSistema.CreateSubKey(pSis.Cliente.Nome))
+                {
+                    lChaveCliente.SetValue("UrlServidor", pSis.URLServidor);
+                    lChaveCliente.SetValue("PathBin", cPathBin);
+                }
+            }
+        }
+
+        /// <summary>
+        /// "nome=valor" vai para o grupo DADOS; "Grupo/Item=valor" para o grupo informado.
+        /// </summary>
+        private static Parametros MontaParametros(string[] pPares)
+        {
+            Parametros lParametros = new Parametros();
+            foreach (string lPar in pPares)
+            {
+                int lPosIgual = lPar.IndexOf('=');
+                if (lPosIgual < 1)
+                {
+                    throw new Exception(string.Format("Parâmetro '{0}' não está no formato nome=valor ou Grupo/Item=valor.", lPar));
+                }
+                string lNome = lPar.Substring(0, lPosIgual);
+                object lValor = ValorParametro(lPar.Substring(lPosIgual + 1));
+                int lPosBarra = lNome.IndexOf('/');
+                if (lPosBarra > 0)
+                {
+                    lParametros.pAddItem(lNome.Substring(0, lPosBarra), lNome.Substring(lPosBarra + 1), lValor);
+                }
+                else
+                {
+                    lParametros.pAddItemDados(lNome, lValor);
+                }
+            }
+            return lParametros;
+        }
+
+        /// <summary>
+        /// Inteiro, true/false e data (aaaa-MM-dd[THH:mm:ss]) vão tipados, pois as telas leem Valor
+        /// com (int) e (DateTime); o resto vai como texto.
+        /// </summary>
+        private static object ValorParametro(string pTexto)
+        {
+            int lInteiro;
+            bool lLogico;
+            DateTime lData;
+            if (pTexto == "\"\"")
+            {
+                return string.Empty;
+            }
+            if (int.TryParse(pTexto, NumberStyles.Integer, CultureInfo.InvariantCulture, out lInteiro) && lInteiro.ToString(CultureInfo.InvariantCulture) == pTexto)
+            {
+                return lInteiro;
+            }
+            if (bool.TryParse(pTexto, out lLogico))
+            {
+                return lLogico;
+            }
+            if (DateTime.TryParseExact(pTexto, new[] { "yyyy-MM-dd", "yyyy-MM-ddTHH:mm:ss" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out lData))
+            {
+                return lData;
+            }
+            return pTexto;
+        }
+
+        /// <summary>
+        /// Abre a tela por Sistema.CriarAssembly. Uma tela sem construtor (Sistema, Parametros) é
+        /// criada pelo construtor que o início preenche; um UserControl vai num Form simples.
+        /// </summary>
+        private static void AbreTela(Sistema pSis, string pComponente, Parametros pParametros)
+        {
+            string[] lPartes = pComponente.Split('.');
+            string lNomeClasse = lPartes.Length == 2 ? lPartes[1] : pComponente;
+            Assembly lAssembly = (Assembly)pSis.CriarAssembly(pComponente, null, false);
+            Type lTipo = lAssembly.GetType(lNomeClasse, true, true);
+
+            object lTela;
+            if (lTipo.GetConstructor(new[] { typeof(Sistema), typeof(Parametros) }) != null)
+            {
+                lTela = pSis.CriarAssembly(pComponente, pParametros);
+            }
+            else
+            {
+                lTela = CriaObjeto(pSis, lTipo, pParametros);
+            }
+
+            Application.EnableVisualStyles();
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
+
+            Form lForm = lTela as Form;
+            if (lForm == null)
+            {
+                UserControl lControle = lTela as UserControl;
+                if (lControle == null)
+                {
+                    throw new Exception(string.Format("'{0}' não é um Form nem um UserControl.", lTipo.FullName));
+                }
+                lForm = new Form() { Text = lTipo.Name, ClientSize = lControle.Size };
+                lControle.Dock = DockStyle.Fill;
+                lForm.Controls.Add(lControle);
+            }
+            Application.Run(lForm);
+        }
+
+        /// <summary>
+        /// Cria pelo construtor público cujos parâmetros são todos Sistema ou Parametros (ou
+        /// nenhum), o de mais parâmetros.
+        /// </summary>
+        private static object CriaObjeto(Sistema pSis, Type pTipo, Parametros pParametros)
+        {
+            ConstructorInfo lConstrutor = pTipo.GetConstructors()
+                .Where(c => c.GetParameters().All(p => p.ParameterType == typeof(Sistema) || p.ParameterType == typeof(Parametros)))
+                .OrderByDescending(c => c.GetParameters().Length)
+                .FirstOrDefault();
+            if (lConstrutor == null)
+            {
+                throw new Exception(string.Format("'{0}' não tem construtor público sem parâmetros, com (Sistema) ou com (Sistema, Parametros).", pTipo.FullName));
+            }
+            return lConstrutor.Invoke(lConstrutor.GetParameters().Select(p => p.ParameterType == typeof(Sistema) ? (object)pSis : pParametros).ToArray());
+        }
+
+        /// <summary>
+        /// Procura a classe nos assemblies da pasta PathBin: primeiro no arquivo com o nome do
+        /// namespace (do mais longo ao mais curto), depois em todos.
+        /// </summary>
+        private static Type LocalizaTipo(string pNomeClasse)
+        {
+            var lArquivos = new System.Collections.Generic.List<string>();
+            string[] lPartes = pNomeClasse.Split('.');
+            for (int i = lPartes.Length; i > 0; i--)
+            {
+                string lNome = string.Join(".", lPartes, 0, i);
+                lArquivos.Add(Path.Combine(cPathBin, lNome + ".dll"));
+                lArquivos.Add(Path.Combine(cPathBin, lNome + ".exe"));
+            }
+            lArquivos.AddRange(Directory.GetFiles(cPathBin, "*.dll"));
+            lArquivos.AddRange(Directory.GetFiles(cPathBin, "*.exe"));
+
+            foreach (string lArquivo in lArquivos.Where(File.Exists))
+            {
+                try
+                {
+                    Type lTipo = Assembly.LoadFrom(lArquivo).GetType(pNomeClasse, false, true);
+                    if (lTipo != null)
+                    {
+                        return lTipo;
+                    }
+                }
+                catch (Exception)
+                {
+                    // Arquivo que não é assembly .NET (ou não carrega): segue para o próximo.
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Cria a classe, chama o método com os argumentos convertidos e imprime o retorno e as
+        /// propriedades; onde há um cursor Ler(), chama-o até false e imprime a cada linha.
+        /// </summary>
+        private static void ChamaMetodo(Sistema pSis, Type pTipo, string pMetodo, string[] pArgs)
+        {
+            MethodInfo lMetodo = pTipo.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
+                .Where(m => m.Name.Equals(pMetodo, StringComparison.OrdinalIgnoreCase))
+                .Where(m => m.GetParameters().Length >= pArgs.Length && m.GetParameters().Skip(pArgs.Length).All(p => p.IsOptional))
+                .OrderBy(m => m.GetParameters().Length)
+                .FirstOrDefault();
+            if (lMetodo == null)
+            {
+                throw new Exception(string.Format("'{0}' não tem método público '{1}' com {2} parâmetro(s).", pTipo.FullName, pMetodo, pArgs.Length));
+            }
+
+            object lObjeto = lMetodo.IsStatic ? null : CriaObjeto(pSis, pTipo, new Parametros());
+
+            ParameterInfo[] lParametros = lMetodo.GetParameters();
+            object[] lValores = new object[lParametros.Length];
+            for (int i = 0; i < lParametros.Length; i++)
+            {
+                try
+                {
+                    lValores[i] = i < pArgs.Length ? ConverteArgumento(pArgs[i], lParametros[i].ParameterType) : Type.Missing;
+                }
+                catch (Exception ex)
+                {
+                    throw new Exception(string.Format("Argumento '{0}' não converte para {1} (parâmetro '{2}').", pArgs[i], lParametros[i].ParameterType.Name, lParametros[i].Name), ex);
+                }
+            }
+
+            object lRetorno = lMetodo.Invoke(lObjeto, lValores);
+            if (lMetodo.ReturnType != typeof(void))
+            {
+                ImprimeValor(lRetorno);
+            }
+
+            if (lObjeto == null)
+            {
+                return;
+            }
+            ImprimePropriedades(lObjeto);
+
+            MethodInfo lLer = pTipo.GetMethod("Ler", Type.EmptyTypes);
+            if (lLer != null && lLer.ReturnType == typeof(bool))
+            {
+                while ((bool)lLer.Invoke(lObjeto, null))
+                {
+                    Console.WriteLine();
+                    ImprimePropriedades(lObjeto);
+                }
+            }
+        }
+
+        private static object ConverteArgumento(string pTexto, Type pTipo)
+        {
+            if (pTexto == "\"\"")
+            {
+                pTexto = string.Empty;
+            }
+            if (pTipo.IsByRef)
+            {
+                pTipo = pTipo.GetElementType();
+            }
+            Type lTipoBase = Nullable.GetUnderlyingType(pTipo);
+            if (lTipoBase != null)
+            {
+                if (pTexto.Length == 0)
+                {
+                    return null;
+                }
+                pTipo = lTipoBase;
+            }
+            if (pTipo == typeof(string) || pTipo == typeof(object))
+            {
+                return pTexto;
+            }
+            if (pTipo.IsEnum)
+            {
+                return Enum.Parse(pTipo, pTexto, true);
+            }
+            if (pTipo == typeof(DateTime))
+            {
+                return DateTime.Parse(pTexto, CultureInfo.InvariantCulture);
+            }
+            return Convert.ChangeType(pTexto, pTipo, CultureInfo.InvariantCulture);
+        }
+
+        private static void ImprimeValor(object pValor)
+        {
+            if (pValor is IEnumerable && !(pValor is string))
+            {
+                foreach (object lItem in (IEnumerable)pValor)
+                {
+                    Console.WriteLine(Convert.ToString(lItem, CultureInfo.InvariantCulture));
+                }
+            }
+            else if (pValor != null && !(pValor is IConvertible) && pValor.ToString() == pValor.GetType().ToString())
+            {
+                // Um objeto sem texto próprio (um Result, uma entidade) é mostrado pelas suas propriedades.
+                ImprimePropriedades(pValor);
+            }
+            else
+            {
+                Console.WriteLine(Convert.ToString(pValor, CultureInfo.InvariantCulture));
+            }
+        }
+
+        private static void ImprimePropriedades(object pObjeto)
+        {
+            foreach (PropertyInfo lPropriedade in pObjeto.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (!lPropriedade.CanRead || lPropriedade.GetIndexParameters().Length > 0 || lPropriedade.GetGetMethod() == null)
+                {
+                    continue;
+                }
+                string lValor;
+                try
+                {
+                    lValor = Convert.ToString(lPropriedade.GetValue(pObjeto, null), CultureInfo.InvariantCulture);
+                }
+                catch (TargetInvocationException ex)
+                {
+                    lValor = "(erro: " + (ex.InnerException ?? ex).Message + ")";
+                }
+                Console.WriteLine("{0} = {1}", lPropriedade.Name, lValor);
+            }
+        }
+    }
+}

@@ -1,0 +1,144 @@
+// Stand-in for the application server's actions that do more than read or write one collection,
+// each written from its caller: Clinica/RecuperarPorEmpresa, BuscaPreco/BuscarPreco, Usuario/AtualizarSenhaHashIPv3.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace Servidor
+{
+    public class AcoesEspeciais
+    {
+        private readonly Armazem _armazem;
+        private readonly Dictionary<string, Func<Requisicao, Resposta>> _acoes;
+
+        public AcoesEspeciais(Armazem pArmazem)
+        {
+            _armazem = pArmazem;
+            _acoes = new Dictionary<string, Func<Requisicao, Resposta>>(StringComparer.OrdinalIgnoreCase)
+            {
+                { "Clinica/RecuperarPorEmpresa", RecuperarClinicaPorEmpresa },
+                { "BuscaPreco/BuscarPreco", BuscarPreco },
+                { "Usuario/AtualizarSenhaHashIPv3", AtualizarSenhaHash },
+            };
+        }
+
+        public Func<Requisicao, Resposta> Localizar(string pController, string pAcao)
+        {
+            Func<Requisicao, Resposta> lAcao;
+            return _acoes.TryGetValue(pController + "/" + pAcao, out lAcao) ? lAcao : null;
+        }
+
+        /// <summary>
+        /// GET Clinica/RecuperarPorEmpresa/&lt;IdEmpresa&gt;: o id (um inteiro) da clínica da empresa.
+        /// Os chamadores (ConsultaTabelaVersao.ObterIdClinica, usrConfigurarNFe, FPesquisa) leem um int.
+        /// </summary>
+        private Resposta RecuperarClinicaPorEmpresa(Requisicao pRequisicao)
+        {
+            if (string.IsNullOrWhiteSpace(pRequisicao.Id))
+                return Resposta.Erro(400, "Informe o id da empresa: Clinica/RecuperarPorEmpresa/<IdEmpresa>.");
+
+            JArray lClinicas = _armazem.Colecao("Clinica") ?? new JArray();
+            JObject lClinica = lClinicas.OfType<JObject>().FirstOrDefault(c => Armazem.Igual(c, "IdEmpresa", pRequisicao.Id));
+            if (lClinica == null)
+                return Resposta.Erro(404, "Nenhuma clínica cadastrada para a empresa " + pRequisicao.Id + ".");
+
+            string lCampoId = Armazem.CampoId("Clinica", lClinicas, lClinica);
+            return Resposta.Ok(new JValue(long.Parse(Armazem.Texto(lClinica[Armazem.NomeCampo(lClinica, lCampoId)]))));
+        }
+
+        /// <summary>
+        /// POST BuscaPreco/BuscarPreco com um Preco (IdInsumo, IdConvenio, IdClinica, VersaoBrasindice, VersaoSimpro):
+        /// devolve o mesmo Preco completado com o registro de dados/Preco.json; sem preço configurado, devolve-o com
+        /// Mensagens, que o chamador mostra como erro de configuração.
+        /// </summary>
+        private Resposta BuscarPreco(Requisicao pRequisicao)
+        {
+            JObject lPedido;
+            try
+            {
+                lPedido = JToken.Parse(pRequisicao.Corpo) as JObject;
+            }
+            catch (JsonException)
+            {
+                lPedido = null;
+            }
+            if (lPedido == null)
+                return Resposta.Erro(400, "BuscaPreco/BuscarPreco: o corpo deve ser um Preco em JSON.");
+
+            string lInsumo = Armazem.Texto(lPedido[Armazem.NomeCampo(lPedido, "IdInsumo") ?? "IdInsumo"]);
+            string lConvenio = Armazem.Texto(lPedido[Armazem.NomeCampo(lPedido, "IdConvenio") ?? "IdConvenio"]);
+            string lClinica = Armazem.Texto(lPedido[Armazem.NomeCampo(lPedido, "IdClinica") ?? "IdClinica"]);
+
+            var lEncontrados = (_armazem.Colecao("Preco") ?? new JArray()).OfType<JObject>()
+                .Where(p => Armazem.Igual(p, "IdInsumo", lInsumo)
+                         && Armazem.Igual(p, "IdConvenio", lConvenio)
+                         && Armazem.Igual(p, "IdClinica", lClinica))
+                .ToList();
+
+            if (!lEncontrados.Any())
+            {
+                lPedido[Armazem.NomeCampo(lPedido, "Mensagens") ?? "Mensagens"] = new JArray(
+                    "Não há preço configurado para o insumo " + lInsumo + " no convênio " + lConvenio + " da clínica " + lClinica
+                    + ". Configure a tabela de preço do convênio para a clínica.");
+                return Resposta.Ok(lPedido);
+            }
+
+            // Com mais de um preço, vale o da versão pedida (Simpro ou Brasíndice), senão o primeiro.
+            string lVersaoSimpro = Armazem.Texto(lPedido[Armazem.NomeCampo(lPedido, "VersaoSimpro") ?? "VersaoSimpro"]);
+            string lVersaoBrasindice = Armazem.Texto(lPedido[Armazem.NomeCampo(lPedido, "VersaoBrasindice") ?? "VersaoBrasindice"]);
+            JObject lPreco = lEncontrados.FirstOrDefault(p =>
+                    (Armazem.Igual(p, "TipoVersao", "S") && Armazem.Igual(p, "Versao", lVersaoSimpro))
+                 || (Armazem.Igual(p, "TipoVersao", "B") && Armazem.Igual(p, "Versao", lVersaoBrasindice)))
+                ?? lEncontrados.First();
+
+            var lResposta = (JObject)lPedido.DeepClone();
+            foreach (JProperty lCampo in lPreco.Properties())
+            {
+                string lNome = Armazem.NomeCampo(lResposta, lCampo.Name) ?? lCampo.Name;
+                lResposta[lNome] = lCampo.Value.DeepClone();
+            }
+            return Resposta.Ok(lResposta);
+        }
+
+        /// <summary>
+        /// GET /api/seguranca/Usuario/AtualizarSenhaHashIPv3/&lt;AtualizarHashDTO em JSON&gt; ({Usuario, Senha}):
+        /// grava no usuário (pelo login, NomeUsuario) o hash SHA-256 da senha e devolve true.
+        /// </summary>
+        private Resposta AtualizarSenhaHash(Requisicao pRequisicao)
+        {
+            JObject lDto;
+            try
+            {
+                lDto = JToken.Parse(pRequisicao.Id ?? "") as JObject;
+            }
+            catch (JsonException)
+            {
+                lDto = null;
+            }
+            if (lDto == null)
+                return Resposta.Erro(400, "Usuario/AtualizarSenhaHashIPv3: esperado um AtualizarHashDTO em JSON ({Usuario, Senha}).");
+
+            string lLogin = Armazem.Texto(lDto[Armazem.NomeCampo(lDto, "Usuario") ?? "Usuario"]);
+            string lSenha = Armazem.Texto(lDto[Armazem.NomeCampo(lDto, "Senha") ?? "Senha"]);
+            if (lLogin == "" || lSenha == "")
+                return Resposta.Erro(400, "Usuario/AtualizarSenhaHashIPv3: informe o usuário e a senha.");
+
+            JObject lUsuario = (_armazem.Colecao("Usuario") ?? new JArray()).OfType<JObject>()
+                .FirstOrDefault(u => Armazem.Igual(u, "NomeUsuario", lLogin));
+            if (lUsuario == null)
+                return Resposta.Erro(404, "Usuário não encontrado: " + lLogin + ".");
+
+            string lHash;
+            using (var lSha = SHA256.Create())
+                lHash = string.Concat(lSha.ComputeHash(Encoding.UTF8.GetBytes(lSenha)).Select(b => b.ToString("x2")));
+
+            lUsuario[Armazem.NomeCampo(lUsuario, "Hash") ?? "Hash"] = lHash;
+            lUsuario[Armazem.NomeCampo(lUsuario, "DataSenha") ?? "DataSenha"] = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss");
+            return Resposta.Ok(new JValue(true));
+        }
+    }
+}
