@@ -260,8 +260,10 @@ namespace Inicio
         {
             MethodInfo lMetodo = pTipo.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
                 .Where(m => m.Name.Equals(pMetodo, StringComparison.OrdinalIgnoreCase))
-                .Where(m => m.GetParameters().Length >= pArgs.Length && m.GetParameters().Skip(pArgs.Length).All(p => p.IsOptional))
-                .OrderBy(m => m.GetParameters().Length)
+                .Select(m => new { Metodo = m, Digitados = m.GetParameters().Where(p => p.ParameterType != typeof(Sistema)).ToArray() })
+                .Where(m => m.Digitados.Length >= pArgs.Length && m.Digitados.Skip(pArgs.Length).All(p => p.IsOptional))
+                .OrderBy(m => m.Digitados.Length)
+                .Select(m => m.Metodo)
                 .FirstOrDefault();
             if (lMetodo == null)
             {
@@ -272,16 +274,24 @@ namespace Inicio
 
             ParameterInfo[] lParametros = lMetodo.GetParameters();
             object[] lValores = new object[lParametros.Length];
+            int lArg = 0;
             for (int i = 0; i < lParametros.Length; i++)
             {
+                // Um parâmetro Sistema recebe o Sistema do início; os demais vêm da linha de comando.
+                if (lParametros[i].ParameterType == typeof(Sistema))
+                {
+                    lValores[i] = pSis;
+                    continue;
+                }
                 try
                 {
-                    lValores[i] = i < pArgs.Length ? ConverteArgumento(pArgs[i], lParametros[i].ParameterType) : Type.Missing;
+                    lValores[i] = lArg < pArgs.Length ? ConverteArgumento(pArgs[lArg], lParametros[i].ParameterType) : Type.Missing;
                 }
                 catch (Exception ex)
                 {
-                    throw new Exception(string.Format("Argumento '{0}' não converte para {1} (parâmetro '{2}').", pArgs[i], lParametros[i].ParameterType.Name, lParametros[i].Name), ex);
+                    throw new Exception(string.Format("Argumento '{0}' não converte para {1} (parâmetro '{2}').", pArgs[lArg], lParametros[i].ParameterType.Name, lParametros[i].Name), ex);
                 }
+                lArg++;
             }
 
             object lRetorno = lMetodo.Invoke(lObjeto, lValores);
@@ -294,16 +304,25 @@ namespace Inicio
             {
                 return;
             }
-            ImprimePropriedades(lObjeto);
 
+            // Com um cursor Ler(), as propriedades valem a cada linha lida; sem linha, mostra-se o estado uma vez.
             MethodInfo lLer = pTipo.GetMethod("Ler", Type.EmptyTypes);
+            bool lLeuLinha = false;
             if (lLer != null && lLer.ReturnType == typeof(bool))
             {
                 while ((bool)lLer.Invoke(lObjeto, null))
                 {
-                    Console.WriteLine();
+                    if (lLeuLinha)
+                    {
+                        Console.WriteLine();
+                    }
+                    lLeuLinha = true;
                     ImprimePropriedades(lObjeto);
                 }
+            }
+            if (!lLeuLinha)
+            {
+                ImprimePropriedades(lObjeto);
             }
         }
 
@@ -337,6 +356,11 @@ namespace Inicio
             if (pTipo == typeof(DateTime))
             {
                 return DateTime.Parse(pTexto, CultureInfo.InvariantCulture);
+            }
+            if (!(typeof(IConvertible).IsAssignableFrom(pTipo)) && pTipo.GetConstructor(new[] { typeof(string) }) != null)
+            {
+                // FileInfo, DirectoryInfo, Uri...: criados a partir do texto.
+                return Activator.CreateInstance(pTipo, pTexto);
             }
             return Convert.ChangeType(pTexto, pTipo, CultureInfo.InvariantCulture);
         }

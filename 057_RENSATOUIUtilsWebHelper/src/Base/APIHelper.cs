@@ -65,7 +65,7 @@ namespace RENSATO.UI.Utils.WebHelper.Base
 		}
 
 		/// <summary>
-		/// Turns the filter into a Status parameter; any value other than Ativo or Inativo sends no
+		/// Turns the filter into a Status parameter; any value other than Ativos or Inativos sends no
 		/// parameter, so the server filter is left empty.
 		/// </summary>
 		public static List<T> Get(Sistema sistema, CRUDBaseFiltroStatus StatusFiltro)
@@ -73,10 +73,10 @@ namespace RENSATO.UI.Utils.WebHelper.Base
 			HttpParameter parametros = new HttpParameter();
 			switch (StatusFiltro)
 			{
-				case CRUDBaseFiltroStatus.Ativo:
+				case CRUDBaseFiltroStatus.Ativos:
 					parametros.Add("Status", EnumUtils<Status>.GetValue(Status.Ativo));
 					break;
-				case CRUDBaseFiltroStatus.Inativo:
+				case CRUDBaseFiltroStatus.Inativos:
 					parametros.Add("Status", EnumUtils<Status>.GetValue(Status.Inativo));
 					break;
 			}
