@@ -49,14 +49,12 @@ namespace ZenreNex
 
             try
             {
-                string mask = this.Mask;
-                // Clearing the mask leaves only the literal input characters in Text, so base.Text
-                // here returns the text without mask literals.
-                this.Mask = "";
+                MaskFormat formato = this.TextMaskFormat;
+                // Text is read with the mask literals and prompts left out (clearing the mask keeps
+                // the literals under Mono), and the format is put back.
+                this.TextMaskFormat = MaskFormat.ExcludePromptAndLiterals;
                 functionReturnValue = base.Text;
-                // The mask is put back even for a null or empty original mask; if reading fails,
-                // the exception escapes before this line and the mask stays cleared.
-                this.Mask = mask;
+                this.TextMaskFormat = formato;
 
             }
             catch (Exception)

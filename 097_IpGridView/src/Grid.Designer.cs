@@ -647,7 +647,7 @@ public partial class Grid : UserControl
         PanelRodape.SuspendLayout();
         PanelCabecalho.SuspendLayout();
         PnPrincipal.SuspendLayout();
-        grdData.BeginInit();
+        ((ISupportInitialize)grdData).BeginInit();
         ToolStrip.SuspendLayout();
         SuspendLayout();
         PanelRodape.Controls.Add(Rodape);
@@ -793,7 +793,7 @@ public partial class Grid : UserControl
         PanelCabecalho.ResumeLayout(performLayout: false);
         PnPrincipal.ResumeLayout(performLayout: false);
         PnPrincipal.PerformLayout();
-        grdData.EndInit();
+        ((ISupportInitialize)grdData).EndInit();
         ToolStrip.ResumeLayout(performLayout: false);
         ToolStrip.PerformLayout();
         ResumeLayout(performLayout: false);
