@@ -258,41 +258,41 @@ namespace Inicio
         /// </summary>
         private static void ChamaMetodo(Sistema pSis, Type pTipo, string pMetodo, string[] pArgs)
         {
-            MethodInfo lMetodo = pTipo.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
+            MethodInfo[] lCandidatos = pTipo.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
                 .Where(m => m.Name.Equals(pMetodo, StringComparison.OrdinalIgnoreCase))
                 .Select(m => new { Metodo = m, Digitados = m.GetParameters().Where(p => p.ParameterType != typeof(Sistema)).ToArray() })
                 .Where(m => m.Digitados.Length >= pArgs.Length && m.Digitados.Skip(pArgs.Length).All(p => p.IsOptional))
                 .OrderBy(m => m.Digitados.Length)
                 .Select(m => m.Metodo)
-                .FirstOrDefault();
-            if (lMetodo == null)
+                .ToArray();
+            if (lCandidatos.Length == 0)
             {
                 throw new Exception(string.Format("'{0}' não tem método público '{1}' com {2} parâmetro(s).", pTipo.FullName, pMetodo, pArgs.Length));
             }
 
-            object lObjeto = lMetodo.IsStatic ? null : CriaObjeto(pSis, pTipo, new Parametros());
-
-            ParameterInfo[] lParametros = lMetodo.GetParameters();
-            object[] lValores = new object[lParametros.Length];
-            int lArg = 0;
-            for (int i = 0; i < lParametros.Length; i++)
+            // A primeira sobrecarga cujos parâmetros aceitam os argumentos digitados.
+            MethodInfo lMetodo = null;
+            object[] lValores = null;
+            Exception lErroConversao = null;
+            foreach (MethodInfo lCandidato in lCandidatos)
             {
-                // Um parâmetro Sistema recebe o Sistema do início; os demais vêm da linha de comando.
-                if (lParametros[i].ParameterType == typeof(Sistema))
-                {
-                    lValores[i] = pSis;
-                    continue;
-                }
                 try
                 {
-                    lValores[i] = lArg < pArgs.Length ? ConverteArgumento(pArgs[lArg], lParametros[i].ParameterType) : Type.Missing;
+                    lValores = ConverteArgumentos(pSis, lCandidato.GetParameters(), pArgs);
+                    lMetodo = lCandidato;
+                    break;
                 }
                 catch (Exception ex)
                 {
-                    throw new Exception(string.Format("Argumento '{0}' não converte para {1} (parâmetro '{2}').", pArgs[lArg], lParametros[i].ParameterType.Name, lParametros[i].Name), ex);
+                    lErroConversao = lErroConversao ?? ex;
                 }
-                lArg++;
             }
+            if (lMetodo == null)
+            {
+                throw lErroConversao;
+            }
+
+            object lObjeto = lMetodo.IsStatic ? null : CriaObjeto(pSis, pTipo, new Parametros());
 
             object lRetorno = lMetodo.Invoke(lObjeto, lValores);
             if (lMetodo.ReturnType != typeof(void))
@@ -324,6 +324,31 @@ namespace Inicio
             {
                 ImprimePropriedades(lObjeto);
             }
+        }
+
+        private static object[] ConverteArgumentos(Sistema pSis, ParameterInfo[] pParametros, string[] pArgs)
+        {
+            object[] lValores = new object[pParametros.Length];
+            int lArg = 0;
+            for (int i = 0; i < pParametros.Length; i++)
+            {
+                // Um parâmetro Sistema recebe o Sistema do início; os demais vêm da linha de comando.
+                if (pParametros[i].ParameterType == typeof(Sistema))
+                {
+                    lValores[i] = pSis;
+                    continue;
+                }
+                try
+                {
+                    lValores[i] = lArg < pArgs.Length ? ConverteArgumento(pArgs[lArg], pParametros[i].ParameterType) : Type.Missing;
+                }
+                catch (Exception ex)
+                {
+                    throw new Exception(string.Format("Argumento '{0}' não converte para {1} (parâmetro '{2}').", pArgs[lArg], pParametros[i].ParameterType.Name, pParametros[i].Name), ex);
+                }
+                lArg++;
+            }
+            return lValores;
         }
 
         private static object ConverteArgumento(string pTexto, Type pTipo)
