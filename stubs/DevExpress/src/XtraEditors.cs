@@ -1,0 +1,947 @@
+// Stand-in for DevExpress: DevExpress.XtraEditors. Each editor is the nearest WinForms control
+// (TextEdit a TextBox, LookUpEdit a ComboBox, CheckEdit a CheckBox, DateEdit a DateTimePicker,
+// RadioGroup a panel of radio buttons...) with DevExpress's EditValue, Properties and events.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>What every editor has: its value, settings and validation.</summary>
+    public interface BaseEdit
+    {
+        object EditValue { get; set; }
+        RepositoryItem Properties { get; }
+        string Text { get; set; }
+        bool DoValidate();
+        event EventHandler EditValueChanged;
+    }
+
+    internal static class Editores
+    {
+        /// <summary>Runs a control's validation as WinForms does when focus leaves it.</summary>
+        public static bool Validar(Control c, RepositoryItem p)
+        {
+            var e = new CancelEventArgs();
+            p?.RaiseValidating(c, e);
+            if (e.Cancel) return false;
+            typeof(Control).GetMethod("NotifyValidating", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.Invoke(c, null);
+            var metodo = typeof(Control).GetMethod("OnValidating", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            var args = new CancelEventArgs();
+            metodo.Invoke(c, new object[] { args });
+            if (args.Cancel) return false;
+            typeof(Control).GetMethod("OnValidated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+            return true;
+        }
+    }
+
+    public class XtraForm : Form
+    {
+        public XtraForm()
+        {
+            LookAndFeel = new UserLookAndFeel();
+            Appearance = new AppearanceObject();
+            Appearance.Changed += (s, e) => Appearance.AplicarEm(this);
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public UserLookAndFeel LookAndFeel { get; private set; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public AppearanceObject Appearance { get; private set; }
+        public bool AllowFormSkin { get; set; }
+    }
+
+    public class XtraUserControl : UserControl
+    {
+        public XtraUserControl()
+        {
+            LookAndFeel = new UserLookAndFeel();
+            Appearance = new AppearanceObject();
+            Appearance.Changed += (s, e) => Appearance.AplicarEm(this);
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public UserLookAndFeel LookAndFeel { get; private set; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public AppearanceObject Appearance { get; private set; }
+    }
+
+    public static class XtraMessageBox
+    {
+        public static DialogResult Show(string text) { return MessageBox.Show(text); }
+        public static DialogResult Show(string text, string caption) { return MessageBox.Show(text, caption); }
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(text, caption, buttons); }
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(text, caption, buttons, icon); }
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) { return MessageBox.Show(text, caption, buttons, icon, defaultButton); }
+        public static DialogResult Show(IWin32Window owner, string text) { return MessageBox.Show(owner, text); }
+        public static DialogResult Show(IWin32Window owner, string text, string caption) { return MessageBox.Show(owner, text, caption); }
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(owner, text, caption, buttons); }
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(owner, text, caption, buttons, icon); }
+    }
+
+    /// <summary>The text box a TextEdit types into (here the TextEdit itself is the text box).</summary>
+    public class TextBoxMaskBox : TextBox { }
+
+    public class TextEdit : TextBox, BaseEdit
+    {
+        private readonly RepositoryItem _properties;
+        private object _editValue;
+        private string _textoDoValor = string.Empty;
+        private bool _definindo;
+
+        public TextEdit()
+        {
+            _properties = CriarPropriedades();
+            _properties.OwnerEdit = this;
+        }
+
+        protected virtual RepositoryItem CriarPropriedades() { return new RepositoryItemTextEdit(); }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)_properties; } }
+        RepositoryItem BaseEdit.Properties { get { return _properties; } }
+
+        public event EventHandler EditValueChanged;
+        public event ChangingEventHandler EditValueChanging;
+
+        /// <summary>The value given, while the text still shows it; else the typed text.</summary>
+        [Bindable(true)]
+        public virtual object EditValue
+        {
+            get
+            {
+                if (Text == _textoDoValor) return _editValue;
+                return Text;
+            }
+            set
+            {
+                if (Comparador.Iguais(value, EditValue) && (value == null) == (_editValue == null)) return;
+                var args = new ChangingEventArgs(EditValue, value);
+                EditValueChanging?.Invoke(this, args);
+                _properties.RaiseEditValueChanging(this, args);
+                if (args.Cancel) return;
+                _editValue = value;
+                _definindo = true;
+                try
+                {
+                    _textoDoValor = _properties.GetDisplayText(value);
+                    if (value == null || value == DBNull.Value) _textoDoValor = string.Empty;
+                    Text = _textoDoValor;
+                }
+                finally { _definindo = false; }
+                OnEditValueChanged();
+            }
+        }
+
+        public object OldEditValue { get; private set; }
+        public bool IsModified { get; set; }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            if (!_definindo)
+            {
+                IsModified = true;
+                OnEditValueChanged();
+            }
+        }
+
+        protected virtual void OnEditValueChanged()
+        {
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            _properties.RaiseEditValueChanged(this);
+        }
+
+        public bool DoValidate() { return Editores.Validar(this, _properties); }
+        public void Reset() { EditValue = null; }
+        public void ShowPopup() { }
+        public void ClosePopup() { }
+    }
+
+    public class ButtonEdit : TextEdit
+    {
+        public event ButtonPressedEventHandler ButtonClick;
+        public event ButtonPressedEventHandler ButtonPressed;
+
+        protected override RepositoryItem CriarPropriedades() { return new RepositoryItemButtonEdit(); }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)base.Properties; } }
+
+        /// <summary>F4 (or Ctrl+Enter) presses the first button, as a click on it would.</summary>
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if ((e.KeyCode == Keys.F4 || (e.KeyCode == Keys.Enter && e.Control)) && Properties.Buttons.Count > 0)
+                PerformClick(Properties.Buttons[0]);
+        }
+
+        public void PerformClick(EditorButton botao)
+        {
+            var args = new ButtonPressedEventArgs(botao);
+            ButtonPressed?.Invoke(this, args);
+            ButtonClick?.Invoke(this, args);
+            Properties.RaiseButtonClick(this, args);
+        }
+    }
+
+    public class MemoEdit : TextEdit
+    {
+        public MemoEdit()
+        {
+            Multiline = true;
+            AcceptsReturn = true;
+            ScrollBars = ScrollBars.Vertical;
+        }
+
+        protected override RepositoryItem CriarPropriedades() { return new RepositoryItemMemoEdit(); }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }
+    }
+
+    public class CheckEdit : CheckBox, BaseEdit
+    {
+        private readonly RepositoryItemCheckEdit _properties = new RepositoryItemCheckEdit();
+
+        public CheckEdit() { _properties.OwnerEdit = this; }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemCheckEdit Properties { get { return _properties; } }
+        RepositoryItem BaseEdit.Properties { get { return _properties; } }
+
+        public event EventHandler EditValueChanged;
+
+        [Bindable(true)]
+        public object EditValue
+        {
+            get
+            {
+                if (CheckState == CheckState.Indeterminate) return _properties.ValueGrayed;
+                return Checked ? _properties.ValueChecked : _properties.ValueUnchecked;
+            }
+            set
+            {
+                if (Comparador.Iguais(value, _properties.ValueChecked)) CheckState = CheckState.Checked;
+                else if (_properties.AllowGrayed && Comparador.Iguais(value, _properties.ValueGrayed)) CheckState = CheckState.Indeterminate;
+                else CheckState = CheckState.Unchecked;
+            }
+        }
+
+        protected override void OnCheckStateChanged(EventArgs e)
+        {
+            base.OnCheckStateChanged(e);
+            _properties.RaiseCheckedChanged(this);
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            _properties.RaiseEditValueChanged(this);
+        }
+
+        public bool DoValidate() { return Editores.Validar(this, _properties); }
+    }
+
+    public class DateEdit : DateTimePicker, BaseEdit
+    {
+        private readonly RepositoryItemDateEdit _properties = new RepositoryItemDateEdit();
+        private bool _nulo = true;
+        private bool _definindo;
+
+        public DateEdit()
+        {
+            _properties.OwnerEdit = this;
+            Format = DateTimePickerFormat.Custom;
+            CustomFormat = " ";
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemDateEdit Properties { get { return _properties; } }
+        RepositoryItem BaseEdit.Properties { get { return _properties; } }
+
+        public event EventHandler EditValueChanged;
+        public event ChangingEventHandler EditValueChanging;
+
+        /// <summary>null when empty, else the date chosen.</summary>
+        [Bindable(true)]
+        public object EditValue
+        {
+            get { return _nulo ? null : (object)Value; }
+            set
+            {
+                object antigo = EditValue;
+                var args = new ChangingEventArgs(antigo, value);
+                EditValueChanging?.Invoke(this, args);
+                if (args.Cancel) return;
+                _definindo = true;
+                try
+                {
+                    if (value == null || value == DBNull.Value || (value is DateTime d0 && d0 == _properties.NullDate))
+                    {
+                        _nulo = true;
+                    }
+                    else
+                    {
+                        DateTime d = Convert.ToDateTime(value);
+                        if (d < MinDate) d = MinDate;
+                        if (d > MaxDate) d = MaxDate;
+                        _nulo = false;
+                        Value = d;
+                    }
+                    AtualizarFormato();
+                }
+                finally { _definindo = false; }
+                if (!Comparador.Iguais(antigo, EditValue)) AvisarMudanca();
+            }
+        }
+
+        /// <summary>The date, or DateTime.MinValue when empty.</summary>
+        public DateTime DateTime
+        {
+            get { return _nulo ? DateTime.MinValue : Value; }
+            set { EditValue = value == DateTime.MinValue ? (object)null : value; }
+        }
+
+        public string DisplayText { get { return _nulo ? string.Empty : Text; } }
+
+        private void AtualizarFormato()
+        {
+            if (_nulo) { CustomFormat = " "; return; }
+            string f = _properties.DisplayFormat.FormatString;
+            if (string.IsNullOrEmpty(f) && !string.IsNullOrEmpty(_properties.Mask.EditMask)) f = _properties.Mask.EditMask;
+            if (f == "d" || string.IsNullOrEmpty(f)) f = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+            else if (f == "g") f = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern + " HH:mm";
+            CustomFormat = f;
+        }
+
+        protected override void OnValueChanged(EventArgs eventargs)
+        {
+            base.OnValueChanged(eventargs);
+            if (_definindo) return;
+            _nulo = false;
+            AtualizarFormato();
+            AvisarMudanca();
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.KeyCode == Keys.Delete) EditValue = null;
+        }
+
+        private void AvisarMudanca()
+        {
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            _properties.RaiseEditValueChanged(this);
+        }
+
+        public bool DoValidate() { return Editores.Validar(this, _properties); }
+    }
+
+    public class ComboBoxEdit : ComboBox, BaseEdit
+    {
+        private readonly RepositoryItemComboBox _properties;
+        private bool _carregando;
+
+        public ComboBoxEdit()
+        {
+            _properties = (RepositoryItemComboBox)CriarPropriedades();
+            _properties.OwnerEdit = this;
+            _properties.Aplicar();
+        }
+
+        protected virtual RepositoryItem CriarPropriedades() { return new RepositoryItemComboBox(); }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemComboBox Properties { get { return _properties; } }
+        RepositoryItem BaseEdit.Properties { get { return _properties; } }
+
+        public event EventHandler EditValueChanged;
+        public event ChangingEventHandler EditValueChanging;
+
+        [Bindable(true)]
+        public object EditValue
+        {
+            get
+            {
+                if (SelectedIndex >= 0) return SelectedItem;
+                return string.IsNullOrEmpty(Text) ? null : Text;
+            }
+            set
+            {
+                var args = new ChangingEventArgs(EditValue, value);
+                EditValueChanging?.Invoke(this, args);
+                if (args.Cancel) return;
+                int i = -1;
+                for (int k = 0; k < Items.Count; k++) if (Comparador.Iguais(Items[k], value)) { i = k; break; }
+                SelectedIndex = i;
+                if (i < 0 && DropDownStyle != ComboBoxStyle.DropDownList) Text = value == null ? string.Empty : Convert.ToString(value);
+            }
+        }
+
+        /// <summary>Copies Properties.Items into the list, keeping the choice when it is still there.</summary>
+        internal void CarregarItens()
+        {
+            object atual = SelectedIndex >= 0 ? SelectedItem : null;
+            _carregando = true;
+            try
+            {
+                BeginUpdate();
+                Items.Clear();
+                foreach (object o in _properties.Items) Items.Add(o);
+                EndUpdate();
+                if (atual != null) SelectedIndex = Items.IndexOf(atual);
+            }
+            finally { _carregando = false; }
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            if (_carregando) return;
+            _properties.RaiseSelectedIndexChanged(this);
+            AvisarMudanca();
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            if (!_carregando && DropDownStyle != ComboBoxStyle.DropDownList && SelectedIndex < 0) AvisarMudanca();
+        }
+
+        private void AvisarMudanca()
+        {
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            _properties.RaiseEditValueChanged(this);
+        }
+
+        public bool DoValidate() { return Editores.Validar(this, _properties); }
+        public void ShowPopup() { DroppedDown = true; }
+        public void ClosePopup() { DroppedDown = false; }
+    }
+
+    public class ImageComboBoxEdit : ComboBoxEdit
+    {
+        protected override RepositoryItem CriarPropriedades() { return new RepositoryItemImageComboBox(); }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemImageComboBox Properties { get { return (RepositoryItemImageComboBox)base.Properties; } }
+
+        /// <summary>The Value of the chosen ImageComboBoxItem.</summary>
+        [Bindable(true)]
+        public new object EditValue
+        {
+            get { return SelectedItem is ImageComboBoxItem i ? i.Value : base.EditValue; }
+            set
+            {
+                for (int k = 0; k < Items.Count; k++)
+                    if (Items[k] is ImageComboBoxItem i && Comparador.Iguais(i.Value, value)) { SelectedIndex = k; return; }
+                base.EditValue = value;
+            }
+        }
+    }
+
+    /// <summary>A choice from a list (Properties.DataSource): shows DisplayMember, its value is ValueMember.</summary>
+    public class LookUpEditBase : ComboBox, BaseEdit
+    {
+        private readonly RepositoryItemLookUpEditBase _properties;
+        private object _editValue;
+        private bool _carregando;
+
+        /// <summary>One choice: the source row, the text shown and the value it gives.</summary>
+        private sealed class Escolha
+        {
+            public object Linha;
+            public object Valor;
+            public string Texto;
+            public override string ToString() { return Texto; }
+        }
+
+        public LookUpEditBase()
+        {
+            DropDownStyle = ComboBoxStyle.DropDownList;
+            _properties = (RepositoryItemLookUpEditBase)CriarPropriedades();
+            _properties.OwnerEdit = this;
+            _properties.Aplicar();
+        }
+
+        protected virtual RepositoryItem CriarPropriedades() { return new RepositoryItemLookUpEditBase(); }
+
+        RepositoryItem BaseEdit.Properties { get { return _properties; } }
+        internal RepositoryItemLookUpEditBase PropriedadesBase { get { return _properties; } }
+
+        public event EventHandler EditValueChanged;
+        public event ChangingEventHandler EditValueChanging;
+
+        [Bindable(true)]
+        public object EditValue
+        {
+            get { return _editValue; }
+            set
+            {
+                if (Comparador.Iguais(value, _editValue) && (value == null) == (_editValue == null))
+                {
+                    Selecionar();
+                    return;
+                }
+                var args = new ChangingEventArgs(_editValue, value);
+                EditValueChanging?.Invoke(this, args);
+                _properties.RaiseEditValueChanging(this, args);
+                if (args.Cancel) return;
+                _editValue = value;
+                Selecionar();
+                AvisarMudanca();
+            }
+        }
+
+        /// <summary>Index of the chosen row in the data source (-1 when none).</summary>
+        public int ItemIndex
+        {
+            get { return SelectedIndex; }
+            set { EditValue = value >= 0 && value < Items.Count ? ((Escolha)Items[value]).Valor : null; }
+        }
+
+        /// <summary>The source row of the choice (a DataRowView for a DataTable).</summary>
+        public object GetSelectedDataRow()
+        {
+            return SelectedIndex >= 0 ? ((Escolha)Items[SelectedIndex]).Linha : null;
+        }
+
+        public object GetColumnValue(string fieldName)
+        {
+            return ListaDados.Valor(GetSelectedDataRow(), fieldName);
+        }
+
+        public string DisplayText { get { return SelectedIndex >= 0 ? Text : _properties.NullText; } }
+
+        /// <summary>Fills the list from Properties.DataSource and selects the current value.</summary>
+        internal void CarregarItens()
+        {
+            _carregando = true;
+            try
+            {
+                BeginUpdate();
+                Items.Clear();
+                string exibir = string.IsNullOrEmpty(_properties.DisplayMember) ? _properties.ValueMember : _properties.DisplayMember;
+                foreach (object linha in ListaDados.Itens(_properties.DataSource, null))
+                {
+                    object valor = string.IsNullOrEmpty(_properties.ValueMember) ? linha : ListaDados.Valor(linha, _properties.ValueMember);
+                    object texto = string.IsNullOrEmpty(exibir) ? linha : ListaDados.Valor(linha, exibir);
+                    Items.Add(new Escolha { Linha = linha, Valor = valor, Texto = Convert.ToString(texto) });
+                }
+                EndUpdate();
+                Selecionar();
+            }
+            finally { _carregando = false; }
+        }
+
+        private void Selecionar()
+        {
+            bool antes = _carregando;
+            _carregando = true;
+            try
+            {
+                int indice = -1;
+                if (_editValue != null)
+                    for (int i = 0; i < Items.Count; i++)
+                        if (Comparador.Iguais(((Escolha)Items[i]).Valor, _editValue)) { indice = i; break; }
+                SelectedIndex = indice;
+            }
+            finally { _carregando = antes; }
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            if (_carregando) return;
+            object novo = SelectedIndex >= 0 ? ((Escolha)Items[SelectedIndex]).Valor : null;
+            if (Comparador.Iguais(novo, _editValue)) return;
+            var args = new ChangingEventArgs(_editValue, novo);
+            EditValueChanging?.Invoke(this, args);
+            _properties.RaiseEditValueChanging(this, args);
+            if (args.Cancel) { Selecionar(); return; }
+            _editValue = novo;
+            AvisarMudanca();
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.KeyCode == Keys.Delete && _properties.AllowNullInput) EditValue = null;
+        }
+
+        private void AvisarMudanca()
+        {
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            _properties.RaiseEditValueChanged(this);
+        }
+
+        public bool DoValidate() { return Editores.Validar(this, _properties); }
+        public void ShowPopup() { DroppedDown = true; }
+        public void ClosePopup() { DroppedDown = false; }
+    }
+
+    public class LookUpEdit : LookUpEditBase
+    {
+        protected override RepositoryItem CriarPropriedades() { return new RepositoryItemLookUpEdit(); }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemLookUpEdit Properties { get { return (RepositoryItemLookUpEdit)PropriedadesBase; } }
+    }
+
+    public class GridLookUpEdit : LookUpEditBase
+    {
+        protected override RepositoryItem CriarPropriedades() { return new RepositoryItemGridLookUpEdit(); }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemGridLookUpEdit Properties { get { return (RepositoryItemGridLookUpEdit)PropriedadesBase; } }
+    }
+
+    /// <summary>Radio buttons made from Properties.Items; EditValue is the chosen item's Value.</summary>
+    public class RadioGroup : Panel, BaseEdit
+    {
+        private readonly RepositoryItemRadioGroup _properties = new RepositoryItemRadioGroup();
+        private readonly List<RadioButton> _botoes = new List<RadioButton>();
+        private int _selecionado = -1;
+        private object _editValue;
+
+        public RadioGroup()
+        {
+            _properties.OwnerEdit = this;
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemRadioGroup Properties { get { return _properties; } }
+        RepositoryItem BaseEdit.Properties { get { return _properties; } }
+
+        public event EventHandler EditValueChanged;
+        public event EventHandler SelectedIndexChanged;
+
+        [Bindable(true)]
+        public object EditValue
+        {
+            get { return _editValue; }
+            set
+            {
+                _editValue = value;
+                Marcar(_properties.Items.GetItemIndexByValue(value), true);
+            }
+        }
+
+        public int SelectedIndex
+        {
+            get { return _selecionado; }
+            set { EditValue = value >= 0 && value < _properties.Items.Count ? _properties.Items[value].Value : null; }
+        }
+
+        /// <summary>One radio button a choice: stacked when the height allows it, else side by side.</summary>
+        internal void CriarBotoes()
+        {
+            SuspendLayout();
+            foreach (var b in _botoes) { Controls.Remove(b); b.Dispose(); }
+            _botoes.Clear();
+            int n = _properties.Items.Count;
+            if (n > 0)
+            {
+                bool emPe = _properties.Columns == 1 || (_properties.Columns == 0 && Height / n >= 18);
+                int colunas = _properties.Columns > 0 ? _properties.Columns : (emPe ? 1 : n);
+                int linhas = (n + colunas - 1) / colunas;
+                int largura = Math.Max(20, (Width - 4) / colunas);
+                int altura = Math.Max(18, (Height - 4) / Math.Max(1, linhas));
+                for (int i = 0; i < n; i++)
+                {
+                    var item = _properties.Items[i];
+                    var rb = new RadioButton
+                    {
+                        Text = item.Description,
+                        Enabled = item.Enabled,
+                        AutoSize = false,
+                        Location = new Point(2 + (i % colunas) * largura, 2 + (i / colunas) * altura),
+                        Size = new Size(largura - 2, altura),
+                        Anchor = AnchorStyles.Top | AnchorStyles.Left,
+                        Tag = i,
+                        Checked = i == _selecionado
+                    };
+                    rb.CheckedChanged += (s, e) =>
+                    {
+                        var r = (RadioButton)s;
+                        if (r.Checked) Marcar((int)r.Tag, false);
+                    };
+                    _botoes.Add(rb);
+                    Controls.Add(rb);
+                }
+            }
+            ResumeLayout();
+            Marcar(_properties.Items.GetItemIndexByValue(_editValue), true);
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            if (_botoes.Count > 0) CriarBotoes();
+        }
+
+        private void Marcar(int indice, bool doCodigo)
+        {
+            for (int i = 0; i < _botoes.Count; i++) if (_botoes[i].Checked != (i == indice)) _botoes[i].Checked = i == indice;
+            object novo = indice >= 0 ? _properties.Items[indice].Value : (doCodigo ? _editValue : null);
+            bool mudouIndice = indice != _selecionado;
+            bool mudouValor = !Comparador.Iguais(novo, _editValue) || doCodigo;
+            _selecionado = indice;
+            if (!doCodigo) _editValue = novo;
+            if (mudouIndice) SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+            if (mudouIndice || (mudouValor && !doCodigo))
+            {
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
+                _properties.RaiseEditValueChanged(this);
+            }
+        }
+
+        public bool DoValidate() { return Editores.Validar(this, _properties); }
+    }
+
+    public class SpinEdit : NumericUpDown, BaseEdit
+    {
+        private readonly RepositoryItemSpinEdit _properties = new RepositoryItemSpinEdit();
+
+        public SpinEdit() { _properties.OwnerEdit = this; Maximum = decimal.MaxValue; Minimum = decimal.MinValue; }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemSpinEdit Properties { get { return _properties; } }
+        RepositoryItem BaseEdit.Properties { get { return _properties; } }
+
+        public event EventHandler EditValueChanged;
+
+        [Bindable(true)]
+        public object EditValue
+        {
+            get { return Value; }
+            set { Value = value == null || value == DBNull.Value ? 0 : Convert.ToDecimal(value); }
+        }
+
+        protected override void OnValueChanged(EventArgs e)
+        {
+            base.OnValueChanged(e);
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            _properties.RaiseEditValueChanged(this);
+        }
+
+        public bool DoValidate() { return Editores.Validar(this, _properties); }
+    }
+
+    public class PictureEdit : PictureBox, BaseEdit
+    {
+        private readonly RepositoryItemPictureEdit _properties = new RepositoryItemPictureEdit();
+
+        public PictureEdit() { _properties.OwnerEdit = this; SizeMode = PictureBoxSizeMode.Zoom; }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemPictureEdit Properties { get { return _properties; } }
+        RepositoryItem BaseEdit.Properties { get { return _properties; } }
+
+        public event EventHandler EditValueChanged;
+
+        /// <summary>The image, or its bytes when bytes were given.</summary>
+        [Bindable(true)]
+        public object EditValue
+        {
+            get { return Image; }
+            set
+            {
+                if (value is byte[] b && b.Length > 0) Image = Image.FromStream(new System.IO.MemoryStream(b));
+                else Image = value as Image;
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
+                _properties.RaiseEditValueChanged(this);
+            }
+        }
+
+        public bool DoValidate() { return Editores.Validar(this, _properties); }
+    }
+
+    public class SimpleButtonImageOptions
+    {
+        private Image _image;
+        internal Button Dono;
+
+        public Image Image { get { return _image; } set { _image = value; if (Dono != null) Dono.Image = value; } }
+        public ImageList ImageList { get; set; }
+        public int ImageIndex { get; set; } = -1;
+        public ImageAlignToText ImageToTextAlignment { get; set; }
+        public ImageLocation Location { get; set; }
+        public Image SvgImage { get; set; }
+        public Size SvgImageSize { get; set; }
+    }
+
+    public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
+    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+
+    public class SimpleButton : Button
+    {
+        private SuperToolTip _superTip;
+        private ToolTip _dica;
+
+        public SimpleButton()
+        {
+            ImageOptions = new SimpleButtonImageOptions { Dono = this };
+            Appearance = new AppearanceObject();
+            Appearance.Changed += (s, e) => { Appearance.AplicarEm(this); };
+            LookAndFeel = new UserLookAndFeel();
+            TextImageRelation = TextImageRelation.ImageBeforeText;
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public SimpleButtonImageOptions ImageOptions { get; private set; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public AppearanceObject Appearance { get; private set; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public UserLookAndFeel LookAndFeel { get; private set; }
+        public BorderStyles ButtonStyle { get; set; }
+        public bool AllowFocus { get; set; } = true;
+        public bool AllowHtmlDraw { get; set; }
+        public ImageLocation ImageLocation { get; set; }
+        public ImageAlignToText ImageToTextAlignment { get; set; }
+        public string ToolTip { get { return _dica?.GetToolTip(this); } set { Dica().SetToolTip(this, value); } }
+
+        /// <summary>Tool tip text made of the super tip's items.</summary>
+        public SuperToolTip SuperTip
+        {
+            get { return _superTip; }
+            set { _superTip = value; Dica().SetToolTip(this, value == null ? null : value.ToString()); }
+        }
+
+        private ToolTip Dica() { return _dica ?? (_dica = new ToolTip()); }
+    }
+
+    public class CheckButton : CheckBox
+    {
+        public CheckButton() { base.Appearance = System.Windows.Forms.Appearance.Button; }
+        public new AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+
+    public class LabelControl : Label
+    {
+        private LabelAutoSizeMode _autoSizeMode = LabelAutoSizeMode.Default;
+
+        public LabelControl()
+        {
+            AutoSize = true;
+            Appearance = new AppearanceObject();
+            Appearance.Changed += (s, e) =>
+            {
+                Appearance.AplicarEm(this);
+                TextAlign = AppearanceObject.Alinhamento(Appearance.TextOptions.HAlignment, Appearance.TextOptions.VAlignment);
+            };
+            LookAndFeel = new UserLookAndFeel();
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new AppearanceObject Appearance { get; private set; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public UserLookAndFeel LookAndFeel { get; private set; }
+        public bool AllowHtmlString { get; set; }
+        public bool LineVisible { get; set; }
+        public LabelLineOrientation LineOrientation { get; set; }
+        public bool ShowLineShadow { get; set; }
+
+        public LabelAutoSizeMode AutoSizeMode
+        {
+            get { return _autoSizeMode; }
+            set { _autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; }
+        }
+    }
+
+    public enum LabelLineOrientation { Default, Horizontal, Vertical }
+
+    public class PanelControl : Panel, ISupportInitialize
+    {
+        public PanelControl()
+        {
+            Appearance = new AppearanceObject();
+            Appearance.Changed += (s, e) => Appearance.AplicarEm(this);
+            LookAndFeel = new UserLookAndFeel();
+            Padding = new Padding(2);
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public AppearanceObject Appearance { get; private set; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public UserLookAndFeel LookAndFeel { get; private set; }
+        public bool ContentImage { get; set; }
+
+        public new BorderStyles BorderStyle
+        {
+            get { return base.BorderStyle == System.Windows.Forms.BorderStyle.None ? BorderStyles.NoBorder : BorderStyles.Default; }
+            set { base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class GroupControl : GroupBox, ISupportInitialize
+    {
+        public GroupControl()
+        {
+            Appearance = new AppearanceObject();
+            AppearanceCaption = new AppearanceObject();
+            Appearance.Changed += (s, e) => Appearance.AplicarEm(this);
+            LookAndFeel = new UserLookAndFeel();
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public AppearanceObject Appearance { get; private set; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public AppearanceObject AppearanceCaption { get; private set; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public UserLookAndFeel LookAndFeel { get; private set; }
+        public bool ShowCaption { get; set; } = true;
+        public Locations CaptionLocation { get; set; }
+        public BorderStyles GroupStyle { get; set; }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
+
+namespace DevExpress.XtraEditors.DXErrorProvider
+{
+    public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2, User3, User4, User5, User6, User7, User8, User9 }
+
+    /// <summary>Error marks beside controls, over WinForms' ErrorProvider.</summary>
+    public class DXErrorProvider : ErrorProvider
+    {
+        private readonly Dictionary<Control, string> _erros = new Dictionary<Control, string>();
+
+        public DXErrorProvider() { }
+        public DXErrorProvider(IContainer container) : base(container) { }
+        public DXErrorProvider(ContainerControl parentControl) : base(parentControl) { }
+
+        public new void SetError(Control control, string value)
+        {
+            base.SetError(control, value);
+            if (string.IsNullOrEmpty(value)) _erros.Remove(control); else _erros[control] = value;
+        }
+
+        public void SetError(Control control, string value, ErrorType errorType) { SetError(control, value); }
+
+        public bool HasErrors { get { return _erros.Count > 0; } }
+
+        public Control[] GetControlsWithError()
+        {
+            var lista = new List<Control>(_erros.Keys);
+            return lista.ToArray();
+        }
+
+        public void ClearErrors()
+        {
+            foreach (var c in new List<Control>(_erros.Keys)) base.SetError(c, string.Empty);
+            _erros.Clear();
+        }
+    }
+}

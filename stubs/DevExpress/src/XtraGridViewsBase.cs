@@ -1,0 +1,1032 @@
+// Stand-in for DevExpress: DevExpress.XtraGrid.Views.Base. ColumnView does the grid's work:
+// it reads the rows of the grid's DataSource, orders and filters them, shows its visible columns
+// in the grid's DataGridView, keeps the focused and selected rows, reads and writes cell values,
+// and raises the events a user's clicks, keys and edits cause.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+
+namespace DevExpress.Utils
+{
+    public class DXMouseEventArgs : MouseEventArgs
+    {
+        public DXMouseEventArgs(MouseButtons buttons, int clicks, int x, int y, int delta) : base(buttons, clicks, x, y, delta) { }
+        public bool Handled { get; set; }
+        public static DXMouseEventArgs GetMouseArgs(MouseEventArgs e) { return e as DXMouseEventArgs ?? new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta); }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class FocusedRowChangedEventArgs : EventArgs
+    {
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
+        public int PrevFocusedRowHandle { get; private set; }
+        public int FocusedRowHandle { get; private set; }
+    }
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+
+    public class FocusedColumnChangedEventArgs : EventArgs
+    {
+        public FocusedColumnChangedEventArgs(GridColumn prevFocusedColumn, GridColumn focusedColumn) { PrevFocusedColumn = prevFocusedColumn; FocusedColumn = focusedColumn; }
+        public GridColumn PrevFocusedColumn { get; private set; }
+        public GridColumn FocusedColumn { get; private set; }
+    }
+    public delegate void FocusedColumnChangedEventHandler(object sender, FocusedColumnChangedEventArgs e);
+
+    public class CellValueChangedEventArgs : EventArgs
+    {
+        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
+        public int RowHandle { get; private set; }
+        public GridColumn Column { get; private set; }
+        public object Value { get; private set; }
+    }
+    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+
+    public class CustomColumnDisplayTextEventArgs : EventArgs
+    {
+        public CustomColumnDisplayTextEventArgs(int rowHandle, GridColumn column, object value, string displayText, int listSourceRowIndex)
+        { RowHandle = rowHandle; Column = column; Value = value; DisplayText = displayText; ListSourceRowIndex = listSourceRowIndex; }
+        public int RowHandle { get; private set; }
+        public GridColumn Column { get; private set; }
+        public object Value { get; private set; }
+        public string DisplayText { get; set; }
+        public int ListSourceRowIndex { get; private set; }
+        public int GroupRowHandle { get { return GridControl.InvalidRowHandle; } }
+        public bool IsForGroupRow { get { return false; } }
+    }
+    public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
+
+    public class ValidateRowEventArgs : EventArgs
+    {
+        public ValidateRowEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; Valid = true; }
+        public int RowHandle { get; private set; }
+        public object Row { get; private set; }
+        public bool Valid { get; set; }
+        public string ErrorText { get; set; }
+    }
+    public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
+
+    public enum ExceptionMode { DisplayError, ThrowException, NoAction, Ignore }
+
+    public class InvalidRowExceptionEventArgs : EventArgs
+    {
+        public InvalidRowExceptionEventArgs(Exception exception, string errorText, object row) { Exception = exception; ErrorText = errorText; Row = row; ExceptionMode = ExceptionMode.DisplayError; }
+        public Exception Exception { get; private set; }
+        public string ErrorText { get; set; }
+        public string WindowCaption { get; set; } = "Erro";
+        public object Row { get; private set; }
+        public int RowHandle { get; internal set; }
+        public ExceptionMode ExceptionMode { get; set; }
+    }
+    public delegate void InvalidRowExceptionEventHandler(object sender, InvalidRowExceptionEventArgs e);
+
+    public class RowObjectEventArgs : EventArgs
+    {
+        public RowObjectEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; }
+        public int RowHandle { get; private set; }
+        public object Row { get; private set; }
+    }
+    public delegate void RowObjectEventHandler(object sender, RowObjectEventArgs e);
+
+    public class RowAllowEventArgs : EventArgs
+    {
+        public RowAllowEventArgs(int rowHandle, bool allow) { RowHandle = rowHandle; Allow = allow; }
+        public int RowHandle { get; private set; }
+        public bool Allow { get; set; }
+    }
+    public delegate void RowAllowEventHandler(object sender, RowAllowEventArgs e);
+
+    public class RowCellCustomDrawEventArgs : EventArgs
+    {
+        public RowCellCustomDrawEventArgs(DevExpress.Utils.Drawing.GraphicsCache cache, Rectangle bounds, AppearanceObject appearance, int rowHandle, GridColumn column, object cellValue, string displayText)
+        { Cache = cache; Bounds = bounds; Appearance = appearance; RowHandle = rowHandle; Column = column; CellValue = cellValue; DisplayText = displayText; }
+        public DevExpress.Utils.Drawing.GraphicsCache Cache { get; private set; }
+        public Graphics Graphics { get { return Cache?.Graphics; } }
+        public Rectangle Bounds { get; private set; }
+        public AppearanceObject Appearance { get; private set; }
+        public int RowHandle { get; private set; }
+        public GridColumn Column { get; private set; }
+        public object CellValue { get; private set; }
+        public string DisplayText { get; set; }
+        public bool Handled { get; set; }
+        public void DefaultDraw() { }
+    }
+    public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
+
+    /// <summary>What every view of a grid has.</summary>
+    public abstract class BaseView : Component, ISupportInitialize
+    {
+        private GridControl _grid;
+        private int _atualizando;
+
+        public GridControl GridControl
+        {
+            get { return _grid; }
+            set { _grid = value; if (value != null && !value.ViewCollection.Contains(this)) value.ViewCollection.Add(this); }
+        }
+
+        public string Name { get; set; }
+        public object Tag { get; set; }
+        public string ViewCaption { get; set; }
+        public string LevelName { get; set; }
+        public virtual bool IsDetailView { get { return false; } }
+        public BaseView ParentView { get { return null; } }
+        public int SourceRowHandle { get { return GridControl.InvalidRowHandle; } }
+        public bool IsPrintingAvailable { get { return true; } }
+        public bool IsEditing { get { return Mostrando && GridControl.Tabela.IsCurrentCellInEditMode; } }
+
+        /// <summary>True while this view is the one the grid shows.</summary>
+        internal bool Mostrando { get { return _grid != null && _grid.MainView == this; } }
+        internal bool Atualizando { get { return _atualizando > 0 || (_grid != null && _grid.Atualizando); } }
+
+        public event EventHandler DoubleClick;
+        public event EventHandler Click;
+        public event KeyEventHandler KeyDown;
+        public event KeyEventHandler KeyUp;
+        public event KeyPressEventHandler KeyPress;
+        public event MouseEventHandler MouseDown;
+        public event MouseEventHandler MouseUp;
+        public event EventHandler GotFocus;
+        public event EventHandler LostFocus;
+        public event EventHandler DataSourceChanged;
+
+        internal void RaiseDoubleClick(EventArgs e) { DoubleClick?.Invoke(this, e); }
+        internal void RaiseClick(EventArgs e) { Click?.Invoke(this, e); }
+        internal void RaiseKeyDown(KeyEventArgs e) { KeyDown?.Invoke(this, e); }
+        internal void RaiseKeyUp(KeyEventArgs e) { KeyUp?.Invoke(this, e); }
+        internal void RaiseKeyPress(KeyPressEventArgs e) { KeyPress?.Invoke(this, e); }
+        internal void RaiseMouseDown(MouseEventArgs e) { MouseDown?.Invoke(this, e); }
+        internal void RaiseMouseUp(MouseEventArgs e) { MouseUp?.Invoke(this, e); }
+        internal void RaiseGotFocus() { GotFocus?.Invoke(this, EventArgs.Empty); }
+        internal void RaiseLostFocus() { LostFocus?.Invoke(this, EventArgs.Empty); }
+        protected void RaiseDataSourceChanged() { DataSourceChanged?.Invoke(this, EventArgs.Empty); }
+
+        public void BeginInit() { _atualizando++; }
+        public void EndInit() { if (_atualizando > 0) _atualizando--; if (_atualizando == 0) CarregarDados(); }
+        public void BeginUpdate() { BeginInit(); }
+        public void EndUpdate() { EndInit(); }
+        public void BeginDataUpdate() { BeginInit(); }
+        public void EndDataUpdate() { EndInit(); }
+        public void BeginSort() { BeginInit(); }
+        public void EndSort() { EndInit(); }
+        public void CancelUpdate() { EndInit(); }
+        public virtual void RefreshData() { CarregarDados(); }
+        public void LayoutChanged() { CarregarDados(); }
+        public void Invalidate() { if (Mostrando) GridControl.Tabela.Invalidate(); }
+        public void Focus() { GridControl?.Tabela.Focus(); }
+        public void ShowPrintPreview() { GridControl?.ShowPrintPreview(); }
+        public void ShowRibbonPrintPreview() { GridControl?.ShowPrintPreview(); }
+        public void Print() { GridControl?.Print(); }
+        public void PrintDialog() { GridControl?.Print(); }
+        public void ExportToXls(string filePath) { GridControl?.ExportToXls(filePath); }
+        public void ExportToXlsx(string filePath) { GridControl?.ExportToXlsx(filePath); }
+        public void ExportToCsv(string filePath) { GridControl?.ExportToCsv(filePath); }
+        public void ExportToPdf(string filePath) { GridControl?.ExportToPdf(filePath); }
+        public void ExportToText(string filePath) { GridControl?.ExportToText(filePath); }
+        public void ExportToHtml(string filePath) { GridControl?.ExportToHtml(filePath); }
+
+        /// <summary>Reads the grid's data again and shows it.</summary>
+        internal abstract void CarregarDados();
+
+        /// <summary>One column for each field of the data source.</summary>
+        public virtual void PopulateColumns() { }
+    }
+
+    /// <summary>A view made of columns over the rows of the data source.</summary>
+    public abstract class ColumnView : BaseView
+    {
+        private IList _lista = new object[0];
+        private IBindingList _avisos;
+        private List<int> _linhas = new List<int>();
+        private readonly List<GridColumn> _exibidas = new List<GridColumn>();
+        private int _focada = GridControl.InvalidRowHandle;
+        private bool _exibindo;
+        private bool _ligada;
+        private object _novaLinha;
+        private string _filtro = string.Empty;
+        private Func<int, bool> _filtroBusca;
+        private DataGridView _tabelaLigada;
+
+        protected ColumnView()
+        {
+            Columns = new GridColumnCollection(this);
+            SortInfo = new GridColumnSortInfoCollection { View = this };
+            FormatConditions = new StyleFormatConditionCollection();
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public GridColumnCollection Columns { get; private set; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public GridColumnSortInfoCollection SortInfo { get; private set; }
+        public StyleFormatConditionCollection FormatConditions { get; private set; }
+        protected abstract bool PermiteEditar { get; }
+        protected abstract bool PermiteOrdenar { get; }
+        protected abstract bool MultiSelecao { get; }
+        protected abstract bool AutoPopularColunas { get; }
+        protected virtual void AjustarTabela(DataGridView t) { }
+
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event CellValueChangedEventHandler CellValueChanging;
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
+        public event CancelEventHandler ShowingEditor;
+        public event EventHandler ShownEditor;
+        public event EventHandler HiddenEditor;
+        public event ValidateRowEventHandler ValidateRow;
+        public event InvalidRowExceptionEventHandler InvalidRowException;
+        public event RowObjectEventHandler RowUpdated;
+        public event RowAllowEventHandler BeforeLeaveRow;
+        public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
+        public event EventHandler ColumnFilterChanged;
+        public event EventHandler RowCountChanged;
+        public event BaseContainerValidateEditorEventHandler ValidatingEditor;
+
+        #region dados
+
+        /// <summary>The rows shown (the list under the grid's DataSource).</summary>
+        public object DataSource { get { return _lista; } }
+        public int RowCount { get { return _linhas.Count; } }
+        public int DataRowCount { get { return _linhas.Count; } }
+        public int DataSourceRowCount { get { return _lista.Count; } }
+
+        internal override void CarregarDados()
+        {
+            if (GridControl == null || Atualizando || !Mostrando) return;
+            if (_avisos != null) _avisos.ListChanged -= AoMudarLista;
+            _lista = ListaDados.Itens(GridControl.DataSource, GridControl.DataMember);
+            _avisos = _lista as IBindingList;
+            if (_avisos != null) _avisos.ListChanged += AoMudarLista;
+            if (Columns.Count == 0 && AutoPopularColunas && GridControl.DataSource != null) PopulateColumns();
+            RaiseDataSourceChanged();
+            Reordenar(true);
+        }
+
+        private void AoMudarLista(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemChanged && Mostrando)
+            {
+                int h = GetRowHandle(e.NewIndex);
+                if (h >= 0 && h < GridControl.Tabela.RowCount) GridControl.Tabela.InvalidateRow(h);
+                return;
+            }
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorChanged
+                || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted) return;
+            int focarIndice = e.ListChangedType == ListChangedType.ItemAdded ? e.NewIndex : -1;
+            Reordenar(false, focarIndice);
+        }
+
+        /// <summary>Orders and filters the rows, shows them and keeps (or sets) the focused row.</summary>
+        internal void Reordenar() { Reordenar(false); }
+
+        private void Reordenar(bool novaFonte, int focarIndice = -1)
+        {
+            object focadaAntes = novaFonte ? null : GetRow(_focada);
+            int antes = _linhas.Count;
+            var linhas = new List<int>();
+            for (int i = 0; i < _lista.Count; i++) linhas.Add(i);
+            if (!string.IsNullOrEmpty(_filtro) || _filtroBusca != null)
+            {
+                var criterio = Criterio.Ler(_filtro);
+                _linhas = linhas;
+                linhas = linhas.Where(i => (criterio == null || criterio(this, i)) && (_filtroBusca == null || _filtroBusca(i))).ToList();
+            }
+            var ordem = Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex)
+                .Concat(Columns.Where(c => c.GroupIndex < 0 && c.SortOrder != ColumnSortOrder.None).OrderBy(c => c.SortIndex)).ToList();
+            if (ordem.Count > 0)
+            {
+                linhas.Sort((a, b) =>
+                {
+                    foreach (var c in ordem)
+                    {
+                        int r = Comparar(ListaDados.Valor(_lista[a], c.FieldName), ListaDados.Valor(_lista[b], c.FieldName));
+                        if (r != 0) return c.SortOrder == ColumnSortOrder.Descending ? -r : r;
+                    }
+                    return a.CompareTo(b);
+                });
+            }
+            _linhas = linhas;
+            Exibir();
+            int nova;
+            if (focarIndice >= 0) nova = GetRowHandle(focarIndice);
+            else if (focadaAntes != null && IndiceDe(focadaAntes) >= 0) nova = GetRowHandle(IndiceDe(focadaAntes));
+            else nova = _linhas.Count > 0 ? (novaFonte || _focada < 0 ? 0 : Math.Min(_focada, _linhas.Count - 1)) : GridControl.InvalidRowHandle;
+            if (nova < 0 && _linhas.Count > 0) nova = 0;
+            MudarFocada(nova, true);
+            if (antes != _linhas.Count) RowCountChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        private int IndiceDe(object linha)
+        {
+            for (int i = 0; i < _lista.Count; i++) if (ReferenceEquals(_lista[i], linha) || Equals(_lista[i], linha)) return i;
+            return -1;
+        }
+
+        private static int Comparar(object a, object b)
+        {
+            bool an = a == null || a == DBNull.Value, bn = b == null || b == DBNull.Value;
+            if (an || bn) return an == bn ? 0 : (an ? -1 : 1);
+            if (a.GetType() == b.GetType() && a is IComparable ca) return ca.CompareTo(b);
+            return string.Compare(Convert.ToString(a), Convert.ToString(b), StringComparison.CurrentCultureIgnoreCase);
+        }
+
+        public object GetRow(int rowHandle)
+        {
+            if (rowHandle == GridControl.NewItemRowHandle) return _novaLinha;
+            if (rowHandle < 0 || rowHandle >= _linhas.Count) return null;
+            return _lista[_linhas[rowHandle]];
+        }
+
+        public DataRow GetDataRow(int rowHandle)
+        {
+            object linha = GetRow(rowHandle);
+            if (linha is DataRowView drv) return drv.Row;
+            return linha as DataRow;
+        }
+
+        public object GetFocusedRow() { return GetRow(_focada); }
+        public DataRow GetFocusedDataRow() { return GetDataRow(_focada); }
+
+        public object GetRowCellValue(int rowHandle, GridColumn column) { return column == null ? null : GetRowCellValue(rowHandle, column.FieldName); }
+        public object GetRowCellValue(int rowHandle, string fieldName) { return ListaDados.Valor(GetRow(rowHandle), fieldName); }
+        public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(_focada, column); }
+        public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(_focada, fieldName); }
+        public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName)
+        {
+            return listSourceRowIndex >= 0 && listSourceRowIndex < _lista.Count ? ListaDados.Valor(_lista[listSourceRowIndex], fieldName) : null;
+        }
+        public object GetListSourceRowCellValue(int listSourceRowIndex, GridColumn column) { return GetListSourceRowCellValue(listSourceRowIndex, column?.FieldName); }
+
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            object linha = GetRow(rowHandle);
+            if (linha == null || column == null) return;
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+            ListaDados.DefinirValor(linha, column.FieldName, value);
+            if (Mostrando && rowHandle >= 0 && rowHandle < GridControl.Tabela.RowCount) GridControl.Tabela.InvalidateRow(rowHandle);
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+        }
+
+        public void SetRowCellValue(int rowHandle, string fieldName, object value)
+        {
+            GridColumn c = Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName };
+            SetRowCellValue(rowHandle, c, value);
+        }
+
+        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(_focada, column, value); }
+        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(_focada, fieldName, value); }
+        public void SetFocusedValue(object value) { SetRowCellValue(_focada, FocusedColumn, value); }
+        public object FocusedValue { get { return GetRowCellValue(_focada, FocusedColumn); } }
+        public object EditingValue
+        {
+            get { return Mostrando && GridControl.Tabela.IsCurrentCellInEditMode ? GridControl.Tabela.EditingControl?.Text : FocusedValue; }
+            set { SetFocusedValue(value); }
+        }
+
+        /// <summary>The text a cell shows: by the column's format or editor, then CustomColumnDisplayText.</summary>
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
+        {
+            if (column == null) return string.Empty;
+            object valor = GetRowCellValue(rowHandle, column);
+            string texto;
+            if (!string.IsNullOrEmpty(column.DisplayFormat.FormatString)) texto = column.DisplayFormat.GetDisplayText(valor);
+            else if (column.ColumnEdit != null) texto = column.ColumnEdit.GetDisplayText(valor);
+            else if (valor is DateTime d) texto = d.TimeOfDay == TimeSpan.Zero ? d.ToShortDateString() : d.ToString("g");
+            else texto = valor == null || valor == DBNull.Value ? string.Empty : Convert.ToString(valor);
+            if (CustomColumnDisplayText != null)
+            {
+                var e = new CustomColumnDisplayTextEventArgs(rowHandle, column, valor, texto, GetDataSourceRowIndex(rowHandle));
+                CustomColumnDisplayText(this, e);
+                texto = e.DisplayText;
+            }
+            return texto;
+        }
+
+        public string GetRowCellDisplayText(int rowHandle, string fieldName) { return GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }); }
+        public string GetFocusedRowCellDisplayText(GridColumn column) { return GetRowCellDisplayText(_focada, column); }
+        public string GetFocusedRowCellDisplayText(string fieldName) { return GetRowCellDisplayText(_focada, fieldName); }
+        public string GetFocusedDisplayText() { return GetRowCellDisplayText(_focada, FocusedColumn); }
+
+        public int GetDataSourceRowIndex(int rowHandle) { return rowHandle >= 0 && rowHandle < _linhas.Count ? _linhas[rowHandle] : -1; }
+        public int GetRowHandle(int dataSourceIndex) { int h = _linhas.IndexOf(dataSourceIndex); return h >= 0 ? h : GridControl.InvalidRowHandle; }
+        public int GetVisibleIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? rowHandle : -1; }
+        public int GetVisibleRowHandle(int rowVisibleIndex) { return rowVisibleIndex >= 0 && rowVisibleIndex < _linhas.Count ? rowVisibleIndex : GridControl.InvalidRowHandle; }
+        public int GetSelectedRow(int index) { var s = GetSelectedRows(); return index < s.Length ? s[index] : GridControl.InvalidRowHandle; }
+        public bool IsDataRow(int rowHandle) { return rowHandle >= 0 && rowHandle < _linhas.Count; }
+        public bool IsValidRowHandle(int rowHandle) { return IsDataRow(rowHandle) || (rowHandle == GridControl.NewItemRowHandle && _novaLinha != null); }
+        public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle; }
+        public bool IsGroupRow(int rowHandle) { return false; }
+        public bool IsFilterRow(int rowHandle) { return rowHandle == GridControl.AutoFilterRowHandle; }
+        public bool IsLastRow { get { return _focada == _linhas.Count - 1; } }
+        public bool IsFirstRow { get { return _focada == 0; } }
+
+        public int LocateByValue(int startRowHandle, GridColumn column, object val)
+        {
+            if (column == null) return GridControl.InvalidRowHandle;
+            for (int h = Math.Max(0, startRowHandle); h < _linhas.Count; h++)
+                if (Comparador.Iguais(GetRowCellValue(h, column), val)) return h;
+            return GridControl.InvalidRowHandle;
+        }
+
+        public int LocateByValue(string fieldName, object val) { return LocateByValue(0, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }, val); }
+        public int LocateByValue(int startRowHandle, string fieldName, object val) { return LocateByValue(startRowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }, val); }
+
+        public int LocateByDisplayText(int startRowHandle, GridColumn column, string text)
+        {
+            for (int h = Math.Max(0, startRowHandle); h < _linhas.Count; h++)
+                if (GetRowCellDisplayText(h, column) == text) return h;
+            return GridControl.InvalidRowHandle;
+        }
+
+        /// <summary>One column for each field of the data source.</summary>
+        public override void PopulateColumns()
+        {
+            Columns.Clear();
+            int i = 0;
+            foreach (PropertyDescriptor p in ListaDados.Propriedades(GridControl?.DataSource, GridControl?.DataMember))
+            {
+                if (typeof(IList).IsAssignableFrom(p.PropertyType) && p.PropertyType != typeof(byte[])) continue;
+                Columns.Add(new GridColumn { FieldName = p.Name, Name = "col" + p.Name, Caption = p.DisplayName, VisibleIndex = i++ });
+            }
+        }
+
+        public void PopulateColumns(object dataSource) { PopulateColumns(); }
+
+        #endregion
+
+        #region foco e seleção
+
+        public int FocusedRowHandle
+        {
+            get { return _focada; }
+            set
+            {
+                int h = value;
+                if (!IsDataRow(h)) h = _linhas.Count == 0 ? GridControl.InvalidRowHandle : (h < 0 ? h : _linhas.Count - 1);
+                if (h < 0 && h != GridControl.NewItemRowHandle) h = _linhas.Count > 0 && value >= 0 ? 0 : GridControl.InvalidRowHandle;
+                if (h != _focada && BeforeLeaveRow != null)
+                {
+                    var a = new RowAllowEventArgs(_focada, true);
+                    BeforeLeaveRow(this, a);
+                    if (!a.Allow) return;
+                }
+                MudarFocada(h, true);
+            }
+        }
+
+        public int TopRowIndex
+        {
+            get { return Mostrando ? GridControl.Tabela.FirstDisplayedScrollingRowIndex : 0; }
+            set { if (Mostrando && value >= 0 && value < GridControl.Tabela.RowCount) GridControl.Tabela.FirstDisplayedScrollingRowIndex = value; }
+        }
+
+        private void MudarFocada(int h, bool moverTabela)
+        {
+            int antes = _focada;
+            _focada = h;
+            if (moverTabela) FocarNaTabela(h);
+            if (antes != h) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(antes, h));
+        }
+
+        private void FocarNaTabela(int h)
+        {
+            if (!Mostrando) return;
+            DataGridView t = GridControl.Tabela;
+            _exibindo = true;
+            try
+            {
+                if (h >= 0 && h < t.RowCount && t.Columns.Count > 0)
+                {
+                    int coluna = t.CurrentCell != null ? t.CurrentCell.ColumnIndex : 0;
+                    t.CurrentCell = t.Rows[h].Cells[coluna];
+                    if (!MultiSelecao) { t.ClearSelection(); t.Rows[h].Selected = true; }
+                }
+                else if (t.RowCount == 0 || h < 0)
+                {
+                    t.CurrentCell = null;
+                }
+            }
+            catch (InvalidOperationException) { }
+            finally { _exibindo = false; }
+        }
+
+        public GridColumn FocusedColumn
+        {
+            get
+            {
+                if (Mostrando && GridControl.Tabela.CurrentCell != null && GridControl.Tabela.CurrentCell.ColumnIndex < _exibidas.Count)
+                    return _exibidas[GridControl.Tabela.CurrentCell.ColumnIndex];
+                return _exibidas.Count > 0 ? _exibidas[0] : null;
+            }
+            set
+            {
+                int i = _exibidas.IndexOf(value);
+                if (i < 0 || !Mostrando || !IsDataRow(_focada)) return;
+                _exibindo = true;
+                try { GridControl.Tabela.CurrentCell = GridControl.Tabela.Rows[_focada].Cells[i]; }
+                catch (InvalidOperationException) { }
+                finally { _exibindo = false; }
+            }
+        }
+
+        public int[] GetSelectedRows()
+        {
+            var lista = new List<int>();
+            if (Mostrando && MultiSelecao)
+                foreach (DataGridViewRow r in GridControl.Tabela.SelectedRows) lista.Add(r.Index);
+            if (lista.Count == 0 && IsDataRow(_focada)) lista.Add(_focada);
+            lista.Sort();
+            return lista.ToArray();
+        }
+
+        public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
+        public bool IsRowSelected(int rowHandle) { return Array.IndexOf(GetSelectedRows(), rowHandle) >= 0; }
+
+        public void SelectRow(int rowHandle)
+        {
+            if (Mostrando && IsDataRow(rowHandle)) GridControl.Tabela.Rows[rowHandle].Selected = true;
+        }
+
+        public void UnselectRow(int rowHandle)
+        {
+            if (Mostrando && IsDataRow(rowHandle)) GridControl.Tabela.Rows[rowHandle].Selected = false;
+        }
+
+        public void SelectRange(int startRowHandle, int endRowHandle)
+        {
+            for (int h = Math.Min(startRowHandle, endRowHandle); h <= Math.Max(startRowHandle, endRowHandle); h++) SelectRow(h);
+        }
+
+        public void ClearSelection() { if (Mostrando) GridControl.Tabela.ClearSelection(); }
+        public void SelectAll() { if (Mostrando && MultiSelecao) GridControl.Tabela.SelectAll(); }
+        public void MakeRowVisible(int rowHandle) { MakeRowVisible(rowHandle, false); }
+        public void MakeRowVisible(int rowHandle, bool invalidate)
+        {
+            if (Mostrando && IsDataRow(rowHandle) && !GridControl.Tabela.Rows[rowHandle].Displayed)
+                try { GridControl.Tabela.FirstDisplayedScrollingRowIndex = rowHandle; } catch (InvalidOperationException) { }
+        }
+
+        public void MoveFirst() { FocusedRowHandle = 0; }
+        public void MoveLast() { FocusedRowHandle = _linhas.Count - 1; }
+        public void MoveNext() { if (_focada < _linhas.Count - 1) FocusedRowHandle = _focada + 1; }
+        public void MovePrev() { if (_focada > 0) FocusedRowHandle = _focada - 1; }
+        public void MoveBy(int delta) { FocusedRowHandle = Math.Max(0, Math.Min(_linhas.Count - 1, _focada + delta)); }
+        public void MoveTo(int rowHandle) { FocusedRowHandle = rowHandle; }
+
+        #endregion
+
+        #region edição
+
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get { return null; } }
+
+        public void ShowEditor()
+        {
+            if (!Mostrando || !PermiteEditar) return;
+            var a = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, a);
+            if (a.Cancel) return;
+            if (GridControl.Tabela.BeginEdit(true)) ShownEditor?.Invoke(this, EventArgs.Empty);
+        }
+
+        public void HideEditor() { if (Mostrando) { GridControl.Tabela.CancelEdit(); HiddenEditor?.Invoke(this, EventArgs.Empty); } }
+        public bool PostEditor() { return !Mostrando || GridControl.Tabela.EndEdit(); }
+        public void CloseEditor() { PostEditor(); }
+        public bool ValidateEditor() { return PostEditor(); }
+        public void RefreshEditor(bool updateEditorValue) { if (Mostrando) GridControl.Tabela.RefreshEdit(); }
+        public void RefreshRow(int rowHandle) { if (Mostrando && IsDataRow(rowHandle)) GridControl.Tabela.InvalidateRow(rowHandle); }
+        public void RefreshRowCell(int rowHandle, GridColumn column) { RefreshRow(rowHandle); }
+        public override void RefreshData() { Reordenar(); }
+
+        /// <summary>Adds a row to the data source (AddNew) and focuses it; InitNewRow fills it.</summary>
+        public void AddNewRow()
+        {
+            object novo = null;
+            if (_lista is IBindingList bl && bl.AllowNew) novo = bl.AddNew();
+            else if (!_lista.IsFixedSize && !_lista.IsReadOnly)
+            {
+                Type tipo = TipoDoItem();
+                if (tipo != null && tipo.GetConstructor(Type.EmptyTypes) != null)
+                {
+                    novo = Activator.CreateInstance(tipo);
+                    _lista.Add(novo);
+                    Reordenar(false, _lista.Count - 1);
+                }
+            }
+            if (novo == null) return;
+            _novaLinha = novo;
+            if (_avisos == null) Reordenar(false, IndiceDe(novo));
+            int h = GetRowHandle(IndiceDe(novo));
+            MudarFocada(h, true);
+            AoIniciarNovaLinha(h);
+        }
+
+        protected virtual void AoIniciarNovaLinha(int rowHandle) { }
+
+        private Type TipoDoItem()
+        {
+            Type t = _lista.GetType();
+            if (t.IsGenericType) return t.GetGenericArguments()[0];
+            if (t.IsArray) return t.GetElementType();
+            return null;
+        }
+
+        /// <summary>Ends the edit of the focused row: ValidateRow decides; a valid row is kept.</summary>
+        public bool UpdateCurrentRow()
+        {
+            if (Mostrando && !GridControl.Tabela.EndEdit()) return false;
+            object linha = GetFocusedRow();
+            if (linha == null) return true;
+            var v = new ValidateRowEventArgs(_focada, linha);
+            ValidateRow?.Invoke(this, v);
+            if (!v.Valid)
+            {
+                var ex = new InvalidRowExceptionEventArgs(null, string.IsNullOrEmpty(v.ErrorText) ? "Linha inválida." : v.ErrorText, linha) { RowHandle = _focada };
+                InvalidRowException?.Invoke(this, ex);
+                if (ex.ExceptionMode == ExceptionMode.DisplayError) MessageBox.Show(ex.ErrorText, ex.WindowCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+            if (ReferenceEquals(linha, _novaLinha) && _lista is ICancelAddNew can) can.EndNew(IndiceDe(linha));
+            else if (linha is IEditableObject eo) eo.EndEdit();
+            _novaLinha = null;
+            RowUpdated?.Invoke(this, new RowObjectEventArgs(_focada, linha));
+            return true;
+        }
+
+        public void CancelUpdateCurrentRow()
+        {
+            if (Mostrando) GridControl.Tabela.CancelEdit();
+            object linha = GetFocusedRow();
+            if (linha != null && ReferenceEquals(linha, _novaLinha))
+            {
+                int i = IndiceDe(linha);
+                if (_lista is ICancelAddNew can) can.CancelNew(i);
+                else if (i >= 0) { _lista.RemoveAt(i); Reordenar(); }
+                _novaLinha = null;
+            }
+            else if (linha is IEditableObject eo) eo.CancelEdit();
+        }
+
+        public void DeleteRow(int rowHandle)
+        {
+            object linha = GetRow(rowHandle);
+            if (linha == null) return;
+            if (linha is DataRowView drv) drv.Delete();
+            else if (!_lista.IsFixedSize && !_lista.IsReadOnly) _lista.Remove(linha);
+            if (_avisos == null) Reordenar();
+        }
+
+        public void DeleteSelectedRows()
+        {
+            var linhas = GetSelectedRows().Select(GetRow).Where(o => o != null).ToList();
+            foreach (object linha in linhas)
+            {
+                if (linha is DataRowView drv) drv.Delete();
+                else if (!_lista.IsFixedSize && !_lista.IsReadOnly) _lista.Remove(linha);
+            }
+            if (_avisos == null) Reordenar();
+        }
+
+        #endregion
+
+        #region filtro
+
+        /// <summary>Filter in criteria text: [Campo] = 'v', &lt;&gt;, &gt;, &lt;, Like, Contains(), StartsWith(), joined by And.</summary>
+        public string ActiveFilterString
+        {
+            get { return _filtro; }
+            set { _filtro = value ?? string.Empty; Reordenar(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
+        }
+
+        public bool ActiveFilterEnabled { get; set; } = true;
+        public string FindFilterText { get; private set; }
+
+        public void ClearColumnsFilter() { _filtroBusca = null; ActiveFilterString = string.Empty; }
+        public void ClearFindFilter() { ApplyFindFilter(null); }
+
+        /// <summary>Keeps the rows where some shown column's text contains the given text.</summary>
+        public void ApplyFindFilter(string filter)
+        {
+            FindFilterText = filter;
+            if (string.IsNullOrEmpty(filter)) _filtroBusca = null;
+            else
+            {
+                string f = filter.ToUpperInvariant();
+                var colunas = Columns.Where(c => c.Visible).ToList();
+                _filtroBusca = h => colunas.Any(c => (GetRowCellDisplayText(h, c) ?? string.Empty).ToUpperInvariant().Contains(f));
+            }
+            Reordenar();
+            ColumnFilterChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        #endregion
+
+        #region tabela (DataGridView)
+
+        internal int ProximoIndiceVisivel() { return Columns.Count(c => c.Visible && c.VisibleIndex >= 0); }
+
+        internal void Reexibir() { if (!Atualizando) Exibir(); }
+
+        /// <summary>Shows the visible columns (by VisibleIndex) and the row count in the grid's table.</summary>
+        private void Exibir()
+        {
+            if (!Mostrando || Atualizando) return;
+            DataGridView t = GridControl.Tabela;
+            Ligar(t);
+            _exibindo = true;
+            try
+            {
+                t.Rows.Clear();
+                t.Columns.Clear();
+                _exibidas.Clear();
+                t.ReadOnly = !PermiteEditar;
+                t.MultiSelect = MultiSelecao;
+                AjustarTabela(t);
+                foreach (var c in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
+                {
+                    DataGridViewColumn dc;
+                    Type tipo = c.ColumnType;
+                    if (c.ColumnEdit is RepositoryItemCheckEdit || (c.ColumnEdit == null && (tipo == typeof(bool) || tipo == typeof(bool?))))
+                        dc = new DataGridViewCheckBoxColumn();
+                    else if (c.ColumnEdit is RepositoryItemHyperLinkEdit)
+                        dc = new DataGridViewLinkColumn { TrackVisitedState = false };
+                    else
+                        dc = new DataGridViewTextBoxColumn();
+                    dc.HeaderText = c.Caption;
+                    dc.Name = string.IsNullOrEmpty(c.Name) ? c.FieldName : c.Name;
+                    dc.Width = Math.Max(c.Width, 5);
+                    dc.FillWeight = Math.Max(c.Width, 1);
+                    dc.SortMode = DataGridViewColumnSortMode.Programmatic;
+                    dc.ReadOnly = !PermiteEditar || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly || c.ColumnEdit is RepositoryItemHyperLinkEdit;
+                    if (c.OptionsColumn.FixedWidth) dc.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+                    if (c.AppearanceCell.Options.UseTextOptions)
+                        dc.DefaultCellStyle.Alignment = Alinhamento(c.AppearanceCell.TextOptions.HAlignment);
+                    if (c.AppearanceHeader.Options.UseTextOptions)
+                        dc.HeaderCell.Style.Alignment = Alinhamento(c.AppearanceHeader.TextOptions.HAlignment);
+                    if (c.SortOrder != ColumnSortOrder.None)
+                        dc.HeaderCell.SortGlyphDirection = c.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : SortOrder.Descending;
+                    dc.Tag = c;
+                    t.Columns.Add(dc);
+                    _exibidas.Add(c);
+                }
+                if (t.Columns.Count > 0) t.RowCount = _linhas.Count;
+                t.Invalidate();
+            }
+            finally { _exibindo = false; }
+            FocarNaTabela(_focada);
+        }
+
+        private static DataGridViewContentAlignment Alinhamento(HorzAlignment h)
+        {
+            return h == HorzAlignment.Center ? DataGridViewContentAlignment.MiddleCenter
+                 : h == HorzAlignment.Far ? DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft;
+        }
+
+        /// <summary>Subscribes once to the table's events; each handler acts only while this view is shown.</summary>
+        private void Ligar(DataGridView t)
+        {
+            if (_ligada && ReferenceEquals(_tabelaLigada, t)) return;
+            _ligada = true;
+            _tabelaLigada = t;
+            t.CellValueNeeded += (s, e) => { if (Mostrando) e.Value = ValorDaCelula(e.RowIndex, e.ColumnIndex); };
+            t.CellValuePushed += (s, e) => { if (Mostrando) GravarCelula(e.RowIndex, e.ColumnIndex, e.Value); };
+            t.CurrentCellChanged += (s, e) =>
+            {
+                if (!Mostrando || _exibindo) return;
+                int h = t.CurrentCell != null ? t.CurrentCell.RowIndex : GridControl.InvalidRowHandle;
+                if (h != _focada) MudarFocada(h, false);
+            };
+            t.CellBeginEdit += (s, e) =>
+            {
+                if (!Mostrando) return;
+                var a = new CancelEventArgs();
+                ShowingEditor?.Invoke(this, a);
+                e.Cancel = a.Cancel;
+            };
+            t.CellEndEdit += (s, e) => { if (Mostrando) HiddenEditor?.Invoke(this, EventArgs.Empty); };
+            t.CellValidating += (s, e) =>
+            {
+                if (!Mostrando || ValidatingEditor == null || !t.IsCurrentCellInEditMode) return;
+                var a = new BaseContainerValidateEditorEventArgs(e.FormattedValue);
+                ValidatingEditor(this, a);
+                if (!a.Valid) { e.Cancel = true; MessageBox.Show(string.IsNullOrEmpty(a.ErrorText) ? "Valor inválido." : a.ErrorText); }
+            };
+            t.CellClick += (s, e) => { if (Mostrando && e.RowIndex >= 0) AoClicarCelula(e.RowIndex, e.ColumnIndex >= 0 && e.ColumnIndex < _exibidas.Count ? _exibidas[e.ColumnIndex] : null, Control.MouseButtons, 1); };
+            t.CellContentClick += (s, e) =>
+            {
+                if (!Mostrando || e.RowIndex < 0 || e.ColumnIndex < 0 || e.ColumnIndex >= _exibidas.Count) return;
+                if (_exibidas[e.ColumnIndex].ColumnEdit is RepositoryItemHyperLinkEdit link)
+                {
+                    link.RaiseClick(GridControl);
+                    link.RaiseOpenLink(GridControl);
+                }
+            };
+            t.DoubleClick += (s, e) => { if (Mostrando) RaiseDoubleClick(e is MouseEventArgs m ? DXMouseEventArgs.GetMouseArgs(m) : e); };
+            t.Click += (s, e) => { if (Mostrando) RaiseClick(e is MouseEventArgs m ? DXMouseEventArgs.GetMouseArgs(m) : e); };
+            t.KeyDown += (s, e) => { if (Mostrando) RaiseKeyDown(e); };
+            t.KeyUp += (s, e) => { if (Mostrando) RaiseKeyUp(e); };
+            t.KeyPress += (s, e) => { if (Mostrando) RaiseKeyPress(e); };
+            t.MouseDown += (s, e) => { if (Mostrando) RaiseMouseDown(DXMouseEventArgs.GetMouseArgs(e)); };
+            t.MouseUp += (s, e) => { if (Mostrando) RaiseMouseUp(DXMouseEventArgs.GetMouseArgs(e)); };
+            t.GotFocus += (s, e) => { if (Mostrando) RaiseGotFocus(); };
+            t.LostFocus += (s, e) => { if (Mostrando) RaiseLostFocus(); };
+            t.SelectionChanged += (s, e) => { if (Mostrando && !_exibindo) SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs()); };
+            t.ColumnHeaderMouseClick += (s, e) =>
+            {
+                if (!Mostrando || e.Button != MouseButtons.Left || e.ColumnIndex < 0 || e.ColumnIndex >= _exibidas.Count || !PermiteOrdenar) return;
+                GridColumn c = _exibidas[e.ColumnIndex];
+                if (!c.OptionsColumn.AllowSort) return;
+                ColumnSortOrder nova = c.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
+                if ((Control.ModifierKeys & Keys.Shift) == 0)
+                    foreach (var o in Columns) { o.SortOrder = ColumnSortOrder.None; o.SortIndex = -1; }
+                c.SortOrder = nova;
+                c.SortIndex = Columns.Count(o => o.SortIndex >= 0);
+                Reordenar();
+            };
+            t.CellFormatting += (s, e) => { if (Mostrando && e.RowIndex >= 0 && e.ColumnIndex >= 0 && e.ColumnIndex < _exibidas.Count) AoFormatarCelula(e.RowIndex, _exibidas[e.ColumnIndex], e.CellStyle); };
+            t.CellPainting += (s, e) => { if (Mostrando && e.RowIndex >= 0 && e.ColumnIndex >= 0 && e.ColumnIndex < _exibidas.Count) AoPintarCelula(e, _exibidas[e.ColumnIndex]); };
+        }
+
+        private object ValorDaCelula(int h, int coluna)
+        {
+            if (coluna < 0 || coluna >= _exibidas.Count) return null;
+            GridColumn c = _exibidas[coluna];
+            DataGridViewColumn dc = GridControl.Tabela.Columns[coluna];
+            object valor = GetRowCellValue(h, c);
+            if (dc is DataGridViewCheckBoxColumn)
+            {
+                if (c.ColumnEdit is RepositoryItemCheckEdit ck) return Comparador.Iguais(valor, ck.ValueChecked);
+                return valor is bool b && b;
+            }
+            if (dc is DataGridViewLinkColumn && (valor == null || valor == DBNull.Value))
+            {
+                var link = (RepositoryItemHyperLinkEdit)c.ColumnEdit;
+                return string.IsNullOrEmpty(link.NullText) ? link.Caption : link.NullText;
+            }
+            return GetRowCellDisplayText(h, c);
+        }
+
+        private void GravarCelula(int h, int coluna, object valor)
+        {
+            if (coluna < 0 || coluna >= _exibidas.Count) return;
+            GridColumn c = _exibidas[coluna];
+            object gravar = valor;
+            if (c.ColumnEdit is RepositoryItemCheckEdit ck) gravar = valor is bool b && b ? ck.ValueChecked : ck.ValueUnchecked;
+            else if (c.ColumnEdit is RepositoryItemLookUpEditBase lk && valor is string txt) gravar = lk.GetKeyValueByDisplayText(txt);
+            else
+            {
+                Type tipo = c.ColumnType;
+                if (valor is string s2 && tipo != typeof(string) && tipo != typeof(object))
+                {
+                    if (string.IsNullOrWhiteSpace(s2)) gravar = null;
+                    else
+                        try { gravar = ListaDados.Converter(s2, tipo); }
+                        catch (FormatException) { MessageBox.Show("Valor inválido: " + s2); return; }
+                }
+            }
+            SetRowCellValue(h, c, gravar);
+        }
+
+        protected virtual void AoClicarCelula(int rowHandle, GridColumn column, MouseButtons botoes, int cliques) { }
+        protected virtual void AoFormatarCelula(int rowHandle, GridColumn column, DataGridViewCellStyle estilo) { }
+        protected virtual void AoPintarCelula(DataGridViewCellPaintingEventArgs e, GridColumn column) { }
+        internal GridColumn ColunaExibida(int indice) { return indice >= 0 && indice < _exibidas.Count ? _exibidas[indice] : null; }
+
+        /// <summary>The shown columns and rows as text: captions, then one line a row.</summary>
+        internal string TextoTabela(string separador, bool alinhar)
+        {
+            var colunas = Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
+            var linhas = new List<string[]> { colunas.Select(c => c.Caption ?? string.Empty).ToArray() };
+            for (int h = 0; h < _linhas.Count; h++) linhas.Add(colunas.Select(c => GetRowCellDisplayText(h, c) ?? string.Empty).ToArray());
+            var sb = new StringBuilder();
+            int[] larguras = colunas.Select((c, i) => linhas.Max(l => l[i].Length)).ToArray();
+            foreach (var l in linhas)
+            {
+                sb.AppendLine(string.Join(separador, l.Select((v, i) => alinhar ? v.PadRight(larguras[i]) : v)).TrimEnd());
+            }
+            return sb.ToString();
+        }
+
+        #endregion
+    }
+
+    /// <summary>Reads the simple criteria text a view's ActiveFilterString takes.</summary>
+    internal static class Criterio
+    {
+        public static Func<ColumnView, int, bool> Ler(string texto)
+        {
+            if (string.IsNullOrWhiteSpace(texto)) return null;
+            var partes = Regex.Split(texto, @"\s+and\s+", RegexOptions.IgnoreCase);
+            var testes = new List<Func<ColumnView, int, bool>>();
+            foreach (string bruta in partes)
+            {
+                string p = bruta.Trim();
+                while (p.StartsWith("(") && p.EndsWith(")")) p = p.Substring(1, p.Length - 2).Trim();
+                bool negar = false;
+                if (p.StartsWith("not ", StringComparison.OrdinalIgnoreCase)) { negar = true; p = p.Substring(4).Trim(); }
+                Match f = Regex.Match(p, @"^(Contains|StartsWith|EndsWith)\(\s*\[([^\]]+)\]\s*,\s*'((?:[^']|'')*)'\s*\)$", RegexOptions.IgnoreCase);
+                Func<ColumnView, int, bool> teste;
+                if (f.Success)
+                {
+                    string fn = f.Groups[1].Value.ToLowerInvariant(), campo = f.Groups[2].Value, valor = f.Groups[3].Value.Replace("''", "'").ToUpperInvariant();
+                    teste = (v, h) =>
+                    {
+                        string t = Convert.ToString(v.GetRowCellValue(h, campo)).ToUpperInvariant();
+                        return fn == "contains" ? t.Contains(valor) : fn == "startswith" ? t.StartsWith(valor) : t.EndsWith(valor);
+                    };
+                }
+                else
+                {
+                    Match m = Regex.Match(p, @"^\[([^\]]+)\]\s*(=|<>|!=|>=|<=|>|<|like)\s*(.+)$", RegexOptions.IgnoreCase);
+                    if (!m.Success) continue;
+                    string campo = m.Groups[1].Value, op = m.Groups[2].Value.ToLowerInvariant(), bruto = m.Groups[3].Value.Trim();
+                    object valor;
+                    if (bruto.StartsWith("'") && bruto.EndsWith("'")) valor = bruto.Substring(1, bruto.Length - 2).Replace("''", "'");
+                    else if (bruto.StartsWith("#") && bruto.EndsWith("#")) valor = DateTime.Parse(bruto.Trim('#'), System.Globalization.CultureInfo.InvariantCulture);
+                    else if (decimal.TryParse(bruto, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out decimal d)) valor = d;
+                    else if (bruto.Equals("true", StringComparison.OrdinalIgnoreCase) || bruto.Equals("false", StringComparison.OrdinalIgnoreCase)) valor = bool.Parse(bruto);
+                    else valor = bruto;
+                    teste = (v, h) =>
+                    {
+                        object atual = v.GetRowCellValue(h, campo);
+                        if (op == "like")
+                        {
+                            string padrao = "^" + Regex.Escape(Convert.ToString(valor)).Replace("%", ".*").Replace("_", ".") + "$";
+                            return Regex.IsMatch(Convert.ToString(atual), padrao, RegexOptions.IgnoreCase);
+                        }
+                        int r = CompararValores(atual, valor);
+                        switch (op)
+                        {
+                            case "=": return r == 0;
+                            case "<>": case "!=": return r != 0;
+                            case ">": return r > 0;
+                            case "<": return r < 0;
+                            case ">=": return r >= 0;
+                            default: return r <= 0;
+                        }
+                    };
+                }
+                testes.Add(negar ? (Func<ColumnView, int, bool>)((v, h) => !teste(v, h)) : teste);
+            }
+            return (v, h) => testes.All(t => t(v, h));
+        }
+
+        private static int CompararValores(object atual, object valor)
+        {
+            if (atual == null || atual == DBNull.Value) return valor == null ? 0 : -1;
+            if (valor is decimal d)
+            {
+                try { return Convert.ToDecimal(atual).CompareTo(d); } catch (FormatException) { } catch (InvalidCastException) { }
+            }
+            if (valor is DateTime dt && atual is DateTime a) return a.CompareTo(dt);
+            if (valor is bool b && atual is bool ab) return ab.CompareTo(b);
+            return string.Compare(Convert.ToString(atual), Convert.ToString(valor), StringComparison.CurrentCultureIgnoreCase);
+        }
+    }
+
+    public class StyleFormatCondition
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public GridColumn Column { get; set; }
+        public object Value1 { get; set; }
+        public object Value2 { get; set; }
+        public FormatConditionEnum Condition { get; set; }
+        public bool ApplyToRow { get; set; }
+        public string Expression { get; set; }
+    }
+
+    public enum FormatConditionEnum { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
+
+    public class StyleFormatConditionCollection : System.Collections.ObjectModel.Collection<StyleFormatCondition>
+    {
+        public void AddRange(StyleFormatCondition[] itens) { foreach (var i in itens) Add(i); }
+    }
+}
+
+namespace DevExpress.Utils.Drawing
+{
+    public class GraphicsCache : IDisposable
+    {
+        public GraphicsCache(Graphics g) { Graphics = g; }
+        public Graphics Graphics { get; private set; }
+        public void FillRectangle(Brush brush, Rectangle rect) { Graphics.FillRectangle(brush, rect); }
+        public void FillRectangle(Color color, Rectangle rect) { using (var b = new SolidBrush(color)) Graphics.FillRectangle(b, rect); }
+        public void DrawRectangle(Pen pen, Rectangle rect) { Graphics.DrawRectangle(pen, rect); }
+        public void DrawString(string text, Font font, Brush brush, Rectangle rect, StringFormat format) { Graphics.DrawString(text, font, brush, rect, format); }
+        public Brush GetSolidBrush(Color color) { return new SolidBrush(color); }
+        public Pen GetPen(Color color) { return new Pen(color); }
+        public void Dispose() { }
+    }
+}

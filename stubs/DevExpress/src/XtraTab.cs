@@ -1,0 +1,123 @@
+// Stand-in for DevExpress: DevExpress.XtraTab (XtraTabControl over TabControl, XtraTabPage over
+// TabPage) with SelectedTabPage and the page-changing/changed events a user's click raises.
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraTab
+{
+    public class TabPageChangedEventArgs : EventArgs
+    {
+        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
+        public XtraTabPage PrevPage { get; private set; }
+        public XtraTabPage Page { get; private set; }
+    }
+    public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
+
+    public class TabPageChangingEventArgs : TabPageChangedEventArgs
+    {
+        public TabPageChangingEventArgs(XtraTabPage prevPage, XtraTabPage page) : base(prevPage, page) { }
+        public bool Cancel { get; set; }
+    }
+    public delegate void TabPageChangingEventHandler(object sender, TabPageChangingEventArgs e);
+
+    public enum TabHeaderLocation { Top, Bottom, Left, Right }
+
+    public class XtraTabPage : TabPage
+    {
+        public XtraTabPage() { Appearance = new PageAppearance(); }
+        public XtraTabPage(string text) : this() { Text = text; }
+        public bool PageVisible { get; set; } = true;
+        public bool PageEnabled { get { return Enabled; } set { Enabled = value; } }
+        public string Tooltip { get { return ToolTipText; } set { ToolTipText = value; } }
+        public System.Drawing.Image Image { get; set; }
+        public new PageAppearance Appearance { get; private set; }
+    }
+
+    public class PageAppearance
+    {
+        public AppearanceObject Header { get; } = new AppearanceObject();
+        public AppearanceObject HeaderActive { get; } = new AppearanceObject();
+        public AppearanceObject PageClient { get; } = new AppearanceObject();
+    }
+
+    public class XtraTabControl : TabControl, ISupportInitialize
+    {
+        private TabPage _anterior;
+
+        public XtraTabControl() { AppearancePage = new PageAppearance(); LookAndFeel = new DevExpress.LookAndFeel.UserLookAndFeel(); }
+
+        public XtraTabPage SelectedTabPage { get { return SelectedTab as XtraTabPage; } set { SelectedTab = value; } }
+        public int SelectedTabPageIndex { get { return SelectedIndex; } set { SelectedIndex = value; } }
+        public PageAppearance AppearancePage { get; private set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; private set; }
+        public TabHeaderLocation HeaderLocation { get; set; }
+        public DefaultBoolean ShowTabHeader { get; set; }
+        public DefaultBoolean ShowHeaderFocus { get; set; }
+        public int ClosePageButtonShowMode { get; set; }
+
+        public event TabPageChangedEventHandler SelectedPageChanged;
+        public event TabPageChangingEventHandler SelectedPageChanging;
+
+        protected override void OnSelecting(TabControlCancelEventArgs e)
+        {
+            base.OnSelecting(e);
+            if (e.Cancel || e.Action != TabControlAction.Selecting) return;
+            var a = new TabPageChangingEventArgs(SelectedTab as XtraTabPage, e.TabPage as XtraTabPage);
+            SelectedPageChanging?.Invoke(this, a);
+            e.Cancel = a.Cancel;
+        }
+
+        protected override void OnDeselecting(TabControlCancelEventArgs e) { base.OnDeselecting(e); _anterior = e.TabPage; }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(_anterior as XtraTabPage, SelectedTab as XtraTabPage));
+            _anterior = SelectedTab;
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
+
+namespace DevExpress.XtraTab.ViewInfo
+{
+    public enum TabButtons { None, Close, Next, Prev }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public enum SplitFixedPanel { None, Panel1, Panel2 }
+    public enum SplitPanelVisibility { Both, Panel1, Panel2 }
+
+    /// <summary>Two panels with a splitter, over SplitContainer; Panel1/Panel2 hold the children.</summary>
+    public class SplitContainerControl : SplitContainer, ISupportInitialize
+    {
+        private SplitPanelVisibility _visibilidade;
+
+        public new SplitterPanel Panel1 { get { return base.Panel1; } }
+        public new SplitterPanel Panel2 { get { return base.Panel2; } }
+        public bool Horizontal { get { return Orientation == Orientation.Vertical; } set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
+        public int SplitterPosition { get { return SplitterDistance; } set { if (value > 0) try { SplitterDistance = value; } catch (InvalidOperationException) { } } }
+        public SplitFixedPanel FixedPanel2 { get; set; }
+        public new SplitFixedPanel FixedPanel
+        {
+            get { return base.FixedPanel == System.Windows.Forms.FixedPanel.Panel1 ? SplitFixedPanel.Panel1 : base.FixedPanel == System.Windows.Forms.FixedPanel.Panel2 ? SplitFixedPanel.Panel2 : SplitFixedPanel.None; }
+            set { base.FixedPanel = value == SplitFixedPanel.Panel1 ? System.Windows.Forms.FixedPanel.Panel1 : value == SplitFixedPanel.Panel2 ? System.Windows.Forms.FixedPanel.Panel2 : System.Windows.Forms.FixedPanel.None; }
+        }
+
+        public SplitPanelVisibility PanelVisibility
+        {
+            get { return _visibilidade; }
+            set { _visibilidade = value; Panel1Collapsed = value == SplitPanelVisibility.Panel2; Panel2Collapsed = value == SplitPanelVisibility.Panel1; }
+        }
+
+        public bool CollapsePanel { get; set; }
+        public bool ShowCaption { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
