@@ -22,11 +22,11 @@ public class Inherited_RelTemplate : DevExpress.XtraReports.UI.XtraReport
     protected XRLine xrLine1;
     protected DetailBand Detail;
     protected XRLine xrLine3;
-    private PageFooterBand PageFooter;
+    protected PageFooterBand PageFooter;
     protected XRLine xrLine2;
     protected XRLabel xrLabel13;
     protected XRLine xrLine4;
-    private XRPictureBox xrPicBoxLogoClienteRel;
+    protected XRPictureBox xrPicBoxLogoClienteRel;
     protected PageHeaderBand PageHeader;
     protected XRPageInfo xrPgInfoNumPag;
     protected XRLabel xrLblNomeClinica;
