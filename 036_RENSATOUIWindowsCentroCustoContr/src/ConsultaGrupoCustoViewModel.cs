@@ -1,13 +1,11 @@
 using RENSATO.Core.Http;
 using RENSATO.Core.JSON;
-using RENSATO.Entities.Gemed;
 using RENSATO.Entities.Gemed.Base.Entities;
 using RENSATO.Entities.Gemed.Base.Enums;
 using RENSATO.UI.Windows.Core.Controls.ViewModels;
 using System;
 using System.Collections.Generic;
 using RENSATO.UI.Windows.Core.Mensagem;
-using RENSATO.Entities.Gemed.Base.Interface;
 using RENSATO.UI.Windows.Core.Controls;
 using ValreNia.Sistema;
 

@@ -761,7 +761,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (c.ColumnEdit is RepositoryItemCheckEdit || (c.ColumnEdit == null && (tipo == typeof(bool) || tipo == typeof(bool?))))
                         dc = new DataGridViewCheckBoxColumn();
                     else if (c.ColumnEdit is RepositoryItemHyperLinkEdit)
-                        dc = new DataGridViewLinkColumn { TrackVisitedState = false };
+                        dc = new DataGridViewLinkColumn();
                     else
                         dc = new DataGridViewTextBoxColumn();
                     dc.HeaderText = c.Caption;

@@ -1,5 +1,6 @@
 // Stand-in for the application server's actions that do more than read or write one collection,
-// each written from its caller: Clinica/RecuperarPorEmpresa, BuscaPreco/BuscarPreco, Usuario/AtualizarSenhaHashIPv3.
+// each written from its caller: Clinica/RecuperarPorEmpresa, BuscaPreco/BuscarPreco, Usuario/AtualizarSenhaHashIPv3,
+// GrupoCusto/RecuperarListaGrupoCustoPorStatus, GrupoCusto/RecuperarGrupoCustoPorId.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -23,6 +24,8 @@ namespace Servidor
                 { "Clinica/RecuperarPorEmpresa", RecuperarClinicaPorEmpresa },
                 { "BuscaPreco/BuscarPreco", BuscarPreco },
                 { "Usuario/AtualizarSenhaHashIPv3", AtualizarSenhaHash },
+                { "GrupoCusto/RecuperarListaGrupoCustoPorStatus", RecuperarGrupoCustoPorStatus },
+                { "GrupoCusto/RecuperarGrupoCustoPorId", RecuperarGrupoCustoPorId },
             };
         }
 
@@ -102,6 +105,44 @@ namespace Servidor
                 lResposta[lNome] = lCampo.Value.DeepClone();
             }
             return Resposta.Ok(lResposta);
+        }
+
+        /// <summary>
+        /// Status do GrupoCusto como o cliente o grava (o enum Status em número) pelo código que a consulta pede.
+        /// </summary>
+        private static readonly Dictionary<string, string> ll_StatusGrupoCusto = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "A", "0" }, { "I", "1" }, { "E", "2" }
+        };
+
+        /// <summary>
+        /// GET GrupoCusto/RecuperarListaGrupoCustoPorStatus?status=A|I|: os grupos do status pedido (ConsultaGrupoCustoViewModel.ObterDados);
+        /// sem status, todos menos os excluídos (a exclusão só muda o status).
+        /// </summary>
+        private Resposta RecuperarGrupoCustoPorStatus(Requisicao pRequisicao)
+        {
+            string lStatus = pRequisicao.Query.FirstOrDefault(q => string.Equals(q.Key, "status", StringComparison.OrdinalIgnoreCase)).Value ?? "";
+            string lCodigo;
+            if (lStatus != "" && !ll_StatusGrupoCusto.TryGetValue(lStatus, out lCodigo))
+                return Resposta.Erro(400, "GrupoCusto/RecuperarListaGrupoCustoPorStatus: status inválido: " + lStatus + " (A, I ou E).");
+
+            var lGrupos = (_armazem.Colecao("GrupoCusto") ?? new JArray()).OfType<JObject>()
+                .Where(g => lStatus == "" ? !Armazem.Igual(g, "Status", ll_StatusGrupoCusto["E"]) : Armazem.Igual(g, "Status", ll_StatusGrupoCusto[lStatus]));
+            return Resposta.Ok(new JArray(lGrupos));
+        }
+
+        /// <summary>
+        /// GET GrupoCusto/RecuperarGrupoCustoPorId?id=N (ou /N): o grupo de IdGrupoCusto N, um registro só
+        /// (DetalheGrupoCustoViewModel.AtualizarCheckBoxStatusEntidade lê um GrupoCusto).
+        /// </summary>
+        private Resposta RecuperarGrupoCustoPorId(Requisicao pRequisicao)
+        {
+            string lId = pRequisicao.Id ?? pRequisicao.Query.FirstOrDefault(q => string.Equals(q.Key, "id", StringComparison.OrdinalIgnoreCase)).Value;
+            JObject lGrupo = lId == null ? null : (_armazem.Colecao("GrupoCusto") ?? new JArray()).OfType<JObject>()
+                .FirstOrDefault(g => Armazem.Igual(g, "IdGrupoCusto", lId));
+            if (lGrupo == null)
+                return Resposta.Erro(404, "GrupoCusto: nenhum registro com IdGrupoCusto = " + (lId ?? "(sem id)") + ".");
+            return Resposta.Ok(lGrupo);
         }
 
         /// <summary>

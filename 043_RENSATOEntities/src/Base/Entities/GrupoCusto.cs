@@ -1,3 +1,4 @@
+using RENSATO.Entities.Gemed.Base.Enums;
 using RENSATO.Entities.Validation;
 using RENSATO.Entities.Validation.Interface;
 using System;
@@ -34,15 +35,17 @@ namespace RENSATO.Entities.Gemed.Base.Entities
         public string Tipo { get; set; }
 
         /// <summary>
-        /// O - OK / I - Inativo / F - Excluído
+        /// Ativo, Inativo ou Excluido (códigos A, I, E)
         /// </summary>
-        public string Status { get; set; }
+        public Status Status { get; set; }
 
         #endregion
 
         #region [ OBJETOS VINCULADOS ]
 
         public virtual GrupoCustoPai GrupoCustoPai { get; set; }
+
+        public virtual Clinica Clinica { get; set; }
 
         /// <summary>
         /// Flows booked against this cost group.

@@ -1,3 +1,4 @@
+using Newtonsoft.Json;
 using RENSATO.Entities.Validation;
 using RENSATO.Entities.Validation.Interface;
 using System;
@@ -13,6 +14,9 @@ namespace RENSATO.Entities.Gemed.Base.Entities
         #region [ PROPRIEDADES ]
 
         public int IdGrupoPai { get; set; }
+
+        [JsonIgnore]
+        public int Id { get { return IdGrupoPai; } set { IdGrupoPai = value; } }
 
         public string Descricao { get; set; }
 
