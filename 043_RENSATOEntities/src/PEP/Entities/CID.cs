@@ -1,0 +1,14 @@
+namespace RENSATO.Entities.Gemed.PEP.Entities
+{
+    /// <summary>
+    /// A disease code of the CID table (e.g. "C50.9"): the pathology a record refers to.
+    /// </summary>
+    public class CID
+    {
+        public int Id { get; set; }
+
+        public string Codigo { get; set; }
+
+        public string Nome { get; set; }
+    }
+}
