@@ -170,7 +170,8 @@ namespace Inicio
             string[] lPartes = pComponente.Split('.');
             string lNomeClasse = lPartes.Length == 2 ? lPartes[1] : pComponente;
             Assembly lAssembly = (Assembly)pSis.CriarAssembly(pComponente, null, false);
-            Type lTipo = lAssembly.GetType(lNomeClasse, true, true);
+            // Como CriarAssembly: a classe global, ou a classe pelo nome completo.
+            Type lTipo = lAssembly.GetType(lNomeClasse, false, true) ?? lAssembly.GetType(pComponente, true, true);
 
             object lTela;
             if (lTipo.GetConstructor(new[] { typeof(Sistema), typeof(Parametros) }) != null)

@@ -72,7 +72,12 @@ namespace RENSATO.UI.Windows.Core.Controls
         public void EndUpdate()
         {
             if (_atualizando > 0 && --_atualizando == 0 && _alterado)
+            {
+                // A subclasse pode preencher o objeto depois de atribuí-lo: a caixa mostra-o como ficou.
+                txtPesquisa.Text = ObterDescricao(_objetoSelecionado);
+                txtPesquisa.Modified = false;
                 AvisarAlteracao();
+            }
         }
 
         public virtual DialogResult Pesquisar()

@@ -125,6 +125,14 @@ namespace DevExpress.Utils
     }
 
     public class AppearanceObjectEx : AppearanceObject { }
+    public class SerializableAppearanceObject : AppearanceObject { }
+
+    /// <summary>A key (with its modifiers) that presses an editor's button.</summary>
+    public class KeyShortcut
+    {
+        public KeyShortcut(Keys key) { Key = key; }
+        public Keys Key { get; private set; }
+    }
 
     /// <summary>Format of a value shown as text.</summary>
     public class FormatInfo

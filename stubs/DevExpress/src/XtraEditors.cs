@@ -166,8 +166,13 @@ namespace DevExpress.XtraEditors
         public void ClosePopup() { }
     }
 
+    /// <summary>A text box with its Properties.Buttons shown as small buttons inside it, at the
+    /// right (or left, IsLeft); a click on one raises ButtonPressed and ButtonClick with it.</summary>
     public class ButtonEdit : TextEdit
     {
+        private static readonly Font FonteDosBotoes = new Font(FontFamily.GenericSansSerif, 7f);
+        private readonly List<Button> _botoes = new List<Button>();
+
         public event ButtonPressedEventHandler ButtonClick;
         public event ButtonPressedEventHandler ButtonPressed;
 
@@ -176,10 +181,97 @@ namespace DevExpress.XtraEditors
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)base.Properties; } }
 
-        /// <summary>F4 (or Ctrl+Enter) presses the first button, as a click on it would.</summary>
+        /// <summary>A button that takes no focus, so the text keeps it as in DevExpress's editor.</summary>
+        private sealed class BotaoDoEditor : Button
+        {
+            public BotaoDoEditor()
+            {
+                SetStyle(ControlStyles.Selectable, false);
+                TabStop = false;
+                BackColor = SystemColors.Control;
+                ForeColor = SystemColors.ControlText;
+            }
+
+            /// <summary>The text drawn over the whole button (a button's own text margins leave no room).</summary>
+            public string Rotulo;
+
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                base.OnPaint(e);
+                if (Image != null || string.IsNullOrEmpty(Rotulo)) return;
+                using (var formato = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center, FormatFlags = StringFormatFlags.NoWrap })
+                using (var pincel = new SolidBrush(Enabled ? ForeColor : SystemColors.GrayText))
+                    e.Graphics.DrawString(Rotulo, Font, pincel, ClientRectangle, formato);
+            }
+        }
+
+        /// <summary>Shows the visible buttons again, in the collection's order.</summary>
+        internal void MostrarBotoes()
+        {
+            SuspendLayout();
+            foreach (var b in _botoes) { Controls.Remove(b); b.Dispose(); }
+            _botoes.Clear();
+            // The last docked control added is the outermost: the right buttons go in their order
+            // (the last at the far right), the left ones in reverse (the first at the far left).
+            var lista = new List<EditorButton>(Properties.Buttons);
+            foreach (var eb in lista) { eb.Mudou -= AoMudarBotao; eb.Mudou += AoMudarBotao; }
+            var ordem = lista.FindAll(eb => !eb.IsLeft);
+            var esquerda = lista.FindAll(eb => eb.IsLeft);
+            esquerda.Reverse();
+            ordem.AddRange(esquerda);
+            foreach (EditorButton eb in ordem)
+            {
+                if (!eb.Visible) continue;
+                var b = new BotaoDoEditor
+                {
+                    Dock = eb.IsLeft ? DockStyle.Left : DockStyle.Right,
+                    Width = eb.Width > 0 ? eb.Width : 18,
+                    Enabled = eb.Enabled,
+                    Image = eb.Image,
+                    Rotulo = TextoDoBotao(eb),
+                    Font = FonteDosBotoes,
+                    Padding = Padding.Empty,
+                    Cursor = Cursors.Default,
+                    Tag = eb
+                };
+                b.Click += (s, e) => PerformClick((EditorButton)((Control)s).Tag);
+                _botoes.Add(b);
+                Controls.Add(b);
+            }
+            ResumeLayout();
+        }
+
+        private void AoMudarBotao(object sender, EventArgs e) { MostrarBotoes(); }
+
+        private static string TextoDoBotao(EditorButton eb)
+        {
+            if (!string.IsNullOrEmpty(eb.Caption)) return eb.Caption;
+            switch (eb.Kind)
+            {
+                case ButtonPredefines.Combo:
+                case ButtonPredefines.DropDown:
+                case ButtonPredefines.Down: return "\u25BC";
+                case ButtonPredefines.Up: return "\u25B2";
+                case ButtonPredefines.Close:
+                case ButtonPredefines.Delete:
+                case ButtonPredefines.Clear: return "\u00D7";
+                case ButtonPredefines.Plus: return "+";
+                case ButtonPredefines.Minus: return "-";
+                case ButtonPredefines.OK: return "OK";
+                default: return "...";
+            }
+        }
+
+        /// <summary>A button's shortcut presses it; F4 (or Ctrl+Enter) presses the first button.</summary>
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
+            foreach (var eb in Properties.Buttons)
+                if (eb.Shortcut != null && eb.Shortcut.Key != Keys.None && eb.Shortcut.Key == e.KeyData && eb.Visible && eb.Enabled)
+                {
+                    PerformClick(eb);
+                    return;
+                }
             if ((e.KeyCode == Keys.F4 || (e.KeyCode == Keys.Enter && e.Control)) && Properties.Buttons.Count > 0)
                 PerformClick(Properties.Buttons[0]);
         }
@@ -210,9 +302,20 @@ namespace DevExpress.XtraEditors
 
     public class CheckEdit : CheckBox, BaseEdit
     {
-        private readonly RepositoryItemCheckEdit _properties = new RepositoryItemCheckEdit();
+        private readonly RepositoryItemCheckEdit _properties;
+        private bool _carregando;
 
-        public CheckEdit() { _properties.OwnerEdit = this; }
+        public CheckEdit() { _properties = new RepositoryItemCheckEdit(); _properties.OwnerEdit = this; }
+
+        /// <summary>The in-place editor of a grid's check cell: it shows the cell's value and raises
+        /// the column's RepositoryItemCheckEdit events when the user changes it.</summary>
+        internal CheckEdit(RepositoryItemCheckEdit propriedadesDaColuna, object valorDaCelula)
+        {
+            _properties = propriedadesDaColuna;
+            _carregando = true;
+            try { EditValue = valorDaCelula; }
+            finally { _carregando = false; }
+        }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItemCheckEdit Properties { get { return _properties; } }
@@ -239,6 +342,7 @@ namespace DevExpress.XtraEditors
         protected override void OnCheckStateChanged(EventArgs e)
         {
             base.OnCheckStateChanged(e);
+            if (_carregando) return;
             _properties.RaiseCheckedChanged(this);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
             _properties.RaiseEditValueChanged(this);
@@ -785,6 +889,8 @@ namespace DevExpress.XtraEditors
     {
         private SuperToolTip _superTip;
         private ToolTip _dica;
+        private object _imageList;
+        private int _imageIndex = -1;
 
         public SimpleButton()
         {
@@ -807,6 +913,19 @@ namespace DevExpress.XtraEditors
         public ImageLocation ImageLocation { get; set; }
         public ImageAlignToText ImageToTextAlignment { get; set; }
         public string ToolTip { get { return _dica?.GetToolTip(this); } set { Dica().SetToolTip(this, value); } }
+
+        /// <summary>The images ImageIndex picks from: an ImageCollection or a WinForms ImageList.</summary>
+        public new object ImageList { get { return _imageList; } set { _imageList = value; MostrarImagem(); } }
+        public new int ImageIndex { get { return _imageIndex; } set { _imageIndex = value; MostrarImagem(); } }
+
+        /// <summary>Shows the image ImageIndex picks when the list holds it; none otherwise, as DevExpress does.</summary>
+        private void MostrarImagem()
+        {
+            ImageList lista = _imageList as ImageList ?? (_imageList as ImageCollection)?.Lista;
+            bool tem = lista != null && _imageIndex >= 0 && _imageIndex < lista.Images.Count;
+            base.ImageList = tem ? lista : null;
+            if (tem) base.ImageIndex = _imageIndex;
+        }
 
         /// <summary>Tool tip text made of the super tip's items.</summary>
         public SuperToolTip SuperTip

@@ -42,26 +42,52 @@ namespace DevExpress.XtraEditors.Controls
     public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
     public enum ShowDropDown { SingleClick, DoubleClick, Never }
 
+    /// <summary>A button of a ButtonEdit; a change is shown by the editor at once.</summary>
     public class EditorButton
     {
+        private ButtonPredefines _kind;
+        private string _caption;
+        private bool _visible = true;
+        private bool _enabled = true;
+        private Image _image;
+        private int _width = -1;
+        private bool _isLeft;
+
         public EditorButton() : this(ButtonPredefines.Ellipsis) { }
-        public EditorButton(ButtonPredefines kind) { Kind = kind; Visible = true; Enabled = true; }
-        public EditorButton(ButtonPredefines kind, string caption) : this(kind) { Caption = caption; }
-        public ButtonPredefines Kind { get; set; }
-        public string Caption { get; set; }
-        public bool Visible { get; set; }
-        public bool Enabled { get; set; }
+        public EditorButton(ButtonPredefines kind) { _kind = kind; }
+        public EditorButton(ButtonPredefines kind, string caption) : this(kind) { _caption = caption; }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, ImageLocation imageLocation,
+            Image image, KeyShortcut shortcut, AppearanceObject appearance, string toolTip, object tag, SuperToolTip superTip, bool enableImageTransparency)
+            : this(kind, caption)
+        {
+            _width = width;
+            _enabled = enabled;
+            _visible = visible;
+            _isLeft = isLeft;
+            _image = image;
+            Shortcut = shortcut;
+            ToolTip = toolTip;
+            Tag = tag;
+        }
+
+        internal event EventHandler Mudou;
+
+        public ButtonPredefines Kind { get { return _kind; } set { _kind = value; Avisar(); } }
+        public string Caption { get { return _caption; } set { _caption = value; Avisar(); } }
+        public bool Visible { get { return _visible; } set { _visible = value; Avisar(); } }
+        public bool Enabled { get { return _enabled; } set { _enabled = value; Avisar(); } }
+        public Image Image { get { return _image; } set { _image = value; Avisar(); } }
+        public int Width { get { return _width; } set { _width = value; Avisar(); } }
+        public bool IsLeft { get { return _isLeft; } set { _isLeft = value; Avisar(); } }
         public object Tag { get; set; }
-        public Image Image { get; set; }
         public string ToolTip { get; set; }
-        public int Width { get; set; } = -1;
-        public bool IsLeft { get; set; }
+        /// <summary>The key that presses this button in its editor.</summary>
+        internal KeyShortcut Shortcut { get; private set; }
+
+        private void Avisar() { Mudou?.Invoke(this, EventArgs.Empty); }
     }
 
-    public class EditorButtonCollection : Collection<EditorButton>
-    {
-        public void AddRange(EditorButton[] botoes) { foreach (var b in botoes) Add(b); }
-    }
+    public class EditorButtonCollection : ListaAvisada<EditorButton> { }
 
     public class ButtonPressedEventArgs : EventArgs
     {
@@ -89,7 +115,7 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
 
-    public enum StyleIndeterminate { Unchecked, Checked, Inactive }
+    public enum StyleIndeterminate { Unchecked, Checked, Inactive, Grayed }
 
     /// <summary>A column a LookUpEdit shows for each choice.</summary>
     public class LookUpColumnInfo
@@ -286,7 +312,11 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
-        public RepositoryItemButtonEdit() { Buttons = new EditorButtonCollection(); }
+        public RepositoryItemButtonEdit()
+        {
+            Buttons = new EditorButtonCollection();
+            Buttons.Mudou += (s, e) => { if (OwnerEdit is ButtonEdit b) b.MostrarBotoes(); };
+        }
         private TextEditStyles _textEditStyle;
         public EditorButtonCollection Buttons { get; private set; }
 
@@ -303,6 +333,12 @@ namespace DevExpress.XtraEditors.Repository
         }
         public event ButtonPressedEventHandler ButtonClick;
         internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) { ButtonClick?.Invoke(sender, e); }
+
+        protected internal override void Aplicar()
+        {
+            base.Aplicar();
+            if (OwnerEdit is ButtonEdit b) b.MostrarBotoes();
+        }
     }
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit

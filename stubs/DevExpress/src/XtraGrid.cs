@@ -77,6 +77,8 @@ namespace DevExpress.XtraGrid
             Tabela.MouseDown += (s, e) => OnMouseDown(e);
             Tabela.MouseUp += (s, e) => OnMouseUp(e);
             Tabela.KeyDown += (s, e) => OnKeyDown(e);
+            Tabela.KeyDown += (s, e) => EditorKeyDown?.Invoke(this, e);
+            Tabela.EditingControlShowing += (s, e) => { e.Control.KeyDown -= TeclaNoEditor; e.Control.KeyDown += TeclaNoEditor; };
             Tabela.KeyPress += (s, e) => OnKeyPress(e);
             Tabela.KeyUp += (s, e) => OnKeyUp(e);
             _vistaPadrao = new DevExpress.XtraGrid.Views.Grid.GridView(this);
@@ -122,6 +124,10 @@ namespace DevExpress.XtraGrid
         }
 
         public event EventHandler DataSourceChanged;
+
+        /// <summary>A key pressed in the grid or in the editor of its cell.</summary>
+        public event KeyEventHandler EditorKeyDown;
+        private void TeclaNoEditor(object sender, KeyEventArgs e) { EditorKeyDown?.Invoke(this, e); }
 
         public BaseView MainView
         {
@@ -192,6 +198,7 @@ namespace DevExpress.XtraGrid
         public DevExpress.XtraEditors.NavigatorButtons Buttons { get; private set; }
         public DevExpress.XtraEditors.NavigatorCustomButtons CustomButtons { get; private set; }
         public bool TextStringFormat { get; set; }
+        public System.Windows.Forms.Padding Margin { get; set; }
         public event DevExpress.XtraEditors.NavigatorButtonClickEventHandler ButtonClick;
 
         internal void Pressionar(DevExpress.XtraEditors.NavigatorButtonBase botao)
@@ -282,6 +289,7 @@ namespace DevExpress.XtraEditors
         public NavigatorButton Edit { get; private set; }
         public NavigatorButton EndEdit { get; private set; }
         public NavigatorButton CancelEdit { get; private set; }
+        public object ImageList { get; set; }
 
         /// <summary>Presses a button as the user would.</summary>
         public void DoClick(NavigatorButtonBase button) { _dono.Pressionar(button); }

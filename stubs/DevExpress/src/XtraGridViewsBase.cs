@@ -802,6 +802,14 @@ namespace DevExpress.XtraGrid.Views.Base
             _tabelaLigada = t;
             t.CellValueNeeded += (s, e) => { if (Mostrando) e.Value = ValorDaCelula(e.RowIndex, e.ColumnIndex); };
             t.CellValuePushed += (s, e) => { if (Mostrando) GravarCelula(e.RowIndex, e.ColumnIndex, e.Value); };
+            // A click on a check cell is posted at once, as DevExpress's check editor does, so the
+            // row holds the value without leaving the cell (Mono's cell does not mark itself dirty).
+            t.CellContentClick += (s, e) =>
+            {
+                if (Mostrando && t.CurrentCell is DataGridViewCheckBoxCell cel && t.IsCurrentCellInEditMode
+                    && (t.IsCurrentCellDirty || !Equals(cel.EditedFormattedValue, cel.FormattedValue)))
+                    t.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            };
             t.CurrentCellChanged += (s, e) =>
             {
                 if (!Mostrando || _exibindo) return;
@@ -883,7 +891,14 @@ namespace DevExpress.XtraGrid.Views.Base
             if (coluna < 0 || coluna >= _exibidas.Count) return;
             GridColumn c = _exibidas[coluna];
             object gravar = valor;
-            if (c.ColumnEdit is RepositoryItemCheckEdit ck) gravar = valor is bool b && b ? ck.ValueChecked : ck.ValueUnchecked;
+            if (c.ColumnEdit is RepositoryItemCheckEdit ck)
+            {
+                gravar = valor is bool b && b ? ck.ValueChecked : ck.ValueUnchecked;
+                // The cell's in-place editor changes first (CheckedChanged/CheckStateChanged, sender
+                // the editor, the clicked row focused); the row gets the value after.
+                if (h != _focada && IsDataRow(h)) MudarFocada(h, false);
+                using (var editor = new DevExpress.XtraEditors.CheckEdit(ck, GetRowCellValue(h, c))) editor.EditValue = gravar;
+            }
             else if (c.ColumnEdit is RepositoryItemLookUpEditBase lk && valor is string txt) gravar = lk.GetKeyValueByDisplayText(txt);
             else
             {

@@ -1,6 +1,7 @@
 // Stand-in for the application server's actions that do more than read or write one collection,
 // each written from its caller: Clinica/RecuperarPorEmpresa, BuscaPreco/BuscarPreco, Usuario/AtualizarSenhaHashIPv3,
-// GrupoCusto/RecuperarListaGrupoCustoPorStatus, GrupoCusto/RecuperarGrupoCustoPorId.
+// GrupoCusto/RecuperarListaGrupoCustoPorStatus, GrupoCusto/RecuperarGrupoCustoPorId, DocumentoArquivo/RecuperarImagemPorPortador,
+// Cidade/LocalizarPorNome, MarcadorOncologico/RecuperarPorCid.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -26,6 +27,9 @@ namespace Servidor
                 { "Usuario/AtualizarSenhaHashIPv3", AtualizarSenhaHash },
                 { "GrupoCusto/RecuperarListaGrupoCustoPorStatus", RecuperarGrupoCustoPorStatus },
                 { "GrupoCusto/RecuperarGrupoCustoPorId", RecuperarGrupoCustoPorId },
+                { "DocumentoArquivo/RecuperarImagemPorPortador", RecuperarImagemPorPortador },
+                { "Cidade/LocalizarPorNome", LocalizarCidadePorNome },
+                { "MarcadorOncologico/RecuperarPorCid", RecuperarMarcadorPorCid },
             };
         }
 
@@ -180,6 +184,64 @@ namespace Servidor
             lUsuario[Armazem.NomeCampo(lUsuario, "Hash") ?? "Hash"] = lHash;
             lUsuario[Armazem.NomeCampo(lUsuario, "DataSenha") ?? "DataSenha"] = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss");
             return Resposta.Ok(new JValue(true));
+        }
+
+        /// <summary>
+        /// POST DocumentoArquivo/RecuperarImagemPorPortador com um PortadorDocumentoArquivo ({Tipo, Portador:{IdPortador}}):
+        /// o registro de dados/PortadorDocumentoArquivo.json de mesmo Tipo e IdPortador (com o DocumentoArquivo.Conteudo
+        /// em base64), ou null quando não há (Inherited_RelTemplate.CarregarLogo usa então o arquivo de logo local).
+        /// </summary>
+        private Resposta RecuperarImagemPorPortador(Requisicao pRequisicao)
+        {
+            JObject lFiltro;
+            try
+            {
+                lFiltro = JToken.Parse(pRequisicao.Corpo) as JObject;
+            }
+            catch (JsonException)
+            {
+                lFiltro = null;
+            }
+            if (lFiltro == null)
+                return Resposta.Erro(400, "DocumentoArquivo/RecuperarImagemPorPortador: o corpo deve ser um PortadorDocumentoArquivo em JSON.");
+
+            string lTipo = Armazem.Texto(lFiltro[Armazem.NomeCampo(lFiltro, "Tipo") ?? "Tipo"]);
+            string lPortador = IdDoPortador(lFiltro);
+            JObject lImagem = (_armazem.Colecao("PortadorDocumentoArquivo") ?? new JArray()).OfType<JObject>()
+                .FirstOrDefault(r => Armazem.Igual(r, "Tipo", lTipo) && IdDoPortador(r) == lPortador);
+            return Resposta.Ok(lImagem);
+        }
+
+        private static string IdDoPortador(JObject pRegistro)
+        {
+            JObject lPortador = pRegistro[Armazem.NomeCampo(pRegistro, "Portador") ?? "Portador"] as JObject;
+            return lPortador == null ? "" : Armazem.Texto(lPortador[Armazem.NomeCampo(lPortador, "IdPortador") ?? "IdPortador"]);
+        }
+
+        /// <summary>
+        /// GET Cidade/LocalizarPorNome?nome=X: a cidade cuja Descricao é X (sem distinção de maiúsculas), um objeto só
+        /// (TextBoxPesquisaCidadeControl.SetarTexto lê uma Cidade), ou null quando não há.
+        /// </summary>
+        private Resposta LocalizarCidadePorNome(Requisicao pRequisicao)
+        {
+            string lNome = pRequisicao.Query.FirstOrDefault(q => string.Equals(q.Key, "nome", StringComparison.OrdinalIgnoreCase)).Value
+                ?? pRequisicao.Id ?? "";
+            JObject lCidade = (_armazem.Colecao("Cidade") ?? new JArray()).OfType<JObject>()
+                .FirstOrDefault(c => Armazem.Igual(c, "Descricao", lNome.Trim()));
+            return Resposta.Ok(lCidade);
+        }
+
+        /// <summary>
+        /// GET MarcadorOncologico/RecuperarPorCid/&lt;IdCid&gt;: os marcadores cujas Patologias têm a de Id = IdCid
+        /// (uma lista, talvez vazia, que 051 Consulta lê).
+        /// </summary>
+        private Resposta RecuperarMarcadorPorCid(Requisicao pRequisicao)
+        {
+            string lIdCid = pRequisicao.Id ?? pRequisicao.Query.FirstOrDefault(q => q.Key.EndsWith("cid", StringComparison.OrdinalIgnoreCase)).Value ?? "";
+            var lMarcadores = (_armazem.Colecao("MarcadorOncologico") ?? new JArray()).OfType<JObject>()
+                .Where(m => (m[Armazem.NomeCampo(m, "Patologias") ?? "Patologias"] as JArray ?? new JArray())
+                    .OfType<JObject>().Any(p => Armazem.Igual(p, "Id", lIdCid)));
+            return Resposta.Ok(new JArray(lMarcadores));
         }
     }
 }

@@ -49,13 +49,20 @@ namespace Servidor
             return pRegistro?.Properties().FirstOrDefault(p => string.Equals(p.Name, pNome, StringComparison.OrdinalIgnoreCase))?.Name;
         }
 
-        /// <summary>Campo de id: Id&lt;Controller&gt; ou Id, procurado nos registros da coleção e depois no exemplo.</summary>
+        /// <summary>
+        /// Campo de id: Id&lt;Controller&gt; ou Id, senão o campo Id&lt;X&gt; mais longo que começa Id&lt;Controller&gt;
+        /// (IdMarcador de MarcadorOncologico); procurado nos registros da coleção e depois no exemplo.
+        /// </summary>
         public static string CampoId(string pController, JArray pColecao, JObject pExemplo)
         {
             var lFontes = (pColecao ?? new JArray()).OfType<JObject>().Take(1).Concat(new[] { pExemplo });
-            foreach (JObject lFonte in lFontes)
+            foreach (JObject lFonte in lFontes.Where(f => f != null))
             {
-                string lNome = NomeCampo(lFonte, "Id" + pController) ?? NomeCampo(lFonte, "Id");
+                string lNome = NomeCampo(lFonte, "Id" + pController) ?? NomeCampo(lFonte, "Id")
+                    ?? lFonte.Properties().Select(p => p.Name)
+                        .Where(n => n.Length > 2 && n.StartsWith("Id", StringComparison.OrdinalIgnoreCase)
+                                    && ("Id" + pController).StartsWith(n, StringComparison.OrdinalIgnoreCase))
+                        .OrderByDescending(n => n.Length).FirstOrDefault();
                 if (lNome != null)
                     return lNome;
             }

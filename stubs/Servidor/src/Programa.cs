@@ -1,5 +1,6 @@
-// Stand-in for the application server that the program reaches over REST (<UrlServidor>/<Controller>/<Acao>[/id][?query]).
-// The real server can't be had: this console program answers from the JSON files under dados/, kept in memory.
+// Stand-in for the application server that the program reaches over REST (<UrlServidor>/<Controller>/<Acao>[/id][?query])
+// and over SOAP (POST <UrlServidor>/<Servico>.asmx). The real server can't be had: this console program answers both from
+// the JSON files under dados/, kept in memory.
 using System;
 using System.Configuration;
 using System.IO;
@@ -32,6 +33,7 @@ namespace Servidor
             var lArmazem = new Armazem();
             lArmazem.Carregar(lDados);
             var lRoteador = new Roteador(lArmazem);
+            var lSoap = new ServicoSoap(lArmazem, lPasta);
 
             var lListener = new HttpListener();
             string lPrefixo = "http://127.0.0.1:" + lPorta + "/";
@@ -46,12 +48,13 @@ namespace Servidor
                 return 1;
             }
 
-            Console.WriteLine("Servidor escutando em " + lPrefixo + " (dados: " + lDados + ", " + lArmazem.Colecoes.Count + " coleções)");
+            Console.WriteLine("Servidor escutando em " + lPrefixo + " (dados: " + lDados + ", " + lArmazem.Colecoes.Count + " coleções, "
+                + lSoap.Operacoes + " operações SOAP)");
 
             while (true)
             {
                 HttpListenerContext lContexto = lListener.GetContext();
-                Task.Run(() => Atender(lRoteador, lContexto));
+                Task.Run(() => Atender(lRoteador, lSoap, lContexto));
             }
         }
 
@@ -71,7 +74,7 @@ namespace Servidor
             return null;
         }
 
-        private static void Atender(Roteador pRoteador, HttpListenerContext pContexto)
+        private static void Atender(Roteador pRoteador, ServicoSoap pSoap, HttpListenerContext pContexto)
         {
             Resposta lResposta;
             try
@@ -82,7 +85,10 @@ namespace Servidor
                     using (var lLeitor = new StreamReader(pContexto.Request.InputStream, Encoding.UTF8))
                         lCorpo = lLeitor.ReadToEnd();
                 }
-                lResposta = pRoteador.Processar(pContexto.Request.HttpMethod, pContexto.Request.RawUrl, lCorpo);
+                if (pContexto.Request.HttpMethod == "POST" && pContexto.Request.Url.AbsolutePath.EndsWith(".asmx", StringComparison.OrdinalIgnoreCase))
+                    lResposta = pSoap.Processar(pContexto.Request.RawUrl, pContexto.Request.Headers["SOAPAction"], lCorpo);
+                else
+                    lResposta = pRoteador.Processar(pContexto.Request.HttpMethod, pContexto.Request.RawUrl, lCorpo);
             }
             catch (Exception ex)
             {
@@ -93,7 +99,8 @@ namespace Servidor
             {
                 byte[] lBytes = Encoding.UTF8.GetBytes(lResposta.Conteudo ?? "");
                 pContexto.Response.StatusCode = lResposta.Status;
-                pContexto.Response.ContentType = lResposta.Json ? "application/json; charset=utf-8" : "text/plain; charset=utf-8";
+                pContexto.Response.ContentType = lResposta.TipoConteudo
+                    ?? (lResposta.Json ? "application/json; charset=utf-8" : "text/plain; charset=utf-8");
                 pContexto.Response.ContentLength64 = lBytes.Length;
                 pContexto.Response.OutputStream.Write(lBytes, 0, lBytes.Length);
                 pContexto.Response.OutputStream.Close();

@@ -24,6 +24,8 @@ namespace Servidor
         public int Status { get; set; }
         public string Conteudo { get; set; }
         public bool Json { get; set; }
+        /// <summary>Content-Type da resposta quando não é JSON nem texto (o XML das respostas SOAP).</summary>
+        public string TipoConteudo { get; set; }
 
         public static Resposta Ok(JToken pValor)
         {

@@ -1,0 +1,386 @@
+// Stand-in for the application server's SOAP operations that do more than the generic read/write by verb, each written from
+// its caller: CID (001 frmListaCID), Paciente.IdadeAnoMesDia (085), Fornecedor (015 frmFornecedor), Bairro and Cidade (062),
+// Banco (071); and the order of the generic reads that the screens show as they come.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using Newtonsoft.Json.Linq;
+
+namespace Servidor
+{
+    public partial class OperacoesSoap
+    {
+        /// <summary>Ordem das leituras genéricas (campos separados por vírgula), por Servico/Operacao.</summary>
+        private readonly Dictionary<string, string> _ordens = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "TabelasDiversas/GetEspecialidades", "Descricao" },
+            { "TabelasDiversas/GetIndicador", "Ordem,Dominio" },
+            { "Banco/GetBanco", "IdBanco" },
+            { "Cidade/ConsultaUF", "UF" },
+        };
+
+        private void RegistrarEspeciais()
+        {
+            _especiais["CID/Consulta"] = ConsultarCID;
+            _especiais["CID/Categorias"] = (o, a) => ParesDistintosCID("Categoria", "IdCategoria", "Categoria", "Categoria");
+            _especiais["CID/Capitulos"] = (o, a) => ParesDistintosCID("Capitulo", "IdCapitulo", "Capitulo", "IdCapitulo");
+            _especiais["Paciente/IdadeAnoMesDia"] = IdadeAnoMesDia;
+            _especiais["Paciente/ConsultaPacienteDetalhe"] = ConsultarPacienteDetalhe;
+            _especiais["Fornecedor/IdentificacaoFornecedor"] = IdentificacaoFornecedor;
+            _especiais["Fornecedor/PesquisaFornecedor"] = PesquisaFornecedor;
+            _especiais["Bairro/Consulta"] = (o, a) => ConsultarBairro(o, Argumento(a, "pBairro"), true);
+            _especiais["Bairro/ConsultaBairroDetalhe"] = (o, a) => ConsultarBairro(o, Argumento(a, "pBairro"), false);
+            _especiais["Bairro/GravarDataSet"] = GravarBairro;
+            _especiais["Cidade/ConsultaCidade"] = ConsultarCidade;
+            _especiais["Cidade/ExcluiUF"] = ExcluirUF;
+            _especiais["Banco/ConsultaTodos"] = ConsultarBancos;
+            _especiais["Banco/ConsultaDetalhe"] = ConsultarBancoDetalhe;
+        }
+
+        private List<JObject> Registros(string pColecao)
+        {
+            return (_armazem.Colecao(pColecao) ?? new JArray()).OfType<JObject>().ToList();
+        }
+
+        private static string Argumento(Dictionary<string, object> pArgumentos, string pNome)
+        {
+            object lValor;
+            return pArgumentos.TryGetValue(pNome, out lValor) ? Convert.ToString(lValor, CultureInfo.InvariantCulture)?.Trim() ?? "" : "";
+        }
+
+        /// <summary>O LIKE do SQL ('%' qualquer trecho, '_' um caractere), sem distinção de maiúsculas.</summary>
+        private static bool Like(string pTexto, string pPadrao)
+        {
+            string lRegex = "^" + string.Concat(pPadrao.Select(c => c == '%' ? ".*" : c == '_' ? "." : Regex.Escape(c.ToString()))) + "$";
+            return Regex.IsMatch(pTexto ?? "", lRegex, RegexOptions.IgnoreCase | RegexOptions.Singleline);
+        }
+
+        private static DataTable Tabela(string pNome, params object[] pColunas)
+        {
+            var lTabela = new DataTable(pNome);
+            for (int i = 0; i < pColunas.Length; i += 2)
+                lTabela.Columns.Add((string)pColunas[i], (Type)pColunas[i + 1]);
+            return lTabela;
+        }
+
+        private static object DtoDe(OperacaoSoap pOperacao, DataTable pTabela, params DataTable[] pOutras)
+        {
+            var lDataSet = new DataSet();
+            lDataSet.Tables.Add(pTabela);
+            foreach (DataTable lOutra in pOutras)
+                lDataSet.Tables.Add(lOutra);
+            return Dto(pOperacao.Metodo.ReturnType, lDataSet, pTabela.Rows.Count, null);
+        }
+
+        // ----- CID.asmx (001 frmListaCID) -----
+
+        /// <summary>
+        /// CID.Consulta(pSessao, pUtilizadosPelaClinica, pIdCID, pDoenca, pCodCID, pCategoria, pCapitulo): a tabela "CID" de
+        /// dados/CID.json filtrada como frmListaCID.Consultar pede (código pelo começo, doença por parte do nome), com a
+        /// coluna de seleção Escolhido = "N", em ordem de código.
+        /// </summary>
+        private object ConsultarCID(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            object lLista, lClinica;
+            var lIds = (pArgumentos.TryGetValue("pIdCID", out lLista) ? lLista as int[] : null) ?? new int[0];
+            bool lDaClinica = pArgumentos.TryGetValue("pUtilizadosPelaClinica", out lClinica) && lClinica is bool lSim && lSim;
+            string lDoenca = Argumento(pArgumentos, "pDoenca"), lCodigo = Argumento(pArgumentos, "pCodCID");
+            string lCategoria = Argumento(pArgumentos, "pCategoria"), lCapitulo = Argumento(pArgumentos, "pCapitulo");
+
+            var lRegistros = Registros("CID")
+                .Where(r => lIds.Length == 0 || lIds.Any(i => Armazem.Igual(r, "IdCid", i.ToString(CultureInfo.InvariantCulture))))
+                .Where(r => lDoenca == "" || Campo(r, "Doenca").IndexOf(lDoenca, StringComparison.OrdinalIgnoreCase) >= 0)
+                .Where(r => lCodigo == "" || Campo(r, "CodCid").StartsWith(lCodigo, StringComparison.OrdinalIgnoreCase))
+                .Where(r => lCategoria == "" || Armazem.Igual(r, "IdCategoria", lCategoria))
+                .Where(r => lCapitulo == "" || Armazem.Igual(r, "IdCapitulo", lCapitulo))
+                .Where(r => !lDaClinica || Armazem.Igual(r, "UtilizadoPelaClinica", "S"));
+
+            DataTable lTabela = Tabela("CID", "IdCid", typeof(int), "CodCid", typeof(string), "Doenca", typeof(string),
+                "IdCategoria", typeof(string), "Categoria", typeof(string), "IdCapitulo", typeof(int), "Capitulo", typeof(string),
+                "Escolhido", typeof(string));
+            lTabela.Columns["Escolhido"].DefaultValue = "N";
+            Preencher(lTabela, Ordenar(lRegistros, "CodCid"));
+            return lTabela;
+        }
+
+        /// <summary>CID.Categorias / CID.Capitulos: os pares distintos (id, nome) de dados/CID.json para os combos.</summary>
+        private object ParesDistintosCID(string pTabela, string pId, string pNome, string pOrdem)
+        {
+            DataTable lTabela = Tabela(pTabela, pId, pId == "IdCapitulo" ? typeof(int) : typeof(string), pNome, typeof(string));
+            var lPares = Registros("CID").GroupBy(r => Campo(r, pId) + "\u0001" + Campo(r, pNome)).Select(g => g.First());
+            Preencher(lTabela, Ordenar(lPares, pOrdem));
+            return lTabela;
+        }
+
+        // ----- Paciente.asmx (085) -----
+
+        /// <summary>
+        /// Paciente.IdadeAnoMesDia(pDataNascimento, out pIdade, out pIdadeUnidade): a idade até hoje em anos completos ("A");
+        /// com menos de um ano, em meses ("M"); com menos de um mês, em dias ("D").
+        /// </summary>
+        private object IdadeAnoMesDia(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            DateTime lNascimento = ((DateTime)pArgumentos["pDataNascimento"]).Date;
+            DateTime lHoje = DateTime.Today;
+            int lMeses = (lHoje.Year - lNascimento.Year) * 12 + lHoje.Month - lNascimento.Month - (lHoje.Day < lNascimento.Day ? 1 : 0);
+            if (lMeses >= 12)
+            {
+                pArgumentos["pIdade"] = lMeses / 12;
+                pArgumentos["pIdadeUnidade"] = "A";
+            }
+            else if (lMeses >= 1)
+            {
+                pArgumentos["pIdade"] = lMeses;
+                pArgumentos["pIdadeUnidade"] = "M";
+            }
+            else
+            {
+                pArgumentos["pIdade"] = (int)(lHoje - lNascimento).TotalDays;
+                pArgumentos["pIdadeUnidade"] = "D";
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Paciente.ConsultaPacienteDetalhe(pSessao, pIdPaciente): tabela "Paciente" com o registro do id (todos os campos),
+        /// Nascimento como texto dd/MM/yyyy (o controle o lê assim) e sem Idade/IdadeUnidade (guardadas envelhecem: o
+        /// controle pede então IdadeAnoMesDia). Id inválido: DeuErro.
+        /// </summary>
+        private object ConsultarPacienteDetalhe(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            string lTexto = Argumento(pArgumentos, "pIdPaciente");
+            int lId;
+            if (!int.TryParse(lTexto, NumberStyles.Integer, CultureInfo.InvariantCulture, out lId))
+                throw new InvalidOperationException("Id de paciente inválido: " + lTexto + ".");
+            var lRegistros = new List<JObject>();
+            foreach (JObject lPaciente in Registros("Paciente").Where(r => Armazem.Igual(r, "IdPaciente", lId.ToString(CultureInfo.InvariantCulture))))
+            {
+                var lCopia = (JObject)lPaciente.DeepClone();
+                lCopia.Remove(Armazem.NomeCampo(lCopia, "Idade") ?? "Idade");
+                lCopia.Remove(Armazem.NomeCampo(lCopia, "IdadeUnidade") ?? "IdadeUnidade");
+                string lNascimento = Armazem.NomeCampo(lCopia, "Nascimento");
+                DateTime lData;
+                if (lNascimento != null && DateTime.TryParse(Armazem.Texto(lCopia[lNascimento]), CultureInfo.InvariantCulture, DateTimeStyles.None, out lData))
+                    lCopia[lNascimento] = lData.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+                lRegistros.Add(lCopia);
+            }
+            return DtoDe(pOperacao, TabelaSimples("Paciente", lRegistros));
+        }
+
+        // ----- Fornecedor.asmx (015 frmFornecedor) -----
+
+        /// <summary>
+        /// Fornecedor.IdentificacaoFornecedor(pSessao, pTodos): as identificações (IpIndicador "IdentificacaoFornecedor") em
+        /// ordem de descrição; com pTodos, antes delas a linha "&amp;"/"Todos" que o form toma como padrão e lê como "sem filtro".
+        /// </summary>
+        private object IdentificacaoFornecedor(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            var lTabela = (DataTable)Activator.CreateInstance(pOperacao.Metodo.ReturnType);
+            var lLinhas = new List<JObject>();
+            object lTodos;
+            if (pArgumentos.TryGetValue("pTodos", out lTodos) && lTodos is bool lSim && lSim)
+                lLinhas.Add(new JObject { ["Dominio"] = "&", ["Descricao"] = "Todos" });
+            lLinhas.AddRange(Ordenar(Registros("IpIndicador").Where(r => Armazem.Igual(r, "Indicador", "IdentificacaoFornecedor")), "Descricao"));
+            Preencher(lTabela, lLinhas);
+            return lTabela;
+        }
+
+        /// <summary>
+        /// Fornecedor.PesquisaFornecedor(pSessao, pTipoPesquisa, pIdentificacao, pPesquisa, pStatus): pPesquisa é a chave
+        /// fonética que o form monta do nome digitado (Sistema.PesquisaFonetica); vale o fornecedor cuja Fantasia
+        /// (pTipoPesquisa "PesquisaFantasia") ou Razao ("Razao"), com a chave montada do mesmo jeito, começa por ela.
+        /// </summary>
+        private object PesquisaFornecedor(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            string lChave = Argumento(pArgumentos, "pPesquisa");
+            string lCampoNome = Argumento(pArgumentos, "pTipoPesquisa").Equals("Razao", StringComparison.OrdinalIgnoreCase) ? "Razao" : "Fantasia";
+            string lIdentificacao = Argumento(pArgumentos, "pIdentificacao");
+            string lStatus = Argumento(pArgumentos, "pStatus");
+
+            var lRegistros = Registros("Fornecedor")
+                .Where(r => lChave == "" || ChaveFonetica(Campo(r, lCampoNome)).StartsWith(lChave, StringComparison.Ordinal))
+                .Where(r => lIdentificacao == "" || Armazem.Igual(r, "Identificador", lIdentificacao))
+                .Where(r => lStatus == "" || Armazem.Igual(r, "Status", lStatus));
+
+            var lTabela = (DataTable)Activator.CreateInstance(pOperacao.Metodo.ReturnType);
+            Preencher(lTabela, Ordenar(lRegistros, "Fantasia"));
+            return lTabela;
+        }
+
+        private object _sistema;
+        private MethodInfo _pesquisaFonetica;
+
+        /// <summary>A chave fonética de um nome pela própria regra do programa (ValreNia.Sistema.Sistema.PesquisaFonetica).</summary>
+        private string ChaveFonetica(string pNome)
+        {
+            if (_pesquisaFonetica == null)
+            {
+                Type lSistema = Type.GetType("ValreNia.Sistema.Sistema, ValreNia.Sistema", true);
+                _sistema = Activator.CreateInstance(lSistema);
+                _pesquisaFonetica = lSistema.GetMethod("PesquisaFonetica", new[] { typeof(string) });
+            }
+            try
+            {
+                return (string)_pesquisaFonetica.Invoke(_sistema, new object[] { pNome ?? "" });
+            }
+            catch (TargetInvocationException)
+            {
+                return "";
+            }
+        }
+
+        // ----- Bairro.asmx e Cidade.asmx (062) -----
+
+        /// <summary>
+        /// Bairro.Consulta(pSessao, pBairro): os bairros cuja Descricao é LIKE pBairro (todos com pBairro vazio);
+        /// Bairro.ConsultaBairroDetalhe(pSessao, pBairro): os de Descricao igual (nenhum com vazio; o form recusa um nome
+        /// repetido). Tabela "Bairro" (IdBairro, Bairro) em ordem de nome.
+        /// </summary>
+        private object ConsultarBairro(OperacaoSoap pOperacao, string pBairro, bool pLike)
+        {
+            var lRegistros = Registros("Bairro").Where(r => pLike
+                ? pBairro == "" || Like(Campo(r, "Descricao"), pBairro)
+                : pBairro != "" && string.Equals(Campo(r, "Descricao"), pBairro, StringComparison.OrdinalIgnoreCase));
+            DataTable lTabela = Tabela("Bairro", "IdBairro", typeof(int), "Bairro", typeof(string));
+            foreach (JObject lRegistro in Ordenar(lRegistros, "Descricao"))
+                lTabela.Rows.Add(int.Parse(Campo(lRegistro, "IdBairro")), Campo(lRegistro, "Descricao"));
+            lTabela.AcceptChanges();
+            return DtoDe(pOperacao, lTabela);
+        }
+
+        /// <summary>
+        /// Bairro.GravarDataSet(pSessao, pDataSet): as linhas da tabela "Bairro" pelo RowState. O registro de uma linha
+        /// alterada ou excluída é o de IdBairro (quando a linha o traz), senão o de Descricao igual ao Bairro original.
+        /// </summary>
+        private object GravarBairro(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            DataSet lDataSet = pArgumentos.Values.OfType<DataSet>().FirstOrDefault();
+            DataTable lTabela = lDataSet?.Tables["Bairro"];
+            if (lTabela == null)
+                throw new InvalidOperationException("Bairro.GravarDataSet: o DataSet não tem a tabela Bairro.");
+            JArray lColecao = _armazem.ColecaoOuNova("Bairro");
+            bool lTemId = lTabela.Columns.Contains("IdBairro");
+            int lAlterados = 0;
+
+            Func<DataRow, JObject> lRegistroDaLinha = l =>
+            {
+                object lId = lTemId ? l["IdBairro", DataRowVersion.Original] : DBNull.Value;
+                string lNome = Convert.ToString(l["Bairro", DataRowVersion.Original]);
+                return lColecao.OfType<JObject>().FirstOrDefault(r => lId != DBNull.Value
+                           ? Armazem.Igual(r, "IdBairro", TextoDe(lId))
+                           : string.Equals(Campo(r, "Descricao"), lNome, StringComparison.OrdinalIgnoreCase))
+                       ?? throw new InvalidOperationException("Bairro não encontrado: " + lNome + ".");
+            };
+
+            foreach (DataRow lLinha in lTabela.Rows.Cast<DataRow>().ToList())
+            {
+                switch (lLinha.RowState)
+                {
+                    case DataRowState.Added:
+                        lColecao.Add(new JObject { ["IdBairro"] = Armazem.ProximoId(lColecao, "IdBairro"), ["Descricao"] = Convert.ToString(lLinha["Bairro"]) });
+                        lAlterados++;
+                        break;
+                    case DataRowState.Modified:
+                        JObject lRegistro = lRegistroDaLinha(lLinha);
+                        lRegistro[Armazem.NomeCampo(lRegistro, "Descricao") ?? "Descricao"] = Convert.ToString(lLinha["Bairro"]);
+                        lAlterados++;
+                        break;
+                    case DataRowState.Deleted:
+                        lRegistroDaLinha(lLinha).Remove();
+                        lAlterados++;
+                        break;
+                }
+            }
+            lTabela.AcceptChanges();
+            return Dto(pOperacao.Metodo.ReturnType, lDataSet, lAlterados, null);
+        }
+
+        /// <summary>A sigla da UF de uma cidade: o registro guarda UF como {"Uf":"RS"} (a entidade REST de 009) ou texto.</summary>
+        private static string UFDaCidade(JObject pCidade)
+        {
+            JToken lUF = pCidade[Armazem.NomeCampo(pCidade, "UF") ?? "UF"];
+            return lUF is JObject lObjeto ? Campo(lObjeto, "Uf") : Armazem.Texto(lUF);
+        }
+
+        /// <summary>
+        /// Cidade.ConsultaCidade(pSessao, pIdCidade, pUF, pCidade): tabela "Cidade" (IdCidade, Cidade, UF, CodigoIBGE) das
+        /// cidades de id pIdCidade (quando > 0), da UF pUF e de Descricao LIKE pCidade (quando informados), em ordem de nome.
+        /// </summary>
+        private object ConsultarCidade(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            string lId = Argumento(pArgumentos, "pIdCidade"), lUF = Argumento(pArgumentos, "pUF"), lNome = Argumento(pArgumentos, "pCidade");
+            var lRegistros = Registros("Cidade")
+                .Where(r => lId == "" || lId == "0" || Armazem.Igual(r, "IdCidade", lId))
+                .Where(r => lUF == "" || string.Equals(UFDaCidade(r), lUF, StringComparison.OrdinalIgnoreCase))
+                .Where(r => lNome == "" || Like(Campo(r, "Descricao"), lNome));
+            DataTable lTabela = Tabela("Cidade", "IdCidade", typeof(int), "Cidade", typeof(string), "UF", typeof(string), "CodigoIBGE", typeof(string));
+            foreach (JObject lRegistro in Ordenar(lRegistros, "Descricao"))
+                lTabela.Rows.Add(int.Parse(Campo(lRegistro, "IdCidade")), Campo(lRegistro, "Descricao"), UFDaCidade(lRegistro), Campo(lRegistro, "CodigoIBGE"));
+            lTabela.AcceptChanges();
+            return DtoDe(pOperacao, lTabela);
+        }
+
+        /// <summary>
+        /// Cidade.ExcluiUF(pSessao, pUF): remove a UF; recusa (DeuErro) a que não existe e a que tem cidades, como a chave
+        /// estrangeira do banco recusaria.
+        /// </summary>
+        private object ExcluirUF(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            string lUF = Argumento(pArgumentos, "pUF");
+            JObject lRegistro = Registros("UF").FirstOrDefault(r => Armazem.Igual(r, "UF", lUF))
+                ?? throw new InvalidOperationException("UF não encontrada: " + lUF + ".");
+            if (Registros("Cidade").Any(c => string.Equals(UFDaCidade(c), lUF, StringComparison.OrdinalIgnoreCase)))
+                throw new InvalidOperationException("A UF " + lUF + " tem cidades cadastradas e não pode ser excluída.");
+            lRegistro.Remove();
+            return Dto(pOperacao.Metodo.ReturnType, null, 1, null);
+        }
+
+        // ----- Banco.asmx (071) -----
+
+        private List<JObject> TiposDeBanco()
+        {
+            return Ordenar(Registros("IpIndicador").Where(r => Armazem.Igual(r, "Indicador", "TipoBanco")), "Ordem", "Dominio");
+        }
+
+        /// <summary>
+        /// Banco.ConsultaTodos(pSessao): tabela "Banco" com todos os bancos (a grade esconde os excluídos) e a descrição do
+        /// tipo (TipoBanco, do IpIndicador "TipoBanco"), em ordem de código.
+        /// </summary>
+        private object ConsultarBancos(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            var lTipos = TiposDeBanco();
+            DataTable lTabela = Tabela("Banco", "IdBanco", typeof(string), "Descricao", typeof(string), "Tipo", typeof(string),
+                "Status", typeof(string), "TipoBanco", typeof(string));
+            foreach (JObject lBanco in Ordenar(Registros("Banco"), "IdBanco"))
+            {
+                JObject lTipo = lTipos.FirstOrDefault(t => Armazem.Igual(t, "Dominio", Campo(lBanco, "Tipo")));
+                lTabela.Rows.Add(Campo(lBanco, "IdBanco"), Campo(lBanco, "Descricao"), Campo(lBanco, "Tipo"), Campo(lBanco, "Status"),
+                    lTipo == null ? "" : Campo(lTipo, "Descricao"));
+            }
+            lTabela.AcceptChanges();
+            return DtoDe(pOperacao, lTabela);
+        }
+
+        /// <summary>
+        /// Banco.ConsultaDetalhe(pSessao, pIdBanco): a tabela "BANCO" (idbanco, descricao, tipo, status) com o banco pedido
+        /// (nenhum com "" = banco novo) e a tabela "TIPOBANCO" (TIPO, TIPOBANCO) do combo de tipos.
+        /// </summary>
+        private object ConsultarBancoDetalhe(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            string lId = Argumento(pArgumentos, "pIdBanco");
+            DataTable lBanco = Tabela("BANCO", "idbanco", typeof(string), "descricao", typeof(string), "tipo", typeof(string), "status", typeof(string));
+            foreach (JObject lRegistro in Registros("Banco").Where(r => lId != "" && Armazem.Igual(r, "IdBanco", lId)))
+                lBanco.Rows.Add(Campo(lRegistro, "IdBanco"), Campo(lRegistro, "Descricao"), Campo(lRegistro, "Tipo"), Campo(lRegistro, "Status"));
+            DataTable lTipos = Tabela("TIPOBANCO", "TIPO", typeof(string), "TIPOBANCO", typeof(string));
+            foreach (JObject lTipo in TiposDeBanco())
+                lTipos.Rows.Add(Campo(lTipo, "Dominio"), Campo(lTipo, "Descricao"));
+            lBanco.AcceptChanges();
+            lTipos.AcceptChanges();
+            return DtoDe(pOperacao, lBanco, lTipos);
+        }
+    }
+}
