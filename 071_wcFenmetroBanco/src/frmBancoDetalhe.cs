@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using wcFenmetroBanco.Banco;
 using ValreNia.Sistema;
-using ValreNia.XMLProcess;
 
 public partial class frmBancoDetalhe : Inherited_Form
 {

@@ -102,7 +102,13 @@ namespace CalleTia
             SelecionarCompleta = 2,
             ConsultaMinimo = 3,
             SelecionarMinimo = 4,
-            NenhumTipo = 5
+            NenhumTipo = 5,
+            // Outros nomes que as telas gravam: os que dizem um dos layouts acima apontam para ele;
+            // os de botões escolhidos à mão deixam os botões como o designer os gravou (NenhumTipo).
+            Padrao = ConsultaCompleta, Normal = ConsultaCompleta, ToolbarConsulta05 = ConsultaCompleta,
+            NovoEditarExcluir = ConsultaCompleta, Consulta = ConsultaCompleta, Cadastro = ConsultaCompleta,
+            Fechar = ConsultaMinimo, SelecionarCancelar = SelecionarMinimo,
+            Personalizado = NenhumTipo, Edicao = NenhumTipo, Relatorio = NenhumTipo, Visualizar = NenhumTipo, btOpcoes = NenhumTipo, Grande = NenhumTipo
         }
         private enToolbarConsultaTipo cToolbarConsultaTipo = enToolbarConsultaTipo.NenhumTipo;
 

@@ -216,6 +216,8 @@ namespace DevExpress.XtraGrid.Views.Base
         private bool _exibindo;
         private bool _ligada;
         private object _novaLinha;
+        private object _linhaEditada;
+        private bool _gravandoEditor;
         private string _filtro = string.Empty;
         private Func<int, bool> _filtroBusca;
         private DataGridView _tabelaLigada;
@@ -374,6 +376,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             object linha = GetRow(rowHandle);
             if (linha == null || column == null) return;
+            // As DevExpress does, an editor open on this row is posted before the row changes.
+            if (!_gravandoEditor && _linhaEditada != null && MesmaLinha(linha, _linhaEditada) && Mostrando && GridControl.Tabela.IsCurrentCellInEditMode) PostEditor();
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             ListaDados.DefinirValor(linha, column.FieldName, value);
             if (Mostrando && rowHandle >= 0 && rowHandle < GridControl.Tabela.RowCount) GridControl.Tabela.InvalidateRow(rowHandle);
@@ -801,7 +805,13 @@ namespace DevExpress.XtraGrid.Views.Base
             _ligada = true;
             _tabelaLigada = t;
             t.CellValueNeeded += (s, e) => { if (Mostrando) e.Value = ValorDaCelula(e.RowIndex, e.ColumnIndex); };
-            t.CellValuePushed += (s, e) => { if (Mostrando) GravarCelula(e.RowIndex, e.ColumnIndex, e.Value); };
+            t.CellValuePushed += (s, e) =>
+            {
+                if (!Mostrando) return;
+                _gravandoEditor = true;
+                try { GravarCelula(e.RowIndex, e.ColumnIndex, e.Value); }
+                finally { _gravandoEditor = false; }
+            };
             // A click on a check cell is posted at once, as DevExpress's check editor does, so the
             // row holds the value without leaving the cell (Mono's cell does not mark itself dirty).
             t.CellContentClick += (s, e) =>
@@ -822,8 +832,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 var a = new CancelEventArgs();
                 ShowingEditor?.Invoke(this, a);
                 e.Cancel = a.Cancel;
+                if (!e.Cancel) _linhaEditada = GetRow(e.RowIndex);
             };
-            t.CellEndEdit += (s, e) => { if (Mostrando) HiddenEditor?.Invoke(this, EventArgs.Empty); };
+            t.CellEndEdit += (s, e) => { _linhaEditada = null; if (Mostrando) HiddenEditor?.Invoke(this, EventArgs.Empty); };
             t.CellValidating += (s, e) =>
             {
                 if (!Mostrando || ValidatingEditor == null || !t.IsCurrentCellInEditMode) return;
@@ -891,6 +902,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (coluna < 0 || coluna >= _exibidas.Count) return;
             GridColumn c = _exibidas[coluna];
             object gravar = valor;
+            // The row under the open editor may have left its place (an order or a filter changed by
+            // code): the pending value goes to that row, never to the one now in its place; when the
+            // row left the view, its editor closes without posting, as DevExpress's does.
+            if (_linhaEditada != null && !MesmaLinha(GetRow(h), _linhaEditada)) h = HandleDaLinha(_linhaEditada);
+            if (!IsDataRow(h)) return;
             if (c.ColumnEdit is RepositoryItemCheckEdit ck)
             {
                 gravar = valor is bool b && b ? ck.ValueChecked : ck.ValueUnchecked;
@@ -912,6 +928,18 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
             }
             SetRowCellValue(h, c, gravar);
+        }
+
+        /// <summary>True when both are the same record (a DataView may hand out new DataRowViews for a row).</summary>
+        private static bool MesmaLinha(object a, object b)
+        {
+            return ReferenceEquals(a is DataRowView va ? va.Row : a, b is DataRowView vb ? vb.Row : b);
+        }
+
+        private int HandleDaLinha(object linha)
+        {
+            for (int h = 0; h < _linhas.Count; h++) if (MesmaLinha(GetRow(h), linha)) return h;
+            return GridControl.InvalidRowHandle;
         }
 
         protected virtual void AoClicarCelula(int rowHandle, GridColumn column, MouseButtons botoes, int cliques) { }

@@ -1,0 +1,4 @@
+namespace wcFenmetroBanco
+{
+    public class Inherited_Form : ValreNia.Sistema.Inherited_Form { }
+}
