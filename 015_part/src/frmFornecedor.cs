@@ -1,12 +1,12 @@
 using System;
 using System.Windows.Forms;
 
+using CalleTia;
 using ValreNia.Sistema;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Repository; 
 using DevExpress.XtraEditors;
 using wcObrelinFornecedor.Fornecedor;
-using InterMgs;
 
 public partial class frmFornecedor : Inherited_Form {
 	public Parametros pParametrosRetorno { get { return cParRet; } }

@@ -9,8 +9,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
 
+using CalleTia;
 using ValreNia.Sistema;
-using ValreNia.SctoStorageServices;
 using wcGmcProfissional.TabelasDiversas;
 
 public class frmEspecialidade : ValreNia.Sistema.Inherited_Form

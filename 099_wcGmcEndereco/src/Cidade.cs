@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
+namespace wcGmcEndereco
+{
     /// <summary>
     /// Delegate para eventos de alteracao do Uf do componente
     /// </summary>
@@ -340,3 +342,4 @@ using System.Windows.Forms;
         {
         }
     }
+}
