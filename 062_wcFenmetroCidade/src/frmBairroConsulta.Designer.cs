@@ -1,3 +1,4 @@
+using CalleTia;
 partial class frmBairroConsulta
 {
     /// <summary>

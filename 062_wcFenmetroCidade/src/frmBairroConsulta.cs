@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using ValreNia.Sistema;
+using CalleTia;
 
 public partial class frmBairroConsulta : Inherited_Form
 {
@@ -94,7 +95,7 @@ public partial class frmBairroConsulta : Inherited_Form
         ValreNia.Sistema.Parametros xParametros = new ValreNia.Sistema.Parametros();
         // An empty key opens the detail window with no "Bairro" item, for a new record.
         if (pChave.Length > 0) xParametros.pAddItemDados("Bairro", pChave);
-        if (cSis.ShowFormDialogCS("wcFenmetroCidade.frmBairroDetalhe", xParametros) == DialogResult.OK) 
+        if (cSis.ShowFormDialogCS("wcGmcCidade.frmBairroDetalhe", xParametros) == DialogResult.OK) 
             lCarregaLista();
 
     }

@@ -39,7 +39,7 @@ public class frmCidadeConsulta : wcFenmetroCidade.Inherited_Form
         {
             if (pParametros["Parametros"].ContainsKey("FiltroCidade"))
             {
-                fCidade = pParametros["Parametros"].get_pItem("FiltroCidade").Valor.ToString();
+                fCidade = pParametros["Parametros"]["FiltroCidade"].Valor.ToString();
                 txtCidade.Text = fCidade;
             }
             cParRet = pParametros;

@@ -1,0 +1,4 @@
+namespace wcFenmetroCidade
+{
+    public class Inherited_Form : ValreNia.Sistema.Inherited_Form { }
+}
