@@ -72,7 +72,9 @@ namespace DevExpress.Utils
         public Color BackColor2 { get { return _backColor2; } set { _backColor2 = value; OnChanged(); } }
         public Color ForeColor { get { return _foreColor; } set { _foreColor = value; Options.UseForeColor = true; OnChanged(); } }
         public Color BorderColor { get { return _borderColor; } set { _borderColor = value; OnChanged(); } }
-        public Font Font { get { return _font; } set { _font = value; Options.UseFont = true; OnChanged(); } }
+        /// <summary>The font set, else the default font (never null, as DevExpress's).</summary>
+        public Font Font { get { return _font ?? Control.DefaultFont; } set { _font = value; Options.UseFont = true; OnChanged(); } }
+        internal bool TemFonte { get { return _font != null; } }
         public Image Image { get; set; }
         public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public AppearanceOptions Options { get; private set; }

@@ -108,7 +108,12 @@ namespace DevExpress.XtraBars
         private Image _glyph;
         internal readonly List<ToolStripItem> Vistas = new List<ToolStripItem>();
 
-        public BarItem() { Links = new List<BarItemLink>(); }
+        public BarItem()
+        {
+            Links = new List<BarItemLink>();
+            Appearance = new AppearanceObject();
+            Appearance.Changed += (s, e) => Atualizar();
+        }
 
         public string Name { get; set; }
         public int Id { get; set; }
@@ -123,6 +128,8 @@ namespace DevExpress.XtraBars
         public int LargeImageIndex { get; set; } = -1;
         public Image LargeGlyph { get; set; }
         public DevExpress.XtraBars.BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
+        /// <summary>The caption's font (Options.UseFont) in bars and menus.</summary>
+        public AppearanceObject Appearance { get; private set; }
         public string Caption { get { return _caption; } set { _caption = value ?? string.Empty; Atualizar(); } }
         public string Hint { get { return _hint; } set { _hint = value; Atualizar(); } }
         public bool Enabled { get { return _enabled; } set { _enabled = value; Atualizar(); } }
@@ -164,15 +171,21 @@ namespace DevExpress.XtraBars
 
         protected virtual void AtualizarVista(ToolStripItem v)
         {
-            v.Text = _caption;
+            Image img = _glyph ?? ImageOptions.Image;
+            if (img == null && _imageIndex >= 0 && Manager != null) img = Manager.Imagem(_imageIndex);
+            // With no caption DevExpress shows the glyph; with no glyph either, the hint stands in
+            // for it, so the button can still be told apart.
+            bool soHint = string.IsNullOrEmpty(_caption) && img == null;
+            v.Text = soHint ? _hint : _caption;
             v.ToolTipText = string.IsNullOrEmpty(_hint) ? _caption : _hint;
             v.Enabled = _enabled;
             v.Visible = _visibility == BarItemVisibility.Always || _visibility == BarItemVisibility.OnlyInRuntime;
             v.Alignment = _alignment == BarItemLinkAlignment.Right ? ToolStripItemAlignment.Right : ToolStripItemAlignment.Left;
-            Image img = _glyph ?? ImageOptions.Image;
-            if (img == null && _imageIndex >= 0 && Manager != null) img = Manager.Imagem(_imageIndex);
             v.Image = img;
-            v.DisplayStyle = string.IsNullOrEmpty(_caption) ? ToolStripItemDisplayStyle.Image : (img == null ? ToolStripItemDisplayStyle.Text : ToolStripItemDisplayStyle.ImageAndText);
+            if (Appearance.Options.UseFont && Appearance.TemFonte) v.Font = Appearance.Font;
+            v.DisplayStyle = soHint ? ToolStripItemDisplayStyle.Text
+                : string.IsNullOrEmpty(_caption) ? ToolStripItemDisplayStyle.Image
+                : (img == null ? ToolStripItemDisplayStyle.Text : ToolStripItemDisplayStyle.ImageAndText);
         }
     }
 
@@ -385,6 +398,9 @@ namespace DevExpress.XtraBars
         public bool Visible { get { return _visible; } set { _visible = value; if (_faixa != null) _faixa.Visible = value; } }
 
         internal ToolStrip Faixa { get { return _faixa; } }
+
+        /// <summary>Puts the item at the end of the bar, shown at once.</summary>
+        public BarItemLink AddItem(BarItem item) { return ItemLinks.Add(item); }
 
         internal ToolStrip Montar()
         {

@@ -914,6 +914,13 @@ namespace DevExpress.XtraEditors
         public ImageAlignToText ImageToTextAlignment { get; set; }
         public string ToolTip { get { return _dica?.GetToolTip(this); } set { Dica().SetToolTip(this, value); } }
 
+        /// <summary>The tool tip's title; with no tool tip text, the title is what it shows.</summary>
+        public string ToolTipTitle
+        {
+            get { return _dica?.ToolTipTitle; }
+            set { Dica().ToolTipTitle = value; if (string.IsNullOrEmpty(ToolTip)) _dica.SetToolTip(this, value); }
+        }
+
         /// <summary>The images ImageIndex picks from: an ImageCollection or a WinForms ImageList.</summary>
         public new object ImageList { get { return _imageList; } set { _imageList = value; MostrarImagem(); } }
         public new int ImageIndex { get { return _imageIndex; } set { _imageIndex = value; MostrarImagem(); } }

@@ -547,7 +547,12 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseOpenLink(object sender) { OpenLink?.Invoke(sender, EventArgs.Empty); }
     }
 
-    public class RepositoryItemMemoExEdit : RepositoryItemMemoEdit { }
+    /// <summary>A memo cell; its buttons (the popup's) are kept, the cell is edited as text.</summary>
+    public class RepositoryItemMemoExEdit : RepositoryItemMemoEdit
+    {
+        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+        public bool ShowIcon { get; set; } = true;
+    }
 
     public class RepositoryItemCollection : Collection<RepositoryItem>
     {

@@ -51,7 +51,7 @@ namespace DevExpress.XtraGrid
 
         public GridControl()
         {
-            Tabela = new DataGridView
+            Tabela = new TabelaDaGrade
             {
                 Dock = DockStyle.Fill,
                 VirtualMode = true,
@@ -181,6 +181,26 @@ namespace DevExpress.XtraGrid
         public void ExportToRtf(string filePath) { ExportToText(filePath); }
         public void ExportToXls(Stream stream) { var b = Encoding.UTF8.GetBytes((MainView as ColumnView)?.TextoTabela(";", false) ?? string.Empty); stream.Write(b, 0, b.Length); }
         public void ExportToXlsx(Stream stream) { ExportToXls(stream); }
+    }
+
+    /// <summary>The DataGridView of a grid. Mono's moves its current cell to the first row when its
+    /// handle is created or its binding context changes; the view keeps its focused row across that.</summary>
+    internal sealed class TabelaDaGrade : DataGridView
+    {
+        internal bool Religando;
+        internal event EventHandler Religada;
+
+        protected override void OnHandleCreated(EventArgs e) { Religar(() => base.OnHandleCreated(e)); }
+        protected override void OnBindingContextChanged(EventArgs e) { Religar(() => base.OnBindingContextChanged(e)); }
+
+        private void Religar(Action acao)
+        {
+            bool antes = Religando;
+            Religando = true;
+            try { acao(); }
+            finally { Religando = antes; }
+            if (!antes) Religada?.Invoke(this, EventArgs.Empty);
+        }
     }
 
     /// <summary>The navigator buttons under a grid: each press acts on the main view's rows.</summary>

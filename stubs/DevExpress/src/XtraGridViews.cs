@@ -440,8 +440,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             t.SelectionMode = OptionsSelection.MultiSelectMode == GridMultiSelectMode.CellSelect ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
             t.AllowUserToResizeColumns = OptionsCustomization.AllowColumnResizing;
             t.AllowUserToOrderColumns = OptionsCustomization.AllowColumnMoving;
-            if (Appearance.Row.Font != null) t.DefaultCellStyle.Font = Appearance.Row.Font;
-            if (Appearance.HeaderPanel.Font != null) t.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
+            if (Appearance.Row.TemFonte) t.DefaultCellStyle.Font = Appearance.Row.Font;
+            if (Appearance.HeaderPanel.TemFonte) t.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
         }
 
         protected override void AoIniciarNovaLinha(int rowHandle) { InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle)); }
@@ -463,7 +463,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (column.AppearanceCell.ForeColor != Color.Empty && aparencia.ForeColor == Color.Empty) aparencia.ForeColor = column.AppearanceCell.ForeColor;
             if (aparencia.BackColor != Color.Empty) estilo.BackColor = aparencia.BackColor;
             if (aparencia.ForeColor != Color.Empty) estilo.ForeColor = aparencia.ForeColor;
-            if (aparencia.Font != null) estilo.Font = aparencia.Font;
+            if (aparencia.TemFonte) estilo.Font = aparencia.Font;
         }
 
         protected override void AoPintarCelula(DataGridViewCellPaintingEventArgs e, GridColumn column)
@@ -476,7 +476,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (args.Handled) { e.Handled = true; return; }
             if (aparencia.BackColor != Color.Empty) e.CellStyle.BackColor = aparencia.BackColor;
             if (aparencia.ForeColor != Color.Empty) e.CellStyle.ForeColor = aparencia.ForeColor;
-            if (aparencia.Font != null) e.CellStyle.Font = aparencia.Font;
+            if (aparencia.TemFonte) e.CellStyle.Font = aparencia.Font;
             if (args.DisplayText != texto)
             {
                 e.PaintBackground(e.CellBounds, (e.State & DataGridViewElementStates.Selected) != 0);

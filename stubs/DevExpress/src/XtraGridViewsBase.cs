@@ -217,6 +217,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private bool _ligada;
         private object _novaLinha;
         private object _linhaEditada;
+        private DataRowView _linhaEmEdicao;
         private bool _gravandoEditor;
         private string _filtro = string.Empty;
         private Func<int, bool> _filtroBusca;
@@ -268,6 +269,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal override void CarregarDados()
         {
             if (GridControl == null || Atualizando || !Mostrando) return;
+            PostarLinhaEditada();
             if (_avisos != null) _avisos.ListChanged -= AoMudarLista;
             _lista = ListaDados.Itens(GridControl.DataSource, GridControl.DataMember);
             _avisos = _lista as IBindingList;
@@ -287,6 +289,14 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorChanged
                 || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted) return;
+            if (e.ListChangedType == ListChangedType.ItemDeleted && e.NewIndex >= 0)
+            {
+                // The list has already lost the row: the rows shown are mapped to the list again so
+                // that the focused row is still found (a row above it takes one handle away).
+                int apagada = _linhas.IndexOf(e.NewIndex);
+                _linhas = _linhas.Where(i => i != e.NewIndex).Select(i => i > e.NewIndex ? i - 1 : i).ToList();
+                if (apagada >= 0 && apagada < _focada) _focada--;
+            }
             int focarIndice = e.ListChangedType == ListChangedType.ItemAdded ? e.NewIndex : -1;
             Reordenar(false, focarIndice);
         }
@@ -379,6 +389,15 @@ namespace DevExpress.XtraGrid.Views.Base
             // As DevExpress does, an editor open on this row is posted before the row changes.
             if (!_gravandoEditor && _linhaEditada != null && MesmaLinha(linha, _linhaEditada) && Mostrando && GridControl.Tabela.IsCurrentCellInEditMode) PostEditor();
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+            // As DevExpress does, the focused row of a DataView is edited through IEditableObject:
+            // it keeps its place (and the focus) until it is posted (UpdateCurrentRow, the
+            // navigator's EndEdit, the focus leaving it), even when the new value leaves the filter.
+            if (rowHandle == _focada && linha is DataRowView drv && !drv.IsNew && !drv.IsEdit)
+            {
+                PostarLinhaEditada();
+                drv.BeginEdit();
+                _linhaEmEdicao = drv;
+            }
             ListaDados.DefinirValor(linha, column.FieldName, value);
             if (Mostrando && rowHandle >= 0 && rowHandle < GridControl.Tabela.RowCount) GridControl.Tabela.InvalidateRow(rowHandle);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
@@ -501,8 +520,24 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             int antes = _focada;
             _focada = h;
+            if (antes != h && _linhaEmEdicao != null)
+            {
+                // Leaving a row posts its pending edit; inside the table's own event that waits
+                // until the event ends. The rows may be shown again, the focus staying on the row
+                // the user went to.
+                if (!moverTabela && GridControl.IsHandleCreated) GridControl.BeginInvoke((MethodInvoker)PostarLinhaEditada);
+                else { PostarLinhaEditada(); h = _focada; }
+            }
             if (moverTabela) FocarNaTabela(h);
             if (antes != h) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(antes, h));
+        }
+
+        /// <summary>Ends the IEditableObject edit SetRowCellValue began on a DataView row.</summary>
+        private void PostarLinhaEditada()
+        {
+            DataRowView drv = _linhaEmEdicao;
+            _linhaEmEdicao = null;
+            if (drv != null && drv.IsEdit) drv.EndEdit();
         }
 
         private void FocarNaTabela(int h)
@@ -663,7 +698,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 return false;
             }
             if (ReferenceEquals(linha, _novaLinha) && _lista is ICancelAddNew can) can.EndNew(IndiceDe(linha));
-            else if (linha is IEditableObject eo) eo.EndEdit();
+            else if (linha is IEditableObject eo) { if (ReferenceEquals(linha, _linhaEmEdicao)) _linhaEmEdicao = null; eo.EndEdit(); }
             _novaLinha = null;
             RowUpdated?.Invoke(this, new RowObjectEventArgs(_focada, linha));
             return true;
@@ -680,7 +715,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 else if (i >= 0) { _lista.RemoveAt(i); Reordenar(); }
                 _novaLinha = null;
             }
-            else if (linha is IEditableObject eo) eo.CancelEdit();
+            else if (linha is IEditableObject eo) { if (ReferenceEquals(linha, _linhaEmEdicao)) _linhaEmEdicao = null; eo.CancelEdit(); }
         }
 
         public void DeleteRow(int rowHandle)
@@ -820,9 +855,10 @@ namespace DevExpress.XtraGrid.Views.Base
                     && (t.IsCurrentCellDirty || !Equals(cel.EditedFormattedValue, cel.FormattedValue)))
                     t.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
+            if (t is TabelaDaGrade tg) tg.Religada += (s, e) => { if (Mostrando) FocarNaTabela(_focada); };
             t.CurrentCellChanged += (s, e) =>
             {
-                if (!Mostrando || _exibindo) return;
+                if (!Mostrando || _exibindo || (t is TabelaDaGrade g && g.Religando)) return;
                 int h = t.CurrentCell != null ? t.CurrentCell.RowIndex : GridControl.InvalidRowHandle;
                 if (h != _focada) MudarFocada(h, false);
             };

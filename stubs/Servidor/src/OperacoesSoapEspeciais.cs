@@ -1,6 +1,6 @@
 // Stand-in for the application server's SOAP operations that do more than the generic read/write by verb, each written from
 // its caller: CID (001 frmListaCID), Paciente.IdadeAnoMesDia (085), Fornecedor (015 frmFornecedor), Bairro and Cidade (062),
-// Banco (071); and the order of the generic reads that the screens show as they come.
+// Banco (071), Dicionario (075 frmDicionario); and the order of the generic reads that the screens show as they come.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -21,6 +21,8 @@ namespace Servidor
             { "TabelasDiversas/GetIndicador", "Ordem,Dominio" },
             { "Banco/GetBanco", "IdBanco" },
             { "Cidade/ConsultaUF", "UF" },
+            { "Dicionario/GetDicionario", "Mnemonico" },
+            { "Dicionario/GetDicionarioFrase", "Ordem" },
         };
 
         private void RegistrarEspeciais()
@@ -39,6 +41,8 @@ namespace Servidor
             _especiais["Cidade/ExcluiUF"] = ExcluirUF;
             _especiais["Banco/ConsultaTodos"] = ConsultarBancos;
             _especiais["Banco/ConsultaDetalhe"] = ConsultarBancoDetalhe;
+            _especiais["Dicionario/GetDicionariosPorModelo"] = DicionariosPorModelo;
+            _especiais["Dicionario/UpdateDicionarioEAssociaAoModeloLaudo"] = GravarDicionarioEAssociarModelo;
         }
 
         private List<JObject> Registros(string pColecao)
@@ -381,6 +385,50 @@ namespace Servidor
             lBanco.AcceptChanges();
             lTipos.AcceptChanges();
             return DtoDe(pOperacao, lBanco, lTipos);
+        }
+
+        // ----- Dicionario.asmx (075 frmDicionario) -----
+
+        /// <summary>
+        /// Dicionario.GetDicionariosPorModelo(pSessao, pIdModelo): os dicionários (todos os status) associados ao modelo de
+        /// laudo em dados/ModeloLaudoDicionario.json, em ordem de mnemônico.
+        /// </summary>
+        private object DicionariosPorModelo(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            string lModelo = Argumento(pArgumentos, "pIdModelo");
+            var lIds = Registros("ModeloLaudoDicionario").Where(r => Armazem.Igual(r, "IdModeloLaudo", lModelo))
+                .Select(r => Campo(r, "IdDicionario")).ToList();
+            var lTabela = (DataTable)Activator.CreateInstance(pOperacao.Metodo.ReturnType);
+            Preencher(lTabela, Ordenar(Registros("Dicionario").Where(r => lIds.Any(i => Armazem.Igual(r, "IdDicionario", i))), "Mnemonico"));
+            return lTabela;
+        }
+
+        /// <summary>
+        /// Dicionario.UpdateDicionarioEAssociaAoModeloLaudo(pSessao, pDicionario, pIdModelo): grava a tabela pelo RowState
+        /// (como as escritas genéricas) e, com pIdModelo &gt; 0, associa cada dicionário incluído ao modelo de laudo.
+        /// </summary>
+        private object GravarDicionarioEAssociarModelo(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            DataTable lTabela = pArgumentos.Values.OfType<DataTable>().FirstOrDefault()
+                ?? throw new InvalidOperationException("Dicionario.UpdateDicionarioEAssociaAoModeloLaudo: sem a tabela de dicionários.");
+            string lModelo = Argumento(pArgumentos, "pIdModelo");
+            var lIncluidas = lTabela.Rows.Cast<DataRow>().Where(l => l.RowState == DataRowState.Added).ToList();
+            long? lNovoId = null;
+            AplicarTabela(lTabela, ref lNovoId);
+
+            int lIdModelo;
+            if (int.TryParse(lModelo, NumberStyles.Integer, CultureInfo.InvariantCulture, out lIdModelo) && lIdModelo > 0)
+            {
+                JArray lAssociacoes = _armazem.ColecaoOuNova("ModeloLaudoDicionario");
+                foreach (DataRow lLinha in lIncluidas)
+                    lAssociacoes.Add(new JObject
+                    {
+                        ["IdModeloLaudoDicionario"] = Armazem.ProximoId(lAssociacoes, "IdModeloLaudoDicionario"),
+                        ["IdModeloLaudo"] = lIdModelo,
+                        ["IdDicionario"] = Convert.ToInt64(lLinha["IdDicionario"], CultureInfo.InvariantCulture)
+                    });
+            }
+            return null;
         }
     }
 }
