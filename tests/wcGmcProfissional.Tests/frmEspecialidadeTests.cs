@@ -7,6 +7,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using ValreNia.Sistema;
 using wcGmcProfissional.TabelasDiversas;
+using wcFenmetroDicionario.Tests;
 using Xunit;
 
 namespace wcGmcProfissional.Tests

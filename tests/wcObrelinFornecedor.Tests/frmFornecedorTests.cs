@@ -7,7 +7,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using ValreNia.Sistema;
 using wcObrelinFornecedor.Fornecedor;
-using wcGmcProfissional.Tests;
+using wcFenmetroDicionario.Tests;
 using Xunit;
 
 namespace wcObrelinFornecedor.Tests
