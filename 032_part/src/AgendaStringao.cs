@@ -304,10 +304,10 @@ public class AgendaStringao
 
         string iStringao;
         int iIdPortadorAtual = -1;
-        DataRow iRowSelected = cDTStringao.NewRow();
+        DataRow iRowSelected = null;
         int iIndex = lGetIndexStringao(pDataHoraInicial);
-        // 300 is past the last slot (287), so it means nothing has been found yet. Smaller indexes
-        // replace it, which keeps the earliest slot index seen across professionals.
+        // 300 is past the last slot (287), so it means nothing has been found yet. An earlier day,
+        // or a smaller index on the same day, replaces the slot found, with the row of its day.
         int iIndexFinal = 300;
         bool iBreak = false;
 
@@ -321,7 +321,6 @@ public class AgendaStringao
                 iIndex = lGetIndexStringao(pDataHoraInicial);
             }
 
-            iRowSelected = iDR;
             iStringao = iDR["Stringao"].ToString();
             iBreak = false;
 
@@ -352,11 +351,12 @@ public class AgendaStringao
                         iIndex++;
                     else
                     {
-                        if (iIndex >= iIndexFinal)
+                        if (iRowSelected != null && ((DateTime)iRowSelected["Data"] < (DateTime)iDR["Data"] || (DateTime)iRowSelected["Data"] == (DateTime)iDR["Data"] && iIndex >= iIndexFinal))
                             break;
                         else
                         {
                             iIndexFinal = iIndex;
+                            iRowSelected = iDR;
                             iBreak = true;
                             break;
                         }
@@ -366,7 +366,7 @@ public class AgendaStringao
             }
 
             // For a single professional the first hit ends the search. For all professionals every
-            // row is scanned to find the smallest index.
+            // row is scanned to find the earliest slot.
             if (iBreak && pIdPortador != null)
                 break;
 
@@ -401,10 +401,10 @@ public class AgendaStringao
 
         string iStringao;
         int iIdPortadorAtual = -1;
-        DataRow iRowSelected = cDTStringao.NewRow();
+        DataRow iRowSelected = null;
         int iIndex = lGetIndexStringao(pDataHoraInicial);
-        // -1 means nothing has been found yet. Larger indexes replace it, which keeps the latest
-        // slot index.
+        // -1 means nothing has been found yet. A later day, or a larger index on the same day,
+        // replaces the slot found, with the row of its day.
         int iIndexFinal = -1;
         bool iBreak = false;
 
@@ -418,7 +418,6 @@ public class AgendaStringao
                 iIndex = lGetIndexStringao(pDataHoraInicial);
             }
 
-            iRowSelected = iDRs[i];
             iStringao = iDRs[i]["Stringao"].ToString();
             iBreak = false;
 
@@ -468,11 +467,12 @@ public class AgendaStringao
                     {
                         // If the free run reaches slot 0, the loop ends at -1 without taking the
                         // else branch. In that case no result comes from this row.
-                        if (iIndex <= iIndexFinal)
+                        if (iRowSelected != null && ((DateTime)iRowSelected["Data"] > (DateTime)iDRs[i]["Data"] || (DateTime)iRowSelected["Data"] == (DateTime)iDRs[i]["Data"] && iIndex <= iIndexFinal))
                             break;
                         else
                         {
                             iIndexFinal = iIndex;
+                            iRowSelected = iDRs[i];
                             iBreak = true;
                             break;
                         }

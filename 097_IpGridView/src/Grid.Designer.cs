@@ -874,7 +874,7 @@ public partial class Grid : UserControl
 
         e.Graphics.DrawLine(pen, left, 190f, right, 190f);
         num = (float)((double)e.MarginBounds.Height / (double)font5.GetHeight(e.Graphics) - 9.0);
-        while (num3 < num && LinhaTabela < checked(grdData.Rows.Count - 1))
+        while (num3 < num && LinhaTabela < grdData.Rows.Count && !grdData.Rows[LinhaTabela].IsNewRow)
         {
             int num7 = 0;
             num2 = (float)((double)num4 + (double)num3 * (double)font5.GetHeight(e.Graphics));

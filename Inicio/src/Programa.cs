@@ -4,9 +4,11 @@ using System.Configuration;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Linq.Expressions;
 using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Win32;
+using RENSATO.Core.JSON;
 using ValreNia.Sistema;
 
 namespace Inicio
@@ -45,7 +47,7 @@ namespace Inicio
                     throw new Exception(string.Format("'{1}' não é par nome=valor nem método público de '{0}'{2}.", args[0], args[1], lTipo == null ? " (classe não encontrada nos assemblies de " + cPathBin + ")" : ""));
                 }
 
-                AbreTela(lSis, args[0], MontaParametros(args.Skip(1).ToArray()));
+                AbreTela(lSis, args[0], args.Skip(1).ToArray());
                 return 0;
             }
             catch (Exception ex)
@@ -165,8 +167,9 @@ namespace Inicio
         /// Abre a tela por Sistema.CriarAssembly. Uma tela sem construtor (Sistema, Parametros) é
         /// criada pelo construtor que o início preenche; um UserControl vai num Form simples.
         /// </summary>
-        private static void AbreTela(Sistema pSis, string pComponente, Parametros pParametros)
+        private static void AbreTela(Sistema pSis, string pComponente, string[] pPares)
         {
+            Parametros pParametros = MontaParametros(pPares);
             string[] lPartes = pComponente.Split('.');
             string lNomeClasse = lPartes.Length == 2 ? lPartes[1] : pComponente;
             Assembly lAssembly = (Assembly)pSis.CriarAssembly(pComponente, null, false);
@@ -180,42 +183,87 @@ namespace Inicio
             }
             else
             {
-                lTela = CriaObjeto(pSis, lTipo, pParametros);
+                lTela = CriaObjeto(pSis, lTipo, pParametros, pPares);
             }
+            AssinaEventos(lTela);
 
             Application.EnableVisualStyles();
             Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
 
-            Form lForm = lTela as Form;
+            Application.Run(FormDaTela(lTela));
+        }
+
+        /// <summary>Um Form é a própria janela; um UserControl vai docado num Form simples.</summary>
+        private static Form FormDaTela(object pTela)
+        {
+            Form lForm = pTela as Form;
             if (lForm == null)
             {
-                UserControl lControle = lTela as UserControl;
+                UserControl lControle = pTela as UserControl;
                 if (lControle == null)
                 {
-                    throw new Exception(string.Format("'{0}' não é um Form nem um UserControl.", lTipo.FullName));
+                    throw new Exception(string.Format("'{0}' não é um Form nem um UserControl.", pTela.GetType().FullName));
                 }
-                lForm = new Form() { Text = lTipo.Name, ClientSize = lControle.Size };
+                lForm = new Form() { Text = pTela.GetType().Name, ClientSize = lControle.Size };
                 lControle.Dock = DockStyle.Fill;
                 lForm.Controls.Add(lControle);
             }
-            Application.Run(lForm);
+            return lForm;
         }
 
         /// <summary>
-        /// Cria pelo construtor público cujos parâmetros são todos Sistema ou Parametros (ou
-        /// nenhum), o de mais parâmetros.
+        /// Cria pelo construtor público cujos parâmetros são todos Sistema, Parametros ou um par
+        /// nome=valor da linha de comando com o nome do parâmetro (convertido como os argumentos
+        /// de uma chamada; uma entidade a partir do texto JSON), o de mais parâmetros.
         /// </summary>
-        private static object CriaObjeto(Sistema pSis, Type pTipo, Parametros pParametros)
+        private static object CriaObjeto(Sistema pSis, Type pTipo, Parametros pParametros, string[] pPares = null)
         {
+            var lPares = (pPares ?? new string[0]).Where(p => p.IndexOf('=') > 0 && p.Substring(0, p.IndexOf('=')).IndexOf('/') < 0)
+                .GroupBy(p => p.Substring(0, p.IndexOf('=')), StringComparer.OrdinalIgnoreCase)
+                .ToDictionary(g => g.Key, g => g.Last().Substring(g.Key.Length + 1), StringComparer.OrdinalIgnoreCase);
             ConstructorInfo lConstrutor = pTipo.GetConstructors()
-                .Where(c => c.GetParameters().All(p => p.ParameterType == typeof(Sistema) || p.ParameterType == typeof(Parametros)))
+                .Where(c => c.GetParameters().All(p => p.ParameterType == typeof(Sistema) || p.ParameterType == typeof(Parametros) || lPares.ContainsKey(p.Name)))
                 .OrderByDescending(c => c.GetParameters().Length)
                 .FirstOrDefault();
             if (lConstrutor == null)
             {
-                throw new Exception(string.Format("'{0}' não tem construtor público sem parâmetros, com (Sistema) ou com (Sistema, Parametros).", pTipo.FullName));
+                throw new Exception(string.Format("'{0}' não tem construtor público sem parâmetros, com (Sistema), (Sistema, Parametros) ou com parâmetros nomeados nos pares nome=valor.", pTipo.FullName));
             }
-            return lConstrutor.Invoke(lConstrutor.GetParameters().Select(p => p.ParameterType == typeof(Sistema) ? (object)pSis : pParametros).ToArray());
+            return lConstrutor.Invoke(lConstrutor.GetParameters().Select(p => p.ParameterType == typeof(Sistema) ? pSis
+                : p.ParameterType == typeof(Parametros) ? pParametros
+                : ConverteArgumento(lPares[p.Name], p.ParameterType)).ToArray());
+        }
+
+        /// <summary>
+        /// Como o hospedeiro: assina os eventos públicos próprios do objeto (não os herdados do
+        /// WinForms) e imprime os argumentos de cada um quando é disparado.
+        /// </summary>
+        private static void AssinaEventos(object pObjeto)
+        {
+            foreach (EventInfo lEvento in pObjeto.GetType().GetEvents(BindingFlags.Public | BindingFlags.Instance))
+            {
+                string lAssembly = lEvento.DeclaringType.Assembly.GetName().Name;
+                if (lAssembly == "mscorlib" || lAssembly.StartsWith("System") || lAssembly.StartsWith("DevExpress"))
+                {
+                    continue;
+                }
+                ParameterExpression[] lParametros = lEvento.EventHandlerType.GetMethod("Invoke").GetParameters()
+                    .Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
+                Expression lChamada = Expression.Call(typeof(Programa).GetMethod("ImprimeEvento", BindingFlags.NonPublic | BindingFlags.Static),
+                    Expression.Constant(lEvento.Name),
+                    Expression.NewArrayInit(typeof(object), lParametros.Select(p => Expression.Convert(p, typeof(object)))));
+                lEvento.AddEventHandler(pObjeto, Expression.Lambda(lEvento.EventHandlerType, lChamada, lParametros).Compile());
+            }
+        }
+
+        private static void ImprimeEvento(string pEvento, object[] pArgumentos)
+        {
+            Console.WriteLine("Evento {0}:", pEvento);
+            // O primeiro argumento de um EventHandler é quem disparou: não é resultado.
+            foreach (object lArgumento in pArgumentos.Skip(pArgumentos.Length > 1 ? 1 : 0))
+            {
+                ImprimeValor(lArgumento);
+            }
         }
 
         /// <summary>
@@ -294,7 +342,25 @@ namespace Inicio
             }
 
             object lObjeto = lMetodo.IsStatic ? null : CriaObjeto(pSis, pTipo, new Parametros());
+            if (lObjeto != null)
+            {
+                AssinaEventos(lObjeto);
+            }
 
+            // Um controle é mostrado numa janela, como o hospedeiro o mostra, e o método é chamado
+            // quando ela está na tela; o início termina quando a janela é fechada.
+            if (lObjeto is Control)
+            {
+                Form lForm = FormDaTela(lObjeto);
+                lForm.Shown += (s, e) => Chama(lObjeto, pTipo, lMetodo, lValores);
+                Application.Run(lForm);
+                return;
+            }
+            Chama(lObjeto, pTipo, lMetodo, lValores);
+        }
+
+        private static void Chama(object lObjeto, Type pTipo, MethodInfo lMetodo, object[] lValores)
+        {
             object lRetorno = lMetodo.Invoke(lObjeto, lValores);
             if (lMetodo.ReturnType != typeof(void))
             {
@@ -382,6 +448,11 @@ namespace Inicio
             if (pTipo == typeof(DateTime))
             {
                 return DateTime.Parse(pTexto, CultureInfo.InvariantCulture);
+            }
+            if (!(typeof(IConvertible).IsAssignableFrom(pTipo)) && (pTexto.StartsWith("{") || pTexto.StartsWith("[")))
+            {
+                // Uma entidade ou DTO a partir do texto JSON.
+                return typeof(JSONUtil).GetMethod("Deserialize").MakeGenericMethod(pTipo).Invoke(null, new object[] { pTexto });
             }
             if (!(typeof(IConvertible).IsAssignableFrom(pTipo)) && pTipo.GetConstructor(new[] { typeof(string) }) != null)
             {

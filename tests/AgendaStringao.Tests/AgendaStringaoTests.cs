@@ -213,5 +213,27 @@ namespace AgendaStringaoTestes
             // Latest free run start among all: professional 7 from 09:30 (8 is free since 08:30).
             Assert.Equal(cSegunda.AddHours(9.5), iAgenda.GetHorarioLivreAnterior(cSegunda.AddHours(10), false));
         }
+
+        [Fact]
+        public void SemProfissionalOHorarioDeOutroDiaNaoVale()
+        {
+            // Wed 2025-06-11 (DiaSemana 4) and Thu 2025-06-12 (5): professional 7 works Wed 14:00-16:00 and
+            // Thu 07:00-08:00; professional 8 Wed 09:00-10:00 (booked 09:00-09:20) and Thu 13:00-14:00.
+            var iQuarta = new DateTime(2025, 6, 11);
+            var iQuinta = iQuarta.AddDays(1);
+            var iHorarios = Horarios();
+            iHorarios.Rows.Add(cProfissional, new DateTime(2025, 1, 1), 4, Hora(14, 0), Hora(16, 0));
+            iHorarios.Rows.Add(cProfissional, new DateTime(2025, 1, 1), 5, Hora(7, 0), Hora(8, 0));
+            iHorarios.Rows.Add(cOutroProfissional, new DateTime(2025, 1, 1), 4, Hora(9, 0), Hora(10, 0));
+            iHorarios.Rows.Add(cOutroProfissional, new DateTime(2025, 1, 1), 5, Hora(13, 0), Hora(14, 0));
+            var iAgendas = Agendas();
+            iAgendas.Rows.Add(cOutroProfissional, iQuarta.AddHours(9), iQuarta.AddHours(9).AddMinutes(20));
+
+            var iAgenda = new AgendaStringao();
+            iAgenda.MontaStringao(iAgendas, iHorarios, Excecoes(), iQuarta, iQuinta, cClinica);
+
+            Assert.Equal(iQuarta.AddHours(9).AddMinutes(20), iAgenda.GetProximoHorarioLivre(iQuarta.AddHours(8), false));
+            Assert.Equal(iQuinta.AddHours(13), iAgenda.GetHorarioLivreAnterior(iQuinta.AddHours(23), false));
+        }
     }
 }
