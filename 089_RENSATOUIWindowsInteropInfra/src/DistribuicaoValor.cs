@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using RENSATO.Core.Math;
-using RENSATO.Entities.Gemed.Base.DTO;
 
 namespace RENSATO.UI.Windows.Interop.Infra
 {

@@ -41,7 +41,7 @@ namespace Inicio
                     Type lTipo = LocalizaTipo(args[0]);
                     if (lTipo != null && lTipo.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static).Any(m => m.Name.Equals(args[1], StringComparison.OrdinalIgnoreCase)))
                     {
-                        ChamaMetodo(lSis, lTipo, args[1], args.Skip(2).ToArray());
+                        ChamaMetodos(lSis, lTipo, args.Skip(1).ToArray());
                         return 0;
                     }
                     throw new Exception(string.Format("'{1}' não é par nome=valor nem método público de '{0}'{2}.", args[0], args[1], lTipo == null ? " (classe não encontrada nos assemblies de " + cPathBin + ")" : ""));
@@ -89,7 +89,8 @@ namespace Inicio
 
         /// <summary>
         /// Grava o que o instalador grava em HKLM\SOFTWARE\ValreNia\&lt;Sistema&gt;[\&lt;Cliente&gt;]
-        /// (Clientes; UrlServidor e PathBin), lido pelas classes COM que montam o seu próprio Sistema.
+        /// (Clientes; UrlServidor e PathBin), lido pelas classes COM que montam o seu próprio Sistema,
+        /// e HKLM\SOFTWARE\CYVATRA\&lt;Cliente&gt; (URL).
         /// </summary>
         private static void GravaRegistro(Sistema pSis)
         {
@@ -104,6 +105,11 @@ namespace Inicio
                     lChaveCliente.SetValue("UrlServidor", pSis.URLServidor);
                     lChaveCliente.SetValue("PathBin", cPathBin);
                 }
+            }
+            // A URL do cliente que as classes de interop leem pelo Registro.CYVATRA.
+            using (RegistryKey lChaveCyvatra = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\CYVATRA\" + pSis.Cliente.Nome))
+            {
+                lChaveCyvatra.SetValue("URL", pSis.URLServidor);
             }
         }
 
@@ -305,7 +311,40 @@ namespace Inicio
         /// Cria a classe, chama o método com os argumentos convertidos e imprime o retorno e as
         /// propriedades; onde há um cursor Ler(), chama-o até false e imprime a cada linha.
         /// </summary>
-        private static void ChamaMetodo(Sistema pSis, Type pTipo, string pMetodo, string[] pArgs)
+        /// <summary>
+        /// "Metodo arg ... [+ Metodo arg ...]": as chamadas separadas por "+" vão ao mesmo objeto, em
+        /// ordem, como o hospedeiro as faz; o cursor e as propriedades vêm depois da última.
+        /// </summary>
+        private static void ChamaMetodos(Sistema pSis, Type pTipo, string[] pChamadas)
+        {
+            var lChamadas = new System.Collections.Generic.List<Tuple<MethodInfo, object[]>>();
+            for (int lInicio = 0; lInicio < pChamadas.Length;)
+            {
+                int lFim = Array.IndexOf(pChamadas, "+", lInicio);
+                lFim = lFim < 0 ? pChamadas.Length : lFim;
+                lChamadas.Add(ResolveMetodo(pSis, pTipo, pChamadas[lInicio], pChamadas.Skip(lInicio + 1).Take(lFim - lInicio - 1).ToArray()));
+                lInicio = lFim + 1;
+            }
+
+            object lObjeto = lChamadas.All(c => c.Item1.IsStatic) ? null : CriaObjeto(pSis, pTipo, new Parametros());
+            if (lObjeto != null)
+            {
+                AssinaEventos(lObjeto);
+            }
+
+            // Um controle é mostrado numa janela, como o hospedeiro o mostra, e os métodos são chamados
+            // quando ela está na tela; o início termina quando a janela é fechada.
+            if (lObjeto is Control)
+            {
+                Form lForm = FormDaTela(lObjeto);
+                lForm.Shown += (s, e) => Chama(lObjeto, pTipo, lChamadas);
+                Application.Run(lForm);
+                return;
+            }
+            Chama(lObjeto, pTipo, lChamadas);
+        }
+
+        private static Tuple<MethodInfo, object[]> ResolveMetodo(Sistema pSis, Type pTipo, string pMetodo, string[] pArgs)
         {
             MethodInfo[] lCandidatos = pTipo.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
                 .Where(m => m.Name.Equals(pMetodo, StringComparison.OrdinalIgnoreCase))
@@ -320,51 +359,30 @@ namespace Inicio
             }
 
             // A primeira sobrecarga cujos parâmetros aceitam os argumentos digitados.
-            MethodInfo lMetodo = null;
-            object[] lValores = null;
             Exception lErroConversao = null;
             foreach (MethodInfo lCandidato in lCandidatos)
             {
                 try
                 {
-                    lValores = ConverteArgumentos(pSis, lCandidato.GetParameters(), pArgs);
-                    lMetodo = lCandidato;
-                    break;
+                    return Tuple.Create(lCandidato, ConverteArgumentos(pSis, lCandidato.GetParameters(), pArgs));
                 }
                 catch (Exception ex)
                 {
                     lErroConversao = lErroConversao ?? ex;
                 }
             }
-            if (lMetodo == null)
-            {
-                throw lErroConversao;
-            }
-
-            object lObjeto = lMetodo.IsStatic ? null : CriaObjeto(pSis, pTipo, new Parametros());
-            if (lObjeto != null)
-            {
-                AssinaEventos(lObjeto);
-            }
-
-            // Um controle é mostrado numa janela, como o hospedeiro o mostra, e o método é chamado
-            // quando ela está na tela; o início termina quando a janela é fechada.
-            if (lObjeto is Control)
-            {
-                Form lForm = FormDaTela(lObjeto);
-                lForm.Shown += (s, e) => Chama(lObjeto, pTipo, lMetodo, lValores);
-                Application.Run(lForm);
-                return;
-            }
-            Chama(lObjeto, pTipo, lMetodo, lValores);
+            throw lErroConversao;
         }
 
-        private static void Chama(object lObjeto, Type pTipo, MethodInfo lMetodo, object[] lValores)
+        private static void Chama(object lObjeto, Type pTipo, System.Collections.Generic.List<Tuple<MethodInfo, object[]>> pChamadas)
         {
-            object lRetorno = lMetodo.Invoke(lObjeto, lValores);
-            if (lMetodo.ReturnType != typeof(void))
+            foreach (Tuple<MethodInfo, object[]> lChamada in pChamadas)
             {
-                ImprimeValor(lRetorno);
+                object lRetorno = lChamada.Item1.Invoke(lChamada.Item1.IsStatic ? null : lObjeto, lChamada.Item2);
+                if (lChamada.Item1.ReturnType != typeof(void))
+                {
+                    ImprimeValor(lRetorno);
+                }
             }
 
             if (lObjeto == null)
@@ -448,6 +466,11 @@ namespace Inicio
             if (pTipo == typeof(DateTime))
             {
                 return DateTime.Parse(pTexto, CultureInfo.InvariantCulture);
+            }
+            if (typeof(System.Drawing.Image).IsAssignableFrom(pTipo))
+            {
+                // Uma figura (Image, Bitmap) a partir do arquivo.
+                return System.Drawing.Image.FromFile(pTexto);
             }
             if (!(typeof(IConvertible).IsAssignableFrom(pTipo)) && (pTexto.StartsWith("{") || pTexto.StartsWith("[")))
             {
