@@ -60,7 +60,7 @@ namespace wcUpdateService.v3
         {
             cTrmAtualiza = new System.Timers.Timer();
             cTrmAtualiza.Elapsed += cTrmAtualiza_Elapsed;
-            cTrmAtualiza.Interval = 900000; //15 minutos - atualizar..
+            cTrmAtualiza.Interval = Convert.ToDouble(System.Configuration.ConfigurationManager.AppSettings["IntervaloAtualizacao"] ?? "900000"); //15 minutos - atualizar..
             cTrmAtualiza.Enabled = true;
         }
 

@@ -88,12 +88,19 @@ namespace Inicio
         }
 
         /// <summary>
-        /// Grava o que o instalador grava em HKLM\SOFTWARE\ValreNia\&lt;Sistema&gt;[\&lt;Cliente&gt;]
-        /// (Clientes; UrlServidor e PathBin), lido pelas classes COM que montam o seu próprio Sistema,
+        /// Grava o que o instalador grava em HKLM\SOFTWARE\ValreNia (Sistemas), ...\&lt;Sistema&gt;[\&lt;Cliente&gt;]
+        /// (Clientes; UrlServidor, PathBin e Cliente), lido pelas classes COM que montam o seu próprio Sistema,
         /// e HKLM\SOFTWARE\CYVATRA\&lt;Cliente&gt; (URL).
         /// </summary>
         private static void GravaRegistro(Sistema pSis)
         {
+            using (RegistryKey lChaveValreNia = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\ValreNia"))
+            {
+                if (lChaveValreNia.GetValue("Sistemas") == null)
+                {
+                    lChaveValreNia.SetValue("Sistemas", pSis.Sistema.Sistema);
+                }
+            }
             using (RegistryKey lChaveSistema = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\ValreNia\" + pSis.Sistema.Sistema))
             {
                 if (lChaveSistema.GetValue("Clientes") == null)
@@ -104,6 +111,7 @@ namespace Inicio
                 {
                     lChaveCliente.SetValue("UrlServidor", pSis.URLServidor);
                     lChaveCliente.SetValue("PathBin", cPathBin);
+                    lChaveCliente.SetValue("Cliente", pSis.Cliente.Nome);
                 }
             }
             // A URL do cliente que as classes de interop leem pelo Registro.CYVATRA.

@@ -57,6 +57,19 @@ namespace DevExpress.XtraEditors
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public AppearanceObject Appearance { get; private set; }
         public bool AllowFormSkin { get; set; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public FormIconOptions IconOptions { get { return _iconOptions ?? (_iconOptions = new FormIconOptions(this)); } }
+        private FormIconOptions _iconOptions;
+    }
+
+    /// <summary>The form's icon: a non-null Icon becomes the form's own.</summary>
+    public class FormIconOptions
+    {
+        private readonly Form _form;
+        private Icon _icon;
+        internal FormIconOptions(Form form) { _form = form; }
+        public Icon Icon { get { return _icon; } set { _icon = value; if (value != null) _form.Icon = value; } }
+        public Image Image { get; set; }
     }
 
     public class XtraUserControl : UserControl
@@ -865,6 +878,42 @@ namespace DevExpress.XtraEditors
         }
 
         public bool DoValidate() { return Editores.Validar(this, _properties); }
+    }
+
+    /// <summary>A progress bar over WinForms' ProgressBar: Position is the bar's value within Properties' range.</summary>
+    public class ProgressBarControl : ProgressBar
+    {
+        private readonly RepositoryItemProgressBar _properties = new RepositoryItemProgressBar();
+
+        public ProgressBarControl() { _properties.OwnerEdit = this; Minimum = 0; Maximum = 100; }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemProgressBar Properties { get { return _properties; } }
+
+        /// <summary>The bar's value, kept within Minimum..Maximum.</summary>
+        public int Position
+        {
+            get { return Value; }
+            set { Value = Math.Max(Minimum, Math.Min(Maximum, value)); PositionChanged?.Invoke(this, EventArgs.Empty); }
+        }
+
+        public object EditValue { get { return Position; } set { Position = value == null ? Minimum : Convert.ToInt32(value); } }
+
+        public event EventHandler PositionChanged;
+    }
+
+    /// <summary>A bar that keeps running (ProgressBar in marquee style).</summary>
+    public class MarqueeProgressBarControl : ProgressBar
+    {
+        private readonly RepositoryItemMarqueeProgressBar _properties = new RepositoryItemMarqueeProgressBar();
+
+        public MarqueeProgressBarControl() { _properties.OwnerEdit = this; Style = ProgressBarStyle.Marquee; MarqueeAnimationSpeed = _properties.MarqueeAnimationSpeed; }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemMarqueeProgressBar Properties { get { return _properties; } }
+
+        /// <summary>No value is shown: the bar runs whatever it holds.</summary>
+        public object EditValue { get; set; }
     }
 
     public class SimpleButtonImageOptions

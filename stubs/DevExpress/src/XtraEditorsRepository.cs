@@ -257,7 +257,7 @@ namespace DevExpress.XtraEditors.Repository
         public FormatInfo DisplayFormat { get; private set; }
         public FormatInfo EditFormat { get; private set; }
         public object Tag { get; set; }
-        public DefaultBoolean AllowFocused { get; set; }
+        public bool AllowFocused { get; set; } = true;
 
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
@@ -552,6 +552,24 @@ namespace DevExpress.XtraEditors.Repository
     {
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public bool ShowIcon { get; set; } = true;
+    }
+
+    /// <summary>A progress bar's range; applied to the owner ProgressBar at once.</summary>
+    public class RepositoryItemProgressBar : RepositoryItem
+    {
+        private int _minimum;
+        private int _maximum = 100;
+
+        public int Minimum { get { return _minimum; } set { _minimum = value; if (OwnerEdit is ProgressBar b) { b.Minimum = value; } } }
+        public int Maximum { get { return _maximum; } set { _maximum = value; if (OwnerEdit is ProgressBar b) { b.Maximum = value; } } }
+    }
+
+    /// <summary>A bar that runs while work of unknown length goes on (the ProgressBar's marquee style).</summary>
+    public class RepositoryItemMarqueeProgressBar : RepositoryItem
+    {
+        private int _velocidade = 100;
+
+        public int MarqueeAnimationSpeed { get { return _velocidade; } set { _velocidade = value; if (OwnerEdit is ProgressBar b) b.MarqueeAnimationSpeed = value; } }
     }
 
     public class RepositoryItemCollection : Collection<RepositoryItem>

@@ -71,6 +71,7 @@ namespace DevExpress.XtraGrid
             ExternalRepository = null;
             EmbeddedNavigator = new ControlNavigator(this);
             LookAndFeel = new UserLookAndFeel();
+            Tabela.Enter += (s, e) => _vistaFocada = null;
             Tabela.DoubleClick += (s, e) => OnDoubleClick(e);
             Tabela.Click += (s, e) => OnClick(e);
             Tabela.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
@@ -148,7 +149,9 @@ namespace DevExpress.XtraGrid
         }
 
         public BaseView DefaultView { get { return MainView; } }
-        public BaseView FocusedView { get { return MainView; } set { } }
+        /// <summary>The view whose rows have the focus: an expanded row's detail view while its grid has it, else the main view.</summary>
+        public BaseView FocusedView { get { return _vistaFocada ?? MainView; } set { _vistaFocada = value == MainView ? null : value; } }
+        private BaseView _vistaFocada;
         public BaseView KeyboardFocusView { get { return MainView; } }
 
         public void BeginInit() { _atualizando++; }

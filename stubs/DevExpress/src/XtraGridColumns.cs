@@ -94,11 +94,11 @@ namespace DevExpress.XtraGrid.Columns
         public int AbsoluteIndex { get { return View == null ? -1 : View.Columns.IndexOf(this); } }
         public UnboundColumnType UnboundType { get; set; }
         public string UnboundExpression { get; set; }
-        public OptionsColumn OptionsColumn { get; private set; }
+        public OptionsColumn OptionsColumn { get; internal set; }
         public OptionsColumnFilter OptionsFilter { get; private set; }
-        public AppearanceObject AppearanceCell { get; private set; }
-        public AppearanceObject AppearanceHeader { get; private set; }
-        public FormatInfo DisplayFormat { get; private set; }
+        public AppearanceObject AppearanceCell { get; internal set; }
+        public AppearanceObject AppearanceHeader { get; internal set; }
+        public FormatInfo DisplayFormat { get; internal set; }
         public RepositoryItem ColumnEdit { get; set; }
         public GridColumnSummaryItemCollection Summary { get; private set; }
         public GridColumnSummaryItem SummaryItem { get; private set; }

@@ -1,11 +1,16 @@
 // Stand-in for DevExpress: DevExpress.XtraGrid.Views.Grid (GridView, its options and events),
 // .Grid.ViewInfo (hit info), .Card (CardView) and .BandedGrid (BandedGridView, bands). The views
 // show their rows through ColumnView; the options the grid honours are read when it shows them.
+// An expanded master row grows taller and holds its detail: a grid of its own over the row's child
+// list, with the columns and options of the level's template view.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
@@ -17,7 +22,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     public enum NewItemRowPosition { None, Top, Bottom }
     public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
     public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
-    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+    public enum DetailExpandButtonMode { Default, AlwaysEnabled, CheckDefaultDetail, CheckAllDetails }
+    public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
     public enum GridGroupSummaryItemType { None }
 
     public class ColumnViewOptionsBehavior
@@ -37,7 +43,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class GridOptionsBehavior : ColumnViewOptionsBehavior
     {
-        public bool AllowFixedGroups { get; set; }
+        public DefaultBoolean AllowFixedGroups { get; set; }
         public bool AllowPixelScrolling { get; set; }
         public bool AutoExpandAllGroups { get; set; }
         public bool AllowPartialGroups { get; set; }
@@ -78,7 +84,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowHtmlDrawHeaders { get; set; }
         public bool ShowGroupExpandCollapseButtons { get; set; } = true;
         public NewItemRowPosition NewItemRowPosition { get; set; }
-        public int GroupFooterShowMode { get; set; }
+        public GroupFooterShowMode GroupFooterShowMode { get; set; }
         public bool BestFitMaxRowCount { get; set; }
         public bool AutoCalcPreviewLineCount { get; set; }
         public bool HeaderFilterButtonShowMode { get; set; }
@@ -127,7 +133,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AutoZoomDetail { get; set; }
         public bool SmartDetailExpand { get; set; } = true;
         public bool ShowEmbeddedDetailIndent { get; set; }
-        public DefaultBoolean SmartDetailExpandButtonMode { get; set; }
+        public DetailExpandButtonMode SmartDetailExpandButtonMode { get; set; }
     }
 
     public class GridOptionsMenu
@@ -138,7 +144,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowAutoFilterRowItem { get; set; } = true;
         public bool ShowGroupSortSummaryItems { get; set; } = true;
         public bool ShowDateTimeGroupIntervalItems { get; set; } = true;
-        public bool ShowAddNewSummaryItem { get; set; }
+        public DefaultBoolean ShowAddNewSummaryItem { get; set; }
         public bool ShowSplitItem { get; set; }
     }
 
@@ -169,6 +175,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowFilterIncrementalSearch { get; set; } = true;
         public int ColumnFilterPopupMaxRecordsCount { get; set; }
         public DefaultBoolean ShowAllTableValuesInFilterPopup { get; set; }
+        public bool AllowMultiSelectInCheckedFilterPopup { get; set; } = true;
     }
 
     public class GridOptionsFilter : ColumnViewOptionsFilter { }
@@ -396,7 +403,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public ScrollStyleFlags ScrollStyle { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
         public int GroupCount { get { int n = 0; foreach (var c in Columns) if (c.GroupIndex >= 0) n++; return n; } }
-        public override bool IsDetailView { get { return false; } }
 
         protected override bool PermiteEditar { get { return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly; } }
         protected override bool PermiteOrdenar { get { return OptionsCustomization.AllowSort; } }
@@ -464,10 +470,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (aparencia.BackColor != Color.Empty) estilo.BackColor = aparencia.BackColor;
             if (aparencia.ForeColor != Color.Empty) estilo.ForeColor = aparencia.ForeColor;
             if (aparencia.TemFonte) estilo.Font = aparencia.Font;
+            if (Expandida(rowHandle)) estilo.Alignment = NoTopo(estilo.Alignment);
         }
 
         protected override void AoPintarCelula(DataGridViewCellPaintingEventArgs e, GridColumn column)
         {
+            if (PintarCheckNoTopo(e)) return;
             if (CustomDrawCell == null) return;
             string texto = Convert.ToString(e.FormattedValue);
             var aparencia = new AppearanceObject();
@@ -532,13 +540,220 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void CollapseGroupRow(int rowHandle) { }
         public void ClearGrouping() { foreach (var c in Columns) c.GroupIndex = -1; Reordenar(); }
         public void ClearSorting() { SortInfo.Clear(); foreach (var c in Columns) { c.SortOrder = DevExpress.Data.ColumnSortOrder.None; c.SortIndex = -1; } Reordenar(); }
-        public bool GetMasterRowExpanded(int rowHandle) { return false; }
-        public void SetMasterRowExpanded(int rowHandle, bool expand) { }
-        public void SetMasterRowExpanded(int rowHandle, int relationIndex, bool expand) { }
-        public void ExpandMasterRow(int rowHandle) { }
-        public void CollapseMasterRow(int rowHandle) { }
-        public BaseView GetDetailView(int rowHandle, int relationIndex) { return null; }
-        public BaseView GetVisibleDetailView(int rowHandle) { return null; }
+        #region mestre-detalhe
+
+        /// <summary>The detail of an expanded master row: the row, its grid and that grid's view.</summary>
+        private sealed class Detalhe
+        {
+            public object Linha;
+            public GridControl Grade;
+            public GridView Vista;
+        }
+
+        private const int RecuoDetalhe = 16;
+        private const int MaximoLinhasDetalhe = 8;
+        private readonly List<Detalhe> _detalhes = new List<Detalhe>();
+        private DataGridView _tabelaDosDetalhes;
+        private bool _alturasMudadas;
+
+        private static object Chave(object linha) { return linha is DataRowView drv ? drv.Row : linha; }
+
+        private Detalhe DetalheDe(object linha)
+        {
+            object chave = Chave(linha);
+            return chave == null ? null : _detalhes.FirstOrDefault(d => ReferenceEquals(d.Linha, chave));
+        }
+
+        public bool GetMasterRowExpanded(int rowHandle) { return DetalheDe(GetRow(rowHandle)) != null; }
+        public void SetMasterRowExpanded(int rowHandle, bool expand) { SetMasterRowExpanded(rowHandle, 0, expand); }
+        public void ExpandMasterRow(int rowHandle) { SetMasterRowExpanded(rowHandle, 0, true); }
+        public void CollapseMasterRow(int rowHandle) { SetMasterRowExpanded(rowHandle, 0, false); }
+        public BaseView GetDetailView(int rowHandle, int relationIndex) { return DetalheDe(GetRow(rowHandle))?.Vista; }
+        public BaseView GetVisibleDetailView(int rowHandle) { return GetDetailView(rowHandle, 0); }
+
+        /// <summary>
+        /// Expands a master row as DevExpress does: asks the relation count, whether the row is empty,
+        /// the relation's name and the child list (the events, else the grid's level nodes and the
+        /// row's field or DataRelation of that name), then shows the child rows under the row.
+        /// </summary>
+        public void SetMasterRowExpanded(int rowHandle, int relationIndex, bool expand)
+        {
+            object linha = GetRow(rowHandle);
+            if (linha == null || GridControl == null) return;
+            Detalhe atual = DetalheDe(linha);
+            if (!expand)
+            {
+                if (atual == null) return;
+                RemoverDetalhe(atual);
+                MasterRowCollapsed?.Invoke(this, new CustomMasterRowEventArgs(rowHandle, relationIndex));
+                DisporDetalhes();
+                return;
+            }
+            if (atual != null) return;
+
+            GridLevelNodeCollection nos = GridControl.LevelTree.Nodes;
+            var contagem = new MasterRowGetRelationCountEventArgs(rowHandle) { RelationCount = nos.Count };
+            MasterRowGetRelationCount?.Invoke(this, contagem);
+            if (relationIndex < 0 || relationIndex >= contagem.RelationCount) return;
+            var vazio = new MasterRowEmptyEventArgs(rowHandle, relationIndex);
+            MasterRowEmpty?.Invoke(this, vazio);
+            if (vazio.IsEmpty) return;
+            GridLevelNode no = relationIndex < nos.Count ? nos[relationIndex] : null;
+            var nome = new MasterRowGetRelationNameEventArgs(rowHandle, relationIndex) { RelationName = no?.RelationName };
+            MasterRowGetRelationName?.Invoke(this, nome);
+            no = nos.FirstOrDefault(n => n.RelationName == nome.RelationName) ?? no;
+            var filhos = new MasterRowGetChildListEventArgs(rowHandle, relationIndex);
+            MasterRowGetChildList?.Invoke(this, filhos);
+            IList lista = filhos.ChildList ?? ListaFilha(linha, nome.RelationName);
+
+            var vista = new GridView();
+            if (no?.LevelTemplate is GridView molde) vista.CopiarDe(molde);
+            var grade = new GridControl { Visible = false };
+            if (no != null) foreach (GridLevelNode n in no.Nodes) grade.LevelTree.Nodes.Add(n);
+            grade.MainView = vista;
+            vista.ParentView = this;
+            vista.LinhaMestre = Chave(linha);
+            grade.DataSource = lista;
+            GridControl mestre = GridControl;
+            grade.Tabela.Enter += (s, e) => mestre.FocusedView = vista;
+            mestre.Controls.Add(grade);
+            _detalhes.Add(new Detalhe { Linha = Chave(linha), Grade = grade, Vista = vista });
+            MasterRowExpanded?.Invoke(this, new CustomMasterRowEventArgs(rowHandle, relationIndex));
+            DisporDetalhes();
+        }
+
+        private static IList ListaFilha(object linha, string relacao)
+        {
+            if (string.IsNullOrEmpty(relacao)) return new object[0];
+            if (linha is DataRowView drv && drv.Row.Table.ChildRelations.Contains(relacao)) return drv.CreateChildView(relacao);
+            return DevExpress.Data.ListaDados.Itens(DevExpress.Data.ListaDados.Valor(linha, relacao), null);
+        }
+
+        /// <summary>A detail view takes the template's options, appearance and columns (the columns' editors shared).</summary>
+        private void CopiarDe(GridView molde)
+        {
+            Name = molde.Name;
+            OptionsView = molde.OptionsView;
+            OptionsBehavior = molde.OptionsBehavior;
+            OptionsSelection = molde.OptionsSelection;
+            OptionsCustomization = molde.OptionsCustomization;
+            OptionsDetail = molde.OptionsDetail;
+            Appearance = molde.Appearance;
+            PaintAppearance = molde.Appearance;
+            foreach (GridColumn c in molde.Columns.OrderBy(c => c.VisibleIndex < 0 ? int.MaxValue : c.VisibleIndex))
+            {
+                Columns.Add(new GridColumn
+                {
+                    Name = c.Name, FieldName = c.FieldName, Caption = c.Caption, Width = c.Width, VisibleIndex = c.VisibleIndex,
+                    ColumnEdit = c.ColumnEdit, OptionsColumn = c.OptionsColumn, AppearanceCell = c.AppearanceCell,
+                    AppearanceHeader = c.AppearanceHeader, DisplayFormat = c.DisplayFormat
+                });
+            }
+        }
+
+        private void RemoverDetalhe(Detalhe d)
+        {
+            _detalhes.Remove(d);
+            if (GridControl != null && ReferenceEquals(GridControl.FocusedView, d.Vista)) GridControl.FocusedView = null;
+            d.Grade.Parent?.Controls.Remove(d.Grade);
+            d.Grade.Dispose();
+        }
+
+        private static int AlturaDoDetalhe(Detalhe d)
+        {
+            DataGridView t = d.Grade.Tabela;
+            int linhas = Math.Max(1, Math.Min(d.Vista.RowCount, MaximoLinhasDetalhe));
+            return linhas * t.RowTemplate.Height + (t.ColumnHeadersVisible ? t.ColumnHeadersHeight : 0) + 4;
+        }
+
+        protected override void AposExibir(DataGridView t) { DisporDetalhes(); }
+
+        /// <summary>Makes each expanded row as tall as its row plus its detail, drops the details of rows gone, and places them.</summary>
+        private void DisporDetalhes()
+        {
+            if (GridControl == null || !Mostrando || Atualizando) return;
+            DataGridView t = GridControl.Tabela;
+            LigarDetalhes(t);
+            foreach (Detalhe d in _detalhes.Where(d => HandleDaLinha(d.Linha) < 0).ToList()) RemoverDetalhe(d);
+            if (_detalhes.Count == 0 && !_alturasMudadas) return;
+            int altura = t.RowTemplate.Height;
+            for (int h = 0; h < t.RowCount; h++)
+            {
+                Detalhe d = DetalheDe(GetRow(h));
+                int nova = altura + (d == null ? 0 : AlturaDoDetalhe(d));
+                if (t.Rows[h].Height != nova) t.Rows[h].Height = nova;
+            }
+            _alturasMudadas = _detalhes.Count > 0;
+            PosicionarDetalhes();
+        }
+
+        /// <summary>Puts each detail's grid in the lower part of its master row, indented; hidden while the row is scrolled away.</summary>
+        private void PosicionarDetalhes()
+        {
+            if (GridControl == null || !Mostrando) return;
+            DataGridView t = GridControl.Tabela;
+            int recuo = (t.RowHeadersVisible ? t.RowHeadersWidth : 0) + RecuoDetalhe;
+            foreach (Detalhe d in _detalhes)
+            {
+                int h = HandleDaLinha(d.Linha);
+                Rectangle r = h >= 0 && h < t.RowCount ? t.GetRowDisplayRectangle(h, false) : Rectangle.Empty;
+                int altura = AlturaDoDetalhe(d);
+                if (r.IsEmpty || r.Width <= recuo) { d.Grade.Visible = false; continue; }
+                d.Grade.Bounds = new Rectangle(t.Left + recuo, t.Top + r.Bottom - altura, r.Width - recuo, altura - 1);
+                d.Grade.Visible = true;
+                d.Grade.BringToFront();
+            }
+        }
+
+        /// <summary>Once per table: the details follow scrolling and resizing, and a click on the check
+        /// box drawn at the top of an expanded row edits it (the table's own check lies under the detail).</summary>
+        private void LigarDetalhes(DataGridView t)
+        {
+            if (ReferenceEquals(_tabelaDosDetalhes, t)) return;
+            _tabelaDosDetalhes = t;
+            t.Scroll += (s, e) => PosicionarDetalhes();
+            t.SizeChanged += (s, e) => PosicionarDetalhes();
+            t.ColumnWidthChanged += (s, e) => PosicionarDetalhes();
+            t.VisibleChanged += (s, e) => PosicionarDetalhes();
+            t.CellMouseClick += (s, e) =>
+            {
+                if (!Mostrando || e.RowIndex < 0 || e.ColumnIndex < 0 || e.Button != MouseButtons.Left) return;
+                if (DetalheDe(GetRow(e.RowIndex)) == null || e.Y > t.RowTemplate.Height) return;
+                if (!(t.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn coluna) || coluna.ReadOnly) return;
+                bool marcado = t[e.ColumnIndex, e.RowIndex].Value is bool b && b;
+                GravarCelulaExibida(e.RowIndex, e.ColumnIndex, !marcado);
+                t.InvalidateRow(e.RowIndex);
+            };
+        }
+
+        /// <summary>An expanded row's own cells sit at its top, above the detail.</summary>
+        private bool Expandida(int rowHandle) { return _detalhes.Count > 0 && DetalheDe(GetRow(rowHandle)) != null; }
+
+        private static DataGridViewContentAlignment NoTopo(DataGridViewContentAlignment a)
+        {
+            switch (a)
+            {
+                case DataGridViewContentAlignment.MiddleCenter: case DataGridViewContentAlignment.BottomCenter: return DataGridViewContentAlignment.TopCenter;
+                case DataGridViewContentAlignment.MiddleRight: case DataGridViewContentAlignment.BottomRight: return DataGridViewContentAlignment.TopRight;
+                case DataGridViewContentAlignment.TopCenter: case DataGridViewContentAlignment.TopRight: return a;
+                default: return DataGridViewContentAlignment.TopLeft;
+            }
+        }
+
+        /// <summary>Draws the check box of an expanded row's check cell at the row's top.</summary>
+        private bool PintarCheckNoTopo(DataGridViewCellPaintingEventArgs e)
+        {
+            DataGridView t = GridControl.Tabela;
+            if (!Expandida(e.RowIndex) || !(t.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)) return false;
+            e.PaintBackground(e.ClipBounds, (e.State & DataGridViewElementStates.Selected) != 0);
+            int lado = 13, topo = t.RowTemplate.Height;
+            var caixa = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - lado) / 2, e.CellBounds.Y + (topo - lado) / 2, lado, lado);
+            ControlPaint.DrawCheckBox(e.Graphics, caixa, e.Value is bool b && b ? ButtonState.Checked | ButtonState.Flat : ButtonState.Flat);
+            e.Handled = true;
+            return true;
+        }
+
+        #endregion
         public void CopyToClipboard() { if (Mostrando) { var d = GridControl.Tabela.GetClipboardContent(); if (d != null) Clipboard.SetDataObject(d); } }
         public int GetChildRowHandle(int rowHandle, int childIndex) { return GridControl.InvalidRowHandle; }
         public int GetChildRowCount(int rowHandle) { return 0; }

@@ -30,6 +30,8 @@ namespace DevExpress.Utils
 
 namespace DevExpress.XtraGrid.Views.Base
 {
+    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+
     public class FocusedRowChangedEventArgs : EventArgs
     {
         public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
@@ -142,9 +144,12 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Tag { get; set; }
         public string ViewCaption { get; set; }
         public string LevelName { get; set; }
-        public virtual bool IsDetailView { get { return false; } }
-        public BaseView ParentView { get { return null; } }
-        public int SourceRowHandle { get { return GridControl.InvalidRowHandle; } }
+        /// <summary>True for the view of an expanded master row's detail.</summary>
+        public bool IsDetailView { get { return ParentView != null; } }
+        public BaseView ParentView { get; internal set; }
+        /// <summary>The master row (its handle now) of a detail view.</summary>
+        public int SourceRowHandle { get { return ParentView is ColumnView p && LinhaMestre != null ? p.HandleDaLinha(LinhaMestre) : GridControl.InvalidRowHandle; } }
+        internal object LinhaMestre { get; set; }
         public bool IsPrintingAvailable { get { return true; } }
         public bool IsEditing { get { return Mostrando && GridControl.Tabela.IsCurrentCellInEditMode; } }
 
@@ -825,6 +830,18 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             finally { _exibindo = false; }
             FocarNaTabela(_focada);
+            AposExibir(t);
+        }
+
+        /// <summary>Runs after the rows are shown again (the grid view lays out its master rows' details).</summary>
+        protected virtual void AposExibir(DataGridView t) { }
+
+        /// <summary>Writes a shown cell as the user's edit would (a click the table itself does not take).</summary>
+        internal void GravarCelulaExibida(int h, int coluna, object valor)
+        {
+            _gravandoEditor = true;
+            try { GravarCelula(h, coluna, valor); }
+            finally { _gravandoEditor = false; }
         }
 
         private static DataGridViewContentAlignment Alinhamento(HorzAlignment h)
@@ -972,7 +989,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return ReferenceEquals(a is DataRowView va ? va.Row : a, b is DataRowView vb ? vb.Row : b);
         }
 
-        private int HandleDaLinha(object linha)
+        internal int HandleDaLinha(object linha)
         {
             for (int h = 0; h < _linhas.Count; h++) if (MesmaLinha(GetRow(h), linha)) return h;
             return GridControl.InvalidRowHandle;

@@ -1,7 +1,7 @@
 // Stand-in for the application server's actions that do more than read or write one collection,
 // each written from its caller: Clinica/RecuperarPorEmpresa, BuscaPreco/BuscarPreco, Usuario/AtualizarSenhaHashIPv3,
 // GrupoCusto/RecuperarListaGrupoCustoPorStatus, GrupoCusto/RecuperarGrupoCustoPorId, DocumentoArquivo/RecuperarImagemPorPortador,
-// Cidade/LocalizarPorNome, MarcadorOncologico/RecuperarPorCid.
+// Cidade/LocalizarPorNome, MarcadorOncologico/RecuperarPorCid, Paciente/FotoBase64, Paciente/SalvarFotoPaciente.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -30,6 +30,8 @@ namespace Servidor
                 { "DocumentoArquivo/RecuperarImagemPorPortador", RecuperarImagemPorPortador },
                 { "Cidade/LocalizarPorNome", LocalizarCidadePorNome },
                 { "MarcadorOncologico/RecuperarPorCid", RecuperarMarcadorPorCid },
+                { "Paciente/FotoBase64", FotoBase64 },
+                { "Paciente/SalvarFotoPaciente", SalvarFotoPaciente },
             };
         }
 
@@ -242,6 +244,51 @@ namespace Servidor
                 .Where(m => (m[Armazem.NomeCampo(m, "Patologias") ?? "Patologias"] as JArray ?? new JArray())
                     .OfType<JObject>().Any(p => Armazem.Igual(p, "Id", lIdCid)));
             return Resposta.Ok(new JArray(lMarcadores));
+        }
+
+        private JObject PacientePorId(string pId)
+        {
+            return (_armazem.Colecao("Paciente") ?? new JArray()).OfType<JObject>()
+                .FirstOrDefault(p => !string.IsNullOrEmpty(pId) && Armazem.Igual(p, "IdPaciente", pId));
+        }
+
+        /// <summary>
+        /// GET Paciente/FotoBase64/&lt;IdPaciente&gt;: a foto do paciente (Foto.Foto, base64) como o texto JSON
+        /// "data:image/jpeg;base64,..." que FormApresentaImagem decodifica; "" quando o paciente não tem foto.
+        /// </summary>
+        private Resposta FotoBase64(Requisicao pRequisicao)
+        {
+            JObject lPaciente = PacientePorId(pRequisicao.Id);
+            if (lPaciente == null)
+                return Resposta.Erro(404, "Paciente não encontrado: " + (pRequisicao.Id ?? "(sem id)") + ".");
+            JObject lFoto = lPaciente[Armazem.NomeCampo(lPaciente, "Foto") ?? "Foto"] as JObject;
+            string lBase64 = lFoto == null ? "" : Armazem.Texto(lFoto[Armazem.NomeCampo(lFoto, "Foto") ?? "Foto"]);
+            return Resposta.Ok(new JValue(lBase64 == "" ? "" : "data:image/jpeg;base64," + lBase64));
+        }
+
+        /// <summary>
+        /// POST Paciente/SalvarFotoPaciente com um Paciente em JSON ({IdPaciente, Foto:{Foto}}): grava só a Foto no paciente
+        /// de mesmo IdPaciente (o resto do registro fica como está) e devolve true.
+        /// </summary>
+        private Resposta SalvarFotoPaciente(Requisicao pRequisicao)
+        {
+            JObject lCorpo;
+            try
+            {
+                lCorpo = JToken.Parse(pRequisicao.Corpo) as JObject;
+            }
+            catch (JsonException)
+            {
+                lCorpo = null;
+            }
+            if (lCorpo == null)
+                return Resposta.Erro(400, "Paciente/SalvarFotoPaciente: o corpo deve ser um Paciente em JSON.");
+            string lId = Armazem.Texto(lCorpo[Armazem.NomeCampo(lCorpo, "IdPaciente") ?? "IdPaciente"]);
+            JObject lPaciente = PacientePorId(lId);
+            if (lPaciente == null)
+                return Resposta.Erro(404, "Paciente não encontrado: " + (lId == "" ? "(sem id)" : lId) + ".");
+            lPaciente[Armazem.NomeCampo(lPaciente, "Foto") ?? "Foto"] = (lCorpo[Armazem.NomeCampo(lCorpo, "Foto") ?? "Foto"] ?? JValue.CreateNull()).DeepClone();
+            return Resposta.Ok(new JValue(true));
         }
     }
 }

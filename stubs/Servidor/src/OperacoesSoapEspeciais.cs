@@ -1,10 +1,12 @@
 // Stand-in for the application server's SOAP operations that do more than the generic read/write by verb, each written from
 // its caller: CID (001 frmListaCID), Paciente.IdadeAnoMesDia (085), Fornecedor (015 frmFornecedor), Bairro and Cidade (062),
-// Banco (071), Dicionario (075 frmDicionario); and the order of the generic reads that the screens show as they come.
+// Banco (071), Dicionario (075 frmDicionario), ClientInstall (048), Laudo (107), Update (068), Agenda (016), LaudoImagem (016); and the order of the generic reads that the screens show as they come.
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
@@ -43,6 +45,15 @@ namespace Servidor
             _especiais["Banco/ConsultaDetalhe"] = ConsultarBancoDetalhe;
             _especiais["Dicionario/GetDicionariosPorModelo"] = DicionariosPorModelo;
             _especiais["Dicionario/UpdateDicionarioEAssociaAoModeloLaudo"] = GravarDicionarioEAssociarModelo;
+            _especiais["ClientInstall/GetConfig"] = GetConfigClientInstall;
+            _especiais["Laudo/GetSexoDoPaciente"] = SexoDoPaciente;
+            _especiais["Laudo/GetDadosAgenda"] = DadosAgenda;
+            _especiais["Update/GetLista"] = ListaDeAtualizacao;
+            _especiais["Update/GetArquivo"] = ArquivoDeAtualizacao;
+            _especiais["Agenda/GetAgendaByIdAgenda"] = AgendaPorId;
+            _especiais["LaudoImagem/ImagensTemp"] = ImagensTemp;
+            _especiais["LaudoImagem/ConsultaImagensTemp"] = ConsultarImagensTemp;
+            _especiais["LaudoImagem/TrocaTabelaLaudoImagem"] = TrocarTabelaLaudoImagem;
         }
 
         private List<JObject> Registros(string pColecao)
@@ -429,6 +440,277 @@ namespace Servidor
                     });
             }
             return null;
+        }
+
+        // ----- ClientInstall.asmx (048 frmConfig) -----
+
+        /// <summary>
+        /// ClientInstall.GetConfig(clientes): os sistemas (dados/SistemaInstall.json, em ordem de nome) que têm algum dos clientes
+        /// da lista ("A,B", sem distinção de maiúsculas), cada um com os seus clientes da lista (dados/ClienteInstall.json, campo
+        /// Sistema); lista vazia, nenhum sistema. Sem proxy configurado: os campos Proxy* ficam vazios.
+        /// </summary>
+        private object GetConfigClientInstall(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            var lNomes = Argumento(pArgumentos, "clientes").Split(',').Select(n => n.Trim()).Where(n => n != "").ToList();
+            var lSistemas = new JArray();
+            foreach (JObject lSistema in Ordenar(Registros("SistemaInstall"), "Nome"))
+            {
+                var lClientes = Registros("ClienteInstall")
+                    .Where(c => string.Equals(Campo(c, "Sistema"), Campo(lSistema, "Nome"), StringComparison.OrdinalIgnoreCase)
+                             && lNomes.Any(n => string.Equals(Campo(c, "Nome"), n, StringComparison.OrdinalIgnoreCase)))
+                    .Select(c => { var lCopia = (JObject)c.DeepClone(); lCopia.Remove(Armazem.NomeCampo(lCopia, "Sistema")); return lCopia; })
+                    .ToList();
+                if (lClientes.Count == 0)
+                    continue;
+                var lCopiaSistema = (JObject)lSistema.DeepClone();
+                lCopiaSistema["Clientes"] = new JArray(lClientes);
+                lSistemas.Add(lCopiaSistema);
+            }
+            return ParaObjeto(new JObject { ["Sistemas"] = lSistemas }, pOperacao.Metodo.ReturnType);
+        }
+
+        // ----- Laudo.asmx (107 usrEcoMedidas) -----
+
+        private JObject PacientePorId(string pId)
+        {
+            return Registros("Paciente").FirstOrDefault(r => pId != "" && Armazem.Igual(r, "IdPaciente", pId));
+        }
+
+        /// <summary>Laudo.GetSexoDoPaciente(pSessao, pIdPaciente): o Sexo do paciente ("M"/"F"), "" quando não há o paciente.</summary>
+        private object SexoDoPaciente(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            JObject lPaciente = PacientePorId(Argumento(pArgumentos, "pIdPaciente"));
+            return lPaciente == null ? "" : Campo(lPaciente, "Sexo");
+        }
+
+        /// <summary>
+        /// Laudo.GetDadosAgenda(pSessao, pIdAgenda): tabela "Agenda" (Peso decimal, Altura int, Idade int) com uma linha para o
+        /// agendamento (nenhuma quando não há), do paciente dele; Idade em anos completos na data do agendamento, calculada do
+        /// Nascimento (a guardada envelhece), a guardada só quando falta o nascimento; DBNull onde o paciente não tem o dado.
+        /// </summary>
+        private object DadosAgenda(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            string lId = Argumento(pArgumentos, "pIdAgenda");
+            DataTable lTabela = Tabela("Agenda", "Peso", typeof(decimal), "Altura", typeof(int), "Idade", typeof(int));
+            JObject lAgenda = Registros("Agenda").FirstOrDefault(r => lId != "" && Armazem.Igual(r, "IdAgenda", lId));
+            JObject lPaciente = lAgenda == null ? null : PacientePorId(Campo(lAgenda, "IdPaciente"));
+            if (lAgenda != null)
+            {
+                DataRow lLinha = lTabela.NewRow();
+                if (lPaciente != null)
+                {
+                    lLinha["Peso"] = ValorDaColuna(lPaciente[Armazem.NomeCampo(lPaciente, "Peso") ?? "Peso"], typeof(decimal));
+                    lLinha["Altura"] = ValorDaColuna(lPaciente[Armazem.NomeCampo(lPaciente, "Altura") ?? "Altura"], typeof(int));
+                    DateTime lNascimento, lData;
+                    if (DateTime.TryParse(Campo(lPaciente, "Nascimento"), CultureInfo.InvariantCulture, DateTimeStyles.None, out lNascimento))
+                    {
+                        if (!DateTime.TryParse(Campo(lAgenda, "Data"), CultureInfo.InvariantCulture, DateTimeStyles.None, out lData))
+                            lData = DateTime.Today;
+                        lLinha["Idade"] = lData.Year - lNascimento.Year - (lData.Date < lNascimento.Date.AddYears(lData.Year - lNascimento.Year) ? 1 : 0);
+                    }
+                    else
+                        lLinha["Idade"] = ValorDaColuna(lPaciente[Armazem.NomeCampo(lPaciente, "Idade") ?? "Idade"], typeof(int));
+                }
+                lTabela.Rows.Add(lLinha);
+            }
+            lTabela.AcceptChanges();
+            return lTabela;
+        }
+
+        // ----- Update.asmx (068 Atualizador) -----
+
+        /// <summary>
+        /// The files of the update this server hands out: the folder "atualizacao" beside the exe (built there by
+        /// stubs/Servidor/atualizacao); a file in its subfolder RegAsm, ActiveX or Estrutural has that Tipo, one at its top Tipo "".
+        /// </summary>
+        private static readonly string[] ll_TiposAtualizacao = { "RegAsm", "ActiveX", "Estrutural" };
+
+        private static string PastaAtualizacao(string pTipo)
+        {
+            string lRaiz = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "atualizacao");
+            if (string.IsNullOrEmpty(pTipo))
+                return lRaiz;
+            string lSub = ll_TiposAtualizacao.FirstOrDefault(t => string.Equals(t, pTipo, StringComparison.OrdinalIgnoreCase));
+            return lSub == null ? null : Path.Combine(lRaiz, lSub);
+        }
+
+        private static string VersaoDoArquivo(string pArquivo)
+        {
+            string lExtensao = Path.GetExtension(pArquivo).ToLowerInvariant();
+            if (lExtensao != ".dll" && lExtensao != ".exe")
+                return "";
+            try
+            {
+                return System.Reflection.AssemblyName.GetAssemblyName(pArquivo).Version.ToString();
+            }
+            catch (Exception)
+            {
+                return FileVersionInfo.GetVersionInfo(pArquivo).FileVersion ?? "";
+            }
+        }
+
+        /// <summary>
+        /// Update.GetLista(pSessao, pListaArquivos): the held files newer than the client's: one the client's list lacks (by Nome,
+        /// without case); with both versions, a higher Versao; else a later DataModificacao (to the second). Same table type back.
+        /// </summary>
+        private object ListaDeAtualizacao(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            DataTable lCliente = pArgumentos.Values.OfType<DataTable>().FirstOrDefault();
+            var lTabela = (DataTable)Activator.CreateInstance(pOperacao.Metodo.ReturnType);
+            foreach (string lTipo in new[] { "" }.Concat(ll_TiposAtualizacao))
+            {
+                string lPasta = PastaAtualizacao(lTipo);
+                if (!Directory.Exists(lPasta))
+                    continue;
+                foreach (string lArquivo in Directory.GetFiles(lPasta).OrderBy(a => a, StringComparer.OrdinalIgnoreCase))
+                {
+                    string lNome = Path.GetFileName(lArquivo), lVersao = VersaoDoArquivo(lArquivo);
+                    DateTime lData = File.GetLastWriteTimeUtc(lArquivo);
+                    DataRow lDoCliente = lCliente?.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted
+                        && string.Equals(Convert.ToString(r["Nome"]), lNome, StringComparison.OrdinalIgnoreCase));
+                    if (lDoCliente != null && !MaisNovo(lVersao, lData, lDoCliente))
+                        continue;
+                    DataRow lLinha = lTabela.NewRow();
+                    lLinha["Nome"] = lNome;
+                    lLinha["Versao"] = lVersao;
+                    lLinha["DataModificacao"] = lData;
+                    lLinha["Tipo"] = lTipo;
+                    lTabela.Rows.Add(lLinha);
+                }
+            }
+            lTabela.AcceptChanges();
+            return lTabela;
+        }
+
+        private static bool MaisNovo(string pVersao, DateTime pData, DataRow pCliente)
+        {
+            Version lNossa, lDele;
+            string lVersaoDele = pCliente.Table.Columns.Contains("Versao") ? Convert.ToString(pCliente["Versao"]) : "";
+            if (Version.TryParse(pVersao, out lNossa) && Version.TryParse(lVersaoDele, out lDele))
+                return lNossa > lDele;
+            object lValor = pCliente.Table.Columns.Contains("DataModificacao") ? pCliente["DataModificacao"] : DBNull.Value;
+            if (!(lValor is DateTime lDataDele))
+                return true;
+            if (lDataDele.Kind == DateTimeKind.Local)
+                lDataDele = lDataDele.ToUniversalTime();
+            return pData.Ticks / TimeSpan.TicksPerSecond > lDataDele.Ticks / TimeSpan.TicksPerSecond;
+        }
+
+        /// <summary>
+        /// Update.GetArquivo(pSessao, pNome, pTipo): the bytes of the held file pNome (without case) in pTipo's folder; an empty
+        /// array for a file not held, an unknown Tipo or a name with a path in it (nothing outside the folder is read).
+        /// </summary>
+        private object ArquivoDeAtualizacao(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            string lNome = Argumento(pArgumentos, "pNome");
+            string lPasta = PastaAtualizacao(Argumento(pArgumentos, "pTipo"));
+            if (lNome == "" || lPasta == null || !Directory.Exists(lPasta) || lNome != Path.GetFileName(lNome)
+                || lNome.IndexOfAny(new[] { '/', '\\' }) >= 0 || lNome == "." || lNome == "..")
+                return new byte[0];
+            string lArquivo = Directory.GetFiles(lPasta).FirstOrDefault(a => string.Equals(Path.GetFileName(a), lNome, StringComparison.OrdinalIgnoreCase));
+            return lArquivo == null ? new byte[0] : File.ReadAllBytes(lArquivo);
+        }
+
+        // ----- Agenda.asmx (016 frmLaudoImagemAssocia) -----
+
+        private static DateTime? DataComHora(string pData, string pHora)
+        {
+            DateTime lData;
+            TimeSpan lHora;
+            if (!DateTime.TryParse(pData, CultureInfo.InvariantCulture, DateTimeStyles.None, out lData))
+                return null;
+            return TimeSpan.TryParse(pHora, CultureInfo.InvariantCulture, out lHora) ? lData.Date + lHora : lData.Date;
+        }
+
+        private string CampoDe(string pColecao, string pCampoId, string pId, string pCampo)
+        {
+            JObject lRegistro = Registros(pColecao).FirstOrDefault(r => pId != "" && Armazem.Igual(r, pCampoId, pId));
+            return lRegistro == null ? null : Campo(lRegistro, pCampo);
+        }
+
+        /// <summary>
+        /// Agenda.GetAgendaByIdAgenda(pSessao, pIdAgenda): tabela "Agenda" com o agendamento (nenhuma linha quando não há) e os
+        /// nomes que a tela mostra: paciente, início/fim (Data com HoraInicio/HoraFim), profissional, exame e convênio.
+        /// </summary>
+        private object AgendaPorId(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            string lId = Argumento(pArgumentos, "pIdAgenda");
+            DataTable lTabela = Tabela("Agenda", "IdAgenda", typeof(int), "NomePaciente", typeof(string), "DataHoraInicio", typeof(DateTime),
+                "DataHoraFim", typeof(DateTime), "FantasiaPortadorAgenda", typeof(string), "DescricaoExame", typeof(string),
+                "FantasiaPortadorConvenio", typeof(string));
+            foreach (JObject lAgenda in Registros("Agenda").Where(r => lId != "" && Armazem.Igual(r, "IdAgenda", lId)))
+            {
+                string lData = Campo(lAgenda, "Data");
+                lTabela.Rows.Add(int.Parse(Campo(lAgenda, "IdAgenda"), CultureInfo.InvariantCulture),
+                    (object)CampoDe("Paciente", "IdPaciente", Campo(lAgenda, "IdPaciente"), "Nome") ?? DBNull.Value,
+                    (object)DataComHora(lData, Campo(lAgenda, "HoraInicio")) ?? DBNull.Value,
+                    (object)DataComHora(lData, Campo(lAgenda, "HoraFim")) ?? DBNull.Value,
+                    (object)CampoDe("Profissional", "IdProfissional", Campo(lAgenda, "IdProfissional"), "Nome") ?? DBNull.Value,
+                    (object)CampoDe("Exame", "IdExame", Campo(lAgenda, "IdExame"), "Descricao") ?? DBNull.Value,
+                    (object)CampoDe("Convenio", "IdConvenio", Campo(lAgenda, "IdConvenio"), "Nome") ?? DBNull.Value);
+            }
+            lTabela.AcceptChanges();
+            return lTabela;
+        }
+
+        // ----- LaudoImagem.asmx (016 frmLaudoImagemAssocia) -----
+
+        /// <summary>LaudoImagem.ImagensTemp(pSessao): as imagens de dados/ImagemTemp.json (IdImagem = IdLimagem, Imagem = os bytes).</summary>
+        private object ImagensTemp(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            Type lElemento = pOperacao.Metodo.ReturnType.GetElementType();
+            List<JObject> lRegistros = Registros("ImagemTemp");
+            Array lImagens = Array.CreateInstance(lElemento, lRegistros.Count);
+            for (int i = 0; i < lRegistros.Count; i++)
+            {
+                object lImagem = Activator.CreateInstance(lElemento);
+                Atribuir(lImagem, "IdImagem", int.Parse(Campo(lRegistros[i], "IdLimagem"), CultureInfo.InvariantCulture));
+                string lBase64 = Campo(lRegistros[i], "Imagem");
+                Atribuir(lImagem, "Imagem", lBase64 == "" ? new byte[0] : Convert.FromBase64String(lBase64));
+                lImagens.SetValue(lImagem, i);
+            }
+            return lImagens;
+        }
+
+        /// <summary>LaudoImagem.ConsultaImagensTemp(pSessao): tabela "ImagemTemp" com os campos das imagens temporárias, menos os bytes.</summary>
+        private object ConsultarImagensTemp(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            var lCopias = Registros("ImagemTemp").Select(r =>
+            {
+                var lCopia = (JObject)r.DeepClone();
+                lCopia.Remove(Armazem.NomeCampo(lCopia, "Imagem") ?? "Imagem");
+                return lCopia;
+            }).ToList();
+            return TabelaSimples("ImagemTemp", lCopias);
+        }
+
+        /// <summary>
+        /// LaudoImagem.TrocaTabelaLaudoImagem(pSessao, pIdLimagem, pIdAgenda, pIdPathIDC, pIdPathLocal, pNomeArquivo, ref pMensagemErro):
+        /// passa a imagem temporária para as imagens do laudo (dados/LaudoImagem.json, com a data de captura e os bytes dela) e a
+        /// tira das temporárias; sem a imagem, false com a mensagem em pMensagemErro e nada muda.
+        /// </summary>
+        private object TrocarTabelaLaudoImagem(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            string lId = Argumento(pArgumentos, "pIdLimagem");
+            JObject lTemp = Registros("ImagemTemp").FirstOrDefault(r => lId != "" && Armazem.Igual(r, "IdLimagem", lId));
+            if (lTemp == null)
+            {
+                pArgumentos["pMensagemErro"] = "Imagem " + lId + " não encontrada.";
+                return false;
+            }
+            JArray lLaudoImagem = _armazem.ColecaoOuNova("LaudoImagem");
+            lLaudoImagem.Add(new JObject
+            {
+                ["IdLaudoImagem"] = Armazem.ProximoId(lLaudoImagem, "IdLaudoImagem"),
+                ["IdAgenda"] = (int)pArgumentos["pIdAgenda"],
+                ["IdPathIDC"] = (int)pArgumentos["pIdPathIDC"],
+                ["IdPathLocal"] = (int)pArgumentos["pIdPathLocal"],
+                ["NomeArquivo"] = Argumento(pArgumentos, "pNomeArquivo"),
+                ["DataCaptura"] = lTemp[Armazem.NomeCampo(lTemp, "DataCaptura") ?? "DataCaptura"]?.DeepClone(),
+                ["Imagem"] = lTemp[Armazem.NomeCampo(lTemp, "Imagem") ?? "Imagem"]?.DeepClone()
+            });
+            lTemp.Remove();
+            return true;
         }
     }
 }

@@ -1,0 +1,62 @@
+// Stand-in for DevExpress: DevExpress.XtraWaitForm (ProgressPanel), the "please wait" panel a form
+// shows while it loads: a Panel that draws its Caption and Description, each in its own font.
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraWaitForm
+{
+    public class ProgressPanel : Panel
+    {
+        private string _caption = "Loading";
+        private string _description = string.Empty;
+        private bool _showCaption = true;
+        private bool _showDescription = true;
+
+        public ProgressPanel()
+        {
+            Appearance = new AppearanceObject();
+            AppearanceCaption = new AppearanceObject();
+            AppearanceDescription = new AppearanceObject();
+            LookAndFeel = new UserLookAndFeel();
+            SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
+            Appearance.Changed += (s, e) => { Appearance.AplicarEm(this); Invalidate(); };
+            AppearanceCaption.Changed += (s, e) => Invalidate();
+            AppearanceDescription.Changed += (s, e) => Invalidate();
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public AppearanceObject Appearance { get; private set; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public AppearanceObject AppearanceCaption { get; private set; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public AppearanceObject AppearanceDescription { get; private set; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public UserLookAndFeel LookAndFeel { get; private set; }
+
+        public string Caption { get { return _caption; } set { _caption = value ?? string.Empty; Invalidate(); } }
+        public string Description { get { return _description; } set { _description = value ?? string.Empty; Invalidate(); } }
+        public bool ShowCaption { get { return _showCaption; } set { _showCaption = value; Invalidate(); } }
+        public bool ShowDescription { get { return _showDescription; } set { _showDescription = value; Invalidate(); } }
+        public int BarAnimationElementThickness { get; set; }
+        public bool AutoWidth { get; set; }
+
+        /// <summary>The caption, and the description under it, left-aligned and centred as a block.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            Font fonteTitulo = AppearanceCaption.Font, fonteDescricao = AppearanceDescription.Font;
+            Color cor = AppearanceCaption.ForeColor != Color.Empty ? AppearanceCaption.ForeColor : ForeColor;
+            Size titulo = ShowCaption ? TextRenderer.MeasureText(Caption, fonteTitulo) : Size.Empty;
+            Size descricao = ShowDescription ? TextRenderer.MeasureText(Description, fonteDescricao) : Size.Empty;
+            int y = (ClientSize.Height - titulo.Height - descricao.Height) / 2;
+            int x = 8;
+            if (ShowCaption) TextRenderer.DrawText(e.Graphics, Caption, fonteTitulo, new Point(x, y), cor);
+            if (ShowDescription)
+                TextRenderer.DrawText(e.Graphics, Description, fonteDescricao, new Point(x, y + titulo.Height),
+                    AppearanceDescription.ForeColor != Color.Empty ? AppearanceDescription.ForeColor : ForeColor);
+        }
+    }
+}
