@@ -174,8 +174,9 @@ namespace wcUpdate.v3
         /// </summary>
         private void AutoUpdate_NotifyUpdateState(object sender, UpdatingEventArgs e)
         {
-            // Progress and status messages clear this flag. Every other command, including
-            // success, errors and FecharConexao, falls through and starts the launch timer.
+            // Progress and status messages, and the close-programs request answered mid-session, clear
+            // this flag. Every other command, including success, errors and FecharConexao, falls
+            // through and starts the launch timer.
             bool lInicializaTimerAplicativo = true;
             int lIntervaloInicializaAplicacao = cINTERVALO_INICIALIZA_SISTEMA;
             // The builder is local to each call, so only a path carried by the current
@@ -270,6 +271,10 @@ namespace wcUpdate.v3
                         new object[] { this, this.lblRepairStatus, e.Mensagem, System.Drawing.Color.Red });
                 }
                 lIntervaloInicializaAplicacao = 2000;
+            }
+            else if (e.Command == UpdateConstants.KillProcess)
+            {
+                lInicializaTimerAplicativo = false;
             }
             else if (e.Command == UpdateConstants.FecharConexao)
             {

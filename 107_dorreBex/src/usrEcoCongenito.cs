@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using DevExpress.XtraEditors;
 using ValreNia.Sistema;
-using ValreNia.Sistema.Excecoes;
 using wcFenmetroLaudoEditorNovo;
 using dorreBex.Laudo;
 

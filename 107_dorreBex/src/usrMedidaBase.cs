@@ -2,9 +2,8 @@ using System;
 using System.ComponentModel;
 using ValreNia;
 using ValreNia.Sistema;
-using peldeNixLaudoEditorNovo;
+using wcFenmetroLaudoEditorNovo;
 using System.Windows.Forms;
-using DevExpress.XtraEditors.ViewInfo;
 
 namespace dorreBex
 {

@@ -16,6 +16,7 @@ namespace DevExpress.Utils
     public enum DefaultBoolean { True, False, Default }
     public enum FormatType { None, Numeric, DateTime, Custom }
     public enum Locations { Default, Left, Top, Right, Bottom }
+    public enum GroupElementLocation { Default, BeforeText, AfterText }
 
     public class AppearanceOptions
     {

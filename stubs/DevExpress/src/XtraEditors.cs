@@ -25,6 +25,9 @@ namespace DevExpress.XtraEditors
         event EventHandler EditValueChanged;
     }
 
+    /// <summary>What styles editors (a LayoutControl does); an editor only keeps the one it is given.</summary>
+    public interface IStyleController { }
+
     internal static class Editores
     {
         /// <summary>Runs a control's validation as WinForms does when focus leaves it.</summary>
@@ -105,6 +108,7 @@ namespace DevExpress.XtraEditors
 
     public class TextEdit : TextBox, BaseEdit
     {
+        public IStyleController StyleController { get; set; }
         private readonly RepositoryItem _properties;
         private object _editValue;
         private string _textoDoValor = string.Empty;
@@ -315,6 +319,7 @@ namespace DevExpress.XtraEditors
 
     public class CheckEdit : CheckBox, BaseEdit
     {
+        public IStyleController StyleController { get; set; }
         private readonly RepositoryItemCheckEdit _properties;
         private bool _carregando;
 
@@ -366,6 +371,7 @@ namespace DevExpress.XtraEditors
 
     public class DateEdit : DateTimePicker, BaseEdit
     {
+        public IStyleController StyleController { get; set; }
         private readonly RepositoryItemDateEdit _properties = new RepositoryItemDateEdit();
         private bool _nulo = true;
         private bool _definindo;
@@ -462,6 +468,7 @@ namespace DevExpress.XtraEditors
 
     public class ComboBoxEdit : ComboBox, BaseEdit
     {
+        public IStyleController StyleController { get; set; }
         private readonly RepositoryItemComboBox _properties;
         private bool _carregando;
 
@@ -566,6 +573,7 @@ namespace DevExpress.XtraEditors
     /// <summary>A choice from a list (Properties.DataSource): shows DisplayMember, its value is ValueMember.</summary>
     public class LookUpEditBase : ComboBox, BaseEdit
     {
+        public IStyleController StyleController { get; set; }
         private readonly RepositoryItemLookUpEditBase _properties;
         private object _editValue;
         private bool _carregando;
@@ -722,6 +730,7 @@ namespace DevExpress.XtraEditors
     /// <summary>Radio buttons made from Properties.Items; EditValue is the chosen item's Value.</summary>
     public class RadioGroup : Panel, BaseEdit
     {
+        public IStyleController StyleController { get; set; }
         private readonly RepositoryItemRadioGroup _properties = new RepositoryItemRadioGroup();
         private readonly List<RadioButton> _botoes = new List<RadioButton>();
         private int _selecionado = -1;
@@ -824,6 +833,7 @@ namespace DevExpress.XtraEditors
 
     public class SpinEdit : NumericUpDown, BaseEdit
     {
+        public IStyleController StyleController { get; set; }
         private readonly RepositoryItemSpinEdit _properties = new RepositoryItemSpinEdit();
 
         public SpinEdit() { _properties.OwnerEdit = this; Maximum = decimal.MaxValue; Minimum = decimal.MinValue; }
@@ -853,6 +863,7 @@ namespace DevExpress.XtraEditors
 
     public class PictureEdit : PictureBox, BaseEdit
     {
+        public IStyleController StyleController { get; set; }
         private readonly RepositoryItemPictureEdit _properties = new RepositoryItemPictureEdit();
 
         public PictureEdit() { _properties.OwnerEdit = this; SizeMode = PictureBoxSizeMode.Zoom; }
@@ -936,6 +947,7 @@ namespace DevExpress.XtraEditors
 
     public class SimpleButton : Button
     {
+        public IStyleController StyleController { get; set; }
         private SuperToolTip _superTip;
         private ToolTip _dica;
         private object _imageList;
@@ -1001,6 +1013,7 @@ namespace DevExpress.XtraEditors
 
     public class LabelControl : Label
     {
+        public IStyleController StyleController { get; set; }
         private LabelAutoSizeMode _autoSizeMode = LabelAutoSizeMode.Default;
 
         public LabelControl()

@@ -447,6 +447,7 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemLookUpEdit() { Columns = new LookUpColumnInfoCollection(); }
         public LookUpColumnInfoCollection Columns { get; private set; }
         public int DropDownItemHeight { get; set; }
+        public bool UseDropDownRowsAsMaxCount { get; set; }
         public void PopulateColumns()
         {
             Columns.Clear();
@@ -490,6 +491,9 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean VistaEditTime { get; set; }
         public bool ShowClear { get; set; } = true;
         public bool ShowToday { get; set; } = true;
+        /// <summary>The settings of the time part of the calendar (its buttons); kept, no time editor is shown.</summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemTimeEdit VistaTimeProperties { get; } = new RepositoryItemTimeEdit();
 
         public override string GetDisplayText(object valor)
         {
@@ -497,6 +501,8 @@ namespace DevExpress.XtraEditors.Repository
             return base.GetDisplayText(valor);
         }
     }
+
+    public class RepositoryItemTimeEdit : RepositoryItemButtonEdit { }
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
@@ -534,6 +540,10 @@ namespace DevExpress.XtraEditors.Repository
     {
         public PictureSizeMode SizeMode { get; set; }
         public bool ShowMenu { get; set; } = true;
+        public DefaultBoolean AllowScrollOnMouseWheel { get; set; }
+        public bool AllowScrollViaMouseDrag { get; set; }
+        public DefaultBoolean AllowZoomOnMouseWheel { get; set; }
+        public DefaultBoolean ShowZoomSubMenu { get; set; }
         public object PictureStoreMode { get; set; }
     }
 

@@ -919,7 +919,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (!Mostrando || e.Button != MouseButtons.Left || e.ColumnIndex < 0 || e.ColumnIndex >= _exibidas.Count || !PermiteOrdenar) return;
                 GridColumn c = _exibidas[e.ColumnIndex];
-                if (!c.OptionsColumn.AllowSort) return;
+                if (c.OptionsColumn.AllowSort == DefaultBoolean.False) return;
                 ColumnSortOrder nova = c.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
                 if ((Control.ModifierKeys & Keys.Shift) == 0)
                     foreach (var o in Columns) { o.SortOrder = ColumnSortOrder.None; o.SortIndex = -1; }

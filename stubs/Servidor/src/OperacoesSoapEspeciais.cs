@@ -1,6 +1,7 @@
 // Stand-in for the application server's SOAP operations that do more than the generic read/write by verb, each written from
 // its caller: CID (001 frmListaCID), Paciente.IdadeAnoMesDia (085), Fornecedor (015 frmFornecedor), Bairro and Cidade (062),
-// Banco (071), Dicionario (075 frmDicionario), ClientInstall (048), Laudo (107), Update (068), Agenda (016), LaudoImagem (016); and the order of the generic reads that the screens show as they come.
+// Banco (071), Dicionario (075 frmDicionario), ClientInstall (048), Laudo (107), Update (068), Agenda (016), LaudoImagem (016),
+// GrupoPreco, Convenio and Portador (052); and the order of the generic reads that the screens show as they come.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -54,6 +55,13 @@ namespace Servidor
             _especiais["LaudoImagem/ImagensTemp"] = ImagensTemp;
             _especiais["LaudoImagem/ConsultaImagensTemp"] = ConsultarImagensTemp;
             _especiais["LaudoImagem/TrocaTabelaLaudoImagem"] = TrocarTabelaLaudoImagem;
+            _especiais["Convenio/GetConveniosAtivos"] = ConveniosAtivos;
+            _especiais["Portador/GetClinicaJoinPortadorByStatus"] = ClinicasPorStatus;
+            _especiais["GrupoPreco/GetGrupoPreco"] = GruposDePreco;
+            _especiais["GrupoPreco/UpdateGrupoPrecoVigencia"] = GravarVigenciasDoGrupo;
+            _especiais["GrupoPreco/GetExamesNotInGrupoPreco"] = ExamesForaDoGrupo;
+            _especiais["GrupoPreco/InsertGrupoPrecoExames"] = (o, a) => IncluirExcluirExamesDoGrupo(a, true);
+            _especiais["GrupoPreco/DeleteGrupoPrecoExames"] = (o, a) => IncluirExcluirExamesDoGrupo(a, false);
         }
 
         private List<JObject> Registros(string pColecao)
@@ -711,6 +719,149 @@ namespace Servidor
             });
             lTemp.Remove();
             return true;
+        }
+
+        // ----- GrupoPreco.asmx, Convenio.asmx, Portador.asmx (052 frmGrupoCusto, frmGrupoCustoExames) -----
+
+        /// <summary>Convenio.GetConveniosAtivos(pSessao): a tabela "Convenio" tipada com os convênios de Status "A".</summary>
+        private object ConveniosAtivos(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            var lTabela = (DataTable)Activator.CreateInstance(pOperacao.Metodo.ReturnType);
+            Preencher(lTabela, Registros("Convenio").Where(r => Armazem.Igual(r, "Status", "A")));
+            return lTabela;
+        }
+
+        /// <summary>Portador.GetClinicaJoinPortadorByStatus(pSessao, pStatus): as clínicas do status (ClinicaExt: IdClinica, FantasiaApelido = Nome, Status).</summary>
+        private object ClinicasPorStatus(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            string lStatus = Argumento(pArgumentos, "pStatus");
+            var lTabela = (DataTable)Activator.CreateInstance(pOperacao.Metodo.ReturnType);
+            Preencher(lTabela, Registros("Clinica").Where(r => lStatus == "" || Armazem.Igual(r, "Status", lStatus)).Select(r =>
+            {
+                var lCopia = (JObject)r.DeepClone();
+                lCopia["FantasiaApelido"] = Campo(r, "Nome");
+                return lCopia;
+            }));
+            return lTabela;
+        }
+
+        private static DateTime? Data(JObject pRegistro, string pCampo)
+        {
+            DateTime lData;
+            return DateTime.TryParse(Campo(pRegistro, pCampo), CultureInfo.InvariantCulture, DateTimeStyles.None, out lData) ? lData : (DateTime?)null;
+        }
+
+        /// <summary>
+        /// GrupoPreco.GetGrupoPreco(pSessao): a leitura genérica de GrupoPrecoJoinPlano, com TotalClinicas (as clínicas do grupo em
+        /// GrupoPrecoClinica) e VlCHVigente (o VlCH da vigência do grupo que contém hoje; DBNull sem vigência) calculados.
+        /// </summary>
+        private object GruposDePreco(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            object lResultado = Ler(pOperacao, pArgumentos);
+            DataTable lTabela = lResultado as DataTable ?? (lResultado as DataSet)?.Tables["GrupoPrecoJoinPlano"];
+            if (lTabela == null || !lTabela.Columns.Contains("IdGrupoPreco"))
+                return lResultado;
+            DateTime lHoje = DateTime.Today;
+            foreach (DataRow lLinha in lTabela.Rows)
+            {
+                string lGrupo = TextoDe(lLinha["IdGrupoPreco"]);
+                JObject lVigente = Registros("GrupoPrecoVigencia").FirstOrDefault(v => Armazem.Igual(v, "IdGrupoPreco", lGrupo)
+                    && Data(v, "DataInicio") <= lHoje && lHoje <= (Data(v, "DataFim") ?? DateTime.MaxValue));
+                DefinirCalculado(lLinha, "TotalClinicas", Registros("GrupoPrecoClinica").Count(c => Armazem.Igual(c, "IdGrupoPreco", lGrupo)));
+                DefinirCalculado(lLinha, "VlCHVigente", lVigente == null ? null : lVigente[Armazem.NomeCampo(lVigente, "VlCH") ?? "VlCH"]);
+            }
+            lTabela.AcceptChanges();
+            return lResultado;
+        }
+
+        private static void DefinirCalculado(DataRow pLinha, string pColuna, object pValor)
+        {
+            if (!pLinha.Table.Columns.Contains(pColuna))
+                return;
+            DataColumn lColuna = pLinha.Table.Columns[pColuna];
+            bool lSomenteLeitura = lColuna.ReadOnly;
+            lColuna.ReadOnly = false;
+            pLinha[lColuna] = pValor is JToken lToken ? ValorDaColuna(lToken, lColuna.DataType) : pValor == null ? DBNull.Value : Convert.ChangeType(pValor, lColuna.DataType, CultureInfo.InvariantCulture);
+            lColuna.ReadOnly = lSomenteLeitura;
+        }
+
+        /// <summary>
+        /// GrupoPreco.UpdateGrupoPrecoVigencia(pSessao, pTabela): recusa (falha SOAP "Já existe vigência para o período informado.")
+        /// um período incluído ou alterado que cruze outro do mesmo grupo, guardado ou na própria tabela; senão grava como as escritas genéricas.
+        /// </summary>
+        private object GravarVigenciasDoGrupo(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            DataTable lTabela = pArgumentos.Values.OfType<DataTable>().FirstOrDefault()
+                ?? pArgumentos.Values.OfType<DataSet>().Select(d => d.Tables["GrupoPrecoVigencia"]).FirstOrDefault(t => t != null);
+            if (lTabela != null)
+            {
+                var lLinhas = lTabela.Rows.Cast<DataRow>().Where(l => l.RowState != DataRowState.Deleted).ToList();
+                var lApagadas = lTabela.Rows.Cast<DataRow>().Where(l => l.RowState == DataRowState.Deleted)
+                    .Select(l => TextoDe(l["IdGrupoPrecoVigencia", DataRowVersion.Original])).ToList();
+                var lNaTabela = lLinhas.Where(l => l.RowState != DataRowState.Unchanged).Select(l => TextoDe(l["IdGrupoPrecoVigencia"])).ToList();
+                // Os períodos do grupo: os guardados que a tabela não muda nem apaga, e os da tabela.
+                var lPeriodos = Registros("GrupoPrecoVigencia")
+                    .Where(r => !lApagadas.Contains(Campo(r, "IdGrupoPrecoVigencia")) && !lNaTabela.Contains(Campo(r, "IdGrupoPrecoVigencia")))
+                    .Select(r => new { Id = Campo(r, "IdGrupoPrecoVigencia"), Grupo = Campo(r, "IdGrupoPreco"), Inicio = Data(r, "DataInicio") ?? DateTime.MinValue, Fim = Data(r, "DataFim") ?? DateTime.MaxValue, Novo = false })
+                    .Concat(lLinhas.Select(l => new
+                    {
+                        Id = TextoDe(l["IdGrupoPrecoVigencia"]), Grupo = TextoDe(l["IdGrupoPreco"]),
+                        Inicio = l["DataInicio"] is DateTime i ? i : DateTime.MinValue, Fim = l["DataFim"] is DateTime f ? f : DateTime.MaxValue,
+                        Novo = l.RowState == DataRowState.Added || l.RowState == DataRowState.Modified
+                    })).ToList();
+                for (int i = 0; i < lPeriodos.Count; i++)
+                    for (int j = 0; j < lPeriodos.Count; j++)
+                        if (i != j && lPeriodos[i].Novo && lPeriodos[i].Grupo == lPeriodos[j].Grupo
+                            && lPeriodos[i].Inicio <= lPeriodos[j].Fim && lPeriodos[j].Inicio <= lPeriodos[i].Fim)
+                            throw new InvalidOperationException("Já existe vigência para o período informado.");
+            }
+            return Gravar(pOperacao, pArgumentos);
+        }
+
+        /// <summary>GrupoPreco.GetExamesNotInGrupoPreco(pSessao, pIdGrupoPreco): os exames ativos que o grupo ainda não tem (GrupoPrecoExamesJoin).</summary>
+        private object ExamesForaDoGrupo(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            string lGrupo = Argumento(pArgumentos, "pIdGrupoPreco");
+            var lDoGrupo = Registros("GrupoPrecoExamesJoin").Where(r => Armazem.Igual(r, "IdGrupoPreco", lGrupo)).Select(r => Campo(r, "IdExame")).ToList();
+            var lTabela = (DataTable)Activator.CreateInstance(pOperacao.Metodo.ReturnType);
+            Preencher(lTabela, Ordenar(Registros("Exame").Where(r => Armazem.Igual(r, "Status", "A") && !lDoGrupo.Contains(Campo(r, "IdExame"))), "Descricao")
+                .Select(r => new JObject { ["IdGrupoPreco"] = int.Parse(lGrupo, CultureInfo.InvariantCulture), ["IdExame"] = r[Armazem.NomeCampo(r, "IdExame")], ["Descricao"] = Campo(r, "Descricao") }));
+            return lTabela;
+        }
+
+        /// <summary>
+        /// GrupoPreco.InsertGrupoPrecoExames / DeleteGrupoPrecoExames(pSessao, pDataSet): cada linha (IdGrupoPreco, IdExame) da tabela
+        /// do DataSet inclui o exame no grupo (com a descrição do exame) ou o tira; devolve quantos mudaram.
+        /// </summary>
+        private object IncluirExcluirExamesDoGrupo(Dictionary<string, object> pArgumentos, bool pIncluir)
+        {
+            DataSet lDataSet = pArgumentos.Values.OfType<DataSet>().FirstOrDefault();
+            JArray lColecao = _armazem.ColecaoOuNova("GrupoPrecoExamesJoin");
+            int lAlterados = 0;
+            foreach (DataRow lLinha in (lDataSet?.Tables.Cast<DataTable>() ?? Enumerable.Empty<DataTable>()).SelectMany(t => t.Rows.Cast<DataRow>()))
+            {
+                if (lLinha.RowState == DataRowState.Deleted)
+                    continue;
+                string lGrupo = TextoDe(lLinha["IdGrupoPreco"]), lExame = TextoDe(lLinha["IdExame"]);
+                var lExistentes = lColecao.OfType<JObject>().Where(r => Armazem.Igual(r, "IdGrupoPreco", lGrupo) && Armazem.Igual(r, "IdExame", lExame)).ToList();
+                if (!pIncluir)
+                {
+                    lExistentes.ForEach(r => r.Remove());
+                    lAlterados += lExistentes.Count;
+                    continue;
+                }
+                if (lExistentes.Count > 0)
+                    continue;
+                lColecao.Add(new JObject
+                {
+                    ["IdGrupoPrecoExame"] = Armazem.ProximoId(lColecao, "IdGrupoPrecoExame"),
+                    ["IdGrupoPreco"] = long.Parse(lGrupo, CultureInfo.InvariantCulture),
+                    ["IdExame"] = long.Parse(lExame, CultureInfo.InvariantCulture),
+                    ["Descricao"] = CampoDe("Exame", "IdExame", lExame, "Descricao")
+                });
+                lAlterados++;
+            }
+            return lAlterados;
         }
     }
 }
