@@ -891,6 +891,48 @@ namespace DevExpress.XtraEditors
         public bool DoValidate() { return Editores.Validar(this, _properties); }
     }
 
+    /// <summary>
+    /// A list of check boxes over WinForms' CheckedListBox (one click checks, as DevExpress's does). ItemCheck is
+    /// DevExpress's: raised after the item's state changed, for a user's click as for SetItemChecked.
+    /// </summary>
+    public class CheckedListBoxControl : CheckedListBox, ISupportInitialize
+    {
+        private bool _porCodigo;
+
+        public CheckedListBoxControl() { CheckOnClick = true; }
+
+        public new event DevExpress.XtraEditors.Controls.ItemCheckEventHandler ItemCheck;
+
+        public int ItemCount { get { return Items.Count; } }
+
+        /// <summary>The ValueMember value of item i (the item itself without a ValueMember).</summary>
+        public object GetItemValue(int index) { return index < 0 || index >= Items.Count ? null : FilterItemOnProperty(Items[index], ValueMember); }
+
+        public new void SetItemChecked(int index, bool value) { SetItemCheckState(index, value ? CheckState.Checked : CheckState.Unchecked); }
+
+        public new void SetItemCheckState(int index, CheckState value)
+        {
+            if (GetItemCheckState(index) == value) return;
+            _porCodigo = true;
+            try { base.SetItemCheckState(index, value); }
+            finally { _porCodigo = false; }
+            ItemCheck?.Invoke(this, new DevExpress.XtraEditors.Controls.ItemCheckEventArgs(index, value));
+        }
+
+        /// <summary>WinForms asks before the change; a user's change is announced once it is made.</summary>
+        protected override void OnItemCheck(System.Windows.Forms.ItemCheckEventArgs ice)
+        {
+            base.OnItemCheck(ice);
+            if (_porCodigo || ice.NewValue == ice.CurrentValue) return;
+            int indice = ice.Index;
+            CheckState novo = ice.NewValue;
+            if (IsHandleCreated) BeginInvoke((MethodInvoker)(() => ItemCheck?.Invoke(this, new DevExpress.XtraEditors.Controls.ItemCheckEventArgs(indice, novo))));
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
     /// <summary>A progress bar over WinForms' ProgressBar: Position is the bar's value within Properties' range.</summary>
     public class ProgressBarControl : ProgressBar
     {

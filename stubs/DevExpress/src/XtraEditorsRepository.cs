@@ -97,6 +97,15 @@ namespace DevExpress.XtraEditors.Controls
 
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
 
+    /// <summary>An item's check changed: its index and its new state.</summary>
+    public class ItemCheckEventArgs : EventArgs
+    {
+        public ItemCheckEventArgs(int index, CheckState state) { Index = index; State = state; }
+        public int Index { get; private set; }
+        public CheckState State { get; private set; }
+    }
+    public delegate void ItemCheckEventHandler(object sender, ItemCheckEventArgs e);
+
     public class ChangingEventArgs : CancelEventArgs
     {
         public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
