@@ -1,0 +1,8 @@
+namespace RENSATO.Infra.Importador.TabelasPreco.Entities
+{
+    public enum TipoTabelaImportacaoPreco
+    {
+        EXCEL,
+        CSV
+    }
+}
