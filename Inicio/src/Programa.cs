@@ -36,15 +36,21 @@ namespace Inicio
                 Sistema lSis = CriarSistema();
                 GravaRegistro(lSis);
 
-                if (args.Length > 1 && !args[1].Contains("="))
+                // Pares nome=valor antes do método preenchem os parâmetros do construtor da classe.
+                int lMetodo = 1;
+                while (lMetodo < args.Length && args[lMetodo].Contains("="))
+                {
+                    lMetodo++;
+                }
+                if (lMetodo < args.Length)
                 {
                     Type lTipo = LocalizaTipo(args[0]);
-                    if (lTipo != null && lTipo.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static).Any(m => m.Name.Equals(args[1], StringComparison.OrdinalIgnoreCase)))
+                    if (lTipo != null && lTipo.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static).Any(m => m.Name.Equals(args[lMetodo], StringComparison.OrdinalIgnoreCase)))
                     {
-                        ChamaMetodos(lSis, lTipo, args.Skip(1).ToArray());
+                        ChamaMetodos(lSis, lTipo, args.Skip(lMetodo).ToArray(), args.Skip(1).Take(lMetodo - 1).ToArray());
                         return 0;
                     }
-                    throw new Exception(string.Format("'{1}' não é par nome=valor nem método público de '{0}'{2}.", args[0], args[1], lTipo == null ? " (classe não encontrada nos assemblies de " + cPathBin + ")" : ""));
+                    throw new Exception(string.Format("'{1}' não é par nome=valor nem método público de '{0}'{2}.", args[0], args[lMetodo], lTipo == null ? " (classe não encontrada nos assemblies de " + cPathBin + ")" : ""));
                 }
 
                 AbreTela(lSis, args[0], args.Skip(1).ToArray());
@@ -83,6 +89,8 @@ namespace Inicio
             };
             lSis.Parametros.pAddItem("Sistema", "PathBin", cPathBin);
             lSis.Parametros.pAddItemDados("IdClinica", Convert.ToInt32(ls_cfg["IdClinica"]));
+            // O hospedeiro põe a clínica também no grupo Clinica, onde as telas a leem.
+            lSis.Parametros.pAddItem("Clinica", "IdClinica", Convert.ToInt32(ls_cfg["IdClinica"]));
             lSis.InicializaAssemblyResolve();
             return lSis;
         }
@@ -320,10 +328,11 @@ namespace Inicio
         /// propriedades; onde há um cursor Ler(), chama-o até false e imprime a cada linha.
         /// </summary>
         /// <summary>
-        /// "Metodo arg ... [+ Metodo arg ...]": as chamadas separadas por "+" vão ao mesmo objeto, em
-        /// ordem, como o hospedeiro as faz; o cursor e as propriedades vêm depois da última.
+        /// "[nome=valor ...] Metodo arg ... [+ Metodo arg ...]": os pares preenchem o construtor; as chamadas
+        /// separadas por "+" vão ao mesmo objeto, em ordem, como o hospedeiro as faz; o cursor e as
+        /// propriedades vêm depois da última.
         /// </summary>
-        private static void ChamaMetodos(Sistema pSis, Type pTipo, string[] pChamadas)
+        private static void ChamaMetodos(Sistema pSis, Type pTipo, string[] pChamadas, string[] pPares)
         {
             var lChamadas = new System.Collections.Generic.List<Tuple<MethodInfo, object[]>>();
             for (int lInicio = 0; lInicio < pChamadas.Length;)
@@ -334,7 +343,7 @@ namespace Inicio
                 lInicio = lFim + 1;
             }
 
-            object lObjeto = lChamadas.All(c => c.Item1.IsStatic) ? null : CriaObjeto(pSis, pTipo, new Parametros());
+            object lObjeto = lChamadas.All(c => c.Item1.IsStatic) ? null : CriaObjeto(pSis, pTipo, new Parametros(), pPares);
             if (lObjeto != null)
             {
                 AssinaEventos(lObjeto);
