@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Web.Services.Protocols;
 
 using DevExpress.LookAndFeel;
-using DevExpress.Skins;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views;

@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using RENSATO.Core.JSON;
@@ -32,6 +33,10 @@ namespace Inicio
                 {
                     throw new Exception("Uso: Inicio.exe <Assembly.Classe> [nome=valor ...] | <Namespace.Classe> <Metodo> [arg ...]");
                 }
+
+                // A cultura dos usuários do programa (datas e números como as telas os leem e escrevem).
+                CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo(ConfigurationManager.AppSettings["Cultura"]);
+                Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = CultureInfo.DefaultThreadCurrentCulture;
 
                 Sistema lSis = CriarSistema();
                 GravaRegistro(lSis);

@@ -75,6 +75,15 @@ namespace DevExpress.Data
             return atual;
         }
 
+        /// <summary>True when the row has that field (its first part, for a dotted path).</summary>
+        public static bool TemCampo(object linha, string campo)
+        {
+            if (linha == null || string.IsNullOrEmpty(campo)) return false;
+            if (linha is DataRow dr) return dr.Table.Columns.Contains(campo);
+            if (linha is DataRowView drv) return drv.Row.Table.Columns.Contains(campo);
+            return TypeDescriptor.GetProperties(linha).Find(campo.Split('.')[0], true) != null;
+        }
+
         public static void DefinirValor(object linha, string campo, object valor)
         {
             if (linha == null || string.IsNullOrEmpty(campo)) return;

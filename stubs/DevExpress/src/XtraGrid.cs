@@ -86,6 +86,17 @@ namespace DevExpress.XtraGrid
             MainView = _vistaPadrao;
         }
 
+        /// <summary>A control a view shows its rows in (a card view's cards): its mouse and key events are the grid's, as the table's are.</summary>
+        internal void RepassarEventos(Control c)
+        {
+            c.Click += (s, e) => OnClick(e);
+            c.DoubleClick += (s, e) => OnDoubleClick(e);
+            c.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
+            c.MouseDown += (s, e) => OnMouseDown(e);
+            c.MouseUp += (s, e) => OnMouseUp(e);
+            c.KeyDown += (s, e) => OnKeyDown(e);
+        }
+
         /// <summary>The GridView a new grid starts with; dropped when another main view is set.</summary>
         private BaseView _vistaPadrao;
 

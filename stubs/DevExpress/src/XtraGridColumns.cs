@@ -215,6 +215,7 @@ namespace DevExpress.XtraGrid.Columns
             base.InsertItem(index, item);
             item.Column.SortOrder = item.SortOrder;
             item.Column.SortIndex = index;
+            if (View != null && index < View.GruposPeloSortInfo) item.Column.GroupIndex = index;
             View?.Reordenar();
         }
 

@@ -38,7 +38,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DefaultBoolean AllowDeleteRows { get; set; }
         public bool CacheValuesOnRowUpdating { get; set; }
         public bool AutoSelectAllInEditor { get; set; } = true;
-        public int EditorShowMode { get; set; }
+        public EditorShowMode EditorShowMode { get; set; }
     }
 
     public class GridOptionsBehavior : ColumnViewOptionsBehavior
@@ -402,7 +402,22 @@ namespace DevExpress.XtraGrid.Views.Grid
         public ScrollVisibility VertScrollVisibility { get; set; }
         public ScrollStyleFlags ScrollStyle { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
-        public int GroupCount { get { int n = 0; foreach (var c in Columns) if (c.GroupIndex >= 0) n++; return n; } }
+        /// <summary>How many columns group the rows; set (as designers do), the first entries of SortInfo are the grouped columns.</summary>
+        public int GroupCount
+        {
+            get { int n = 0; foreach (var c in Columns) if (c.GroupIndex >= 0) n++; return n; }
+            set
+            {
+                _gruposPeloSortInfo = value;
+                for (int i = 0; i < SortInfo.Count; i++) SortInfo[i].Column.GroupIndex = i < value ? i : -1;
+                Reordenar();
+            }
+        }
+        private int _gruposPeloSortInfo;
+        internal override int GruposPeloSortInfo { get { return _gruposPeloSortInfo; } }
+        protected override bool Agrupa { get { return true; } }
+        protected override bool AbrirGrupos { get { return OptionsBehavior.AutoExpandAllGroups; } }
+        protected override bool MostraAgrupadas { get { return OptionsView.ShowGroupedColumns; } }
 
         protected override bool PermiteEditar { get { return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly; } }
         protected override bool PermiteOrdenar { get { return OptionsCustomization.AllowSort; } }
@@ -432,7 +447,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event EventHandler CustomDrawRowIndicator;
         public event EventHandler CustomDrawColumnHeader;
         public event EventHandler CustomSummaryCalculate;
-        public event EventHandler CustomUnboundColumnData;
         public event EventHandler CalcRowHeight;
         public event EventHandler EndSorting;
 
@@ -473,13 +487,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (Expandida(rowHandle)) estilo.Alignment = NoTopo(estilo.Alignment);
         }
 
-        protected override void AoPintarCelula(DataGridViewCellPaintingEventArgs e, GridColumn column)
+        protected override void AoPintarCelula(DataGridViewCellPaintingEventArgs e, int rowHandle, GridColumn column)
         {
-            if (PintarCheckNoTopo(e)) return;
+            if (PintarCheckNoTopo(e, rowHandle)) return;
             if (CustomDrawCell == null) return;
             string texto = Convert.ToString(e.FormattedValue);
             var aparencia = new AppearanceObject();
-            var args = new RowCellCustomDrawEventArgs(new DevExpress.Utils.Drawing.GraphicsCache(e.Graphics), e.CellBounds, aparencia, e.RowIndex, column, GetRowCellValue(e.RowIndex, column), texto);
+            var args = new RowCellCustomDrawEventArgs(new DevExpress.Utils.Drawing.GraphicsCache(e.Graphics), e.CellBounds, aparencia, rowHandle, column, GetRowCellValue(rowHandle, column), texto);
             CustomDrawCell(this, args);
             if (args.Handled) { e.Handled = true; return; }
             if (aparencia.BackColor != Color.Empty) e.CellStyle.BackColor = aparencia.BackColor;
@@ -502,8 +516,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             DataGridView.HitTestInfo h = GridControl.Tabela.HitTest(pt.X, pt.Y);
             info.HitPoint = pt;
             info.Column = ColunaExibida(h.ColumnIndex);
-            if (h.Type == DataGridViewHitTestType.Cell) { info.RowHandle = h.RowIndex; info.HitTest = GridHitTest.RowCell; }
-            else if (h.Type == DataGridViewHitTestType.RowHeader) { info.RowHandle = h.RowIndex; info.HitTest = GridHitTest.RowIndicator; }
+            if (h.Type == DataGridViewHitTestType.Cell) { info.RowHandle = HandleDaTabela(h.RowIndex); info.HitTest = IsGroupRow(info.RowHandle) ? GridHitTest.Row : GridHitTest.RowCell; }
+            else if (h.Type == DataGridViewHitTestType.RowHeader) { info.RowHandle = HandleDaTabela(h.RowIndex); info.HitTest = GridHitTest.RowIndicator; }
             else if (h.Type == DataGridViewHitTestType.ColumnHeader) info.HitTest = GridHitTest.Column;
             else info.HitTest = GridHitTest.EmptyRow;
             return info;
@@ -534,11 +548,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void HideCustomization() { }
         public void BestFitColumns() { if (Mostrando) GridControl.Tabela.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); }
         public void BestFitColumns(bool fast) { BestFitColumns(); }
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
-        public void ExpandGroupRow(int rowHandle) { }
-        public void CollapseGroupRow(int rowHandle) { }
-        public void ClearGrouping() { foreach (var c in Columns) c.GroupIndex = -1; Reordenar(); }
+        public void ClearGrouping() { _gruposPeloSortInfo = 0; foreach (var c in Columns) c.GroupIndex = -1; Reordenar(); }
         public void ClearSorting() { SortInfo.Clear(); foreach (var c in Columns) { c.SortOrder = DevExpress.Data.ColumnSortOrder.None; c.SortIndex = -1; } Reordenar(); }
         #region mestre-detalhe
 
@@ -677,11 +687,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (Detalhe d in _detalhes.Where(d => HandleDaLinha(d.Linha) < 0).ToList()) RemoverDetalhe(d);
             if (_detalhes.Count == 0 && !_alturasMudadas) return;
             int altura = t.RowTemplate.Height;
-            for (int h = 0; h < t.RowCount; h++)
+            for (int r = 0; r < t.RowCount; r++)
             {
-                Detalhe d = DetalheDe(GetRow(h));
+                Detalhe d = DetalheDe(GetRow(HandleDaTabela(r)));
                 int nova = altura + (d == null ? 0 : AlturaDoDetalhe(d));
-                if (t.Rows[h].Height != nova) t.Rows[h].Height = nova;
+                if (t.Rows[r].Height != nova) t.Rows[r].Height = nova;
             }
             _alturasMudadas = _detalhes.Count > 0;
             PosicionarDetalhes();
@@ -695,7 +705,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             int recuo = (t.RowHeadersVisible ? t.RowHeadersWidth : 0) + RecuoDetalhe;
             foreach (Detalhe d in _detalhes)
             {
-                int h = HandleDaLinha(d.Linha);
+                int h = LinhaDaTabela(HandleDaLinha(d.Linha));
                 Rectangle r = h >= 0 && h < t.RowCount ? t.GetRowDisplayRectangle(h, false) : Rectangle.Empty;
                 int altura = AlturaDoDetalhe(d);
                 if (r.IsEmpty || r.Width <= recuo) { d.Grade.Visible = false; continue; }
@@ -718,10 +728,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             t.CellMouseClick += (s, e) =>
             {
                 if (!Mostrando || e.RowIndex < 0 || e.ColumnIndex < 0 || e.Button != MouseButtons.Left) return;
-                if (DetalheDe(GetRow(e.RowIndex)) == null || e.Y > t.RowTemplate.Height) return;
+                if (DetalheDe(GetRow(HandleDaTabela(e.RowIndex))) == null || e.Y > t.RowTemplate.Height) return;
                 if (!(t.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn coluna) || coluna.ReadOnly) return;
                 bool marcado = t[e.ColumnIndex, e.RowIndex].Value is bool b && b;
-                GravarCelulaExibida(e.RowIndex, e.ColumnIndex, !marcado);
+                GravarCelulaExibida(HandleDaTabela(e.RowIndex), e.ColumnIndex, !marcado);
                 t.InvalidateRow(e.RowIndex);
             };
         }
@@ -741,10 +751,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>Draws the check box of an expanded row's check cell at the row's top.</summary>
-        private bool PintarCheckNoTopo(DataGridViewCellPaintingEventArgs e)
+        private bool PintarCheckNoTopo(DataGridViewCellPaintingEventArgs e, int rowHandle)
         {
             DataGridView t = GridControl.Tabela;
-            if (!Expandida(e.RowIndex) || !(t.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)) return false;
+            if (!Expandida(rowHandle) || !(t.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)) return false;
             e.PaintBackground(e.ClipBounds, (e.State & DataGridViewElementStates.Selected) != 0);
             int lado = 13, topo = t.RowTemplate.Height;
             var caixa = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - lado) / 2, e.CellBounds.Y + (topo - lado) / 2, lado, lado);
@@ -755,10 +765,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         #endregion
         public void CopyToClipboard() { if (Mostrando) { var d = GridControl.Tabela.GetClipboardContent(); if (d != null) Clipboard.SetDataObject(d); } }
-        public int GetChildRowHandle(int rowHandle, int childIndex) { return GridControl.InvalidRowHandle; }
-        public int GetChildRowCount(int rowHandle) { return 0; }
-        public int GetParentRowHandle(int rowHandle) { return GridControl.InvalidRowHandle; }
-        public object GetGroupRowValue(int rowHandle) { return null; }
     }
 
     public enum ScrollVisibility { Never, Always, Auto }
@@ -781,7 +787,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public bool InDataRow { get { return InRow; } }
         public bool InColumn { get { return HitTest == GridHitTest.Column; } }
         public bool InColumnPanel { get { return HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnPanel; } }
-        public bool InGroupRow { get { return false; } }
+        public bool InGroupRow { get { return RowHandle < 0 && RowHandle > GridControl.AutoFilterRowHandle; } }
         public bool InGroupPanel { get { return false; } }
         public bool IsValid { get { return HitTest != GridHitTest.None; } }
     }

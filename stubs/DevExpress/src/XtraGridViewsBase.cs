@@ -31,6 +31,21 @@ namespace DevExpress.Utils
 namespace DevExpress.XtraGrid.Views.Base
 {
     public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedCell, ShowForFocusedRow, ShowOnlyInEditor }
+
+    /// <summary>Asks for (IsGetData) or hands over (IsSetData) the value of an unbound column's cell.</summary>
+    public class CustomColumnDataEventArgs : EventArgs
+    {
+        public CustomColumnDataEventArgs(GridColumn column, int listSourceRowIndex, object row, object value, bool isGetData)
+        { Column = column; ListSourceRowIndex = listSourceRowIndex; Row = row; Value = value; IsGetData = isGetData; }
+        public GridColumn Column { get; private set; }
+        public int ListSourceRowIndex { get; private set; }
+        public object Row { get; private set; }
+        public object Value { get; set; }
+        public bool IsGetData { get; private set; }
+        public bool IsSetData { get { return !IsGetData; } }
+    }
+    public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
 
     public class FocusedRowChangedEventArgs : EventArgs
     {
@@ -211,7 +226,7 @@ namespace DevExpress.XtraGrid.Views.Base
     }
 
     /// <summary>A view made of columns over the rows of the data source.</summary>
-    public abstract class ColumnView : BaseView
+    public abstract partial class ColumnView : BaseView
     {
         private IList _lista = new object[0];
         private IBindingList _avisos;
@@ -262,6 +277,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler ColumnFilterChanged;
         public event EventHandler RowCountChanged;
         public event BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event CustomColumnDataEventHandler CustomUnboundColumnData;
 
         #region dados
 
@@ -288,7 +304,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (e.ListChangedType == ListChangedType.ItemChanged && Mostrando)
             {
-                int h = GetRowHandle(e.NewIndex);
+                int h = LinhaDaTabela(GetRowHandle(e.NewIndex));
                 if (h >= 0 && h < GridControl.Tabela.RowCount) GridControl.Tabela.InvalidateRow(h);
                 return;
             }
@@ -312,6 +328,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private void Reordenar(bool novaFonte, int focarIndice = -1)
         {
             object focadaAntes = novaFonte ? null : GetRow(_focada);
+            string grupoAntes = novaFonte ? null : Grupo(_focada)?.Chave;
             int antes = _linhas.Count;
             var linhas = new List<int>();
             for (int i = 0; i < _lista.Count; i++) linhas.Add(i);
@@ -336,12 +353,15 @@ namespace DevExpress.XtraGrid.Views.Base
                 });
             }
             _linhas = linhas;
+            Agrupar(novaFonte);
             Exibir();
             int nova;
             if (focarIndice >= 0) nova = GetRowHandle(focarIndice);
             else if (focadaAntes != null && IndiceDe(focadaAntes) >= 0) nova = GetRowHandle(IndiceDe(focadaAntes));
+            else if (grupoAntes != null && GrupoDeChave(grupoAntes) != GridControl.InvalidRowHandle) nova = GrupoDeChave(grupoAntes);
+            else if (_exibicao != null) nova = _exibicao.Count > 0 ? _exibicao[0] : GridControl.InvalidRowHandle;
             else nova = _linhas.Count > 0 ? (novaFonte || _focada < 0 ? 0 : Math.Min(_focada, _linhas.Count - 1)) : GridControl.InvalidRowHandle;
-            if (nova < 0 && _linhas.Count > 0) nova = 0;
+            if (nova < 0 && !IsGroupRow(nova) && _linhas.Count > 0) nova = 0;
             MudarFocada(nova, true);
             if (antes != _linhas.Count) RowCountChanged?.Invoke(this, EventArgs.Empty);
         }
@@ -377,8 +397,23 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetFocusedRow() { return GetRow(_focada); }
         public DataRow GetFocusedDataRow() { return GetDataRow(_focada); }
 
-        public object GetRowCellValue(int rowHandle, GridColumn column) { return column == null ? null : GetRowCellValue(rowHandle, column.FieldName); }
-        public object GetRowCellValue(int rowHandle, string fieldName) { return ListaDados.Valor(GetRow(rowHandle), fieldName); }
+        public object GetRowCellValue(int rowHandle, GridColumn column)
+        {
+            if (column == null) return null;
+            object valor = GetRowCellValue(rowHandle, column.FieldName);
+            if (column.UnboundType == UnboundColumnType.Bound || CustomUnboundColumnData == null || !IsDataRow(rowHandle)) return valor;
+            // An unbound column's value comes from CustomUnboundColumnData, asked each time it is read.
+            var e = new CustomColumnDataEventArgs(column, GetDataSourceRowIndex(rowHandle), GetRow(rowHandle), valor, true);
+            CustomUnboundColumnData(this, e);
+            return e.Value;
+        }
+
+        public object GetRowCellValue(int rowHandle, string fieldName)
+        {
+            GrupoDeLinhas g = Grupo(rowHandle);
+            if (g != null) return string.Equals(g.Coluna.FieldName, fieldName, StringComparison.OrdinalIgnoreCase) ? g.Valor : null;
+            return ListaDados.Valor(GetRow(rowHandle), fieldName);
+        }
         public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(_focada, column); }
         public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(_focada, fieldName); }
         public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName)
@@ -403,8 +438,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 drv.BeginEdit();
                 _linhaEmEdicao = drv;
             }
-            ListaDados.DefinirValor(linha, column.FieldName, value);
-            if (Mostrando && rowHandle >= 0 && rowHandle < GridControl.Tabela.RowCount) GridControl.Tabela.InvalidateRow(rowHandle);
+            if (column.UnboundType != UnboundColumnType.Bound && CustomUnboundColumnData != null)
+                CustomUnboundColumnData(this, new CustomColumnDataEventArgs(column, GetDataSourceRowIndex(rowHandle), linha, value, false));
+            if (column.UnboundType == UnboundColumnType.Bound || ListaDados.TemCampo(linha, column.FieldName)) ListaDados.DefinirValor(linha, column.FieldName, value);
+            int linhaTabela = LinhaDaTabela(rowHandle);
+            if (Mostrando && linhaTabela >= 0 && linhaTabela < GridControl.Tabela.RowCount) GridControl.Tabela.InvalidateRow(linhaTabela);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
         }
 
@@ -450,13 +488,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int GetDataSourceRowIndex(int rowHandle) { return rowHandle >= 0 && rowHandle < _linhas.Count ? _linhas[rowHandle] : -1; }
         public int GetRowHandle(int dataSourceIndex) { int h = _linhas.IndexOf(dataSourceIndex); return h >= 0 ? h : GridControl.InvalidRowHandle; }
-        public int GetVisibleIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? rowHandle : -1; }
-        public int GetVisibleRowHandle(int rowVisibleIndex) { return rowVisibleIndex >= 0 && rowVisibleIndex < _linhas.Count ? rowVisibleIndex : GridControl.InvalidRowHandle; }
+        public int GetVisibleIndex(int rowHandle) { return IsValidRowHandle(rowHandle) || IsGroupRow(rowHandle) ? LinhaDaTabela(rowHandle) : -1; }
+        public int GetVisibleRowHandle(int rowVisibleIndex) { return rowVisibleIndex >= 0 && rowVisibleIndex < LinhasNaTabela ? HandleDaTabela(rowVisibleIndex) : GridControl.InvalidRowHandle; }
         public int GetSelectedRow(int index) { var s = GetSelectedRows(); return index < s.Length ? s[index] : GridControl.InvalidRowHandle; }
         public bool IsDataRow(int rowHandle) { return rowHandle >= 0 && rowHandle < _linhas.Count; }
         public bool IsValidRowHandle(int rowHandle) { return IsDataRow(rowHandle) || (rowHandle == GridControl.NewItemRowHandle && _novaLinha != null); }
         public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle; }
-        public bool IsGroupRow(int rowHandle) { return false; }
         public bool IsFilterRow(int rowHandle) { return rowHandle == GridControl.AutoFilterRowHandle; }
         public bool IsLastRow { get { return _focada == _linhas.Count - 1; } }
         public bool IsFirstRow { get { return _focada == 0; } }
@@ -503,8 +540,9 @@ namespace DevExpress.XtraGrid.Views.Base
             set
             {
                 int h = value;
-                if (!IsDataRow(h)) h = _linhas.Count == 0 ? GridControl.InvalidRowHandle : (h < 0 ? h : _linhas.Count - 1);
-                if (h < 0 && h != GridControl.NewItemRowHandle) h = _linhas.Count > 0 && value >= 0 ? 0 : GridControl.InvalidRowHandle;
+                if (IsGroupRow(h)) { }
+                else if (!IsDataRow(h)) h = _linhas.Count == 0 ? GridControl.InvalidRowHandle : (h < 0 ? h : _linhas.Count - 1);
+                if (h < 0 && h != GridControl.NewItemRowHandle && !IsGroupRow(h)) h = _linhas.Count > 0 && value >= 0 ? 0 : GridControl.InvalidRowHandle;
                 if (h != _focada && BeforeLeaveRow != null)
                 {
                     var a = new RowAllowEventArgs(_focada, true);
@@ -533,7 +571,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (!moverTabela && GridControl.IsHandleCreated) GridControl.BeginInvoke((MethodInvoker)PostarLinhaEditada);
                 else { PostarLinhaEditada(); h = _focada; }
             }
-            if (moverTabela) FocarNaTabela(h);
+            if (moverTabela) { AbrirAncestrais(h); FocarNaTabela(h); }
             if (antes != h) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(antes, h));
         }
 
@@ -549,16 +587,17 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (!Mostrando) return;
             DataGridView t = GridControl.Tabela;
+            int r = LinhaDaTabela(h);
             _exibindo = true;
             try
             {
-                if (h >= 0 && h < t.RowCount && t.Columns.Count > 0)
+                if (r >= 0 && r < t.RowCount && t.Columns.Count > 0)
                 {
                     int coluna = t.CurrentCell != null ? t.CurrentCell.ColumnIndex : 0;
-                    t.CurrentCell = t.Rows[h].Cells[coluna];
-                    if (!MultiSelecao) { t.ClearSelection(); t.Rows[h].Selected = true; }
+                    t.CurrentCell = t.Rows[r].Cells[coluna];
+                    if (!MultiSelecao) { t.ClearSelection(); t.Rows[r].Selected = true; }
                 }
-                else if (t.RowCount == 0 || h < 0)
+                else if (t.RowCount == 0 || (h < 0 && r < 0))
                 {
                     t.CurrentCell = null;
                 }
@@ -578,9 +617,10 @@ namespace DevExpress.XtraGrid.Views.Base
             set
             {
                 int i = _exibidas.IndexOf(value);
-                if (i < 0 || !Mostrando || !IsDataRow(_focada)) return;
+                int r = LinhaDaTabela(_focada);
+                if (i < 0 || !Mostrando || !IsDataRow(_focada) || r < 0) return;
                 _exibindo = true;
-                try { GridControl.Tabela.CurrentCell = GridControl.Tabela.Rows[_focada].Cells[i]; }
+                try { GridControl.Tabela.CurrentCell = GridControl.Tabela.Rows[r].Cells[i]; }
                 catch (InvalidOperationException) { }
                 finally { _exibindo = false; }
             }
@@ -590,7 +630,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var lista = new List<int>();
             if (Mostrando && MultiSelecao)
-                foreach (DataGridViewRow r in GridControl.Tabela.SelectedRows) lista.Add(r.Index);
+                foreach (DataGridViewRow r in GridControl.Tabela.SelectedRows) lista.Add(HandleDaTabela(r.Index));
             if (lista.Count == 0 && IsDataRow(_focada)) lista.Add(_focada);
             lista.Sort();
             return lista.ToArray();
@@ -601,12 +641,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void SelectRow(int rowHandle)
         {
-            if (Mostrando && IsDataRow(rowHandle)) GridControl.Tabela.Rows[rowHandle].Selected = true;
+            if (Mostrando && LinhaDaTabela(rowHandle) >= 0 && (IsDataRow(rowHandle) || IsGroupRow(rowHandle))) GridControl.Tabela.Rows[LinhaDaTabela(rowHandle)].Selected = true;
         }
 
         public void UnselectRow(int rowHandle)
         {
-            if (Mostrando && IsDataRow(rowHandle)) GridControl.Tabela.Rows[rowHandle].Selected = false;
+            if (Mostrando && LinhaDaTabela(rowHandle) >= 0 && (IsDataRow(rowHandle) || IsGroupRow(rowHandle))) GridControl.Tabela.Rows[LinhaDaTabela(rowHandle)].Selected = false;
         }
 
         public void SelectRange(int startRowHandle, int endRowHandle)
@@ -619,15 +659,16 @@ namespace DevExpress.XtraGrid.Views.Base
         public void MakeRowVisible(int rowHandle) { MakeRowVisible(rowHandle, false); }
         public void MakeRowVisible(int rowHandle, bool invalidate)
         {
-            if (Mostrando && IsDataRow(rowHandle) && !GridControl.Tabela.Rows[rowHandle].Displayed)
-                try { GridControl.Tabela.FirstDisplayedScrollingRowIndex = rowHandle; } catch (InvalidOperationException) { }
+            int r = LinhaDaTabela(rowHandle);
+            if (Mostrando && r >= 0 && r < GridControl.Tabela.RowCount && !GridControl.Tabela.Rows[r].Displayed)
+                try { GridControl.Tabela.FirstDisplayedScrollingRowIndex = r; } catch (InvalidOperationException) { }
         }
 
-        public void MoveFirst() { FocusedRowHandle = 0; }
-        public void MoveLast() { FocusedRowHandle = _linhas.Count - 1; }
-        public void MoveNext() { if (_focada < _linhas.Count - 1) FocusedRowHandle = _focada + 1; }
-        public void MovePrev() { if (_focada > 0) FocusedRowHandle = _focada - 1; }
-        public void MoveBy(int delta) { FocusedRowHandle = Math.Max(0, Math.Min(_linhas.Count - 1, _focada + delta)); }
+        public void MoveFirst() { if (!MoverNosGrupos(-1, true)) FocusedRowHandle = 0; }
+        public void MoveLast() { if (!MoverNosGrupos(1, true)) FocusedRowHandle = _linhas.Count - 1; }
+        public void MoveNext() { if (!MoverNosGrupos(1, false) && _focada < _linhas.Count - 1) FocusedRowHandle = _focada + 1; }
+        public void MovePrev() { if (!MoverNosGrupos(-1, false) && _focada > 0) FocusedRowHandle = _focada - 1; }
+        public void MoveBy(int delta) { if (!MoverNosGrupos(delta, false)) FocusedRowHandle = Math.Max(0, Math.Min(_linhas.Count - 1, _focada + delta)); }
         public void MoveTo(int rowHandle) { FocusedRowHandle = rowHandle; }
 
         #endregion
@@ -650,7 +691,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void CloseEditor() { PostEditor(); }
         public bool ValidateEditor() { return PostEditor(); }
         public void RefreshEditor(bool updateEditorValue) { if (Mostrando) GridControl.Tabela.RefreshEdit(); }
-        public void RefreshRow(int rowHandle) { if (Mostrando && IsDataRow(rowHandle)) GridControl.Tabela.InvalidateRow(rowHandle); }
+        public void RefreshRow(int rowHandle) { if (Mostrando && IsDataRow(rowHandle) && LinhaDaTabela(rowHandle) >= 0) GridControl.Tabela.InvalidateRow(LinhaDaTabela(rowHandle)); }
         public void RefreshRowCell(int rowHandle, GridColumn column) { RefreshRow(rowHandle); }
         public override void RefreshData() { Reordenar(); }
 
@@ -798,7 +839,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 t.ReadOnly = !PermiteEditar;
                 t.MultiSelect = MultiSelecao;
                 AjustarTabela(t);
-                foreach (var c in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
+                foreach (var c in Columns.Where(c => c.Visible && !ColunaOculta(c)).OrderBy(c => c.VisibleIndex))
                 {
                     DataGridViewColumn dc;
                     Type tipo = c.ColumnType;
@@ -825,7 +866,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     t.Columns.Add(dc);
                     _exibidas.Add(c);
                 }
-                if (t.Columns.Count > 0) t.RowCount = _linhas.Count;
+                if (t.Columns.Count > 0) t.RowCount = LinhasNaTabela;
                 t.Invalidate();
             }
             finally { _exibindo = false; }
@@ -856,12 +897,13 @@ namespace DevExpress.XtraGrid.Views.Base
             if (_ligada && ReferenceEquals(_tabelaLigada, t)) return;
             _ligada = true;
             _tabelaLigada = t;
-            t.CellValueNeeded += (s, e) => { if (Mostrando) e.Value = ValorDaCelula(e.RowIndex, e.ColumnIndex); };
+            LigarGrupos(t);
+            t.CellValueNeeded += (s, e) => { if (Mostrando) e.Value = IsGroupRow(HandleDaTabela(e.RowIndex)) ? null : ValorDaCelula(HandleDaTabela(e.RowIndex), e.ColumnIndex); };
             t.CellValuePushed += (s, e) =>
             {
                 if (!Mostrando) return;
                 _gravandoEditor = true;
-                try { GravarCelula(e.RowIndex, e.ColumnIndex, e.Value); }
+                try { GravarCelula(HandleDaTabela(e.RowIndex), e.ColumnIndex, e.Value); }
                 finally { _gravandoEditor = false; }
             };
             // A click on a check cell is posted at once, as DevExpress's check editor does, so the
@@ -876,16 +918,17 @@ namespace DevExpress.XtraGrid.Views.Base
             t.CurrentCellChanged += (s, e) =>
             {
                 if (!Mostrando || _exibindo || (t is TabelaDaGrade g && g.Religando)) return;
-                int h = t.CurrentCell != null ? t.CurrentCell.RowIndex : GridControl.InvalidRowHandle;
+                int h = t.CurrentCell != null ? HandleDaTabela(t.CurrentCell.RowIndex) : GridControl.InvalidRowHandle;
                 if (h != _focada) MudarFocada(h, false);
             };
             t.CellBeginEdit += (s, e) =>
             {
                 if (!Mostrando) return;
+                if (IsGroupRow(HandleDaTabela(e.RowIndex))) { e.Cancel = true; return; }
                 var a = new CancelEventArgs();
                 ShowingEditor?.Invoke(this, a);
                 e.Cancel = a.Cancel;
-                if (!e.Cancel) _linhaEditada = GetRow(e.RowIndex);
+                if (!e.Cancel) _linhaEditada = GetRow(HandleDaTabela(e.RowIndex));
             };
             t.CellEndEdit += (s, e) => { _linhaEditada = null; if (Mostrando) HiddenEditor?.Invoke(this, EventArgs.Empty); };
             t.CellValidating += (s, e) =>
@@ -895,7 +938,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 ValidatingEditor(this, a);
                 if (!a.Valid) { e.Cancel = true; MessageBox.Show(string.IsNullOrEmpty(a.ErrorText) ? "Valor inválido." : a.ErrorText); }
             };
-            t.CellClick += (s, e) => { if (Mostrando && e.RowIndex >= 0) AoClicarCelula(e.RowIndex, e.ColumnIndex >= 0 && e.ColumnIndex < _exibidas.Count ? _exibidas[e.ColumnIndex] : null, Control.MouseButtons, 1); };
+            t.CellClick += (s, e) => { if (Mostrando && e.RowIndex >= 0) AoClicarCelula(HandleDaTabela(e.RowIndex), e.ColumnIndex >= 0 && e.ColumnIndex < _exibidas.Count ? _exibidas[e.ColumnIndex] : null, Control.MouseButtons, 1); };
             t.CellContentClick += (s, e) =>
             {
                 if (!Mostrando || e.RowIndex < 0 || e.ColumnIndex < 0 || e.ColumnIndex >= _exibidas.Count) return;
@@ -927,8 +970,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 c.SortIndex = Columns.Count(o => o.SortIndex >= 0);
                 Reordenar();
             };
-            t.CellFormatting += (s, e) => { if (Mostrando && e.RowIndex >= 0 && e.ColumnIndex >= 0 && e.ColumnIndex < _exibidas.Count) AoFormatarCelula(e.RowIndex, _exibidas[e.ColumnIndex], e.CellStyle); };
-            t.CellPainting += (s, e) => { if (Mostrando && e.RowIndex >= 0 && e.ColumnIndex >= 0 && e.ColumnIndex < _exibidas.Count) AoPintarCelula(e, _exibidas[e.ColumnIndex]); };
+            t.CellFormatting += (s, e) => { if (Mostrando && e.RowIndex >= 0 && e.ColumnIndex >= 0 && e.ColumnIndex < _exibidas.Count && !IsGroupRow(HandleDaTabela(e.RowIndex))) AoFormatarCelula(HandleDaTabela(e.RowIndex), _exibidas[e.ColumnIndex], e.CellStyle); };
+            t.CellPainting += (s, e) =>
+            {
+                if (!Mostrando || e.RowIndex < 0) return;
+                // A group row's cells are painted by the row (PintarGrupo), across all of them.
+                if (IsGroupRow(HandleDaTabela(e.RowIndex))) { e.Handled = true; return; }
+                if (e.ColumnIndex >= 0 && e.ColumnIndex < _exibidas.Count) AoPintarCelula(e, HandleDaTabela(e.RowIndex), _exibidas[e.ColumnIndex]);
+            };
         }
 
         private object ValorDaCelula(int h, int coluna)
@@ -997,7 +1046,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         protected virtual void AoClicarCelula(int rowHandle, GridColumn column, MouseButtons botoes, int cliques) { }
         protected virtual void AoFormatarCelula(int rowHandle, GridColumn column, DataGridViewCellStyle estilo) { }
-        protected virtual void AoPintarCelula(DataGridViewCellPaintingEventArgs e, GridColumn column) { }
+        protected virtual void AoPintarCelula(DataGridViewCellPaintingEventArgs e, int rowHandle, GridColumn column) { }
         internal GridColumn ColunaExibida(int indice) { return indice >= 0 && indice < _exibidas.Count ? _exibidas[indice] : null; }
 
         /// <summary>The shown columns and rows as text: captions, then one line a row.</summary>

@@ -1,7 +1,7 @@
 // Stand-in for the application server's SOAP operations that do more than the generic read/write by verb, each written from
 // its caller: CID (001 frmListaCID), Paciente.IdadeAnoMesDia (085), Fornecedor (015 frmFornecedor), Bairro and Cidade (062),
 // Banco (071), Dicionario (075 frmDicionario), ClientInstall (048), Laudo (107), Update (068), Agenda (016), LaudoImagem (016),
-// GrupoPreco, Convenio and Portador (052); and the order of the generic reads that the screens show as they come.
+// GrupoPreco, Convenio and Portador (052), TabelaPreco and PrecoExame (082); and the order of the generic reads that the screens show as they come.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -62,6 +62,19 @@ namespace Servidor
             _especiais["GrupoPreco/GetExamesNotInGrupoPreco"] = ExamesForaDoGrupo;
             _especiais["GrupoPreco/InsertGrupoPrecoExames"] = (o, a) => IncluirExcluirExamesDoGrupo(a, true);
             _especiais["GrupoPreco/DeleteGrupoPrecoExames"] = (o, a) => IncluirExcluirExamesDoGrupo(a, false);
+            _especiais["TabelaPreco/Tabela"] = Tabelas;
+            _especiais["TabelaPreco/UpdateStatusTabela"] = AlterarStatusTabela;
+            _especiais["TabelaPreco/UpdateTabela"] = GravarTabela;
+            _especiais["TabelaPreco/ConsultaDadosTabelaPrecoDetalhes"] = DetalhesDaTabela;
+            _especiais["TabelaPreco/TabelaExameTotal"] = (o, a) => ExamesDaTabela(Argumento(a, "pIdTabela"));
+            _especiais["TabelaPreco/TabelaExameParticularidadeJoinConvenioPlano"] = ParticularidadesDoExame;
+            _especiais["TabelaPreco/TabelaExameAcrescimo"] = Ler;
+            _especiais["TabelaPreco/TabelaExame"] = (o, a) => ExameDaTabela(o, Argumento(a, "pIdTabela"), Argumento(a, "pIdExame"));
+            _especiais["TabelaPreco/RecuperarApenasDadosExame"] = (o, a) => ExameDaTabela(o, null, Argumento(a, "pIdExame"));
+            _especiais["TabelaPreco/VerificarExistenciaTabelaExame"] = ExisteExameNaTabela;
+            _especiais["TabelaPreco/UpdateTabelaExame"] = GravarExameDaTabela;
+            _especiais["TabelaPreco/UpdateInsertTabelaInsumo"] = GravarInsumosDaTabela;
+            _especiais["PrecoExame/BuscaPrecoExameByIdConvenio"] = PrecosDeExame;
         }
 
         private List<JObject> Registros(string pColecao)
@@ -862,6 +875,319 @@ namespace Servidor
                 lAlterados++;
             }
             return lAlterados;
+        }
+
+        // ----- TabelaPreco.asmx, PrecoExame.asmx (082 frmTabelaPreco, frmTabelaPrecoDetalhe, frmTabelaParticularidade, frmConPrecoRegra) -----
+
+        private static readonly Dictionary<string, string> ll_TiposDeTabela = new Dictionary<string, string>
+        {
+            { "E", "Exames/Procedimentos" }, { "I", "Material/Medicamento" }, { "T", "Taxa" }
+        };
+
+        /// <summary>O registro da tabela com as descrições que a grade mostra (TabelaPrecoExt, TabelaTISSExt: Sim/Não; TipoExt).</summary>
+        private static JObject TabelaComDescricoes(JObject pTabela)
+        {
+            var lCopia = (JObject)pTabela.DeepClone();
+            lCopia["TabelaPrecoExt"] = Campo(pTabela, "TabelaPreco") == "S" ? "Sim" : "Não";
+            lCopia["TabelaTISSExt"] = Campo(pTabela, "TabelaTISS") == "S" ? "Sim" : "Não";
+            string lTipo;
+            lCopia["TipoExt"] = ll_TiposDeTabela.TryGetValue(Campo(pTabela, "Tipo"), out lTipo) ? lTipo : "";
+            return lCopia;
+        }
+
+        /// <summary>TabelaPreco.Tabela(pSessao): todas as tabelas, em ordem de nome, com as colunas descritivas.</summary>
+        private object Tabelas(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            var lTabela = (DataTable)Activator.CreateInstance(pOperacao.Metodo.ReturnType);
+            Preencher(lTabela, Ordenar(Registros("Tabela"), "Tabela").Select(TabelaComDescricoes));
+            return lTabela;
+        }
+
+        /// <summary>TabelaPreco.UpdateStatusTabela(pSessao, pIdTabela, pStatus): muda o Status da tabela; 1, ou 0 quando não há a tabela.</summary>
+        private object AlterarStatusTabela(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            JObject lTabela = Registros("Tabela").FirstOrDefault(r => Armazem.Igual(r, "IdTabela", Argumento(pArgumentos, "pIdTabela")));
+            if (lTabela == null)
+                return 0;
+            lTabela[Armazem.NomeCampo(lTabela, "Status") ?? "Status"] = Argumento(pArgumentos, "pStatus");
+            return 1;
+        }
+
+        private static readonly string[] ll_CamposDaTabela = { "CodTISS", "Tabela", "Descricao", "TabelaPreco", "TabelaTISS", "Tipo", "Status" };
+
+        /// <summary>
+        /// TabelaPreco.UpdateTabela(pSessao, pTabela): a linha (sempre Added) diz em Acao o que fazer: "A" altera a tabela de mesmo
+        /// IdTabela, outra inclui uma com id novo. Devolve o IdTabela incluído ou alterado.
+        /// </summary>
+        private object GravarTabela(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            DataTable lEnviada = pArgumentos.Values.OfType<DataTable>().FirstOrDefault();
+            JArray lColecao = _armazem.ColecaoOuNova("Tabela");
+            long lId = 0;
+            foreach (DataRow lLinha in (lEnviada?.Rows.Cast<DataRow>() ?? Enumerable.Empty<DataRow>()).Where(l => l.RowState != DataRowState.Deleted))
+            {
+                JObject lRegistro;
+                if (Convert.ToString(lLinha["Acao"]) == "A")
+                {
+                    lId = Convert.ToInt64(lLinha["IdTabela"], CultureInfo.InvariantCulture);
+                    string lTexto = lId.ToString(CultureInfo.InvariantCulture);
+                    lRegistro = lColecao.OfType<JObject>().FirstOrDefault(r => Armazem.Igual(r, "IdTabela", lTexto))
+                        ?? throw new InvalidOperationException("Tabela não encontrada: " + lTexto + ".");
+                }
+                else
+                {
+                    lId = Armazem.ProximoId(lColecao, "IdTabela");
+                    lRegistro = new JObject { ["IdTabela"] = lId };
+                    lColecao.Add(lRegistro);
+                }
+                foreach (string lCampo in ll_CamposDaTabela)
+                    lRegistro[Armazem.NomeCampo(lRegistro, lCampo) ?? lCampo] = lLinha[lCampo] == DBNull.Value ? JValue.CreateNull() : new JValue(Convert.ToString(lLinha[lCampo]));
+            }
+            return (int)lId;
+        }
+
+        private static DataTable TabelaDeTabelas(string pNome)
+        {
+            return Tabela(pNome, "IdTabela", typeof(short), "CodTISS", typeof(string), "Tabela", typeof(string), "Descricao", typeof(string),
+                "TabelaPreco", typeof(string), "TabelaTISS", typeof(string), "Tipo", typeof(string), "Status", typeof(string),
+                "TabelaPrecoExt", typeof(string), "TabelaTISSExt", typeof(string), "TipoExt", typeof(string));
+        }
+
+        /// <summary>
+        /// TabelaPreco.ConsultaDadosTabelaPrecoDetalhes(pSessao, pIdTabela): "TabelaPreco" (a tabela, como em Tabela), "Convenios" (todos),
+        /// "Exames" (como TabelaExameTotal) e "IpIndicador" (os controles de acréscimo).
+        /// </summary>
+        private object DetalhesDaTabela(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            string lId = Argumento(pArgumentos, "pIdTabela");
+            DataTable lTabela = TabelaDeTabelas("TabelaPreco");
+            Preencher(lTabela, Registros("Tabela").Where(r => Armazem.Igual(r, "IdTabela", lId)).Select(TabelaComDescricoes));
+            DataTable lConvenios = Tabela("Convenios", "IdConvenio", typeof(int), "FantasiaApelido", typeof(string), "Tipo", typeof(string),
+                "IdTabela", typeof(int), "IdTabelaConsulta", typeof(int), "Status", typeof(string));
+            Preencher(lConvenios, Ordenar(Registros("Convenio"), "FantasiaApelido"));
+            DataTable lIndicadores = Tabela("IpIndicador", "Dominio", typeof(string), "Descricao", typeof(string));
+            Preencher(lIndicadores, Registros("IpIndicador").Where(r => Armazem.Igual(r, "Indicador", "ControleAcrescimoExame")));
+            var lDataSet = new DataSet();
+            lDataSet.Tables.Add(lTabela);
+            lDataSet.Tables.Add(lConvenios);
+            lDataSet.Tables.Add(ExamesDaTabela(lId));
+            lDataSet.Tables.Add(lIndicadores);
+            return lDataSet;
+        }
+
+        /// <summary>
+        /// TabelaPreco.TabelaExameTotal(pSessao, pIdTabela): tabela "Exames", um exame ativo por linha (em ordem de descrição), com
+        /// QtdeCH, Codigo e DescricaoExame da tabela (DBNull quando o exame não está nela) e CodTabela = o CodTISS da tabela.
+        /// </summary>
+        private DataTable ExamesDaTabela(string pIdTabela)
+        {
+            DataTable lExames = Tabela("Exames", "IdExame", typeof(int), "Descricao", typeof(string), "Tipo", typeof(string), "Status", typeof(string),
+                "IdTabela", typeof(int), "QtdeCH", typeof(decimal), "Codigo", typeof(string), "DescricaoExame", typeof(string), "CodTabela", typeof(string));
+            string lCodTabela = CampoDe("Tabela", "IdTabela", pIdTabela, "CodTISS");
+            foreach (JObject lExame in Ordenar(Registros("Exame").Where(r => Armazem.Igual(r, "Status", "A")), "Descricao"))
+            {
+                JObject lNaTabela = Registros("TabelaExame").FirstOrDefault(r => Armazem.Igual(r, "IdTabela", pIdTabela) && Armazem.Igual(r, "IdExame", Campo(lExame, "IdExame")));
+                DataRow lLinha = lExames.NewRow();
+                lLinha["IdExame"] = int.Parse(Campo(lExame, "IdExame"), CultureInfo.InvariantCulture);
+                lLinha["Descricao"] = Campo(lExame, "Descricao");
+                lLinha["Tipo"] = Campo(lExame, "Tipo");
+                lLinha["Status"] = Campo(lExame, "Status");
+                lLinha["IdTabela"] = int.Parse(pIdTabela == "" ? "0" : pIdTabela, CultureInfo.InvariantCulture);
+                lLinha["CodTabela"] = (object)lCodTabela ?? DBNull.Value;
+                if (lNaTabela != null)
+                {
+                    lLinha["QtdeCH"] = ValorDaColuna(lNaTabela[Armazem.NomeCampo(lNaTabela, "QtdeCH") ?? "QtdeCH"], typeof(decimal));
+                    lLinha["Codigo"] = ValorDaColuna(lNaTabela[Armazem.NomeCampo(lNaTabela, "Codigo") ?? "Codigo"], typeof(string));
+                    lLinha["DescricaoExame"] = ValorDaColuna(lNaTabela[Armazem.NomeCampo(lNaTabela, "DescricaoExame") ?? "DescricaoExame"], typeof(string));
+                }
+                lExames.Rows.Add(lLinha);
+            }
+            lExames.AcceptChanges();
+            return lExames;
+        }
+
+        /// <summary>
+        /// TabelaPreco.TabelaExameParticularidadeJoinConvenioPlano(pSessao, pIdExame, pIdTabela): "TabelaExameParticularidade" (as do exame
+        /// na tabela) e "Portador" (os profissionais ativos: IdPortador, NomeMedico).
+        /// </summary>
+        private object ParticularidadesDoExame(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            string lExame = Argumento(pArgumentos, "pIdExame"), lTabela = Argumento(pArgumentos, "pIdTabela");
+            DataTable lParticularidades = Tabela("TabelaExameParticularidade", "IdParticularidade", typeof(int), "IdTabela", typeof(short),
+                "IdExame", typeof(short), "IdConvenio", typeof(int), "IdPlano", typeof(short), "Plano", typeof(string), "QtdeCH", typeof(decimal),
+                "Codigo", typeof(string), "IdProfissional", typeof(int));
+            Preencher(lParticularidades, Registros("TabelaExameParticularidade").Where(r => Armazem.Igual(r, "IdExame", lExame) && Armazem.Igual(r, "IdTabela", lTabela)));
+            DataTable lPortadores = Tabela("Portador", "IdPortador", typeof(int), "NomeMedico", typeof(string));
+            foreach (JObject lProfissional in Ordenar(Registros("Profissional").Where(r => Armazem.Igual(r, "Status", "A")), "Nome"))
+                lPortadores.Rows.Add(int.Parse(Campo(lProfissional, "IdProfissional"), CultureInfo.InvariantCulture), Campo(lProfissional, "Nome"));
+            lPortadores.AcceptChanges();
+            var lDataSet = new DataSet();
+            lDataSet.Tables.Add(lParticularidades);
+            lDataSet.Tables.Add(lPortadores);
+            return lDataSet;
+        }
+
+        /// <summary>
+        /// TabelaPreco.TabelaExame(pSessao, pIdTabela, pIdExame): o dsTabelaPreco com a linha "TabelaExame" do exame na tabela (nenhuma
+        /// quando não está) e a Descricao do exame; RecuperarApenasDadosExame(pSessao, pIdExame) (pIdTabela null): só IdExame e Descricao.
+        /// </summary>
+        private object ExameDaTabela(OperacaoSoap pOperacao, string pIdTabela, string pIdExame)
+        {
+            var lDataSet = (DataSet)Activator.CreateInstance(pOperacao.Metodo.ReturnType);
+            DataTable lTabela = lDataSet.Tables["TabelaExame"];
+            JObject lExame = Registros("Exame").FirstOrDefault(r => Armazem.Igual(r, "IdExame", pIdExame));
+            IEnumerable<JObject> lLinhas = pIdTabela == null
+                ? (lExame == null ? new JObject[0] : new[] { new JObject { ["IdExame"] = lExame[Armazem.NomeCampo(lExame, "IdExame")] } })
+                : Registros("TabelaExame").Where(r => Armazem.Igual(r, "IdTabela", pIdTabela) && Armazem.Igual(r, "IdExame", pIdExame))
+                    .Select(r => (JObject)r.DeepClone());
+            Preencher(lTabela, lLinhas.Select(r => { r["Descricao"] = lExame == null ? null : Campo(lExame, "Descricao"); return r; }));
+            return lDataSet;
+        }
+
+        /// <summary>TabelaPreco.VerificarExistenciaTabelaExame(pSessao, pIdExame, pIdTabela): pIdTabela quando o exame está na tabela, senão 0.</summary>
+        private object ExisteExameNaTabela(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            string lTabela = Argumento(pArgumentos, "pIdTabela");
+            bool lExiste = Registros("TabelaExame").Any(r => Armazem.Igual(r, "IdTabela", lTabela) && Armazem.Igual(r, "IdExame", Argumento(pArgumentos, "pIdExame")));
+            return lExiste ? int.Parse(lTabela, CultureInfo.InvariantCulture) : 0;
+        }
+
+        /// <summary>TabelaPreco.UpdateTabelaExame(pSessao, pIdTabela, pIdExame, pQtdeCH, pCodigo, pDescricaoExame): inclui ou altera o exame na tabela; 1.</summary>
+        private object GravarExameDaTabela(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            string lTabela = Argumento(pArgumentos, "pIdTabela"), lExame = Argumento(pArgumentos, "pIdExame");
+            JArray lColecao = _armazem.ColecaoOuNova("TabelaExame");
+            JObject lRegistro = lColecao.OfType<JObject>().FirstOrDefault(r => Armazem.Igual(r, "IdTabela", lTabela) && Armazem.Igual(r, "IdExame", lExame));
+            if (lRegistro == null)
+            {
+                lRegistro = new JObject
+                {
+                    ["IdTabelaExame"] = Armazem.ProximoId(lColecao, "IdTabelaExame"),
+                    ["IdTabela"] = long.Parse(lTabela, CultureInfo.InvariantCulture),
+                    ["IdExame"] = long.Parse(lExame, CultureInfo.InvariantCulture)
+                };
+                lColecao.Add(lRegistro);
+            }
+            object lDescricao;
+            pArgumentos.TryGetValue("pDescricaoExame", out lDescricao);
+            lRegistro[Armazem.NomeCampo(lRegistro, "QtdeCH") ?? "QtdeCH"] = new JValue((decimal)pArgumentos["pQtdeCH"]);
+            object lCodigo;
+            pArgumentos.TryGetValue("pCodigo", out lCodigo);
+            lRegistro[Armazem.NomeCampo(lRegistro, "Codigo") ?? "Codigo"] = lCodigo is string lTextoCodigo ? new JValue(lTextoCodigo) : JValue.CreateNull();
+            lRegistro[Armazem.NomeCampo(lRegistro, "DescricaoExame") ?? "DescricaoExame"] = lDescricao is string lTexto ? new JValue(lTexto) : JValue.CreateNull();
+            return 1;
+        }
+
+        /// <summary>
+        /// TabelaPreco.UpdateInsertTabelaInsumo(pSessao, pTabelaInsumo, pIdTabela): as linhas incluídas vão para a tabela pIdTabela, as
+        /// alteradas substituem a de mesmo IdTabela+IdInsumo (valores originais); devolve quantas (0 sem tabela).
+        /// </summary>
+        private object GravarInsumosDaTabela(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            DataTable lEnviada = pArgumentos.Values.OfType<DataTable>().FirstOrDefault();
+            if (lEnviada == null)
+                return 0;
+            string lTabela = Argumento(pArgumentos, "pIdTabela");
+            JArray lColecao = _armazem.ColecaoOuNova("TabelaInsumo");
+            JObject lExemplo = lColecao.OfType<JObject>().FirstOrDefault();
+            int lAlterados = 0;
+            foreach (DataRow lLinha in lEnviada.Rows.Cast<DataRow>())
+            {
+                if (lLinha.RowState == DataRowState.Added)
+                {
+                    JObject lNovo = Registro(lLinha, DataRowVersion.Current, lExemplo);
+                    lNovo[Armazem.NomeCampo(lNovo, "IdTabela") ?? "IdTabela"] = long.Parse(lTabela, CultureInfo.InvariantCulture);
+                    lColecao.Add(lNovo);
+                    lAlterados++;
+                }
+                else if (lLinha.RowState == DataRowState.Modified)
+                {
+                    string lIdTabela = TextoDe(lLinha["IdTabela", DataRowVersion.Original]), lInsumo = TextoDe(lLinha["IdInsumo", DataRowVersion.Original]);
+                    JObject lExistente = lColecao.OfType<JObject>().FirstOrDefault(r => Armazem.Igual(r, "IdTabela", lIdTabela) && Armazem.Igual(r, "IdInsumo", lInsumo))
+                        ?? throw new InvalidOperationException("TabelaInsumo: nenhum insumo " + lInsumo + " na tabela " + lIdTabela + ".");
+                    lExistente.Replace(Registro(lLinha, DataRowVersion.Current, lExemplo));
+                    lAlterados++;
+                }
+            }
+            lEnviada.AcceptChanges();
+            return lAlterados;
+        }
+
+        /// <summary>
+        /// PrecoExame.BuscaPrecoExameByIdConvenio(pSessao, pIdConvenios, pIdExame, pIdClinica): tabela "PrecoExame", uma linha por convênio
+        /// x plano ativo (ou nenhum plano) x exame da tabela do convênio (só pIdExame quando &gt; 0): quantidade de CH e código da
+        /// particularidade do convênio/plano (senão da tabela), valor do CH da vigência de hoje do grupo de preço do plano (senão do
+        /// convênio) ligado à clínica, valor = CH x valor do CH, e os acréscimos do exame para o convênio.
+        /// </summary>
+        private object PrecosDeExame(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            object lLista;
+            var lConvenios = ((pArgumentos.TryGetValue("pIdConvenios", out lLista) ? lLista as int[] : null) ?? new int[0])
+                .Select(i => i.ToString(CultureInfo.InvariantCulture)).ToList();
+            string lExame = Argumento(pArgumentos, "pIdExame"), lClinica = Argumento(pArgumentos, "pIdClinica");
+            DataTable lPrecos = Tabela("PrecoExame", "idconvenio", typeof(int), "idplano", typeof(int), "descricaoconvenio", typeof(string),
+                "descricaoplano", typeof(string), "idexame", typeof(int), "descricaoexame", typeof(string), "idtabela", typeof(int),
+                "descricaotabela", typeof(string), "codigoexame", typeof(string), "origemqtdech", typeof(string), "qtdech", typeof(decimal),
+                "origemvlch", typeof(string), "vlchvigente", typeof(decimal), "valor", typeof(decimal), "valoracrescimo", typeof(decimal),
+                "idgrupopreco", typeof(int));
+            DateTime lHoje = DateTime.Today;
+            Func<JObject, string, decimal?> lDecimal = (r, c) =>
+            {
+                decimal lValor;
+                return decimal.TryParse(Campo(r, c), NumberStyles.Number, CultureInfo.InvariantCulture, out lValor) ? lValor : (decimal?)null;
+            };
+            Func<object, object> lOuNulo = v => v ?? DBNull.Value;
+
+            foreach (JObject lConvenio in Registros("Convenio").Where(c => lConvenios.Contains(Campo(c, "IdConvenio"))))
+            {
+                string lIdConvenio = Campo(lConvenio, "IdConvenio"), lIdTabela = Campo(lConvenio, "IdTabela");
+                var lPlanos = Registros("Plano").Where(p => Armazem.Igual(p, "IdConvenio", lIdConvenio) && Armazem.Igual(p, "Status", "A")).ToList();
+                var lPlanosOuNenhum = lPlanos.Count > 0 ? lPlanos : new List<JObject> { null };
+                var lExames = Registros("TabelaExame").Where(t => Armazem.Igual(t, "IdTabela", lIdTabela)
+                    && (lExame == "" || lExame == "0" || Armazem.Igual(t, "IdExame", lExame))).ToList();
+                foreach (JObject lPlano in lPlanosOuNenhum)
+                {
+                    string lIdPlano = lPlano == null ? "" : Campo(lPlano, "IdPlano");
+                    // O grupo de preço ativo do plano, senão o do convênio (sem plano), ligado à clínica.
+                    Func<string, JObject> lGrupoDe = pPlano => Registros("GrupoPrecoJoinPlano").FirstOrDefault(g => Armazem.Igual(g, "Status", "A")
+                        && Armazem.Igual(g, "IdConvenio", lIdConvenio) && Campo(g, "IdPlano") == pPlano
+                        && Registros("GrupoPrecoClinica").Any(c => Armazem.Igual(c, "IdClinica", lClinica) && Armazem.Igual(c, "IdGrupoPreco", Campo(g, "IdGrupoPreco"))));
+                    JObject lGrupo = lIdPlano == "" ? null : lGrupoDe(lIdPlano);
+                    string lOrigemCH = lGrupo != null ? "Plano" : "Convênio";
+                    lGrupo = lGrupo ?? lGrupoDe("");
+                    JObject lVigencia = lGrupo == null ? null : Registros("GrupoPrecoVigencia").FirstOrDefault(v => Armazem.Igual(v, "IdGrupoPreco", Campo(lGrupo, "IdGrupoPreco"))
+                        && Data(v, "DataInicio") <= lHoje && lHoje <= (Data(v, "DataFim") ?? DateTime.MaxValue));
+                    decimal? lVlCH = lVigencia == null ? null : lDecimal(lVigencia, "VlCH");
+
+                    foreach (JObject lTabelaExame in lExames)
+                    {
+                        string lIdExame = Campo(lTabelaExame, "IdExame");
+                        Func<string, JObject> lParticularidadeDe = pPlano => Registros("TabelaExameParticularidade").FirstOrDefault(p =>
+                            Armazem.Igual(p, "IdTabela", lIdTabela) && Armazem.Igual(p, "IdExame", lIdExame) && Armazem.Igual(p, "IdConvenio", lIdConvenio)
+                            && Campo(p, "IdPlano") == pPlano && !(lDecimal(p, "IdProfissional") > 0));
+                        JObject lParticularidade = (lIdPlano == "" ? null : lParticularidadeDe(lIdPlano)) ?? lParticularidadeDe("");
+                        decimal? lQtdeParticular = lParticularidade == null ? null : lDecimal(lParticularidade, "QtdeCH");
+                        decimal? lQtdeCH = lQtdeParticular ?? lDecimal(lTabelaExame, "QtdeCH");
+                        string lCodigo = lParticularidade != null && Campo(lParticularidade, "Codigo") != "" ? Campo(lParticularidade, "Codigo") : Campo(lTabelaExame, "Codigo");
+                        decimal? lValor = lQtdeCH.HasValue && lVlCH.HasValue ? Math.Round(lQtdeCH.Value * lVlCH.Value, 2, MidpointRounding.AwayFromZero) : (decimal?)null;
+                        decimal lAcrescimo = Registros("TabelaExameAcrescimo").Where(a => Armazem.Igual(a, "IdTabela", lIdTabela) && Armazem.Igual(a, "IdExame", lIdExame)
+                                && Armazem.Igual(a, "IdConvenio", lIdConvenio))
+                            .Sum(a => Campo(a, "TipoValor") == "P" ? Math.Round((lValor ?? 0) * (lDecimal(a, "Valor") ?? 0) / 100, 2, MidpointRounding.AwayFromZero) : lDecimal(a, "Valor") ?? 0);
+                        lPrecos.Rows.Add(int.Parse(lIdConvenio, CultureInfo.InvariantCulture), lIdPlano == "" ? (object)DBNull.Value : int.Parse(lIdPlano, CultureInfo.InvariantCulture),
+                            Campo(lConvenio, "FantasiaApelido"), lPlano == null ? (object)DBNull.Value : Campo(lPlano, "Plano"),
+                            int.Parse(lIdExame, CultureInfo.InvariantCulture), lOuNulo(CampoDe("Exame", "IdExame", lIdExame, "Descricao")),
+                            int.Parse(lIdTabela, CultureInfo.InvariantCulture), lOuNulo(CampoDe("Tabela", "IdTabela", lIdTabela, "Tabela")),
+                            lCodigo, lQtdeParticular.HasValue ? "Particularidade" : "Tabela", lOuNulo(lQtdeCH),
+                            lGrupo == null ? (object)DBNull.Value : lOrigemCH, lOuNulo(lVlCH), lOuNulo(lValor), lAcrescimo,
+                            lGrupo == null ? (object)DBNull.Value : int.Parse(Campo(lGrupo, "IdGrupoPreco"), CultureInfo.InvariantCulture));
+                    }
+                }
+            }
+            DataView lOrdem = lPrecos.DefaultView;
+            lOrdem.Sort = "descricaoconvenio, descricaoplano, descricaoexame";
+            DataTable lOrdenada = lOrdem.ToTable("PrecoExame");
+            lOrdenada.AcceptChanges();
+            return lOrdenada;
         }
     }
 }

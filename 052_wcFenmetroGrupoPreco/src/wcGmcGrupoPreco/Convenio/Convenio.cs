@@ -1,4 +1,4 @@
-namespace wcGmcGrupoPreco.Convenio {
+namespace wcFenmetroGrupoPreco.Convenio {
     using System;
     using System.Web.Services;
     using System.Diagnostics;

@@ -1,4 +1,4 @@
-namespace wcGmcGrupoPreco.Portador {
+namespace wcFenmetroGrupoPreco.Portador {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://valrenia.com.br/")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]

@@ -1,4 +1,4 @@
-namespace wcGmcGrupoPreco.Portador {
+namespace wcFenmetroGrupoPreco.Portador {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;
