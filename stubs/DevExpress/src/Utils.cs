@@ -17,6 +17,7 @@ namespace DevExpress.Utils
     public enum FormatType { None, Numeric, DateTime, Custom }
     public enum Locations { Default, Left, Top, Right, Bottom }
     public enum GroupElementLocation { Default, BeforeText, AfterText }
+    public enum ToolTipAnchor { Default, BoundsElement, Cursor, Object }
     public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
 
     public class AppearanceOptions

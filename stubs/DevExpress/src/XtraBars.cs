@@ -204,6 +204,7 @@ namespace DevExpress.XtraBars
         public BarButtonItem(BarManager manager, string caption) { Manager = manager; Caption = caption; manager?.Items.Add(this); }
 
         public BarButtonStyle ButtonStyle { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles Border { get; set; }
         public bool ActAsDropDown { get; set; }
         public PopupMenu DropDownControl { get; set; }
         public bool DropDownEnabled { get; set; } = true;

@@ -302,6 +302,52 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>A combo whose drop-down is a list of check boxes (Properties.Items). Its text is the checked
+    /// items joined by ", "; a check changed (in the drop-down, or an item's CheckState by code) raises EditValueChanged.</summary>
+    public class CheckedComboBoxEdit : ButtonEdit
+    {
+        private ToolStripDropDown _lista;
+
+        public CheckedComboBoxEdit()
+        {
+            ReadOnly = true;
+            BackColor = SystemColors.Window;
+            ButtonClick += (s, e) => { if (e.Button.Kind == ButtonPredefines.Combo || e.Button.Kind == ButtonPredefines.DropDown || e.Button.Kind == ButtonPredefines.Down) ShowPopup(); };
+        }
+
+        protected override RepositoryItem CriarPropriedades() { return new RepositoryItemCheckedComboBoxEdit(); }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemCheckedComboBoxEdit Properties { get { return (RepositoryItemCheckedComboBoxEdit)base.Properties; } }
+
+        /// <summary>The checked items' texts, as EditValue and text.</summary>
+        internal void MostrarMarcados()
+        {
+            var textos = new List<string>();
+            foreach (CheckedListBoxItem item in Properties.Items) if (item.CheckState == CheckState.Checked) textos.Add(item.ToString());
+            EditValue = textos.Count == 0 ? null : string.Join(Properties.SeparatorChar + " ", textos);
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); if (e.Button == MouseButtons.Left) ShowPopup(); }
+
+        /// <summary>Opens the checked list under the editor; each check changes its item at once.</summary>
+        public new void ShowPopup()
+        {
+            if (_lista != null && _lista.Visible) return;
+            var marcas = new CheckedListBox { CheckOnClick = true, IntegralHeight = false, BorderStyle = BorderStyle.None };
+            foreach (CheckedListBoxItem item in Properties.Items) marcas.Items.Add(item, item.CheckState);
+            marcas.Size = new Size(Math.Max(Width, 120), Math.Min(Math.Max(1, Properties.Items.Count), Properties.DropDownRows) * marcas.ItemHeight + 4);
+            marcas.ItemCheck += (s, e) => ((CheckedListBoxItem)marcas.Items[e.Index]).CheckState = e.NewValue;
+            _lista = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
+            _lista.Items.Add(new ToolStripControlHost(marcas) { Padding = Padding.Empty, Margin = Padding.Empty, AutoSize = false, Size = marcas.Size });
+            _lista.Closed += (s, e) => Properties.RaiseCloseUp(this);
+            _lista.Show(this, new Point(0, Height));
+            marcas.Focus();
+        }
+
+        public new void ClosePopup() { _lista?.Close(); }
+    }
+
     public class MemoEdit : TextEdit
     {
         public MemoEdit()
@@ -684,6 +730,7 @@ namespace DevExpress.XtraEditors
         {
             base.OnSelectedIndexChanged(e);
             if (_carregando) return;
+            if (_properties.ReadOnly) { Selecionar(); return; }
             object novo = SelectedIndex >= 0 ? ((Escolha)Items[SelectedIndex]).Valor : null;
             if (Comparador.Iguais(novo, _editValue)) return;
             var args = new ChangingEventArgs(_editValue, novo);
@@ -713,6 +760,9 @@ namespace DevExpress.XtraEditors
 
     public class LookUpEdit : LookUpEditBase
     {
+        /// <summary>The value can be seen but not changed (Properties.ReadOnly).</summary>
+        public bool ReadOnly { get { return Properties.ReadOnly; } set { Properties.ReadOnly = value; } }
+
         protected override RepositoryItem CriarPropriedades() { return new RepositoryItemLookUpEdit(); }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -975,8 +1025,11 @@ namespace DevExpress.XtraEditors
         internal Button Dono;
 
         public Image Image { get { return _image; } set { _image = value; if (Dono != null) Dono.Image = value; } }
-        public ImageList ImageList { get; set; }
-        public int ImageIndex { get; set; } = -1;
+        private object _imageList;
+        private int _imageIndex = -1;
+        /// <summary>An ImageCollection or an ImageList; with ImageIndex it picks the button's image.</summary>
+        public object ImageList { get { return _imageList; } set { _imageList = value; if (Dono is SimpleButton b) b.ImageList = value; } }
+        public int ImageIndex { get { return _imageIndex; } set { _imageIndex = value; if (Dono is SimpleButton b) b.ImageIndex = value; } }
         public ImageAlignToText ImageToTextAlignment { get; set; }
         public ImageLocation Location { get; set; }
         public Image SvgImage { get; set; }

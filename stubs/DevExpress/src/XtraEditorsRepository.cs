@@ -70,6 +70,14 @@ namespace DevExpress.XtraEditors.Controls
             Tag = tag;
         }
 
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, EditorButtonImageOptions imageOptions,
+            KeyShortcut shortcut, SerializableAppearanceObject appearance, SerializableAppearanceObject appearanceHovered, SerializableAppearanceObject appearancePressed,
+            SerializableAppearanceObject appearanceDisabled, string toolTip, object tag, SuperToolTip superTip, ToolTipAnchor toolTipAnchor)
+            : this(kind, caption, width, enabled, visible, isLeft, ImageLocation.Default, imageOptions?.Image, shortcut, appearance, toolTip, tag, superTip, imageOptions?.EnableTransparency ?? true)
+        {
+            if (string.IsNullOrEmpty(toolTip) && superTip != null) ToolTip = superTip.ToString();
+        }
+
         internal event EventHandler Mudou;
 
         public ButtonPredefines Kind { get { return _kind; } set { _kind = value; Avisar(); } }
@@ -88,6 +96,13 @@ namespace DevExpress.XtraEditors.Controls
     }
 
     public class EditorButtonCollection : ListaAvisada<EditorButton> { }
+
+    /// <summary>An editor button's image settings, handed to its constructor.</summary>
+    public class EditorButtonImageOptions
+    {
+        public Image Image { get; set; }
+        public bool EnableTransparency { get; set; } = true;
+    }
 
     public class ButtonPressedEventArgs : EventArgs
     {
@@ -137,6 +152,8 @@ namespace DevExpress.XtraEditors.Controls
             : this(fieldName, caption, width) { FormatType = formatType; FormatString = formatString; Visible = visible; Alignment = alignment; }
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment, DevExpress.Data.ColumnSortOrder sortOrder)
             : this(fieldName, caption, width, formatType, formatString, visible, alignment) { SortOrder = sortOrder; }
+        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment, DevExpress.Data.ColumnSortOrder sortOrder, DefaultBoolean allowSort)
+            : this(fieldName, caption, width, formatType, formatString, visible, alignment, sortOrder) { AllowSort = allowSort; }
         public LookUpColumnInfo(string fieldName, int width) : this(fieldName) { Width = width; }
         public LookUpColumnInfo(string fieldName, int width, string caption) : this(fieldName, caption, width) { }
 
@@ -148,6 +165,7 @@ namespace DevExpress.XtraEditors.Controls
         public string FormatString { get; set; }
         public HorzAlignment Alignment { get; set; }
         public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
+        public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
     }
 
     public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>
@@ -186,7 +204,7 @@ namespace DevExpress.XtraEditors.Controls
         protected override void SetItem(int index, T item) { base.SetItem(index, item); Avisar(); }
         protected override void ClearItems() { base.ClearItems(); Avisar(); }
 
-        private void Avisar() { if (_atualizando == 0) Mudou?.Invoke(this, EventArgs.Empty); }
+        internal void Avisar() { if (_atualizando == 0) Mudou?.Invoke(this, EventArgs.Empty); }
     }
 
     public class RadioGroupItemCollection : ListaAvisada<RadioGroupItem>
@@ -398,6 +416,49 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
+    /// <summary>One item of a checked list: its value, the text it shows and whether it is checked.</summary>
+    public class CheckedListBoxItem
+    {
+        private CheckState _checkState;
+        internal CheckedListBoxItemCollection Dono;
+
+        public CheckedListBoxItem() { Enabled = true; }
+        public CheckedListBoxItem(object value) : this() { Value = value; }
+        public CheckedListBoxItem(object value, bool isChecked) : this(value) { _checkState = isChecked ? CheckState.Checked : CheckState.Unchecked; }
+        public CheckedListBoxItem(object value, string description) : this(value) { Description = description; }
+        public CheckedListBoxItem(object value, string description, CheckState checkState) : this(value, description) { _checkState = checkState; }
+
+        public object Value { get; set; }
+        public string Description { get; set; }
+        public bool Enabled { get; set; }
+        public CheckState CheckState { get { return _checkState; } set { if (_checkState == value) return; _checkState = value; Dono?.Avisar(); } }
+        public override string ToString() { return !string.IsNullOrEmpty(Description) ? Description : Convert.ToString(Value); }
+    }
+
+    public class CheckedListBoxItemCollection : ListaAvisada<CheckedListBoxItem>
+    {
+        public CheckedListBoxItem Add(object value) { return Add(value, false); }
+        public CheckedListBoxItem Add(object value, bool isChecked) { var i = value as CheckedListBoxItem ?? new CheckedListBoxItem(value, isChecked); base.Add(i); return i; }
+        public CheckedListBoxItem Add(object value, string description, CheckState checkState, bool enabled) { var i = new CheckedListBoxItem(value, description, checkState) { Enabled = enabled }; base.Add(i); return i; }
+
+        protected override void InsertItem(int index, CheckedListBoxItem item) { item.Dono = this; base.InsertItem(index, item); }
+    }
+
+    public class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
+    {
+        public RepositoryItemCheckedComboBoxEdit()
+        {
+            Items = new CheckedListBoxItemCollection();
+            Items.Mudou += (s, e) => { if (OwnerEdit is CheckedComboBoxEdit c) c.MostrarMarcados(); };
+        }
+
+        public CheckedListBoxItemCollection Items { get; private set; }
+        public char SeparatorChar { get; set; } = ',';
+        public int DropDownRows { get; set; } = 7;
+        public event EventHandler CloseUp;
+        internal void RaiseCloseUp(object sender) { CloseUp?.Invoke(sender, EventArgs.Empty); }
+    }
+
     public class RepositoryItemImageComboBox : RepositoryItemComboBox
     {
         public object SmallImages { get; set; }
@@ -531,6 +592,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public RadioGroupItemCollection Items { get; private set; }
         public int Columns { get; set; }
+        public HorzAlignment GlyphAlignment { get; set; }
 
         public override string GetDisplayText(object valor)
         {

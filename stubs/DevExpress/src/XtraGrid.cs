@@ -226,12 +226,13 @@ namespace DevExpress.XtraGrid
         {
             _grid = grid;
             Buttons = new DevExpress.XtraEditors.NavigatorButtons(this);
-            CustomButtons = new DevExpress.XtraEditors.NavigatorCustomButtons();
+            CustomButtons = Buttons.CustomButtons;
         }
 
         public DevExpress.XtraEditors.NavigatorButtons Buttons { get; private set; }
         public DevExpress.XtraEditors.NavigatorCustomButtons CustomButtons { get; private set; }
-        public bool TextStringFormat { get; set; }
+        /// <summary>The record counter's format ("Exames {0} de {1}"); kept: the navigator is not drawn.</summary>
+        public string TextStringFormat { get; set; }
         public System.Windows.Forms.Padding Margin { get; set; }
         public event DevExpress.XtraEditors.NavigatorButtonClickEventHandler ButtonClick;
 
@@ -284,7 +285,11 @@ namespace DevExpress.XtraEditors
     {
         public NavigatorCustomButton() : base(NavigatorButtonType.Custom) { }
         public NavigatorCustomButton(int imageIndex, string hint) : this() { ImageIndex = imageIndex; Hint = hint; }
+        public NavigatorCustomButton(int index, int imageIndex, string hint) : this(imageIndex, hint) { Index = index; }
+        public NavigatorCustomButton(int index, int imageIndex, bool enabled, string hint) : this(index, imageIndex, hint) { Enabled = enabled; }
         public NavigatorCustomButton(int imageIndex, int imageIndex2, bool enabled, bool visible, string hint, object tag) : this(imageIndex, hint) { Enabled = enabled; Visible = visible; Tag = tag; }
+        /// <summary>The button's place among the custom buttons (-1 when not given).</summary>
+        public int Index { get; set; } = -1;
     }
 
     public class NavigatorCustomButtons : Collection<NavigatorCustomButton>
@@ -310,7 +315,12 @@ namespace DevExpress.XtraEditors
             Edit = new NavigatorButton(NavigatorButtonType.Edit);
             EndEdit = new NavigatorButton(NavigatorButtonType.EndEdit);
             CancelEdit = new NavigatorButton(NavigatorButtonType.CancelEdit);
+            CustomButtons = new NavigatorCustomButtons();
         }
+
+        /// <summary>The same collection as the navigator's CustomButtons.</summary>
+        public NavigatorCustomButtons CustomButtons { get; private set; }
+        public bool EnabledAutoRepeat { get; set; } = true;
 
         public NavigatorButton First { get; private set; }
         public NavigatorButton PrevPage { get; private set; }

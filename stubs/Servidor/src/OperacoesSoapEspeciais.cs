@@ -1,7 +1,8 @@
 // Stand-in for the application server's SOAP operations that do more than the generic read/write by verb, each written from
 // its caller: CID (001 frmListaCID), Paciente.IdadeAnoMesDia (085), Fornecedor (015 frmFornecedor), Bairro and Cidade (062),
 // Banco (071), Dicionario (075 frmDicionario), ClientInstall (048), Laudo (107), Update (068), Agenda (016), LaudoImagem (016),
-// GrupoPreco, Convenio and Portador (052), TabelaPreco and PrecoExame (082); and the order of the generic reads that the screens show as they come.
+// GrupoPreco, Convenio and Portador (052), TabelaPreco and PrecoExame (082), CadastroBeneficiarioService (050, the insurer's
+// beneficiary service); and the order of the generic reads that the screens show as they come.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -10,6 +11,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Text.RegularExpressions;
 using Newtonsoft.Json.Linq;
 
@@ -75,6 +77,8 @@ namespace Servidor
             _especiais["TabelaPreco/UpdateTabelaExame"] = GravarExameDaTabela;
             _especiais["TabelaPreco/UpdateInsertTabelaInsumo"] = GravarInsumosDaTabela;
             _especiais["PrecoExame/BuscaPrecoExameByIdConvenio"] = PrecosDeExame;
+            _especiais["CadastroBeneficiarioService/PesquisarBeneficiario"] = PesquisarBeneficiario;
+            _especiais["CadastroBeneficiarioService/AtualizarBeneficiario"] = AtualizarBeneficiario;
         }
 
         private List<JObject> Registros(string pColecao)
@@ -1188,6 +1192,100 @@ namespace Servidor
             DataTable lOrdenada = lOrdem.ToTable("PrecoExame");
             lOrdenada.AcceptChanges();
             return lOrdenada;
+        }
+
+        // ----- CadastroBeneficiarioService.asmx (050, o serviço de beneficiários da operadora; document/literal bare) -----
+
+        /// <summary>O texto sem acentos e em maiúsculas, para comparar nomes.</summary>
+        private static string SemAcentos(string pTexto)
+        {
+            string lDecomposto = (pTexto ?? "").Normalize(NormalizationForm.FormD);
+            return new string(lDecomposto.Where(c => CharUnicodeInfo.GetUnicodeCategory(c) != UnicodeCategory.NonSpacingMark).ToArray()).ToUpperInvariant();
+        }
+
+        private static string Digitos(string pTexto) { return new string((pTexto ?? "").Where(char.IsDigit).ToArray()); }
+
+        /// <summary>O valor da propriedade (texto) de um objeto do proxy, "" quando não há ou é nulo.</summary>
+        private static string Propriedade(object pObjeto, string pNome)
+        {
+            return Convert.ToString(pObjeto?.GetType().GetProperty(pNome)?.GetValue(pObjeto), CultureInfo.InvariantCulture)?.Trim() ?? "";
+        }
+
+        private static bool TemCarteira(JObject pBeneficiario, string pCarteira)
+        {
+            return Armazem.Igual(pBeneficiario, "codigoCarteiraAtual", pCarteira)
+                || ((pBeneficiario[Armazem.NomeCampo(pBeneficiario, "listaCodigosCarteira") ?? "listaCodigosCarteira"] as JArray) ?? new JArray())
+                    .Any(c => string.Equals(Armazem.Texto(c), pCarteira, StringComparison.OrdinalIgnoreCase));
+        }
+
+        private object RespostaBeneficiario(OperacaoSoap pOperacao, string pResultado, string pMensagem, JObject pOutros = null)
+        {
+            var lResposta = pOutros ?? new JObject();
+            lResposta["resultado"] = pResultado;
+            lResposta["mensagem"] = pMensagem;
+            return ParaObjeto(lResposta, pOperacao.Metodo.ReturnType);
+        }
+
+        /// <summary>
+        /// CadastroBeneficiarioService.PesquisarBeneficiario(PesquisarBeneficiarioInput): os beneficiários de dados/Beneficiario.json que
+        /// atendem a todos os critérios informados (carteira atual ou antiga, parte do nome sem acentos, RG, dígitos do CPF, nascimento,
+        /// biometria) e ao intercâmbio ("0", "1"; "2" ou vazio: todos); sem sistema requisitante ou sem critério, resultado "1".
+        /// </summary>
+        private object PesquisarBeneficiario(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            object lEntrada = pArgumentos.Values.FirstOrDefault();
+            if (Propriedade(lEntrada, "sistemaRequisitante") == "")
+                return RespostaBeneficiario(pOperacao, "1", "sistemaRequisitante não informado");
+            string lCarteira = Propriedade(lEntrada, "codigoCarteira"), lNome = Propriedade(lEntrada, "nome"), lRg = Propriedade(lEntrada, "rg"),
+                lCpf = Propriedade(lEntrada, "cpf"), lNascimento = Propriedade(lEntrada, "dataNascimento"), lBiometria = Propriedade(lEntrada, "biometria"),
+                lIntercambio = Propriedade(lEntrada, "intercambio");
+            if (new[] { lCarteira, lNome, lRg, lCpf, lNascimento, lBiometria }.All(c => c == ""))
+                return RespostaBeneficiario(pOperacao, "1", "Informe ao menos um critério de pesquisa");
+
+            var lAchados = Registros("Beneficiario")
+                .Where(b => lCarteira == "" || TemCarteira(b, lCarteira))
+                .Where(b => lNome == "" || SemAcentos(Campo(b, "nomeBeneficiario")).Contains(SemAcentos(lNome)))
+                .Where(b => lRg == "" || Armazem.Igual(b, "nrRg", lRg))
+                .Where(b => lCpf == "" || Digitos(Campo(b, "cpf")) == Digitos(lCpf))
+                .Where(b => lNascimento == "" || Armazem.Igual(b, "dataNascimento", lNascimento))
+                .Where(b => lBiometria == "" || Armazem.Igual(b, "biometria", lBiometria))
+                .Where(b => lIntercambio == "" || lIntercambio == "2" || Armazem.Igual(b, "intercambio", lIntercambio))
+                .ToList();
+            return RespostaBeneficiario(pOperacao, "0", lAchados.Count + " beneficiário(s) encontrado(s)", new JObject
+            {
+                ["quantidadeBeneficiarios"] = lAchados.Count.ToString(CultureInfo.InvariantCulture),
+                ["listaBeneficiarios"] = new JArray(lAchados.Select(b => b.DeepClone()))
+            });
+        }
+
+        private static readonly string[] ll_CamposDoBeneficiario = { "nomeBeneficiario", "cpf", "nrRg", "orgaoEmissorRG", "uFOrgaoRG", "paisRG", "sexo",
+            "dataNascimento", "nomeMae", "cep", "codigoCidade", "descricaoCidade", "uf", "bairro", "logradouro", "numero", "complemento",
+            "telefone1", "telefone2", "email" };
+
+        /// <summary>
+        /// CadastroBeneficiarioService.AtualizarBeneficiario(AtualizarBeneficiarioInput): grava no beneficiário da carteira os campos
+        /// informados (os vazios ficam como estão), a data de hoje em dataAtualizacao e o atendente.
+        /// </summary>
+        private object AtualizarBeneficiario(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            object lEntrada = pArgumentos.Values.FirstOrDefault();
+            if (Propriedade(lEntrada, "sistemaRequisitante") == "")
+                return RespostaBeneficiario(pOperacao, "1", "sistemaRequisitante não informado");
+            string lAtendente = Propriedade(lEntrada, "atendente"), lCarteira = Propriedade(lEntrada, "codigoCarteira");
+            if (lAtendente == "")
+                return RespostaBeneficiario(pOperacao, "1", "atendente não informado");
+            JObject lBeneficiario = Registros("Beneficiario").FirstOrDefault(b => lCarteira != "" && TemCarteira(b, lCarteira));
+            if (lBeneficiario == null)
+                return RespostaBeneficiario(pOperacao, "1", "Beneficiário não encontrado para a carteira " + lCarteira);
+            foreach (string lCampo in ll_CamposDoBeneficiario)
+            {
+                string lValor = Propriedade(lEntrada, lCampo);
+                if (lValor != "")
+                    lBeneficiario[Armazem.NomeCampo(lBeneficiario, lCampo) ?? lCampo] = lValor;
+            }
+            lBeneficiario[Armazem.NomeCampo(lBeneficiario, "dataAtualizacao") ?? "dataAtualizacao"] = DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+            lBeneficiario[Armazem.NomeCampo(lBeneficiario, "atendente") ?? "atendente"] = lAtendente;
+            return RespostaBeneficiario(pOperacao, "0", "Cadastro do beneficiário " + lCarteira + " atualizado");
         }
     }
 }

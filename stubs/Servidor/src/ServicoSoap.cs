@@ -1,5 +1,5 @@
-// Stand-in for the application server's SOAP web services (POST <UrlServidor>/<Servico>.asmx, SOAP 1.1, document/literal
-// wrapped). The operations are those of the program's own proxies (SoapHttpClientProtocol classes in the assemblies beside
+// Stand-in for the application server's SOAP web services (POST <UrlServidor>/<Servico>.asmx, SOAP 1.1, document/literal,
+// wrapped or bare). The operations are those of the program's own proxies (SoapHttpClientProtocol classes in the assemblies beside
 // this exe), found by SOAPAction; requests and replies are (de)serialized with XmlSerializer from the proxy's own signature,
 // and OperacoesSoap computes the answer from the same JSON store as the REST side.
 using System;
@@ -30,6 +30,8 @@ namespace Servidor
         public ParameterInfo[] Saidas { get; set; }
         public XmlSerializer SerializadorPedido { get; set; }
         public XmlSerializer SerializadorResposta { get; set; }
+        /// <summary>Bare: o Body traz os parâmetros (e a resposta o retorno) sem o elemento da operação em volta.</summary>
+        public bool Nu { get; set; }
     }
 
     public class ServicoSoap
@@ -141,6 +143,17 @@ namespace Servidor
             ParameterInfo[] lParametros = pMetodo.GetParameters();
             lOperacao.Entradas = lParametros.Where(p => !p.IsOut).ToArray();
             lOperacao.Saidas = lParametros.Where(p => p.ParameterType.IsByRef).ToArray();
+            lOperacao.Nu = pAtributo.ParameterStyle == SoapParameterStyle.Bare;
+            if (lOperacao.Nu)
+            {
+                // Sem elemento da operação: o pedido se reconhece pelo elemento do primeiro parâmetro (a ação pode ser "").
+                lOperacao.ElementoPedido = NomeDoElemento(lOperacao.Entradas.FirstOrDefault()?.GetCustomAttribute<XmlElementAttribute>(),
+                    lOperacao.Entradas.FirstOrDefault()?.Name ?? pMetodo.Name, lNamespace, out string lNsPedido);
+                lOperacao.NamespacePedido = lNsPedido;
+                lOperacao.ElementoResposta = NomeDoElemento(pMetodo.ReturnParameter.GetCustomAttribute<XmlElementAttribute>(),
+                    pMetodo.Name + "Result", lNamespace, out string lNsResposta);
+                lOperacao.NamespaceResposta = lNsResposta;
+            }
 
             var lImportador = new XmlReflectionImporter();
             var lMembrosPedido = lOperacao.Entradas.Select(p => Membro(p.Name, p.ParameterType, new XmlAttributes(p))).ToArray();
@@ -149,12 +162,18 @@ namespace Servidor
                 lMembrosResposta.Add(Membro(pMetodo.Name + "Result", pMetodo.ReturnType, new XmlAttributes(pMetodo.ReturnTypeCustomAttributes)));
             lMembrosResposta.AddRange(lOperacao.Saidas.Select(p => Membro(p.Name, p.ParameterType, new XmlAttributes(p))));
 
-            XmlMembersMapping lPedido = lImportador.ImportMembersMapping(lOperacao.ElementoPedido, lOperacao.NamespacePedido, lMembrosPedido, true);
-            XmlMembersMapping lResposta = lImportador.ImportMembersMapping(lOperacao.ElementoResposta, lOperacao.NamespaceResposta, lMembrosResposta.ToArray(), true);
+            XmlMembersMapping lPedido = lImportador.ImportMembersMapping(lOperacao.ElementoPedido, lOperacao.NamespacePedido, lMembrosPedido, !lOperacao.Nu);
+            XmlMembersMapping lResposta = lImportador.ImportMembersMapping(lOperacao.ElementoResposta, lOperacao.NamespaceResposta, lMembrosResposta.ToArray(), !lOperacao.Nu);
             XmlSerializer[] lSerializadores = XmlSerializer.FromMappings(new XmlMapping[] { lPedido, lResposta });
             lOperacao.SerializadorPedido = lSerializadores[0];
             lOperacao.SerializadorResposta = lSerializadores[1];
             return lOperacao;
+        }
+
+        private static string NomeDoElemento(XmlElementAttribute pAtributo, string pPadrao, string pNamespacePadrao, out string pNamespace)
+        {
+            pNamespace = string.IsNullOrEmpty(pAtributo?.Namespace) ? pNamespacePadrao : pAtributo.Namespace;
+            return string.IsNullOrEmpty(pAtributo?.ElementName) ? pPadrao : pAtributo.ElementName;
         }
 
         private static XmlReflectionMember Membro(string pNome, Type pTipo, XmlAttributes pAtributos)

@@ -47,6 +47,7 @@ namespace RENSATO.Entities.Gemed.Base.Entities
         public string IdadeUnidade { get; set; }
         public int? TMPCodIntegracao { get; set; }
         public int? IdProfissional { get; set; }
+        public PacienteFoto Foto { get; set; }
 
         public virtual Documento Documento { get; set; }
         public virtual EstadoCivil EstadoCivil { get; set; }
