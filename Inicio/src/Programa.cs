@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Configuration;
+using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -217,7 +218,42 @@ namespace Inicio
             Application.EnableVisualStyles();
             Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
 
-            Application.Run(FormDaTela(lTela));
+            Form lJanela = FormDaTela(lTela);
+            Application.Run(lJanela);
+            ImprimeRetorno(lTela, lJanela.DialogResult);
+        }
+
+        /// <summary>
+        /// Como Sistema.ShowFormDialog: depois de fechada, a tela devolve o que a propriedade
+        /// pParametrosRetorno guarda; o início imprime cada item (as linhas de uma tabela).
+        /// </summary>
+        private static void ImprimeRetorno(object pTela, DialogResult pResultado)
+        {
+            PropertyInfo lPropriedade = pTela.GetType().GetProperty("pParametrosRetorno");
+            Parametros lRetorno = lPropriedade == null ? null : lPropriedade.GetValue(pTela, null) as Parametros;
+            if (lRetorno == null)
+            {
+                return;
+            }
+            Console.WriteLine("DialogResult = {0}", pResultado);
+            foreach (Grupo lGrupo in lRetorno.Values)
+            {
+                foreach (Item lItem in lGrupo.Values)
+                {
+                    IEnumerable lLinhas = lItem.Valor is DataTable ? ((DataTable)lItem.Valor).Rows : lItem.Valor as DataRow[];
+                    if (lLinhas == null)
+                    {
+                        Console.WriteLine("{0}/{1} = {2}", lGrupo.Nome, lItem.Nome, Convert.ToString(lItem.Valor, CultureInfo.InvariantCulture));
+                        continue;
+                    }
+                    Console.WriteLine("{0}/{1}:", lGrupo.Nome, lItem.Nome);
+                    foreach (DataRow lLinha in lLinhas)
+                    {
+                        Console.WriteLine("  " + string.Join("; ", lLinha.Table.Columns.Cast<DataColumn>()
+                            .Select(c => c.ColumnName + " = " + Convert.ToString(lLinha[c], CultureInfo.InvariantCulture))));
+                    }
+                }
+            }
         }
 
         /// <summary>Um Form é a própria janela; um UserControl vai docado num Form simples.</summary>
