@@ -441,6 +441,11 @@ namespace Inicio
                 {
                     ImprimeValor(lRetorno);
                 }
+                // Os parâmetros ref/out voltam ao hospedeiro com o que o método escreveu neles.
+                foreach (ParameterInfo lParametro in lChamada.Item1.GetParameters().Where(p => p.ParameterType.IsByRef))
+                {
+                    Console.WriteLine("{0} = {1}", lParametro.Name, Convert.ToString(lChamada.Item2[lParametro.Position], CultureInfo.InvariantCulture));
+                }
             }
 
             if (lObjeto == null)

@@ -334,11 +334,11 @@ namespace DevExpress.XtraEditors
         public new void ShowPopup()
         {
             if (_lista != null && _lista.Visible) return;
-            var marcas = new CheckedListBox { CheckOnClick = true, IntegralHeight = false, BorderStyle = BorderStyle.None };
+            var marcas = new CheckedListBox { CheckOnClick = true, IntegralHeight = false, BorderStyle = BorderStyle.FixedSingle, Font = Font };
             foreach (CheckedListBoxItem item in Properties.Items) marcas.Items.Add(item, item.CheckState);
-            marcas.Size = new Size(Math.Max(Width, 120), Math.Min(Math.Max(1, Properties.Items.Count), Properties.DropDownRows) * marcas.ItemHeight + 4);
+            marcas.Size = new Size(Math.Max(Width, 120), Math.Min(Math.Max(1, Properties.Items.Count), Properties.DropDownRows) * (Font.Height + 4) + 4);
             marcas.ItemCheck += (s, e) => ((CheckedListBoxItem)marcas.Items[e.Index]).CheckState = e.NewValue;
-            _lista = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
+            _lista = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true, AutoSize = false, Size = marcas.Size };
             _lista.Items.Add(new ToolStripControlHost(marcas) { Padding = Padding.Empty, Margin = Padding.Empty, AutoSize = false, Size = marcas.Size });
             _lista.Closed += (s, e) => Properties.RaiseCloseUp(this);
             _lista.Show(this, new Point(0, Height));

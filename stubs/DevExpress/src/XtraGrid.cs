@@ -184,17 +184,18 @@ namespace DevExpress.XtraGrid
         public void Print() { DevExpress.XtraPrinting.Visualizacao.Imprimir(TextoImpressao()); }
         public void PrintDialog() { Print(); }
 
-        public void ExportToXls(string filePath) { ExportToCsv(filePath); }
-        public void ExportToXlsx(string filePath) { ExportToCsv(filePath); }
-        public void ExportToXls(string filePath, object options) { ExportToCsv(filePath); }
-        public void ExportToXlsx(string filePath, object options) { ExportToCsv(filePath); }
+        /// <summary>A workbook (ClosedXML) of the main view's visible columns and rows; an .xls gets the same workbook.</summary>
+        public void ExportToXls(string filePath) { Planilha.Gravar(MainView as ColumnView, filePath, null); }
+        public void ExportToXlsx(string filePath) { Planilha.Gravar(MainView as ColumnView, filePath, null); }
+        public void ExportToXls(string filePath, object options) { Planilha.Gravar(MainView as ColumnView, filePath, options as DevExpress.XtraPrinting.XlExportOptionsBase); }
+        public void ExportToXlsx(string filePath, object options) { Planilha.Gravar(MainView as ColumnView, filePath, options as DevExpress.XtraPrinting.XlExportOptionsBase); }
         public void ExportToCsv(string filePath) { File.WriteAllText(filePath, (MainView as ColumnView)?.TextoTabela(";", false) ?? string.Empty, Encoding.UTF8); }
         public void ExportToText(string filePath) { File.WriteAllText(filePath, TextoImpressao(), Encoding.UTF8); }
         public void ExportToPdf(string filePath) { ExportToText(filePath); }
         public void ExportToHtml(string filePath) { ExportToText(filePath); }
         public void ExportToRtf(string filePath) { ExportToText(filePath); }
-        public void ExportToXls(Stream stream) { var b = Encoding.UTF8.GetBytes((MainView as ColumnView)?.TextoTabela(";", false) ?? string.Empty); stream.Write(b, 0, b.Length); }
-        public void ExportToXlsx(Stream stream) { ExportToXls(stream); }
+        public void ExportToXls(Stream stream) { Planilha.Gravar(MainView as ColumnView, stream, null); }
+        public void ExportToXlsx(Stream stream) { Planilha.Gravar(MainView as ColumnView, stream, null); }
     }
 
     /// <summary>The DataGridView of a grid. Mono's moves its current cell to the first row when its

@@ -81,8 +81,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Value { get; private set; }
         public string DisplayText { get; set; }
         public int ListSourceRowIndex { get; private set; }
-        public int GroupRowHandle { get { return GridControl.InvalidRowHandle; } }
-        public bool IsForGroupRow { get { return false; } }
+        public int GroupRowHandle { get { return IsForGroupRow ? RowHandle : GridControl.InvalidRowHandle; } }
+        public bool IsForGroupRow { get { return RowHandle < 0 && RowHandle > GridControl.AutoFilterRowHandle; } }
     }
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 

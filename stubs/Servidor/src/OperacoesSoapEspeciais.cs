@@ -2,7 +2,8 @@
 // its caller: CID (001 frmListaCID), Paciente.IdadeAnoMesDia (085), Fornecedor (015 frmFornecedor), Bairro and Cidade (062),
 // Banco (071), Dicionario (075 frmDicionario), ClientInstall (048), Laudo (107), Update (068), Agenda (016), LaudoImagem (016),
 // GrupoPreco, Convenio and Portador (052), TabelaPreco and PrecoExame (082), CadastroBeneficiarioService (050, the insurer's
-// beneficiary service); and the order of the generic reads that the screens show as they come.
+// beneficiary service), Paciente.GetDataNomePaciente (010, 091), Faturamento.GeraArquivoEletronicoIPE and
+// RelEstoque.RelEntradasSaidas (091); and the order of the generic reads that the screens show as they come.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -79,6 +80,9 @@ namespace Servidor
             _especiais["PrecoExame/BuscaPrecoExameByIdConvenio"] = PrecosDeExame;
             _especiais["CadastroBeneficiarioService/PesquisarBeneficiario"] = PesquisarBeneficiario;
             _especiais["CadastroBeneficiarioService/AtualizarBeneficiario"] = AtualizarBeneficiario;
+            _especiais["Paciente/GetDataNomePaciente"] = PacientesPorNome;
+            _especiais["Faturamento/GeraArquivoEletronicoIPE"] = ArquivoEletronicoIPE;
+            _especiais["RelEstoque/RelEntradasSaidas"] = EntradasESaidas;
         }
 
         private List<JObject> Registros(string pColecao)
@@ -1286,6 +1290,129 @@ namespace Servidor
             lBeneficiario[Armazem.NomeCampo(lBeneficiario, "dataAtualizacao") ?? "dataAtualizacao"] = DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
             lBeneficiario[Armazem.NomeCampo(lBeneficiario, "atendente") ?? "atendente"] = lAtendente;
             return RespostaBeneficiario(pOperacao, "0", "Cadastro do beneficiário " + lCarteira + " atualizado");
+        }
+
+        // ----- Paciente.asmx GetDataNomePaciente (010, 091) -----
+
+        /// <summary>Situacao do paciente pelo filtro da pesquisa: ativo "N" (normal), passivo "D", óbito "O".</summary>
+        private static readonly Dictionary<string, string> ll_SituacoesDoPaciente = new Dictionary<string, string>
+        {
+            { "pSituacao_Ativo", "N" }, { "pSituacao_Passivo", "D" }, { "pSituacao_Obito", "O" }
+        };
+
+        /// <summary>
+        /// Paciente.GetDataNomePaciente(pSessao, pNome, pSituacao_Ativo, pSituacao_Passivo, pSituacao_Obito, pStatus): tabela "Paciente"
+        /// com os pacientes cujo nome (sem acentos, maiúsculo) começa por pNome, das situações marcadas "S" e do Status (vazio: todos),
+        /// em ordem de nome; os campos do paciente menos a foto e a idade guardada.
+        /// </summary>
+        private object PacientesPorNome(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            string lNome = SemAcentos(Argumento(pArgumentos, "pNome")), lStatus = Argumento(pArgumentos, "pStatus");
+            var lSituacoes = ll_SituacoesDoPaciente.Where(s => Argumento(pArgumentos, s.Key) == "S").Select(s => s.Value).ToList();
+            Func<JObject, JObject> lSemFoto = r =>
+            {
+                var lCopia = (JObject)r.DeepClone();
+                foreach (string lCampo in new[] { "Foto", "Idade", "IdadeUnidade" })
+                    lCopia.Remove(Armazem.NomeCampo(lCopia, lCampo) ?? lCampo);
+                return lCopia;
+            };
+            List<JObject> lTodos = Registros("Paciente").Select(lSemFoto).ToList();
+            DataTable lTabela = TabelaSimples("Paciente", lTodos).Clone();
+            Preencher(lTabela, Ordenar(lTodos.Where(p => SemAcentos(Campo(p, "Nome")).StartsWith(lNome, StringComparison.Ordinal)
+                && lSituacoes.Contains(Campo(p, "Situacao")) && (lStatus == "" || Armazem.Igual(p, "Status", lStatus))), "Nome"));
+            return lTabela;
+        }
+
+        // ----- Faturamento.asmx GeraArquivoEletronicoIPE (091) -----
+
+        /// <summary>
+        /// Faturamento.GeraArquivoEletronicoIPE(pSessao, pCD_ENVELOPE, out pMsgErro, out pArquivoBase64): o arquivo do envelope de guias
+        /// (texto com ";": ENVELOPE;n;competência;guias, uma linha por guia NumeroGuia;Matricula;yyyyMMdd;Procedimento;Quantidade;Valor e
+        /// TOTAL;soma), em Base64; sem o envelope ou sem guias, a mensagem em pMsgErro e nenhum caractere.
+        /// </summary>
+        private object ArquivoEletronicoIPE(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            string lEnvelope = Argumento(pArgumentos, "pCD_ENVELOPE");
+            JObject lRegistro = Registros("Envelope").FirstOrDefault(r => Armazem.Igual(r, "CD_ENVELOPE", lEnvelope));
+            var lGuias = Registros("EnvelopeGuia").Where(g => Armazem.Igual(g, "CD_ENVELOPE", lEnvelope)).ToList();
+            pArgumentos["pArquivoBase64"] = new char[0];
+            if (lRegistro == null)
+            {
+                pArgumentos["pMsgErro"] = "Envelope " + lEnvelope + " não encontrado.";
+                return null;
+            }
+            if (lGuias.Count == 0)
+            {
+                pArgumentos["pMsgErro"] = "Envelope " + lEnvelope + " sem guias.";
+                return null;
+            }
+            var lTexto = new StringBuilder();
+            lTexto.Append("ENVELOPE;" + lEnvelope + ";" + Campo(lRegistro, "Competencia") + ";" + lGuias.Count + "\r\n");
+            decimal lTotal = 0;
+            foreach (JObject lGuia in lGuias)
+            {
+                decimal lValor = decimal.Parse(Campo(lGuia, "Valor") == "" ? "0" : Campo(lGuia, "Valor"), NumberStyles.Number, CultureInfo.InvariantCulture);
+                lTotal += lValor;
+                lTexto.Append(string.Join(";", Campo(lGuia, "NumeroGuia"), Campo(lGuia, "Matricula"),
+                    (Data(lGuia, "DataAtendimento")?.ToString("yyyyMMdd", CultureInfo.InvariantCulture) ?? ""), Campo(lGuia, "Procedimento"),
+                    Campo(lGuia, "Quantidade"), lValor.ToString("0.00", CultureInfo.InvariantCulture)) + "\r\n");
+            }
+            lTexto.Append("TOTAL;" + lTotal.ToString("0.00", CultureInfo.InvariantCulture) + "\r\n");
+            pArgumentos["pMsgErro"] = "";
+            pArgumentos["pArquivoBase64"] = Convert.ToBase64String(Encoding.UTF8.GetBytes(lTexto.ToString())).ToCharArray();
+            return null;
+        }
+
+        // ----- RelEstoque.asmx RelEntradasSaidas (091) -----
+
+        /// <summary>
+        /// RelEstoque.RelEntradasSaidas(pSessao, pIdChClinica, pTablePrincipios, pSaldoDosagem, pSaldoQuebra, pListTipoInsumo, pDataInicial,
+        /// pDataFinal, pListIdUEstoque, pMostraTodosOs): por insumo e unidade de estoque, das movimentações (dados/MovimentoEstoque.json)
+        /// da clínica, unidades, tipos e princípios pedidos (lista vazia: todos): saldo antes do dia inicial, entradas e saídas do
+        /// período (dias inteiros) e saldo final; sem pMostraTodosOs, só os movimentados no período. Em ordem de insumo.
+        /// </summary>
+        private object EntradasESaidas(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            string lClinica = Argumento(pArgumentos, "pIdChClinica");
+            var lTipos = ((pArgumentos.TryGetValue("pListTipoInsumo", out object lListaTipos) ? lListaTipos as char[] : null) ?? new char[0]).Select(c => c.ToString()).ToList();
+            var lUnidades = ((pArgumentos.TryGetValue("pListIdUEstoque", out object lListaUnidades) ? lListaUnidades as int[] : null) ?? new int[0])
+                .Select(u => u.ToString(CultureInfo.InvariantCulture)).ToList();
+            DataTable lPrincipios = pArgumentos.TryGetValue("pTablePrincipios", out object lTabelaPrincipios) ? lTabelaPrincipios as DataTable : null;
+            var lIdsPrincipios = lPrincipios != null && lPrincipios.Columns.Contains("IdPrincipio")
+                ? lPrincipios.Rows.Cast<DataRow>().Select(r => TextoDe(r["IdPrincipio"])).ToList() : new List<string>();
+            DateTime lInicio = ((DateTime)pArgumentos["pDataInicial"]).Date, lFim = ((DateTime)pArgumentos["pDataFinal"]).Date;
+            bool lTodos = pArgumentos.TryGetValue("pMostraTodosOs", out object lMostra) && lMostra is bool lSim && lSim;
+
+            var lMovimentos = Registros("MovimentoEstoque").Where(m => Armazem.Igual(m, "IdChClinica", lClinica)
+                && (lUnidades.Count == 0 || lUnidades.Contains(Campo(m, "IdUEstoque")))
+                && (lTipos.Count == 0 || lTipos.Contains(Campo(m, "TipoInsumo")))
+                && (lIdsPrincipios.Count == 0 || lIdsPrincipios.Contains(Campo(m, "IdPrincipio")))).ToList();
+            Func<JObject, decimal> lSinal = m => (Campo(m, "Tipo") == "S" ? -1 : 1)
+                * decimal.Parse(Campo(m, "Quantidade"), NumberStyles.Number, CultureInfo.InvariantCulture);
+
+            var lTabela = (DataTable)Activator.CreateInstance(pOperacao.Metodo.ReturnType);
+            var lLinhas = new List<JObject>();
+            foreach (var lGrupo in lMovimentos.GroupBy(m => Campo(m, "IdInsumo") + "|" + Campo(m, "IdUEstoque")))
+            {
+                var lAntes = lGrupo.Where(m => Data(m, "Data")?.Date < lInicio).ToList();
+                var lNoPeriodo = lGrupo.Where(m => Data(m, "Data")?.Date >= lInicio && Data(m, "Data")?.Date <= lFim).ToList();
+                if (lNoPeriodo.Count == 0 && !lTodos)
+                    continue;
+                decimal lAnterior = lAntes.Sum(lSinal);
+                decimal lEntradas = lNoPeriodo.Where(m => Campo(m, "Tipo") != "S").Sum(lSinal);
+                decimal lSaidas = -lNoPeriodo.Where(m => Campo(m, "Tipo") == "S").Sum(lSinal);
+                if (lNoPeriodo.Count == 0 && lAntes.Count == 0)
+                    continue;
+                JObject lPrimeiro = lGrupo.First();
+                lLinhas.Add(new JObject
+                {
+                    ["IdInsumo"] = lPrimeiro[Armazem.NomeCampo(lPrimeiro, "IdInsumo")], ["Insumo"] = Campo(lPrimeiro, "Insumo"),
+                    ["TipoInsumo"] = Campo(lPrimeiro, "TipoInsumo"), ["IdUEstoque"] = lPrimeiro[Armazem.NomeCampo(lPrimeiro, "IdUEstoque")],
+                    ["SaldoAnterior"] = lAnterior, ["Entradas"] = lEntradas, ["Saidas"] = lSaidas, ["SaldoFinal"] = lAnterior + lEntradas - lSaidas
+                });
+            }
+            Preencher(lTabela, Ordenar(lLinhas, "Insumo"));
+            return lTabela;
         }
     }
 }
