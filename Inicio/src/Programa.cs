@@ -240,18 +240,13 @@ namespace Inicio
             {
                 foreach (Item lItem in lGrupo.Values)
                 {
-                    IEnumerable lLinhas = lItem.Valor is DataTable ? ((DataTable)lItem.Valor).Rows : lItem.Valor as DataRow[];
-                    if (lLinhas == null)
+                    if (!(lItem.Valor is DataTable || lItem.Valor is DataRow[]))
                     {
                         Console.WriteLine("{0}/{1} = {2}", lGrupo.Nome, lItem.Nome, Convert.ToString(lItem.Valor, CultureInfo.InvariantCulture));
                         continue;
                     }
                     Console.WriteLine("{0}/{1}:", lGrupo.Nome, lItem.Nome);
-                    foreach (DataRow lLinha in lLinhas)
-                    {
-                        Console.WriteLine("  " + string.Join("; ", lLinha.Table.Columns.Cast<DataColumn>()
-                            .Select(c => c.ColumnName + " = " + Convert.ToString(lLinha[c], CultureInfo.InvariantCulture))));
-                    }
+                    ImprimeLinhas(lItem.Valor is DataTable ? ((DataTable)lItem.Valor).Rows.Cast<DataRow>() : (DataRow[])lItem.Valor);
                 }
             }
         }
@@ -406,7 +401,7 @@ namespace Inicio
         {
             MethodInfo[] lCandidatos = pTipo.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
                 .Where(m => m.Name.Equals(pMetodo, StringComparison.OrdinalIgnoreCase))
-                .Select(m => new { Metodo = m, Digitados = m.GetParameters().Where(p => p.ParameterType != typeof(Sistema)).ToArray() })
+                .Select(m => new { Metodo = m, Digitados = m.GetParameters().Where(p => p.ParameterType != typeof(Sistema) && !p.IsOut).ToArray() })
                 .Where(m => m.Digitados.Length >= pArgs.Length && m.Digitados.Skip(pArgs.Length).All(p => p.IsOptional))
                 .OrderBy(m => m.Digitados.Length)
                 .Select(m => m.Metodo)
@@ -444,7 +439,8 @@ namespace Inicio
                 // Os parâmetros ref/out voltam ao hospedeiro com o que o método escreveu neles.
                 foreach (ParameterInfo lParametro in lChamada.Item1.GetParameters().Where(p => p.ParameterType.IsByRef))
                 {
-                    Console.WriteLine("{0} = {1}", lParametro.Name, Convert.ToString(lChamada.Item2[lParametro.Position], CultureInfo.InvariantCulture));
+                    object lValor = lChamada.Item2[lParametro.Position];
+                    Console.WriteLine("{0} = {1}", lParametro.Name, lValor is char[] ? new string((char[])lValor) : Convert.ToString(lValor, CultureInfo.InvariantCulture));
                 }
             }
 
@@ -484,6 +480,11 @@ namespace Inicio
                 if (pParametros[i].ParameterType == typeof(Sistema))
                 {
                     lValores[i] = pSis;
+                    continue;
+                }
+                // Um parâmetro out só traz o resultado: não vem da linha de comando.
+                if (pParametros[i].IsOut)
+                {
                     continue;
                 }
                 try
@@ -548,9 +549,28 @@ namespace Inicio
             return Convert.ChangeType(pTexto, pTipo, CultureInfo.InvariantCulture);
         }
 
+        /// <summary>Cada linha de uma tabela numa linha: coluna = valor; ...</summary>
+        private static void ImprimeLinhas(System.Collections.Generic.IEnumerable<DataRow> pLinhas)
+        {
+            foreach (DataRow lLinha in pLinhas)
+            {
+                Console.WriteLine("  " + string.Join("; ", lLinha.Table.Columns.Cast<DataColumn>()
+                    .Select(c => c.ColumnName + " = " + Convert.ToString(lLinha[c], CultureInfo.InvariantCulture))));
+            }
+        }
+
         private static void ImprimeValor(object pValor)
         {
-            if (pValor is IEnumerable && !(pValor is string))
+            if (pValor is DataSet || pValor is DataTable)
+            {
+                // Uma tabela (ou as de um DataSet) é mostrada pelas suas linhas.
+                foreach (DataTable lTabela in pValor is DataSet ? ((DataSet)pValor).Tables.Cast<DataTable>() : new[] { (DataTable)pValor })
+                {
+                    Console.WriteLine("{0}:", lTabela.TableName);
+                    ImprimeLinhas(lTabela.Rows.Cast<DataRow>());
+                }
+            }
+            else if (pValor is IEnumerable && !(pValor is string))
             {
                 foreach (object lItem in (IEnumerable)pValor)
                 {

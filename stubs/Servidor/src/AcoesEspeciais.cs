@@ -1,7 +1,8 @@
 // Stand-in for the application server's actions that do more than read or write one collection,
 // each written from its caller: Clinica/RecuperarPorEmpresa, BuscaPreco/BuscarPreco, Usuario/AtualizarSenhaHashIPv3,
 // GrupoCusto/RecuperarListaGrupoCustoPorStatus, GrupoCusto/RecuperarGrupoCustoPorId, DocumentoArquivo/RecuperarImagemPorPortador,
-// Cidade/LocalizarPorNome, MarcadorOncologico/RecuperarPorCid, Paciente/FotoBase64, Paciente/SalvarFotoPaciente.
+// Cidade/LocalizarPorNome, MarcadorOncologico/RecuperarPorCid, Paciente/FotoBase64, Paciente/SalvarFotoPaciente,
+// PacienteConta/GetSaldoPaciente, PacienteConta/VerificarCreditosSemNF; the chart of accounts' actions are in AcoesContabeis.cs.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,7 +13,7 @@ using Newtonsoft.Json.Linq;
 
 namespace Servidor
 {
-    public class AcoesEspeciais
+    public partial class AcoesEspeciais
     {
         private readonly Armazem _armazem;
         private readonly Dictionary<string, Func<Requisicao, Resposta>> _acoes;
@@ -32,7 +33,10 @@ namespace Servidor
                 { "MarcadorOncologico/RecuperarPorCid", RecuperarMarcadorPorCid },
                 { "Paciente/FotoBase64", FotoBase64 },
                 { "Paciente/SalvarFotoPaciente", SalvarFotoPaciente },
+                { "PacienteConta/GetSaldoPaciente", SaldoDoPaciente },
+                { "PacienteConta/VerificarCreditosSemNF", CreditosSemNotaFiscal },
             };
+            RegistrarContabeis();
         }
 
         public Func<Requisicao, Resposta> Localizar(string pController, string pAcao)
@@ -289,6 +293,31 @@ namespace Servidor
                 return Resposta.Erro(404, "Paciente não encontrado: " + (lId == "" ? "(sem id)" : lId) + ".");
             lPaciente[Armazem.NomeCampo(lPaciente, "Foto") ?? "Foto"] = (lCorpo[Armazem.NomeCampo(lCorpo, "Foto") ?? "Foto"] ?? JValue.CreateNull()).DeepClone();
             return Resposta.Ok(new JValue(true));
+        }
+
+        private IEnumerable<JObject> ContaDoPaciente(string pIdPaciente)
+        {
+            return (_armazem.Colecao("PacienteConta") ?? new JArray()).OfType<JObject>()
+                .Where(c => !string.IsNullOrEmpty(pIdPaciente) && Armazem.Igual(c, "IdPaciente", pIdPaciente));
+        }
+
+        private static decimal Valor(JObject pRegistro)
+        {
+            decimal lValor;
+            return decimal.TryParse(Armazem.Texto(pRegistro[Armazem.NomeCampo(pRegistro, "Valor") ?? "Valor"]), System.Globalization.NumberStyles.Number,
+                System.Globalization.CultureInfo.InvariantCulture, out lValor) ? lValor : 0;
+        }
+
+        /// <summary>GET PacienteConta/GetSaldoPaciente/&lt;IdPaciente&gt;: o saldo da conta do paciente (soma dos Valor; créditos positivos), 0 sem lançamentos.</summary>
+        private Resposta SaldoDoPaciente(Requisicao pRequisicao)
+        {
+            return Resposta.Ok(new JValue((double)ContaDoPaciente(pRequisicao.Id).Sum(Valor)));
+        }
+
+        /// <summary>GET PacienteConta/VerificarCreditosSemNF/&lt;IdPaciente&gt;: true quando o paciente tem um crédito (Valor &gt; 0) sem nota fiscal (IdNotaFiscal nulo).</summary>
+        private Resposta CreditosSemNotaFiscal(Requisicao pRequisicao)
+        {
+            return Resposta.Ok(new JValue(ContaDoPaciente(pRequisicao.Id).Any(c => Valor(c) > 0 && Armazem.Texto(c[Armazem.NomeCampo(c, "IdNotaFiscal") ?? "IdNotaFiscal"]) == "")));
         }
     }
 }

@@ -3,7 +3,7 @@
 // Banco (071), Dicionario (075 frmDicionario), ClientInstall (048), Laudo (107), Update (068), Agenda (016), LaudoImagem (016),
 // GrupoPreco, Convenio and Portador (052), TabelaPreco and PrecoExame (082), CadastroBeneficiarioService (050, the insurer's
 // beneficiary service), Paciente.GetDataNomePaciente (010, 091), Faturamento.GeraArquivoEletronicoIPE and
-// RelEstoque.RelEntradasSaidas (091); and the order of the generic reads that the screens show as they come.
+// RelEstoque.RelEntradasSaidas (091), Fluxo.getDadosPagamento (002), Laudo.UpdateLaudoProtocolo (054); and the order of the generic reads that the screens show as they come.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -83,6 +83,8 @@ namespace Servidor
             _especiais["Paciente/GetDataNomePaciente"] = PacientesPorNome;
             _especiais["Faturamento/GeraArquivoEletronicoIPE"] = ArquivoEletronicoIPE;
             _especiais["RelEstoque/RelEntradasSaidas"] = EntradasESaidas;
+            _especiais["Fluxo/getDadosPagamento"] = DadosDePagamento;
+            _especiais["Laudo/UpdateLaudoProtocolo"] = GravarProtocolos;
         }
 
         private List<JObject> Registros(string pColecao)
@@ -1413,6 +1415,55 @@ namespace Servidor
             }
             Preencher(lTabela, Ordenar(lLinhas, "Insumo"));
             return lTabela;
+        }
+
+        // ----- Fluxo.asmx getDadosPagamento (002 Pagamento) -----
+
+        /// <summary>
+        /// Fluxo.getDadosPagamento(pSessao, pIdClinica, pTipo, pIndicaFormaPgto, pIndicaProcesso, pIndicaTipo): o dsFluxo da leitura genérica
+        /// (descrições padrão do processo, caixas da clínica do tipo), com FormaPgto = as formas ativas cuja marca do lado pedido
+        /// (TipoPagar em Contas_a_Pagar, TipoReceber em Contas_a_Receber) é pIndicaFormaPgto, em ordem.
+        /// </summary>
+        private object DadosDePagamento(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            var lDataSet = (DataSet)Ler(pOperacao, pArgumentos);
+            DataTable lFormas = lDataSet.Tables["FormaPgto"];
+            if (lFormas == null)
+                return lDataSet;
+            string lMarca = Argumento(pArgumentos, "pTipo") == "Contas_a_Pagar" ? "TipoPagar" : "TipoReceber";
+            string lIndica = Argumento(pArgumentos, "pIndicaFormaPgto");
+            lFormas.Clear();
+            Preencher(lFormas, Ordenar(Registros("FormaPgto").Where(f => Armazem.Igual(f, "Status", "A") && Armazem.Igual(f, lMarca, lIndica)), "Ordem"));
+            return lDataSet;
+        }
+
+        // ----- Laudo.asmx UpdateLaudoProtocolo (054 frmDetalheLaudoProtocolo) -----
+
+        private static readonly string[] ll_CamposDoProtocolo = { "DataProtocolo", "RetiradoPor", "InfoProtocolo" };
+
+        /// <summary>
+        /// Laudo.UpdateLaudoProtocolo(pSessao, pDataTable): a tela devolve a tabela ligada aos editores sem encerrar a edição (as linhas
+        /// chegam Unchanged com os valores novos): cada linha não excluída grava DataProtocolo, RetiradoPor e InfoProtocolo no protocolo
+        /// de mesmo IdLaudo (os outros campos são só de exibição); devolve quantas linhas gravou.
+        /// </summary>
+        private object GravarProtocolos(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
+        {
+            DataTable lTabela = pArgumentos.Values.OfType<DataTable>().FirstOrDefault();
+            JArray lColecao = _armazem.ColecaoOuNova("LaudoProtocolo");
+            int lGravadas = 0;
+            foreach (DataRow lLinha in (lTabela?.Rows.Cast<DataRow>() ?? Enumerable.Empty<DataRow>()).Where(l => l.RowState != DataRowState.Deleted))
+            {
+                JObject lProtocolo = PorId(lColecao, "IdLaudo", TextoDe(lLinha["IdLaudo"]), "LaudoProtocolo");
+                JObject lValores = Registro(lLinha, DataRowVersion.Current, lProtocolo);
+                foreach (string lCampo in ll_CamposDoProtocolo.Where(c => lTabela.Columns.Contains(c)))
+                {
+                    string lNome = Armazem.NomeCampo(lProtocolo, lCampo) ?? lCampo;
+                    lProtocolo[lNome] = lValores[Armazem.NomeCampo(lValores, lCampo) ?? lCampo];
+                }
+                lGravadas++;
+            }
+            lTabela?.AcceptChanges();
+            return lGravadas;
         }
     }
 }

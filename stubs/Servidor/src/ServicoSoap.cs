@@ -201,7 +201,7 @@ namespace Servidor
                 string lServico = Path.GetFileNameWithoutExtension(lCaminho.TrimEnd('/'));
                 string lAcao = (pSoapAction ?? "").Trim().Trim('"');
 
-                using (var lLeitor = XmlReader.Create(new StringReader(pCorpo ?? ""), new XmlReaderSettings { IgnoreWhitespace = true }))
+                using (var lLeitor = XmlReader.Create(new StringReader(DiffgramsAbertos(pCorpo ?? "")), new XmlReaderSettings { IgnoreWhitespace = true }))
                 {
                     // Até o primeiro elemento dentro de soap:Body: o elemento do pedido (literal/wrapped).
                     lLeitor.MoveToContent();
@@ -247,6 +247,26 @@ namespace Servidor
                     lCausa = lCausa.InnerException;
                 return Falha("soap:Server", lCausa.Message);
             }
+        }
+
+        /// <summary>
+        /// Um DataTable/DataSet sem linhas chega com um &lt;diffgr:diffgram/&gt; vazio; lido assim, o DataTable do Mono consome os
+        /// parâmetros que vêm depois dele. Sem esse elemento vazio, ele lê só o esquema e para no lugar certo.
+        /// </summary>
+        private static string DiffgramsAbertos(string pCorpo)
+        {
+            const string cDiffgram = "urn:schemas-microsoft-com:xml-diffgram-v1";
+            if (pCorpo.IndexOf(cDiffgram, StringComparison.Ordinal) < 0)
+                return pCorpo;
+            var lDocumento = new XmlDocument { PreserveWhitespace = true };
+            lDocumento.LoadXml(pCorpo);
+            bool lMudou = false;
+            foreach (XmlElement lVazio in lDocumento.GetElementsByTagName("diffgram", cDiffgram).OfType<XmlElement>().Where(e => !e.HasChildNodes).ToList())
+            {
+                lVazio.ParentNode.RemoveChild(lVazio);
+                lMudou = true;
+            }
+            return lMudou ? lDocumento.OuterXml : pCorpo;
         }
 
         /// <summary>
