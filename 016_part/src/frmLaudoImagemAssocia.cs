@@ -15,7 +15,6 @@ using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraLayout;
 
 using ValreNia.Sistema;
-using ValreNia.Padroes;
 using lordaZo.Arquivo;
 
 using wcFenmetroLaudoImagem.Agenda;

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 
 using ValreNia.Sistema;
 
-using wcFenmetroUserControls.Eventos;
-
 using wcFenmetroLaudoProtocolo.Laudo;
 
 namespace wcFenmetroLaudoProtocolo
