@@ -3,7 +3,8 @@
 // Banco (071), Dicionario (075 frmDicionario), ClientInstall (048), Laudo (107), Update (068), Agenda (016), LaudoImagem (016),
 // GrupoPreco, Convenio and Portador (052), TabelaPreco and PrecoExame (082), CadastroBeneficiarioService (050, the insurer's
 // beneficiary service), Paciente.GetDataNomePaciente (010, 091), Faturamento.GeraArquivoEletronicoIPE and
-// RelEstoque.RelEntradasSaidas (091), Fluxo.getDadosPagamento (002), Laudo.UpdateLaudoProtocolo (054); and the order of the generic reads that the screens show as they come.
+// RelEstoque.RelEntradasSaidas (091), Fluxo.getDadosPagamento (002), Laudo.UpdateLaudoProtocolo (054); Financeiro (013) is in
+// OperacoesFinanceiro.cs; and the order of the generic reads that the screens show as they come.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -85,6 +86,7 @@ namespace Servidor
             _especiais["RelEstoque/RelEntradasSaidas"] = EntradasESaidas;
             _especiais["Fluxo/getDadosPagamento"] = DadosDePagamento;
             _especiais["Laudo/UpdateLaudoProtocolo"] = GravarProtocolos;
+            RegistrarFinanceiro();
         }
 
         private List<JObject> Registros(string pColecao)
