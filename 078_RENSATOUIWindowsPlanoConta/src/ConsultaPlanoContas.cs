@@ -12,7 +12,6 @@ namespace RENSATO.UI.Windows.PlanoConta
     using DevExpress.XtraTab;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
-    using DevExpress.XtraGrid.Views.Layout.Events;
     using RENSATO.Entities.Gemed.Base.Enums;
 
     /// <summary>

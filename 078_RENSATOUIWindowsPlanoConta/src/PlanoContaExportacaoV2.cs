@@ -10,7 +10,6 @@ using RENSATO.Core.JSON;
 using RENSATO.Entities.Gemed.Base.Entities;
 using RENSATO.Entities.Gemed.Financeiro.Entities;
 using RENSATO.Entities.Gemed.Terceiros.KnowHow.Entities;
-using RENSATO.Entities.Gemed.Terceiros.knowHow.DTO;
 using RENSATO.Entities.Gemed.Terceiros.Enums;
 
 namespace RENSATO.UI.Windows.PlanoConta

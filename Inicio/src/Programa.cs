@@ -95,6 +95,7 @@ namespace Inicio
             };
             lSis.Parametros.pAddItem("Sistema", "PathBin", cPathBin);
             lSis.Parametros.pAddItemDados("IdClinica", Convert.ToInt32(ls_cfg["IdClinica"]));
+            lSis.Parametros.pAddItemDados("IdUsuario", Convert.ToInt32(ls_cfg["IdUsuario"]));
             // O hospedeiro põe a clínica também no grupo Clinica, onde as telas a leem.
             lSis.Parametros.pAddItem("Clinica", "IdClinica", Convert.ToInt32(ls_cfg["IdClinica"]));
             lSis.InicializaAssemblyResolve();

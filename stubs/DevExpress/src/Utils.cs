@@ -191,6 +191,28 @@ namespace DevExpress.Utils
         public void EndInit() { }
     }
 
+    public enum ToolTipType { Default, Standard, SuperTip, Flyout }
+
+    /// <summary>Gives controls tool tips; a super tip shows as its items' text (a WinForms ToolTip).</summary>
+    public class ToolTipController : Component
+    {
+        private readonly ToolTip _dica = new ToolTip();
+
+        public ToolTipController() { }
+        public ToolTipController(IContainer container) { container?.Add(this); }
+
+        public bool Rounded { get; set; }
+        public ToolTipType ToolTipType { get; set; }
+
+        /// <summary>The control's tool tip becomes the super tip's text (none for null).</summary>
+        public void SetSuperTip(Control control, SuperToolTip superTip)
+        {
+            if (control != null) _dica.SetToolTip(control, superTip?.ToString());
+        }
+
+        protected override void Dispose(bool disposing) { if (disposing) _dica.Dispose(); base.Dispose(disposing); }
+    }
+
     public abstract class BaseToolTipItem
     {
         public int LeftIndent { get; set; }
@@ -246,6 +268,14 @@ namespace DevExpress.LookAndFeel
     public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
 
     /// <summary>Skin settings: plain values, no skins are drawn.</summary>
+    /// <summary>The application's default look (UserLookAndFeel.Default); no skins are drawn.</summary>
+    public class DefaultLookAndFeel : System.ComponentModel.Component
+    {
+        public DefaultLookAndFeel() { }
+        public DefaultLookAndFeel(System.ComponentModel.IContainer container) { container?.Add(this); }
+        public UserLookAndFeel LookAndFeel { get { return UserLookAndFeel.Default; } }
+    }
+
     public class UserLookAndFeel
     {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();

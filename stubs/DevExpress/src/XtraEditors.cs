@@ -13,6 +13,15 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
+namespace DevExpress.XtraEditors.Registrator
+{
+    /// <summary>What registers an editor kind (kept; the stand-in's editors need no registration).</summary>
+    public class EditorClassInfo
+    {
+        public string Name { get; set; }
+    }
+}
+
 namespace DevExpress.XtraEditors
 {
     /// <summary>What every editor has: its value, settings and validation.</summary>
@@ -21,6 +30,7 @@ namespace DevExpress.XtraEditors
         object EditValue { get; set; }
         RepositoryItem Properties { get; }
         string Text { get; set; }
+        Control Parent { get; set; }
         bool DoValidate();
         event EventHandler EditValueChanged;
     }
@@ -136,6 +146,13 @@ namespace DevExpress.XtraEditors
             get
             {
                 if (Text == _textoDoValor) return _editValue;
+                // A Numeric mask gives a decimal for the typed text (null when empty), as DevExpress's does.
+                if (_properties is RepositoryItemTextEdit rt && rt.Mask.MaskType == DevExpress.XtraEditors.Mask.MaskType.Numeric)
+                {
+                    if (string.IsNullOrWhiteSpace(Text)) return null;
+                    if (decimal.TryParse(Text, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowCurrencySymbol,
+                        System.Globalization.CultureInfo.CurrentCulture, out decimal numero)) return numero;
+                }
                 return Text;
             }
             set
@@ -260,7 +277,7 @@ namespace DevExpress.XtraEditors
 
         private void AoMudarBotao(object sender, EventArgs e) { MostrarBotoes(); }
 
-        private static string TextoDoBotao(EditorButton eb)
+        internal static string TextoDoBotao(EditorButton eb)
         {
             if (!string.IsNullOrEmpty(eb.Caption)) return eb.Caption;
             switch (eb.Kind)
@@ -369,7 +386,7 @@ namespace DevExpress.XtraEditors
         private readonly RepositoryItemCheckEdit _properties;
         private bool _carregando;
 
-        public CheckEdit() { _properties = new RepositoryItemCheckEdit(); _properties.OwnerEdit = this; }
+        public CheckEdit() { _properties = new RepositoryItemCheckEdit(); _properties.OwnerEdit = this; AutoCheck = false; }
 
         /// <summary>The in-place editor of a grid's check cell: it shows the cell's value and raises
         /// the column's RepositoryItemCheckEdit events when the user changes it.</summary>
@@ -386,21 +403,49 @@ namespace DevExpress.XtraEditors
         RepositoryItem BaseEdit.Properties { get { return _properties; } }
 
         public event EventHandler EditValueChanged;
+        public event ChangingEventHandler EditValueChanging;
 
         [Bindable(true)]
         public object EditValue
         {
-            get
-            {
-                if (CheckState == CheckState.Indeterminate) return _properties.ValueGrayed;
-                return Checked ? _properties.ValueChecked : _properties.ValueUnchecked;
-            }
+            get { return ValorDe(CheckState); }
             set
             {
-                if (Comparador.Iguais(value, _properties.ValueChecked)) CheckState = CheckState.Checked;
-                else if (_properties.AllowGrayed && Comparador.Iguais(value, _properties.ValueGrayed)) CheckState = CheckState.Indeterminate;
-                else CheckState = CheckState.Unchecked;
+                CheckState novo;
+                if (Comparador.Iguais(value, _properties.ValueChecked)) novo = CheckState.Checked;
+                else if (_properties.AllowGrayed && Comparador.Iguais(value, _properties.ValueGrayed)) novo = CheckState.Indeterminate;
+                else novo = CheckState.Unchecked;
+                Mudar(novo, value);
             }
+        }
+
+        private object ValorDe(CheckState estado)
+        {
+            if (estado == CheckState.Indeterminate) return _properties.ValueGrayed;
+            return estado == CheckState.Checked ? _properties.ValueChecked : _properties.ValueUnchecked;
+        }
+
+        /// <summary>EditValueChanging comes first (its own and the Properties'); a cancelled change leaves the state as it was.</summary>
+        private void Mudar(CheckState novo, object valor)
+        {
+            if (novo == CheckState) return;
+            if (!_carregando)
+            {
+                var args = new ChangingEventArgs(EditValue, valor);
+                EditValueChanging?.Invoke(this, args);
+                _properties.RaiseEditValueChanging(this, args);
+                if (args.Cancel) return;
+            }
+            CheckState = novo;
+        }
+
+        /// <summary>A click moves to the next state (through grayed when AllowGrayed), asking EditValueChanging first.</summary>
+        protected override void OnClick(EventArgs e)
+        {
+            CheckState novo = CheckState == CheckState.Unchecked ? CheckState.Checked
+                : CheckState == CheckState.Checked && _properties.AllowGrayed ? CheckState.Indeterminate : CheckState.Unchecked;
+            Mudar(novo, ValorDe(novo));
+            base.OnClick(e);
         }
 
         protected override void OnCheckStateChanged(EventArgs e)
@@ -744,7 +789,7 @@ namespace DevExpress.XtraEditors
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
-            if (e.KeyCode == Keys.Delete && _properties.AllowNullInput) EditValue = null;
+            if (e.KeyCode == Keys.Delete && _properties.AllowNullInput == DefaultBoolean.True) EditValue = null;
         }
 
         private void AvisarMudanca()

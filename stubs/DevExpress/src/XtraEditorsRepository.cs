@@ -139,6 +139,17 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
 
+    /// <summary>An editor's value was found invalid (ValidatingEditor set Valid false): how to tell the user.</summary>
+    public class InvalidValueExceptionEventArgs : EventArgs
+    {
+        public InvalidValueExceptionEventArgs(string errorText, object value) { ErrorText = errorText; Value = value; ExceptionMode = DevExpress.XtraGrid.Views.Base.ExceptionMode.DisplayError; }
+        public string ErrorText { get; set; }
+        public string WindowCaption { get; set; } = "Erro";
+        public object Value { get; private set; }
+        public DevExpress.XtraGrid.Views.Base.ExceptionMode ExceptionMode { get; set; }
+    }
+    public delegate void InvalidValueExceptionEventHandler(object sender, InvalidValueExceptionEventArgs e);
+
     public enum StyleIndeterminate { Unchecked, Checked, Inactive, Grayed }
 
     /// <summary>A column a LookUpEdit shows for each choice.</summary>
@@ -285,6 +296,8 @@ namespace DevExpress.XtraEditors.Repository
         public FormatInfo EditFormat { get; private set; }
         public object Tag { get; set; }
         public bool AllowFocused { get; set; } = true;
+        public string AccessibleName { get; set; }
+        public string AccessibleDescription { get; set; }
 
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
@@ -332,7 +345,8 @@ namespace DevExpress.XtraEditors.Repository
         public char PasswordChar { get { return _passwordChar; } set { _passwordChar = value; if (OwnerEdit is TextBox t) t.PasswordChar = value; } }
         public bool UseSystemPasswordChar { get; set; }
         public MaskProperties Mask { get; private set; }
-        public bool AllowNullInput { get; set; }
+        public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
+        public string NullValuePrompt { get; set; }
         public HorizontalAlignment TextAlignment { get; set; }
 
     }
@@ -459,6 +473,12 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseCloseUp(object sender) { CloseUp?.Invoke(sender, EventArgs.Empty); }
     }
 
+    /// <summary>A calculator editor: in a grid cell the number is typed and written with the column's type.</summary>
+    public class RepositoryItemCalcEdit : RepositoryItemPopupBase
+    {
+        public int Precision { get; set; } = 2;
+    }
+
     public class RepositoryItemImageComboBox : RepositoryItemComboBox
     {
         public object SmallImages { get; set; }
@@ -542,6 +562,8 @@ namespace DevExpress.XtraEditors.Repository
         public int CheckStyle { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
         public StyleIndeterminate NullStyle { get; set; } = StyleIndeterminate.Checked;
+        public bool AutoWidth { get; set; }
+        public bool FullFocusRect { get; set; }
         public event EventHandler CheckedChanged;
         public event EventHandler CheckStateChanged;
         internal void RaiseCheckedChanged(object sender) { CheckedChanged?.Invoke(sender, EventArgs.Empty); CheckStateChanged?.Invoke(sender, EventArgs.Empty); }
@@ -564,6 +586,8 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>The settings of the time part of the calendar (its buttons); kept, no time editor is shown.</summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItemTimeEdit VistaTimeProperties { get; } = new RepositoryItemTimeEdit();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
 
         public override string GetDisplayText(object valor)
         {

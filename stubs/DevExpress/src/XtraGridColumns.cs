@@ -9,6 +9,11 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 
+namespace DevExpress.XtraGrid
+{
+    public enum ColumnSortMode { Default, Value, DisplayText, Custom }
+}
+
 namespace DevExpress.XtraGrid.Columns
 {
     public enum FixedStyle { None, Left, Right }
@@ -33,6 +38,7 @@ namespace DevExpress.XtraGrid.Columns
         public DefaultBoolean AllowMerge { get; set; }
     }
 
+
     public class OptionsColumnFilter
     {
         public bool AllowFilter { get; set; } = true;
@@ -40,6 +46,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool ImmediateUpdateAutoFilter { get; set; } = true;
         public int AutoFilterCondition { get; set; }
         public int FilterPopupMode { get; set; }
+        public DefaultBoolean AllowFilterModeChanging { get; set; } = DefaultBoolean.Default;
     }
 
     public class GridColumnSummaryItem
@@ -93,6 +100,11 @@ namespace DevExpress.XtraGrid.Columns
         public ColumnSortOrder SortOrder { get; set; }
         public int AbsoluteIndex { get { return View == null ? -1 : View.Columns.IndexOf(this); } }
         public UnboundColumnType UnboundType { get; set; }
+        /// <summary>When the cell's editor buttons show; a button editor's buttons are always drawn in the cell here.</summary>
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
+        public ColumnSortMode SortMode { get; set; }
+        /// <summary>The format of the column's value in its group rows (kept).</summary>
+        public FormatInfo GroupFormat { get; private set; } = new FormatInfo();
         public string UnboundExpression { get; set; }
         public OptionsColumn OptionsColumn { get; internal set; }
         public OptionsColumnFilter OptionsFilter { get; private set; }
@@ -136,6 +148,14 @@ namespace DevExpress.XtraGrid.Columns
         {
             get
             {
+                switch (UnboundType)
+                {
+                    case UnboundColumnType.Integer: return typeof(int);
+                    case UnboundColumnType.Decimal: return typeof(decimal);
+                    case UnboundColumnType.DateTime: return typeof(DateTime);
+                    case UnboundColumnType.String: return typeof(string);
+                    case UnboundColumnType.Boolean: return typeof(bool);
+                }
                 if (View?.GridControl == null) return typeof(object);
                 Type t = ListaDados.TipoDoCampo(View.GridControl.DataSource, View.GridControl.DataMember, FieldName);
                 return t ?? typeof(object);

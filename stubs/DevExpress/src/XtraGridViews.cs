@@ -88,6 +88,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool BestFitMaxRowCount { get; set; }
         public bool AutoCalcPreviewLineCount { get; set; }
         public bool HeaderFilterButtonShowMode { get; set; }
+        public GridAnimationType AnimationType { get; set; }
+        /// <summary>Whether a banded view shows its band headers (the stand-in shows none).</summary>
+        public bool ShowBands { get; set; } = true;
     }
 
     public class ColumnViewOptionsSelection
@@ -294,6 +297,9 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class CustomRowCellEditEventArgs : EventArgs
     {
         public CustomRowCellEditEventArgs(int rowHandle, GridColumn column, DevExpress.XtraEditors.Repository.RepositoryItem repositoryItem) { RowHandle = rowHandle; Column = column; RepositoryItem = repositoryItem; }
+        public CustomRowCellEditEventArgs(int rowHandle, GridColumn column, DevExpress.XtraEditors.Repository.RepositoryItem repositoryItem, object cellValue) : this(rowHandle, column, repositoryItem) { CellValue = cellValue; }
+        /// <summary>The cell's value.</summary>
+        public object CellValue { get; private set; }
         public int RowHandle { get; private set; }
         public GridColumn Column { get; private set; }
         public DevExpress.XtraEditors.Repository.RepositoryItem RepositoryItem { get; set; }
@@ -479,6 +485,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             var aparencia = new AppearanceObject();
             RowStyle?.Invoke(this, new RowStyleEventArgs(rowHandle, aparencia));
             RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(rowHandle, column, aparencia, GetRowCellValue(rowHandle, column)));
+            foreach (StyleFormatCondition c in FormatConditions)
+                if ((c.ApplyToRow || c.Column == column) && c.Aplica(this, rowHandle))
+                {
+                    if (c.Appearance.BackColor != Color.Empty && aparencia.BackColor == Color.Empty) aparencia.BackColor = c.Appearance.BackColor;
+                    if (c.Appearance.ForeColor != Color.Empty && aparencia.ForeColor == Color.Empty) aparencia.ForeColor = c.Appearance.ForeColor;
+                    if (c.Appearance.TemFonte && !aparencia.TemFonte) aparencia.Font = c.Appearance.Font;
+                }
             if (column.AppearanceCell.BackColor != Color.Empty && aparencia.BackColor == Color.Empty) aparencia.BackColor = column.AppearanceCell.BackColor;
             if (column.AppearanceCell.ForeColor != Color.Empty && aparencia.ForeColor == Color.Empty) aparencia.ForeColor = column.AppearanceCell.ForeColor;
             if (aparencia.BackColor != Color.Empty) estilo.BackColor = aparencia.BackColor;
@@ -891,6 +904,8 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public GridBandCollection Bands { get; private set; }
         public int BandPanelRowHeight { get; set; } = -1;
+        public string PaintStyleName { get; set; }
+        public int RowSeparatorHeight { get; set; }
         public int MinBandPanelRowCount { get; set; } = 1;
     }
 

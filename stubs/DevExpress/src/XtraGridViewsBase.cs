@@ -31,6 +31,7 @@ namespace DevExpress.Utils
 namespace DevExpress.XtraGrid.Views.Base
 {
     public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+    public enum GridAnimationType { Default, AnimateAllContent, AnimateFocusedItem, NeverAnimate }
     public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedCell, ShowForFocusedRow, ShowOnlyInEditor }
 
     /// <summary>Asks for (IsGetData) or hands over (IsSetData) the value of an unbound column's cell.</summary>
@@ -239,6 +240,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private object _linhaEditada;
         private DataRowView _linhaEmEdicao;
         private bool _gravandoEditor;
+        private bool _checkEmCurso;
         private string _filtro = string.Empty;
         private Func<int, bool> _filtroBusca;
         private DataGridView _tabelaLigada;
@@ -277,6 +279,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler ColumnFilterChanged;
         public event EventHandler RowCountChanged;
         public event BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event InvalidValueExceptionEventHandler InvalidValueException;
         public event CustomColumnDataEventHandler CustomUnboundColumnData;
 
         #region dados
@@ -332,9 +335,10 @@ namespace DevExpress.XtraGrid.Views.Base
             int antes = _linhas.Count;
             var linhas = new List<int>();
             for (int i = 0; i < _lista.Count; i++) linhas.Add(i);
-            if (!string.IsNullOrEmpty(_filtro) || _filtroBusca != null)
+            string filtro = FiltroEfetivo;
+            if (!string.IsNullOrEmpty(filtro) || _filtroBusca != null)
             {
-                var criterio = Criterio.Ler(_filtro);
+                var criterio = Criterio.Ler(filtro);
                 _linhas = linhas;
                 linhas = linhas.Where(i => (criterio == null || criterio(this, i)) && (_filtroBusca == null || _filtroBusca(i))).ToList();
             }
@@ -362,7 +366,10 @@ namespace DevExpress.XtraGrid.Views.Base
             else if (_exibicao != null) nova = _exibicao.Count > 0 ? _exibicao[0] : GridControl.InvalidRowHandle;
             else nova = _linhas.Count > 0 ? (novaFonte || _focada < 0 ? 0 : Math.Min(_focada, _linhas.Count - 1)) : GridControl.InvalidRowHandle;
             if (nova < 0 && !IsGroupRow(nova) && _linhas.Count > 0) nova = 0;
+            int focoAntes = _focada;
             MudarFocada(nova, true);
+            // A new data source gives the focus to a new row even when its handle is the same, as DevExpress tells.
+            if (novaFonte && nova == focoAntes && IsDataRow(nova)) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(GridControl.InvalidRowHandle, nova));
             if (antes != _linhas.Count) RowCountChanged?.Invoke(this, EventArgs.Empty);
         }
 
@@ -687,7 +694,50 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public void HideEditor() { if (Mostrando) { GridControl.Tabela.CancelEdit(); HiddenEditor?.Invoke(this, EventArgs.Empty); } }
-        public bool PostEditor() { return !Mostrando || GridControl.Tabela.EndEdit(); }
+        /// <summary>Posts the open editor's value; inside a check editor's own events it writes that check at once.</summary>
+        public bool PostEditor()
+        {
+            if (_checkPendente != null) return GravarCheckPendente();
+            return !Mostrando || GridControl.Tabela.EndEdit();
+        }
+
+        /// <summary>ValidatingEditor decides; an invalid value raises InvalidValueException, whose ExceptionMode says what
+        /// follows (DisplayError: a message and the editor stays; NoAction: it stays; Ignore: the value is dropped).</summary>
+        private bool ValidarEditor(ref object valor, out bool descartar)
+        {
+            descartar = false;
+            if (ValidatingEditor == null) return true;
+            var a = new BaseContainerValidateEditorEventArgs(valor);
+            ValidatingEditor(this, a);
+            valor = a.Value;
+            if (a.Valid) return true;
+            var ex = new InvalidValueExceptionEventArgs(string.IsNullOrEmpty(a.ErrorText) ? "Valor inválido." : a.ErrorText, a.Value);
+            InvalidValueException?.Invoke(this, ex);
+            if (ex.ExceptionMode == ExceptionMode.DisplayError) MessageBox.Show(ex.ErrorText, ex.WindowCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            else if (ex.ExceptionMode == ExceptionMode.ThrowException) throw new InvalidOperationException(ex.ErrorText);
+            descartar = ex.ExceptionMode == ExceptionMode.Ignore;
+            return false;
+        }
+
+        /// <summary>The check a cell's editor changed and that is not in the row yet.</summary>
+        private sealed class CheckPendente { public int Handle; public GridColumn Coluna; public object Valor; }
+        private CheckPendente _checkPendente;
+
+        private bool GravarCheckPendente()
+        {
+            CheckPendente p = _checkPendente;
+            _checkPendente = null;
+            if (p == null) return true;
+            object valor = p.Valor;
+            if (!ValidarEditor(ref valor, out bool descartar))
+            {
+                int r = LinhaDaTabela(p.Handle);
+                if (Mostrando && r >= 0 && r < GridControl.Tabela.RowCount) GridControl.Tabela.InvalidateRow(r);
+                return false;
+            }
+            SetRowCellValue(p.Handle, p.Coluna, valor);
+            return true;
+        }
         public void CloseEditor() { PostEditor(); }
         public bool ValidateEditor() { return PostEditor(); }
         public void RefreshEditor(bool updateEditorValue) { if (Mostrando) GridControl.Tabela.RefreshEdit(); }
@@ -854,7 +904,8 @@ namespace DevExpress.XtraGrid.Views.Base
                     dc.Width = Math.Max(c.Width, 5);
                     dc.FillWeight = Math.Max(c.Width, 1);
                     dc.SortMode = DataGridViewColumnSortMode.Programmatic;
-                    dc.ReadOnly = !PermiteEditar || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly || c.ColumnEdit is RepositoryItemHyperLinkEdit;
+                    dc.ReadOnly = !PermiteEditar || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly || c.ColumnEdit is RepositoryItemHyperLinkEdit
+                        || BotoesDa(c)?.TextEditStyle == TextEditStyles.HideTextEditor;
                     if (c.OptionsColumn.FixedWidth) dc.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                     if (c.AppearanceCell.Options.UseTextOptions)
                         dc.DefaultCellStyle.Alignment = Alinhamento(c.AppearanceCell.TextOptions.HAlignment);
@@ -925,6 +976,9 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (!Mostrando) return;
                 if (IsGroupRow(HandleDaTabela(e.RowIndex))) { e.Cancel = true; return; }
+                // AllowEdit/ReadOnly may change after the columns were shown.
+                GridColumn coluna = ColunaExibida(e.ColumnIndex);
+                if (coluna != null && (!coluna.OptionsColumn.AllowEdit || coluna.OptionsColumn.ReadOnly)) { e.Cancel = true; return; }
                 var a = new CancelEventArgs();
                 ShowingEditor?.Invoke(this, a);
                 e.Cancel = a.Cancel;
@@ -933,10 +987,10 @@ namespace DevExpress.XtraGrid.Views.Base
             t.CellEndEdit += (s, e) => { _linhaEditada = null; if (Mostrando) HiddenEditor?.Invoke(this, EventArgs.Empty); };
             t.CellValidating += (s, e) =>
             {
-                if (!Mostrando || ValidatingEditor == null || !t.IsCurrentCellInEditMode) return;
-                var a = new BaseContainerValidateEditorEventArgs(e.FormattedValue);
-                ValidatingEditor(this, a);
-                if (!a.Valid) { e.Cancel = true; MessageBox.Show(string.IsNullOrEmpty(a.ErrorText) ? "Valor inválido." : a.ErrorText); }
+                // A check cell is validated when its value is posted (GravarCelula), with the editor's value.
+                if (!Mostrando || ValidatingEditor == null || !t.IsCurrentCellInEditMode || t.CurrentCell is DataGridViewCheckBoxCell) return;
+                object valor = e.FormattedValue;
+                if (!ValidarEditor(ref valor, out bool descartar)) { if (descartar) t.CancelEdit(); else e.Cancel = true; }
             };
             t.CellClick += (s, e) => { if (Mostrando && e.RowIndex >= 0) AoClicarCelula(HandleDaTabela(e.RowIndex), e.ColumnIndex >= 0 && e.ColumnIndex < _exibidas.Count ? _exibidas[e.ColumnIndex] : null, Control.MouseButtons, 1); };
             t.CellContentClick += (s, e) =>
@@ -976,8 +1030,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (!Mostrando || e.RowIndex < 0) return;
                 // A group row's cells are painted by the row (PintarGrupo), across all of them.
                 if (IsGroupRow(HandleDaTabela(e.RowIndex))) { e.Handled = true; return; }
-                if (e.ColumnIndex >= 0 && e.ColumnIndex < _exibidas.Count) AoPintarCelula(e, HandleDaTabela(e.RowIndex), _exibidas[e.ColumnIndex]);
+                if (e.ColumnIndex >= 0 && e.ColumnIndex < _exibidas.Count && !PintarBotoes(e, _exibidas[e.ColumnIndex])) AoPintarCelula(e, HandleDaTabela(e.RowIndex), _exibidas[e.ColumnIndex]);
             };
+            t.CellMouseClick += (s, e) => { if (Mostrando && e.RowIndex >= 0 && e.Button == MouseButtons.Left) ClicarBotao(t, e); };
         }
 
         private object ValorDaCelula(int h, int coluna)
@@ -1011,11 +1066,35 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!IsDataRow(h)) return;
             if (c.ColumnEdit is RepositoryItemCheckEdit ck)
             {
-                gravar = valor is bool b && b ? ck.ValueChecked : ck.ValueUnchecked;
-                // The cell's in-place editor changes first (CheckedChanged/CheckStateChanged, sender
-                // the editor, the clicked row focused); the row gets the value after.
-                if (h != _focada && IsDataRow(h)) MudarFocada(h, false);
-                using (var editor = new DevExpress.XtraEditors.CheckEdit(ck, GetRowCellValue(h, c))) editor.EditValue = gravar;
+                // A handler of the editor's events that moves the focus makes the table post the
+                // same check again: that second post is the same edit, not a new one.
+                if (_checkEmCurso) return;
+                _checkEmCurso = true;
+                try
+                {
+                    gravar = valor is bool b && b ? ck.ValueChecked : ck.ValueUnchecked;
+                    // The cell's in-place editor changes first (EditValueChanging, which may cancel,
+                    // then CheckedChanged/EditValueChanged, sender the editor, the clicked row focused);
+                    // the row gets the value after.
+                    if (h != _focada && IsDataRow(h)) MudarFocada(h, false);
+                    // ValidatingEditor and the write come after the editor's events, or at once when
+                    // one of their handlers calls PostEditor.
+                    _checkPendente = new CheckPendente { Handle = h, Coluna = c, Valor = gravar };
+                    using (var editor = new DevExpress.XtraEditors.CheckEdit(ck, GetRowCellValue(h, c)))
+                    {
+                        editor.EditValue = gravar;
+                        if (!Comparador.Iguais(editor.EditValue, gravar))
+                        {
+                            _checkPendente = null;
+                            int r = LinhaDaTabela(h);
+                            if (Mostrando && r >= 0 && r < GridControl.Tabela.RowCount) GridControl.Tabela.InvalidateRow(r);
+                            return;
+                        }
+                    }
+                    GravarCheckPendente();
+                }
+                finally { _checkEmCurso = false; _checkPendente = null; }
+                return;
             }
             else if (c.ColumnEdit is RepositoryItemLookUpEditBase lk && valor is string txt) gravar = lk.GetKeyValueByDisplayText(txt);
             else
@@ -1128,7 +1207,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return (v, h) => testes.All(t => t(v, h));
         }
 
-        private static int CompararValores(object atual, object valor)
+        internal static int CompararValores(object atual, object valor)
         {
             if (atual == null || atual == DBNull.Value) return valor == null ? 0 : -1;
             if (valor is decimal d)
@@ -1141,6 +1220,13 @@ namespace DevExpress.XtraGrid.Views.Base
         }
     }
 
+}
+
+namespace DevExpress.XtraGrid
+{
+    using DevExpress.XtraGrid.Views.Base;
+
+    /// <summary>An appearance for the cells (or whole rows, ApplyToRow) whose column value meets the condition.</summary>
     public class StyleFormatCondition
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -1150,6 +1236,33 @@ namespace DevExpress.XtraGrid.Views.Base
         public FormatConditionEnum Condition { get; set; }
         public bool ApplyToRow { get; set; }
         public string Expression { get; set; }
+
+        /// <summary>True when the row meets it; numbers compare as numbers ((short)0 against an int cell).</summary>
+        internal bool Aplica(ColumnView v, int rowHandle)
+        {
+            if (Condition == FormatConditionEnum.None) return false;
+            if (Condition == FormatConditionEnum.Expression) { var f = Criterio.Ler(Expression); return f != null && f(v, rowHandle); }
+            object atual = Column == null ? null : v.GetRowCellValue(rowHandle, Column);
+            int r = Criterio.CompararValores(atual, Numero(Value1));
+            switch (Condition)
+            {
+                case FormatConditionEnum.Equal: return r == 0;
+                case FormatConditionEnum.NotEqual: return r != 0;
+                case FormatConditionEnum.Less: return r < 0;
+                case FormatConditionEnum.Greater: return r > 0;
+                case FormatConditionEnum.GreaterOrEqual: return r >= 0;
+                case FormatConditionEnum.LessOrEqual: return r <= 0;
+                case FormatConditionEnum.Between: return r >= 0 && Criterio.CompararValores(atual, Numero(Value2)) <= 0;
+                case FormatConditionEnum.NotBetween: return !(r >= 0 && Criterio.CompararValores(atual, Numero(Value2)) <= 0);
+                default: return false;
+            }
+        }
+
+        private static object Numero(object v)
+        {
+            if (v == null || v is string || v is bool || v is char || v is DateTime || v is Enum || !(v is IConvertible)) return v;
+            return Convert.ToDecimal(v);
+        }
     }
 
     public enum FormatConditionEnum { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }

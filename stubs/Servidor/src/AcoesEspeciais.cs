@@ -2,7 +2,8 @@
 // each written from its caller: Clinica/RecuperarPorEmpresa, BuscaPreco/BuscarPreco, Usuario/AtualizarSenhaHashIPv3,
 // GrupoCusto/RecuperarListaGrupoCustoPorStatus, GrupoCusto/RecuperarGrupoCustoPorId, DocumentoArquivo/RecuperarImagemPorPortador,
 // Cidade/LocalizarPorNome, MarcadorOncologico/RecuperarPorCid, Paciente/FotoBase64, Paciente/SalvarFotoPaciente,
-// PacienteConta/GetSaldoPaciente, PacienteConta/VerificarCreditosSemNF; the chart of accounts' actions are in AcoesContabeis.cs.
+// PacienteConta/GetSaldoPaciente, PacienteConta/VerificarCreditosSemNF; the chart of accounts' actions are in AcoesContabeis.cs,
+// the NFS-e ones in AcoesNotaFiscal.cs.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -37,6 +38,7 @@ namespace Servidor
                 { "PacienteConta/VerificarCreditosSemNF", CreditosSemNotaFiscal },
             };
             RegistrarContabeis();
+            RegistrarNotaFiscal();
         }
 
         public Func<Requisicao, Resposta> Localizar(string pController, string pAcao)

@@ -51,7 +51,8 @@ namespace Servidor
 
         /// <summary>
         /// Campo de id: Id&lt;Controller&gt; ou Id, senão o campo Id&lt;X&gt; mais longo que começa Id&lt;Controller&gt;
-        /// (IdMarcador de MarcadorOncologico); procurado nos registros da coleção e depois no exemplo.
+        /// (IdMarcador de MarcadorOncologico); procurado nos registros da coleção e depois no exemplo; sem nenhum, o primeiro
+        /// campo Id&lt;X&gt; dos registros guardados.
         /// </summary>
         public static string CampoId(string pController, JArray pColecao, JObject pExemplo)
         {
@@ -66,7 +67,10 @@ namespace Servidor
                 if (lNome != null)
                     return lNome;
             }
-            return "Id" + pController;
+            // Sem nenhum desses (IdNFSe de NotaFiscalServicoEletronica): o primeiro campo Id<X> dos registros guardados.
+            string lPrimeiro = (pColecao ?? new JArray()).OfType<JObject>().Take(1).SelectMany(r => r.Properties()).Select(p => p.Name)
+                .FirstOrDefault(n => n.Length > 2 && n.StartsWith("Id", StringComparison.Ordinal) && char.IsUpper(n[2]));
+            return lPrimeiro ?? "Id" + pController;
         }
 
         /// <summary>O valor como texto, para comparar com o que veio na query ou no caminho.</summary>

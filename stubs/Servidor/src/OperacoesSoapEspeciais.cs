@@ -1040,20 +1040,20 @@ namespace Servidor
         }
 
         /// <summary>
-        /// TabelaPreco.TabelaExame(pSessao, pIdTabela, pIdExame): o dsTabelaPreco com a linha "TabelaExame" do exame na tabela (nenhuma
+        /// TabelaPreco.TabelaExame(pSessao, pIdTabela, pIdExame): a tabela "TabelaExame" (ou o dsTabelaPreco com ela) com a linha do exame na tabela (nenhuma
         /// quando não está) e a Descricao do exame; RecuperarApenasDadosExame(pSessao, pIdExame) (pIdTabela null): só IdExame e Descricao.
         /// </summary>
         private object ExameDaTabela(OperacaoSoap pOperacao, string pIdTabela, string pIdExame)
         {
-            var lDataSet = (DataSet)Activator.CreateInstance(pOperacao.Metodo.ReturnType);
-            DataTable lTabela = lDataSet.Tables["TabelaExame"];
+            object lRetorno = Activator.CreateInstance(pOperacao.Metodo.ReturnType);
+            DataTable lTabela = lRetorno as DataTable ?? ((DataSet)lRetorno).Tables["TabelaExame"];
             JObject lExame = Registros("Exame").FirstOrDefault(r => Armazem.Igual(r, "IdExame", pIdExame));
             IEnumerable<JObject> lLinhas = pIdTabela == null
                 ? (lExame == null ? new JObject[0] : new[] { new JObject { ["IdExame"] = lExame[Armazem.NomeCampo(lExame, "IdExame")] } })
                 : Registros("TabelaExame").Where(r => Armazem.Igual(r, "IdTabela", pIdTabela) && Armazem.Igual(r, "IdExame", pIdExame))
                     .Select(r => (JObject)r.DeepClone());
             Preencher(lTabela, lLinhas.Select(r => { r["Descricao"] = lExame == null ? null : Campo(lExame, "Descricao"); return r; }));
-            return lDataSet;
+            return lRetorno;
         }
 
         /// <summary>TabelaPreco.VerificarExistenciaTabelaExame(pSessao, pIdExame, pIdTabela): pIdTabela quando o exame está na tabela, senão 0.</summary>

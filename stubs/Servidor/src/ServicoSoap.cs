@@ -215,13 +215,9 @@ namespace Servidor
                     OperacaoSoap lOperacao;
                     lock (_indice)
                     {
-                        // Uma operação que não está no índice pode ser de um assembly compilado depois da partida.
+                        // Um assembly compilado (ou recompilado, com outra assinatura) depois da partida é lido de novo antes.
+                        Indexar();
                         lOperacao = Localizar(lAcao, lLeitor.LocalName, lLeitor.NamespaceURI, lServico);
-                        if (lOperacao == null)
-                        {
-                            Indexar();
-                            lOperacao = Localizar(lAcao, lLeitor.LocalName, lLeitor.NamespaceURI, lServico);
-                        }
                     }
                     if (lOperacao == null)
                         return Falha("soap:Client", "Operação SOAP desconhecida: SOAPAction \"" + lAcao + "\", elemento "

@@ -11,6 +11,18 @@ namespace RENSATO.Entities.Gemed.Base.Entities
         public string SignatureValue { get; set; }
 
         public string X509Certificate { get; set; }
+
+        // The certificate a clinic chose for its invoices (NotaFiscalConfiguracao).
+        public System.DateTime ValidadeDe { get; set; }
+        public System.DateTime ValidadeAte { get; set; }
+        public int Antecedencia { get; set; }
+        public string Serial { get; set; }
+        public string Thumb { get; set; }
+        public string Sujeito { get; set; }
+        public string PIN { get; set; }
+        public string Provedor { get; set; }
+        public int TipoProvedor { get; set; }
+        public bool IsVencido { get { return ValidadeAte < System.DateTime.Today; } }
         
         #endregion
     }

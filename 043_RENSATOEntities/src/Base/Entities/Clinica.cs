@@ -49,7 +49,7 @@ namespace RENSATO.Entities.Gemed.Base.Entities
         public int Discriminacao { get; set; }
         public string RegimeEspecialTributacao { get; set; }
         public string ItemListaServico { get; set; }
-        public int Serie { get; set; }
+        public string Serie { get; set; }
         public string Tipo { get; set; }
         public string Ambiente { get; set; }
         public string DescricaoTributacao { get; set; }

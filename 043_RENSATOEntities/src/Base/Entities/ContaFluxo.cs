@@ -39,6 +39,14 @@ namespace RENSATO.Entities.Gemed.Base.Entities
         /// </summary>
         public string Status { get; set; }
 
+        /// <summary>
+        /// The account as the chart of accounts lists it (IdPlanoContas: the linked account, 0 when none).
+        /// </summary>
+        public int Id { get; set; }
+        public string Razao { get; set; }
+        public string AgenciaConta { get; set; }
+        public int IdPlanoContas { get; set; }
+
         #region Propriedades de Navegação
         /// <summary>
         /// Relacionamento da Entidade ContaFluxo com Banco.

@@ -21,6 +21,17 @@ namespace RENSATO.Entities.Gemed.Base.Entities
         public string ParticipaAgendaWeb { get; set; }
 
         /// <summary>
+        /// The insurer as the chart of accounts lists it (Id, Razao, Fantasia; IdPlanoContas: the linked account, 0 when none)
+        /// and the filter of that lookup (PlanoConta, Clinica).
+        /// </summary>
+        public int Id { get; set; }
+        public string Razao { get; set; }
+        public string Fantasia { get; set; }
+        public int IdPlanoContas { get; set; }
+        public Financeiro.Entities.PlanoContas PlanoConta { get; set; }
+        public Clinica Clinica { get; set; }
+
+        /// <summary>
         /// Unlike Cidade and Clinica, these navigation properties carry no JsonIgnore, so
         /// serializing a Convenio includes them and any references they hold.
         /// </summary>

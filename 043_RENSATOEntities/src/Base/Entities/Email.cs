@@ -8,7 +8,7 @@ namespace RENSATO.Entities.Gemed.Base.Entities
     /// </summary>
     public class Email
     {
-        public NotaFiscalEletronica NotaFiscalEletronica { get; set; }
+        public NotaFiscalServicoEletronica NotaFiscalEletronica { get; set; }
 
         public String MensagemEmail { get; set; }
     }

@@ -14,6 +14,8 @@ namespace RENSATO.Entities.Gemed.Base.Entities
         public decimal VlISSQN { get; set; }
         public decimal PercISSQN { get; set; }
         public decimal VlOutros { get; set; }
+        public decimal VlINSS { get; set; }
+        public decimal VlDesconto { get; set; }
 
         public decimal VlLiquido
         {

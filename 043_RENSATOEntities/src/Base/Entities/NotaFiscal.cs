@@ -18,10 +18,16 @@ namespace RENSATO.Entities.Gemed.Base.Entities
         public string Nome { get; set; }
         public string CNPJ_CPF { get; set; }
         public string IE { get; set; }
+        public string IM { get; set; }
+        public DateTime? DataCompetencia { get; set; }
+        /// <summary>The same value as CNPJ_CPF, under the name other callers use.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string CnpjCpf { get { return CNPJ_CPF; } set { CNPJ_CPF = value; } }
         public string StDistribuido { get; set; }
         public string Situacao { get; set; }
         public string UtilizaNFSE { get; set; }
         public string Email { get; set; }
+        public int IdCidade { get; set; }
         public string CidadeIBGE { get; set; }
         public string UFIBGE { get; set; }
 

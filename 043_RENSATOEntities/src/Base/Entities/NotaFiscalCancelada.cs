@@ -1,6 +1,7 @@
 using RENSATO.Entities.Validation;
 using RENSATO.Entities.Validation.Interface;
 using System;
+using RENSATO.Entities.Gemed.Financeiro.Enums;
 
 namespace RENSATO.Entities.Gemed.Base.Entities
 {
@@ -14,6 +15,7 @@ namespace RENSATO.Entities.Gemed.Base.Entities
         public string Motivo { get; set; }
         public ReferenciaPath Path { get; set; }
         public string NomeArquivo { get; set; }
+        public MotivoCancelamentoNF MotivoNFe { get; set; }
 
         //Ctor
         public NotaFiscalCancelada()

@@ -11,9 +11,9 @@ namespace RENSATO.Entities.Gemed.Base.Entities
         public string Path { get; set; }
         public string Comentario { get; set; }
         /// <summary>
-        /// Tipo and Status are single-character codes, not strings.
+        /// Tipo is a one-letter code written as text ("X"); Status is a single character.
         /// </summary>
-        public char Tipo { get; set; }
+        public string Tipo { get; set; }
         public char Status { get; set; }
 
         public ReferenciaPath()

@@ -11,6 +11,7 @@ namespace RENSATO.Entities.Gemed.Base.Entities
     {
         public string CNPJ_CPF { get; set; }
         public string InscricaoEstadual { get; set; }
+        public string InscricaoMunicipal { get; set; }
         public string RazaoSocial { get; set; }
         public string Email { get; set; }
         public string Telefone { get; set; }

@@ -9,6 +9,9 @@ namespace RENSATO.Entities.Gemed.Base.Enums
     {
         Homologacao = 1,
         Producao = 2,
-        Testes = 3
+        Testes = 3,
+        // Other spellings callers use.
+        PRODUCAO = Producao,
+        Teste = Testes
     }
 }

@@ -8,10 +8,10 @@ namespace RENSATO.Entities.Gemed.Faturamento.Entities
     {
         public int IdIdentificacaoNFE { get; set; }
         /// <summary>
-        /// Numero is a string while Serie is an int, so a zero Serie means unset.
+        /// Numero, Serie and Tipo are texts, as the RPS carries them (Serie "U", Tipo "1").
         /// </summary>
         public string Numero { get; set; }
-        public int Serie { get; set; }
+        public string Serie { get; set; }
         public string Tipo { get; set; }
 
         #region Structural 

@@ -5,11 +5,12 @@ using RENSATO.Entities.Validation.Interface;
 
 namespace RENSATO.Entities.Gemed.Faturamento.Entities
 {
-    public class NotaFiscalEletronica : IValidate
+    public class NotaFiscalServicoEletronica : IValidate
     {
         public int IdNFSe { get; set; }
         public string Protocolo { get; set; }
         public int NrLote { get; set; }
+        public int NumeroRPS { get; set; }
         public IdentificacaoNFE IdentificacaoRps { get; set; }
 
         //Status
@@ -41,7 +42,7 @@ namespace RENSATO.Entities.Gemed.Faturamento.Entities
         /// callers can set nested fields without null checks; IntermediarioServico stays null until
         /// assigned.
         /// </summary>
-        public NotaFiscalEletronica()
+        public NotaFiscalServicoEletronica()
         {
             this.Errors = new ErrorsDictionary();
             this.IdentificacaoRps = new IdentificacaoNFE();
