@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Controls;
-using ValreNia.Sistema.Mensagem;
 
 
 public partial class frmTabelaPreco : Inherited_Form

@@ -240,7 +240,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private object _linhaEditada;
         private DataRowView _linhaEmEdicao;
         private bool _gravandoEditor;
-        private bool _checkEmCurso;
+        private bool _edicaoEmCurso;
         private string _filtro = string.Empty;
         private Func<int, bool> _filtroBusca;
         private DataGridView _tabelaLigada;
@@ -697,7 +697,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Posts the open editor's value; inside a check editor's own events it writes that check at once.</summary>
         public bool PostEditor()
         {
-            if (_checkPendente != null) return GravarCheckPendente();
+            if (_edicaoPendente != null) return GravarPendente();
             return !Mostrando || GridControl.Tabela.EndEdit();
         }
 
@@ -719,20 +719,34 @@ namespace DevExpress.XtraGrid.Views.Base
             return false;
         }
 
-        /// <summary>The check a cell's editor changed and that is not in the row yet.</summary>
-        private sealed class CheckPendente { public int Handle; public GridColumn Coluna; public object Valor; }
-        private CheckPendente _checkPendente;
+        /// <summary>The value a cell's editor (a check, a look-up list) changed and that is not in the row yet.</summary>
+        private sealed class EdicaoPendente { public int Handle; public GridColumn Coluna; public object Valor; }
+        private EdicaoPendente _edicaoPendente;
 
-        private bool GravarCheckPendente()
+        /// <summary>A refused edit: the table's cell leaves edit mode and shows the row's value again.</summary>
+        private void MostrarValorDaLinha(int h)
         {
-            CheckPendente p = _checkPendente;
-            _checkPendente = null;
+            DataGridView t = Mostrando ? GridControl.Tabela : null;
+            int r = LinhaDaTabela(h);
+            if (t == null || r < 0 || r >= t.RowCount) return;
+            t.InvalidateRow(r);
+            if (t.IsHandleCreated)
+                t.BeginInvoke((MethodInvoker)(() =>
+                {
+                    if (t.IsCurrentCellInEditMode) { _edicaoEmCurso = true; try { t.CancelEdit(); t.EndEdit(); } finally { _edicaoEmCurso = false; } }
+                    if (r < t.RowCount) t.InvalidateRow(r);
+                }));
+        }
+
+        private bool GravarPendente()
+        {
+            EdicaoPendente p = _edicaoPendente;
+            _edicaoPendente = null;
             if (p == null) return true;
             object valor = p.Valor;
             if (!ValidarEditor(ref valor, out bool descartar))
             {
-                int r = LinhaDaTabela(p.Handle);
-                if (Mostrando && r >= 0 && r < GridControl.Tabela.RowCount) GridControl.Tabela.InvalidateRow(r);
+                MostrarValorDaLinha(p.Handle);
                 return false;
             }
             SetRowCellValue(p.Handle, p.Coluna, valor);
@@ -949,6 +963,7 @@ namespace DevExpress.XtraGrid.Views.Base
             _ligada = true;
             _tabelaLigada = t;
             LigarGrupos(t);
+            LigarListas(t);
             t.CellValueNeeded += (s, e) => { if (Mostrando) e.Value = IsGroupRow(HandleDaTabela(e.RowIndex)) ? null : ValorDaCelula(HandleDaTabela(e.RowIndex), e.ColumnIndex); };
             t.CellValuePushed += (s, e) =>
             {
@@ -982,7 +997,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 var a = new CancelEventArgs();
                 ShowingEditor?.Invoke(this, a);
                 e.Cancel = a.Cancel;
-                if (!e.Cancel) _linhaEditada = GetRow(HandleDaTabela(e.RowIndex));
+                if (!e.Cancel && !AbrirListaEmVezDeEditar(t, e)) _linhaEditada = GetRow(HandleDaTabela(e.RowIndex));
             };
             t.CellEndEdit += (s, e) => { _linhaEditada = null; if (Mostrando) HiddenEditor?.Invoke(this, EventArgs.Empty); };
             t.CellValidating += (s, e) =>
@@ -1068,8 +1083,8 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 // A handler of the editor's events that moves the focus makes the table post the
                 // same check again: that second post is the same edit, not a new one.
-                if (_checkEmCurso) return;
-                _checkEmCurso = true;
+                if (_edicaoEmCurso) return;
+                _edicaoEmCurso = true;
                 try
                 {
                     gravar = valor is bool b && b ? ck.ValueChecked : ck.ValueUnchecked;
@@ -1079,21 +1094,20 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (h != _focada && IsDataRow(h)) MudarFocada(h, false);
                     // ValidatingEditor and the write come after the editor's events, or at once when
                     // one of their handlers calls PostEditor.
-                    _checkPendente = new CheckPendente { Handle = h, Coluna = c, Valor = gravar };
+                    _edicaoPendente = new EdicaoPendente { Handle = h, Coluna = c, Valor = gravar };
                     using (var editor = new DevExpress.XtraEditors.CheckEdit(ck, GetRowCellValue(h, c)))
                     {
                         editor.EditValue = gravar;
                         if (!Comparador.Iguais(editor.EditValue, gravar))
                         {
-                            _checkPendente = null;
-                            int r = LinhaDaTabela(h);
-                            if (Mostrando && r >= 0 && r < GridControl.Tabela.RowCount) GridControl.Tabela.InvalidateRow(r);
+                            _edicaoPendente = null;
+                            MostrarValorDaLinha(h);
                             return;
                         }
                     }
-                    GravarCheckPendente();
+                    GravarPendente();
                 }
-                finally { _checkEmCurso = false; _checkPendente = null; }
+                finally { _edicaoEmCurso = false; _edicaoPendente = null; }
                 return;
             }
             else if (c.ColumnEdit is RepositoryItemLookUpEditBase lk && valor is string txt) gravar = lk.GetKeyValueByDisplayText(txt);

@@ -1,5 +1,7 @@
-// Stand-in for the application server's NFS-e actions that 060 MapXML calls when it reads the city's reply (Retorno/Tratadores):
-// they write what the reply says onto the stored invoice (dados/NotaFiscalServicoEletronica.json) instead of adding a row.
+// Stand-in for the application server's invoice actions: the NFS-e ones that 060 MapXML calls when it reads the city's reply
+// (Retorno/Tratadores), which write what the reply says onto the stored invoice (dados/NotaFiscalServicoEletronica.json) instead
+// of adding a row; and those of 023's emitter: reserving the clinic's next invoice number, writing the RPS onto the NFS-e, and
+// reading an NFS-e by its nota fiscal's id; and 008's NF-e connector: cancelling an NF-e and recording its processed key.
 using System.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -14,6 +16,12 @@ namespace Servidor
             _acoes["NotaFiscalServicoEletronica/InserirCodigoVerificacao"] = r => GravarNaNFSe(r, "CodigoVerificacao", "DataCompetencia",
                 "NotaFiscal.Numero", "NomeArquivoXML", "Path.IdPath");
             _acoes["NotaFiscalServicoEletronica/AtualizarCancelamento"] = AtualizarCancelamento;
+            _acoes["Clinica/RecuperaProximoNrNotaFiscalServicoEletronica"] = r => ProximoNumero(r, "UltimoNrNotaFiscalServicoEletronica");
+            _acoes["Clinica/RecuperaProximoNrNotaFiscal"] = r => ProximoNumero(r, "UltimoNrNotaFiscal");
+            _acoes["NotaFiscal/IncluirNotaFiscalServicoEletronica"] = GravarRps;
+            _acoes["NotaFiscalServicoEletronica/RecuperaNotaFiscalServicoEletronica"] = NFSePorId;
+            _acoes["NotaFiscalEletronica/Cancelar"] = CancelarNFe;
+            _acoes["NotaFiscalEletronica/SalvarProcessada"] = SalvarNFeProcessada;
         }
 
         /// <summary>O valor de um caminho com pontos ("NotaFiscal.Numero") num registro, sem distinção de maiúsculas; null quando falta.</summary>
@@ -68,11 +76,104 @@ namespace Servidor
             JObject lNota = Registros("NotaFiscalServicoEletronica").FirstOrDefault(n => lNotaFiscal != "" && Armazem.Texto(NoCaminho(n, "NotaFiscal.IdNFiscal")) == lNotaFiscal);
             if (lNota == null)
                 return Resposta.Erro(404, "NotaFiscalServicoEletronica: nenhuma NFS-e da nota fiscal " + (lNotaFiscal == "" ? "(sem id)" : lNotaFiscal) + ".");
+            return GuardarCancelamento(lCorpo, lNotaFiscal, lNota);
+        }
+
+        /// <summary>O cancelamento em NotaFiscalCancelada (no lugar do da mesma nota fiscal) e Cancelada = true na nota.</summary>
+        private Resposta GuardarCancelamento(JObject lCorpo, string lNotaFiscal, JObject lNota)
+        {
             JArray lCanceladas = _armazem.ColecaoOuNova("NotaFiscalCancelada");
             lCanceladas.OfType<JObject>().Where(c => Armazem.Texto(NoCaminho(c, "NotaFiscal.IdNFiscal")) == lNotaFiscal).ToList().ForEach(c => c.Remove());
             lCanceladas.Add(lCorpo);
             lNota[Armazem.NomeCampo(lNota, "Cancelada") ?? "Cancelada"] = true;
             return Resposta.Ok(new JValue(true));
+        }
+
+        /// <summary>
+        /// GET Clinica/RecuperaProximoNrNotaFiscalServicoEletronica/&lt;IdClinica&gt; e RecuperaProximoNrNotaFiscal: reserva o número seguinte da
+        /// clínica (o contador + 1, gravado de volta) e o devolve.
+        /// </summary>
+        private Resposta ProximoNumero(Requisicao pRequisicao, string pContador)
+        {
+            JObject lClinica = Registros("Clinica").FirstOrDefault(c => pRequisicao.Id != null && Armazem.Igual(c, "IdClinica", pRequisicao.Id));
+            if (lClinica == null)
+                return Resposta.Erro(404, "Nenhuma clínica com IdClinica = " + (pRequisicao.Id ?? "(sem id)") + ".");
+            int lProximo = Inteiro(lClinica, pContador) + 1;
+            lClinica[Armazem.NomeCampo(lClinica, pContador) ?? pContador] = lProximo;
+            return Resposta.Ok(new JValue(lProximo));
+        }
+
+        private JObject NFSeDaNotaFiscal(string pIdNFiscal)
+        {
+            return Registros("NotaFiscalServicoEletronica").FirstOrDefault(n => pIdNFiscal != "" && Armazem.Texto(NoCaminho(n, "NotaFiscal.IdNFiscal")) == pIdNFiscal);
+        }
+
+        /// <summary>
+        /// POST NotaFiscal/IncluirNotaFiscalServicoEletronica (uma NFS-e): grava na NFS-e guardada da mesma nota fiscal a IdentificacaoRps
+        /// do corpo e NumeroRPS = o número dela; o resto da NFS-e não muda.
+        /// </summary>
+        private Resposta GravarRps(Requisicao pRequisicao)
+        {
+            JObject lCorpo = CorpoObjeto(pRequisicao);
+            if (lCorpo == null)
+                return Resposta.Erro(400, "NotaFiscal/IncluirNotaFiscalServicoEletronica: o corpo deve ser uma NotaFiscalServicoEletronica em JSON.");
+            string lNotaFiscal = Armazem.Texto(NoCaminho(lCorpo, "NotaFiscal.IdNFiscal"));
+            JObject lNota = NFSeDaNotaFiscal(lNotaFiscal);
+            if (lNota == null)
+                return Resposta.Erro(404, "NotaFiscalServicoEletronica: nenhuma NFS-e da nota fiscal " + (lNotaFiscal == "" ? "(sem id)" : lNotaFiscal) + ".");
+            foreach (string lCampo in new[] { "Numero", "Serie", "Tipo" })
+                GravarNoCaminho(lNota, "IdentificacaoRps." + lCampo, NoCaminho(lCorpo, "IdentificacaoRps." + lCampo));
+            int lNumero;
+            if (int.TryParse(Armazem.Texto(NoCaminho(lCorpo, "IdentificacaoRps.Numero")), out lNumero))
+                lNota[Armazem.NomeCampo(lNota, "NumeroRPS") ?? "NumeroRPS"] = lNumero;
+            return Resposta.Ok(lNota);
+        }
+
+        /// <summary>
+        /// GET NotaFiscalServicoEletronica/RecuperaNotaFiscalServicoEletronica/&lt;id&gt;: a NFS-e da nota fiscal de IdNFiscal = id (023, 073), senão a
+        /// de IdNFSe = id (105, 102).
+        /// </summary>
+        private Resposta NFSePorId(Requisicao pRequisicao)
+        {
+            string lId = pRequisicao.Id ?? "";
+            JObject lNota = NFSeDaNotaFiscal(lId) ?? Registros("NotaFiscalServicoEletronica").FirstOrDefault(n => lId != "" && Armazem.Igual(n, "IdNFSe", lId));
+            if (lNota == null)
+                return Resposta.Erro(404, "NotaFiscalServicoEletronica: nenhuma NFS-e com IdNFiscal ou IdNFSe = " + (lId == "" ? "(sem id)" : lId) + ".");
+            return Resposta.Ok(lNota);
+        }
+
+        /// <summary>
+        /// POST NotaFiscalEletronica/Cancelar (uma NotaFiscalCancelada): guarda o cancelamento e marca Cancelada = true na NF-e de
+        /// IdNotaFiscalEletronica = NotaFiscal.IdNFiscal.
+        /// </summary>
+        private Resposta CancelarNFe(Requisicao pRequisicao)
+        {
+            JObject lCorpo = CorpoObjeto(pRequisicao);
+            if (lCorpo == null)
+                return Resposta.Erro(400, "NotaFiscalEletronica/Cancelar: o corpo deve ser uma NotaFiscalCancelada em JSON.");
+            string lNotaFiscal = Armazem.Texto(NoCaminho(lCorpo, "NotaFiscal.IdNFiscal"));
+            JObject lNota = Registros("NotaFiscalEletronica").FirstOrDefault(n => lNotaFiscal != "" && Armazem.Igual(n, "IdNotaFiscalEletronica", lNotaFiscal));
+            if (lNota == null)
+                return Resposta.Erro(404, "NotaFiscalEletronica: nenhuma NF-e com IdNotaFiscalEletronica = " + (lNotaFiscal == "" ? "(sem id)" : lNotaFiscal) + ".");
+            return GuardarCancelamento(lCorpo, lNotaFiscal, lNota);
+        }
+
+        /// <summary>
+        /// POST NotaFiscalEletronica/SalvarProcessada (a NF-e, sem o id do registro): grava protNFe.chNFe e ide.dEmi do corpo na NF-e guardada de
+        /// mesmo ide.cNF (a chave da própria entidade); o resto não muda.
+        /// </summary>
+        private Resposta SalvarNFeProcessada(Requisicao pRequisicao)
+        {
+            JObject lCorpo = CorpoObjeto(pRequisicao);
+            if (lCorpo == null)
+                return Resposta.Erro(400, "NotaFiscalEletronica/SalvarProcessada: o corpo deve ser uma NFe em JSON.");
+            string lCNF = Armazem.Texto(NoCaminho(lCorpo, "ide.cNF"));
+            JObject lNota = Registros("NotaFiscalEletronica").FirstOrDefault(n => lCNF != "" && Armazem.Texto(NoCaminho(n, "ide.cNF")) == lCNF);
+            if (lNota == null)
+                return Resposta.Erro(404, "NotaFiscalEletronica: nenhuma NF-e com cNF = " + lCNF + ".");
+            GravarNoCaminho(lNota, "protNFe.chNFe", NoCaminho(lCorpo, "protNFe.chNFe"));
+            GravarNoCaminho(lNota, "ide.dEmi", NoCaminho(lCorpo, "ide.dEmi"));
+            return Resposta.Ok(lNota);
         }
     }
 }

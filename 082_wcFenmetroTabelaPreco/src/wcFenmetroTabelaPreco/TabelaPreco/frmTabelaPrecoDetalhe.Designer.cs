@@ -1,8 +1,8 @@
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
+using wcFenmetroTabelaPreco.TabelaPreco;
 
-namespace wcFenmetroTabelaPreco.TabelaPreco
-{
+// The class's code files declare it in the global namespace, where "wcFenmetroTabelaPreco.frmTabelaPrecoDetalhe" finds it.
     partial class frmTabelaPrecoDetalhe
     {
         /// <summary>
@@ -1732,4 +1732,3 @@ namespace wcFenmetroTabelaPreco.TabelaPreco
         private DevExpress.XtraGrid.Columns.GridColumn colPlano;
         private DevExpress.XtraGrid.Columns.GridColumn colCodTabela;
     }
-}

@@ -16,12 +16,12 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraEditors;
 using DevExpress.Utils.Drawing;
-using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 
-namespace wcGmcTabelaPreco.TabelaPreco
-{
-  public partial class frmTabelaPrecoDetalhe : ValreNia.Sistema.Inherited_Form
+using wcFenmetroTabelaPreco.TabelaPreco;
+
+// The rest of the global frmTabelaPrecoDetalhe (its controls and other handlers: ../../frmTabelaPrecoDetalhe.cs).
+  public partial class frmTabelaPrecoDetalhe
   {
     private bool lValidaParticularidades()
     {
@@ -682,4 +682,3 @@ namespace wcGmcTabelaPreco.TabelaPreco
       }
     }
   }
-}
