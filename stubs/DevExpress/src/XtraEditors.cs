@@ -439,12 +439,12 @@ namespace DevExpress.XtraEditors
             CheckState = novo;
         }
 
-        /// <summary>A click moves to the next state (through grayed when AllowGrayed), asking EditValueChanging first.</summary>
+        /// <summary>A click moves to the next state (through grayed when AllowGrayed), asking EditValueChanging first; read-only stays.</summary>
         protected override void OnClick(EventArgs e)
         {
             CheckState novo = CheckState == CheckState.Unchecked ? CheckState.Checked
                 : CheckState == CheckState.Checked && _properties.AllowGrayed ? CheckState.Indeterminate : CheckState.Unchecked;
-            Mudar(novo, ValorDe(novo));
+            if (!_properties.ReadOnly) Mudar(novo, ValorDe(novo));
             base.OnClick(e);
         }
 

@@ -582,6 +582,8 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean VistaDisplayMode { get; set; }
         public DefaultBoolean VistaEditTime { get; set; }
         public bool ShowClear { get; set; } = true;
+        public CalendarView CalendarView { get; set; }
+        public bool ShowWeekNumbers { get; set; }
         public bool ShowToday { get; set; } = true;
         /// <summary>The settings of the time part of the calendar (its buttons); kept, no time editor is shown.</summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -597,6 +599,8 @@ namespace DevExpress.XtraEditors.Repository
     }
 
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit { }
+
+    public enum CalendarView { Default, Classic, Vista, TouchUI }
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {

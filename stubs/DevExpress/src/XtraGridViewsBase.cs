@@ -299,9 +299,17 @@ namespace DevExpress.XtraGrid.Views.Base
             _avisos = _lista as IBindingList;
             if (_avisos != null) _avisos.ListChanged += AoMudarLista;
             if (Columns.Count == 0 && AutoPopularColunas && GridControl.DataSource != null) PopulateColumns();
+            // Only another data source starts over (focus on the first row, groups closed); EndUpdate,
+            // EndSort and RefreshDataSource over the same one keep the focused row, as DevExpress's do.
+            bool novaFonte = !ReferenceEquals(GridControl.DataSource, _fonteCarregada) || _membroCarregado != GridControl.DataMember;
+            _fonteCarregada = GridControl.DataSource;
+            _membroCarregado = GridControl.DataMember;
             RaiseDataSourceChanged();
-            Reordenar(true);
+            Reordenar(novaFonte);
         }
+
+        private object _fonteCarregada;
+        private string _membroCarregado;
 
         private void AoMudarLista(object sender, ListChangedEventArgs e)
         {
@@ -390,7 +398,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetRow(int rowHandle)
         {
             if (rowHandle == GridControl.NewItemRowHandle) return _novaLinha;
-            if (rowHandle < 0 || rowHandle >= _linhas.Count) return null;
+            if (rowHandle < 0 || rowHandle >= _linhas.Count || _linhas[rowHandle] >= _lista.Count) return null;
             return _lista[_linhas[rowHandle]];
         }
 

@@ -227,13 +227,11 @@ namespace DevExpress.XtraReports.UI
         internal static object ValorDoCampo(object linha, string campo)
         {
             if (linha == null || string.IsNullOrEmpty(campo)) return null;
+            // The path may name the report's lists before the row's own field ("Atendimentos.Items.Agenda.DtHrChegada"
+            // on an item): every part after a '.' is tried, longest first.
             object v = ListaDados.Valor(linha, campo);
-            if (v == null && campo.Contains("."))
-            {
-                string curto = campo.Substring(campo.IndexOf('.') + 1);
-                v = ListaDados.Valor(linha, curto);
-                if (v == null) v = ListaDados.Valor(linha, campo.Substring(campo.LastIndexOf('.') + 1));
-            }
+            for (int i = campo.IndexOf('.'); v == null && i >= 0; i = campo.IndexOf('.', i + 1))
+                v = ListaDados.Valor(linha, campo.Substring(i + 1));
             return v;
         }
 
@@ -528,8 +526,9 @@ namespace DevExpress.XtraReports.UI
 
         internal override string Texto(ContextoImpressao ctx)
         {
-            IList linhas;
-            if (DataSource != null) linhas = ListaDados.Itens(DataSource, DataMember);
+            IList linhas = ListaRelativa(ctx.Linha);
+            if (linhas != null) { }
+            else if (DataSource != null) linhas = ListaDados.Itens(DataSource, DataMember);
             else if (ctx.Linha != null && !string.IsNullOrEmpty(DataMember))
             {
                 string membro = DataMember.Contains(".") ? DataMember.Substring(DataMember.LastIndexOf('.') + 1) : DataMember;
@@ -545,6 +544,20 @@ namespace DevExpress.XtraReports.UI
         }
 
         private sealed class DataRowViewLike { }
+
+        /// <summary>Over object rows the DataMember is a path from the enclosing band's row, as a detail report relates to its
+        /// master ("Atendimentos" on the patient's history, "Atendimentos.Items" -> "Items" on the current visit): each part after
+        /// a '.' is tried on that row, longest first; null when the row has none of them (or is a data row).</summary>
+        private IList ListaRelativa(object linha)
+        {
+            if (linha == null || string.IsNullOrEmpty(DataMember) || linha is System.Data.DataRowView || linha is System.Data.DataRow) return null;
+            for (int i = -1; ; i = DataMember.IndexOf('.', i + 1))
+            {
+                object filhos = ListaDados.Valor(linha, DataMember.Substring(i + 1));
+                if (filhos is IEnumerable && !(filhos is string)) return ListaDados.Itens(filhos, null);
+                if (DataMember.IndexOf('.', i + 1) < 0) return null;
+            }
+        }
     }
 
     public class BandCollection : Collection<Band>

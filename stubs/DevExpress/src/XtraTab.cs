@@ -121,3 +121,28 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 }
+
+/// <summary>A SplitContainerControl's panel is WinForms' own SplitterPanel: its minimum size is its container's
+/// Panel1MinSize/Panel2MinSize (an extension, so designers can write Panel1.MinSize).</summary>
+public static class DevExpressSplitterPanelExtensoes
+{
+    extension(System.Windows.Forms.SplitterPanel painel)
+    {
+        public int MinSize
+        {
+            get
+            {
+                var dono = painel.Parent as System.Windows.Forms.SplitContainer;
+                return dono == null ? 0 : (ReferenceEquals(dono.Panel1, painel) ? dono.Panel1MinSize : dono.Panel2MinSize);
+            }
+            set
+            {
+                var dono = painel.Parent as System.Windows.Forms.SplitContainer;
+                if (dono == null) return;
+                // A minimum larger than the container allows now is refused by WinForms: the panel keeps its size.
+                try { if (ReferenceEquals(dono.Panel1, painel)) dono.Panel1MinSize = value; else dono.Panel2MinSize = value; }
+                catch (System.Exception ex) when (ex is System.InvalidOperationException || ex is System.ArgumentException) { }
+            }
+        }
+    }
+}

@@ -3,7 +3,7 @@
 // GrupoCusto/RecuperarListaGrupoCustoPorStatus, GrupoCusto/RecuperarGrupoCustoPorId, DocumentoArquivo/RecuperarImagemPorPortador,
 // Cidade/LocalizarPorNome, MarcadorOncologico/RecuperarPorCid, Paciente/FotoBase64, Paciente/SalvarFotoPaciente,
 // PacienteConta/GetSaldoPaciente, PacienteConta/VerificarCreditosSemNF; the chart of accounts' actions are in AcoesContabeis.cs,
-// the NFS-e ones in AcoesNotaFiscal.cs.
+// the NFS-e ones in AcoesNotaFiscal.cs, the reports' ones in AcoesRelatorios.cs.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -39,6 +39,7 @@ namespace Servidor
             };
             RegistrarContabeis();
             RegistrarNotaFiscal();
+            RegistrarRelatorios();
         }
 
         public Func<Requisicao, Resposta> Localizar(string pController, string pAcao)

@@ -4,7 +4,7 @@
 // GrupoPreco, Convenio and Portador (052), TabelaPreco and PrecoExame (082), CadastroBeneficiarioService (050, the insurer's
 // beneficiary service), Paciente.GetDataNomePaciente (010, 091), Faturamento.GeraArquivoEletronicoIPE and
 // RelEstoque.RelEntradasSaidas (091), Fluxo.getDadosPagamento (002), Laudo.UpdateLaudoProtocolo (054); Financeiro (013) is in
-// OperacoesFinanceiro.cs; and the order of the generic reads that the screens show as they come.
+// OperacoesFinanceiro.cs; the pivot queries by period (028); and the order of the generic reads that the screens show as they come.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -87,6 +87,12 @@ namespace Servidor
             _especiais["Fluxo/getDadosPagamento"] = DadosDePagamento;
             _especiais["Laudo/UpdateLaudoProtocolo"] = GravarProtocolos;
             RegistrarFinanceiro();
+            _especiais["PivotConsulta/GetProducaoExames"] = (o, a) => NoPeriodo(o, a, "v_AgendaQuimioConsultaRecebida", "Data", null);
+            _especiais["PivotConsulta/GetAgendaConsulta"] = (o, a) => NoPeriodo(o, a, "v_AgendaQuimioConsultaRecebida", "Data", "Consulta");
+            _especiais["PivotConsulta/GetAgendaQuimio"] = (o, a) => NoPeriodo(o, a, "v_AgendaQuimioConsultaRecebida", "Data", "Quimioterapia");
+            _especiais["PivotConsulta/GetConsultoriosOnco"] = (o, a) => NoPeriodo(o, a, "ConsultoriosOnco", "DataHoraInicio", null);
+            _especiais["PivotConsulta/GetConsultoriosOnco2"] = (o, a) => NoPeriodo(o, a, "ConsultoriosOnco2", "DataPrimeiraConsulta", null);
+            _especiais["PivotConsulta/Producao"] = (o, a) => NoPeriodo(o, a, "CardioProducao", "Data", null);
         }
 
         private List<JObject> Registros(string pColecao)
@@ -1466,6 +1472,38 @@ namespace Servidor
             }
             lTabela?.AcceptChanges();
             return lGravadas;
+        }
+
+        // ----- PivotConsulta.asmx e CardioPivotConsulta.asmx (028 frmPivot) -----
+
+        /// <summary>
+        /// PivotConsulta.GetProducaoExames / GetAgendaConsulta / GetAgendaQuimio / GetConsultoriosOnco / GetConsultoriosOnco2 e Producao (pSessao,
+        /// pDataIni, pDataFim[, pIdClinica]): os registros da coleção com a data no período (do dia inicial 00:00 ao fim do dia final), da clínica
+        /// e do tipo de agenda quando pedidos; na tabela tipada do proxy, ou numa tabela simples (num DataSet quando é o retorno) com as colunas de
+        /// todos os registros, datas como DateTime e números como números.
+        /// </summary>
+        private object NoPeriodo(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos, string pColecao, string pCampoData, string pTipoDeAgenda)
+        {
+            DateTime lInicio = ((DateTime)pArgumentos["pDataIni"]).Date, lFim = ((DateTime)pArgumentos["pDataFim"]).Date.AddDays(1).AddTicks(-1);
+            string lClinica = Argumento(pArgumentos, "pIdClinica");
+            List<JObject> lTodos = Registros(pColecao);
+            var lNoPeriodo = lTodos.Where(r => Data(r, pCampoData) >= lInicio && Data(r, pCampoData) <= lFim
+                && (lClinica == "" || Armazem.Igual(r, "IdClinica", lClinica))
+                && (pTipoDeAgenda == null || Armazem.Igual(r, "Tipo de Agenda", pTipoDeAgenda))).ToList();
+            Type lTipo = pOperacao.Metodo.ReturnType;
+            if (typeof(DataTable).IsAssignableFrom(lTipo) && lTipo != typeof(DataTable))
+            {
+                var lTipada = (DataTable)Activator.CreateInstance(lTipo);
+                Preencher(lTipada, lNoPeriodo);
+                return lTipada;
+            }
+            DataTable lTabela = TabelaSimples(pColecao, lTodos).Clone();
+            Preencher(lTabela, lNoPeriodo);
+            if (!typeof(DataSet).IsAssignableFrom(lTipo))
+                return lTabela;
+            var lDataSet = new DataSet();
+            lDataSet.Tables.Add(lTabela);
+            return lDataSet;
         }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for the application server's routing: [/api/<nome>]/<Controller>/<Acao>[/<id>][?query], body as JSON.
-// Each action works on the store by its verb (read, add, replace, delete); actions that need more are in AcoesEspeciais.
+// Each action works on the store by its verb (read, add, replace, delete; a read of "Ativos" keeps Status "A"); actions that need
+// more are in AcoesEspeciais.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -142,6 +143,9 @@ namespace Servidor
                 || pRequisicao.Query.Count > 0;
 
             var lRegistros = Filtrar(lColecao, pRequisicao.Query);
+            // Uma leitura dos "Ativos"/"Ativas" (RecuperarListaAtiva, RecuperarListaAtivosPorClinica) traz só os de Status "A".
+            if (System.Text.RegularExpressions.Regex.IsMatch(lAcao, "Ativ[ao]s?(?![a-z])") && lColecao.OfType<JObject>().Any(r => Armazem.Igual(r, "Status", "A")))
+                lRegistros = lRegistros.Where(r => Armazem.Igual(r, "Status", "A"));
 
             if (pRequisicao.Id != null)
             {
