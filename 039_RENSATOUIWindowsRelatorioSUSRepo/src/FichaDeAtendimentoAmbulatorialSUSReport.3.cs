@@ -4,12 +4,7 @@
 	using System.Drawing.Printing;
 	using System.Windows.Forms;
 	using DevExpress.XtraReports.UI;
-	using RENSATO.Core.IPCommon;
-	using RENSATO.Core.IPSystemAdmin;
-	using RENSATO.Data.Gemed.Common;
 	using RENSATO.Entities.Gemed;
-	using RENSATO.Entities.Gemed.SUS;
-	using RENSATO.UI.Windows.Relatorio.SUS.Common;
 
 	#endregion 
 

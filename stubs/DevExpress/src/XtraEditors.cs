@@ -176,6 +176,15 @@ namespace DevExpress.XtraEditors
         }
 
         public object OldEditValue { get; private set; }
+
+        /// <summary>Shows the value's text again (its display text may change while the value stays).</summary>
+        internal void MostrarTextoDoValor()
+        {
+            if (_editValue == null || _editValue == DBNull.Value || Text != _textoDoValor) return;
+            _definindo = true;
+            try { _textoDoValor = _properties.GetDisplayText(_editValue); Text = _textoDoValor; }
+            finally { _definindo = false; }
+        }
         public bool IsModified { get; set; }
 
         protected override void OnTextChanged(EventArgs e)
@@ -319,8 +328,9 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A combo whose drop-down is a list of check boxes (Properties.Items). Its text is the checked
-    /// items joined by ", "; a check changed (in the drop-down, or an item's CheckState by code) raises EditValueChanged.</summary>
+    /// <summary>A combo whose drop-down is a list of check boxes (Properties.Items). Its EditValue is the checked items'
+    /// values joined by ", ", its text their descriptions; a check changed (in the drop-down, or an item's CheckState by
+    /// code) raises EditValueChanged.</summary>
     public class CheckedComboBoxEdit : ButtonEdit
     {
         private ToolStripDropDown _lista;
@@ -337,12 +347,13 @@ namespace DevExpress.XtraEditors
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemCheckedComboBoxEdit Properties { get { return (RepositoryItemCheckedComboBoxEdit)base.Properties; } }
 
-        /// <summary>The checked items' texts, as EditValue and text.</summary>
+        /// <summary>The checked items' values as EditValue ("A, B"); the text shows their descriptions.</summary>
         internal void MostrarMarcados()
         {
-            var textos = new List<string>();
-            foreach (CheckedListBoxItem item in Properties.Items) if (item.CheckState == CheckState.Checked) textos.Add(item.ToString());
-            EditValue = textos.Count == 0 ? null : string.Join(Properties.SeparatorChar + " ", textos);
+            var valores = new List<string>();
+            foreach (CheckedListBoxItem item in Properties.Items) if (item.CheckState == CheckState.Checked) valores.Add(Convert.ToString(item.Value));
+            EditValue = valores.Count == 0 ? null : string.Join(Properties.SeparatorChar + " ", valores);
+            MostrarTextoDoValor();
         }
 
         protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); if (e.Button == MouseButtons.Left) ShowPopup(); }
@@ -805,6 +816,16 @@ namespace DevExpress.XtraEditors
 
     public class LookUpEdit : LookUpEditBase
     {
+        /// <summary>Raised with the button when one of Properties.Buttons is pressed (PerformClick; the list's own arrow is the combo's).</summary>
+        public event ButtonPressedEventHandler ButtonClick;
+
+        public void PerformClick(EditorButton button)
+        {
+            var e = new ButtonPressedEventArgs(button);
+            ButtonClick?.Invoke(this, e);
+            Properties.RaiseButtonClick(this, e);
+        }
+
         /// <summary>The value can be seen but not changed (Properties.ReadOnly).</summary>
         public bool ReadOnly { get { return Properties.ReadOnly; } set { Properties.ReadOnly = value; } }
 

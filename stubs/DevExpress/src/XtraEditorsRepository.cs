@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -111,6 +112,38 @@ namespace DevExpress.XtraEditors.Controls
     }
 
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
+
+    /// <summary>One item of a checked list: its value, the text it shows and whether it is checked.</summary>
+    public class CheckedListBoxItem
+    {
+        private CheckState _checkState;
+        internal CheckedListBoxItemCollection Dono;
+
+        public CheckedListBoxItem() { Enabled = true; }
+        public CheckedListBoxItem(object value) : this() { Value = value; }
+        public CheckedListBoxItem(object value, bool isChecked) : this(value) { _checkState = isChecked ? CheckState.Checked : CheckState.Unchecked; }
+        public CheckedListBoxItem(object value, string description) : this(value) { Description = description; }
+        public CheckedListBoxItem(object value, string description, CheckState checkState) : this(value, description) { _checkState = checkState; }
+
+        public object Value { get; set; }
+        public string Description { get; set; }
+        public bool Enabled { get; set; }
+        public CheckState CheckState { get { return _checkState; } set { if (_checkState == value) return; _checkState = value; Dono?.Avisar(); } }
+        public override string ToString() { return !string.IsNullOrEmpty(Description) ? Description : Convert.ToString(Value); }
+    }
+
+    public class CheckedListBoxItemCollection : ListaAvisada<CheckedListBoxItem>
+    {
+        public CheckedListBoxItem Add(object value) { return Add(value, false); }
+        public CheckedListBoxItem Add(object value, bool isChecked) { var i = value as CheckedListBoxItem ?? new CheckedListBoxItem(value, isChecked); base.Add(i); return i; }
+        public CheckedListBoxItem Add(object value, string description, CheckState checkState, bool enabled) { var i = new CheckedListBoxItem(value, description, checkState) { Enabled = enabled }; base.Add(i); return i; }
+
+        protected override void InsertItem(int index, CheckedListBoxItem item) { item.Dono = this; base.InsertItem(index, item); }
+
+        /// <summary>The values of the checked items, in their order.</summary>
+        public List<object> GetCheckedValues() { return this.Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList(); }
+    }
+
 
     /// <summary>An item's check changed: its index and its new state.</summary>
     public class ItemCheckEventArgs : EventArgs
@@ -430,34 +463,6 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    /// <summary>One item of a checked list: its value, the text it shows and whether it is checked.</summary>
-    public class CheckedListBoxItem
-    {
-        private CheckState _checkState;
-        internal CheckedListBoxItemCollection Dono;
-
-        public CheckedListBoxItem() { Enabled = true; }
-        public CheckedListBoxItem(object value) : this() { Value = value; }
-        public CheckedListBoxItem(object value, bool isChecked) : this(value) { _checkState = isChecked ? CheckState.Checked : CheckState.Unchecked; }
-        public CheckedListBoxItem(object value, string description) : this(value) { Description = description; }
-        public CheckedListBoxItem(object value, string description, CheckState checkState) : this(value, description) { _checkState = checkState; }
-
-        public object Value { get; set; }
-        public string Description { get; set; }
-        public bool Enabled { get; set; }
-        public CheckState CheckState { get { return _checkState; } set { if (_checkState == value) return; _checkState = value; Dono?.Avisar(); } }
-        public override string ToString() { return !string.IsNullOrEmpty(Description) ? Description : Convert.ToString(Value); }
-    }
-
-    public class CheckedListBoxItemCollection : ListaAvisada<CheckedListBoxItem>
-    {
-        public CheckedListBoxItem Add(object value) { return Add(value, false); }
-        public CheckedListBoxItem Add(object value, bool isChecked) { var i = value as CheckedListBoxItem ?? new CheckedListBoxItem(value, isChecked); base.Add(i); return i; }
-        public CheckedListBoxItem Add(object value, string description, CheckState checkState, bool enabled) { var i = new CheckedListBoxItem(value, description, checkState) { Enabled = enabled }; base.Add(i); return i; }
-
-        protected override void InsertItem(int index, CheckedListBoxItem item) { item.Dono = this; base.InsertItem(index, item); }
-    }
-
     public class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
     {
         public RepositoryItemCheckedComboBoxEdit()
@@ -468,6 +473,18 @@ namespace DevExpress.XtraEditors.Repository
 
         public CheckedListBoxItemCollection Items { get; private set; }
         public char SeparatorChar { get; set; } = ',';
+        public bool AllowMultiSelect { get; set; }
+        public string SelectAllItemCaption { get; set; }
+        public bool ShowButtons { get; set; } = true;
+        public CheckedListBoxItemCollection GetItems() { return Items; }
+
+        /// <summary>The EditValue holds the checked values; the text shows their items' descriptions.</summary>
+        public override string GetDisplayText(object valor)
+        {
+            if (valor == null || valor == DBNull.Value) return base.GetDisplayText(valor);
+            var partes = Convert.ToString(valor).Split(SeparatorChar).Select(p => p.Trim()).Where(p => p.Length > 0);
+            return string.Join(SeparatorChar + " ", partes.Select(p => Items.FirstOrDefault(i => Convert.ToString(i.Value) == p)?.ToString() ?? p));
+        }
         public int DropDownRows { get; set; } = 7;
         public event EventHandler CloseUp;
         internal void RaiseCloseUp(object sender) { CloseUp?.Invoke(sender, EventArgs.Empty); }
@@ -538,6 +555,7 @@ namespace DevExpress.XtraEditors.Repository
         public LookUpColumnInfoCollection Columns { get; private set; }
         public int DropDownItemHeight { get; set; }
         public bool UseDropDownRowsAsMaxCount { get; set; }
+        public int ActionButtonIndex { get; set; }
         public void PopulateColumns()
         {
             Columns.Clear();
@@ -649,6 +667,8 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>A grid cell shown as a link; a click on it raises Click (and OpenLink).</summary>
     public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
     {
+        public Image Image { get; set; }
+        public HorzAlignment ImageAlignment { get; set; }
         public string Caption { get; set; }
         public bool SingleClick { get; set; }
         public Color LinkColor { get; set; }

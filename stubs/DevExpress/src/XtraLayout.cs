@@ -9,6 +9,8 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraLayout.Utils
 {
+    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
+
     public struct Padding
     {
         public Padding(int all) : this(all, all, all, all) { }
@@ -46,6 +48,9 @@ namespace DevExpress.XtraLayout
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public OptionsPrintControl OptionsPrint { get; } = new OptionsPrintControl();
+        private bool _contextoLocal;
+        /// <summary>True gives the control a binding context of its own.</summary>
+        public bool UseLocalBindingContext { get { return _contextoLocal; } set { _contextoLocal = value; if (value) BindingContext = new BindingContext(); } }
 
         public void BeginInit() { _iniciando++; }
 
@@ -64,7 +69,7 @@ namespace DevExpress.XtraLayout
                 if (item is LayoutControlGroup sub) { MostrarLegendas(sub); continue; }
                 var lci = item as LayoutControlItem;
                 if (lci == null || !lci.TextVisible || string.IsNullOrEmpty(lci.Text) || lci.Control == null || lci.Control.Parent != this || lci.Legenda != null) continue;
-                lci.Legenda = new Label { Text = lci.Text, AutoSize = true, BackColor = Color.Transparent };
+                lci.Legenda = new Label { Text = lci.Text, AutoSize = true, BackColor = Color.Transparent, Visible = lci.Visivel };
                 Controls.Add(lci.Legenda);
                 int largura = lci.TextSize.Width > 0 ? lci.TextSize.Width : lci.Legenda.PreferredWidth;
                 lci.Legenda.Location = new Point(System.Math.Max(0, lci.Control.Left - largura - lci.TextToControlDistance),
@@ -84,6 +89,11 @@ namespace DevExpress.XtraLayout
         public bool TextVisible { get; set; } = true;
         public bool AllowHotTrack { get; set; } = true;
         public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
+        private DevExpress.XtraLayout.Utils.LayoutVisibility _visibility;
+        /// <summary>Never (and OnlyInCustomization) hides the item's control and caption; Always shows them.</summary>
+        public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get { return _visibility; } set { _visibility = value; AplicarVisibilidade(); } }
+        internal bool Visivel { get { return _visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always || _visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.OnlyInRuntime; } }
+        internal virtual void AplicarVisibilidade() { }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -96,10 +106,22 @@ namespace DevExpress.XtraLayout
         public SizeConstraintsType SizeConstraintsType { get; set; }
         public TextAlignModeItem TextAlignMode { get; set; }
         public int TextToControlDistance { get; set; } = 5;
+        public ContentAlignment ControlAlignment { get; set; }
         internal Label Legenda;
+
+        internal override void AplicarVisibilidade()
+        {
+            if (Control != null) Control.Visible = Visivel;
+            if (Legenda != null) Legenda.Visible = Visivel;
+        }
     }
 
-    public class EmptySpaceItem : BaseLayoutItem { }
+    public class EmptySpaceItem : BaseLayoutItem
+    {
+        public Size MaxSize { get; set; }
+        public Size MinSize { get; set; }
+        public SizeConstraintsType SizeConstraintsType { get; set; }
+    }
 
     public class LayoutItemCollection : Collection<BaseLayoutItem>
     {
@@ -113,5 +135,6 @@ namespace DevExpress.XtraLayout
         public bool AllowCustomizeChildren { get; set; } = true;
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; } = true;
+        public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
     }
 }

@@ -145,6 +145,7 @@ namespace DevExpress.XtraReports.UI
         {
             Controls = new XRControlCollection(this);
             DataBindings = new XRBindingCollection();
+            ExpressionBindings = new ExpressionBindingCollection();
             StylePriority = new StylePriority();
             Styles = new XRControlStyles();
             Text = string.Empty;
@@ -183,6 +184,7 @@ namespace DevExpress.XtraReports.UI
         public string TextFormatString { get; set; }
         public string XlsxFormatString { get; set; }
         public XRBindingCollection DataBindings { get; private set; }
+        public ExpressionBindingCollection ExpressionBindings { get; private set; }
         public XRControlCollection Controls { get; private set; }
         public XRControl Parent { get; internal set; }
         public PointFloat LocationFloat { get; set; }
@@ -247,7 +249,9 @@ namespace DevExpress.XtraReports.UI
         internal virtual string Texto(ContextoImpressao ctx)
         {
             XRBinding b = DataBindings["Text"];
-            string proprio = b != null ? Formatar(ValorDoCampo(ctx.Linha, b.DataMember), b.FormatString ?? TextFormatString) : Text;
+            ExpressionBinding x = b == null ? ExpressionBindings.FirstOrDefault(e => e.PropertyName == "Text") : null;
+            string proprio = b != null ? Formatar(ValorDoCampo(ctx.Linha, b.DataMember), b.FormatString ?? TextFormatString)
+                : x != null ? Formatar(x.Avaliar(ctx.Linha), TextFormatString) : Text;
             var filhos = LinhasDosFilhos(ctx);
             if (filhos.Count == 0) return proprio;
             return string.IsNullOrEmpty(proprio) ? string.Join(Environment.NewLine, filhos) : proprio + Environment.NewLine + string.Join(Environment.NewLine, filhos);
@@ -273,6 +277,69 @@ namespace DevExpress.XtraReports.UI
             foreach (var g in grupos) linhas.Add(string.Join("   ", g.Value.OrderBy(p => p.Key).Select(p => p.Value)));
             return linhas;
         }
+    }
+
+    /// <summary>A property of a control computed for each row from an expression: [Campo], 'texto', numbers,
+    /// GetDay/GetMonth/GetYear(...) and '+' (numbers add, anything else joins as text; a null field gives "").</summary>
+    public class ExpressionBinding
+    {
+        public ExpressionBinding() { }
+        public ExpressionBinding(string propertyName, string expression) : this("BeforePrint", propertyName, expression) { }
+        public ExpressionBinding(string eventName, string propertyName, string expression) { EventName = eventName; PropertyName = propertyName; Expression = expression; }
+        public string EventName { get; set; }
+        public string PropertyName { get; set; }
+        public string Expression { get; set; }
+
+        internal object Avaliar(object linha)
+        {
+            var termos = new List<string>();
+            int nivel = 0, inicio = 0;
+            bool aspas = false;
+            string e = Expression ?? string.Empty;
+            for (int i = 0; i < e.Length; i++)
+            {
+                char c = e[i];
+                if (c == '\'') aspas = !aspas;
+                else if (!aspas && (c == '(' || c == '[')) nivel++;
+                else if (!aspas && (c == ')' || c == ']')) nivel--;
+                else if (!aspas && nivel == 0 && c == '+') { termos.Add(e.Substring(inicio, i - inicio)); inicio = i + 1; }
+            }
+            termos.Add(e.Substring(inicio));
+            object[] valores = termos.Select(t => Termo(t.Trim(), linha)).ToArray();
+            if (valores.Length == 1) return valores[0];
+            if (valores.All(v => v is int || v is decimal || v is double)) return valores.Sum(v => Convert.ToDecimal(v));
+            return string.Concat(valores.Select(v => v == null || v == DBNull.Value ? string.Empty : Convert.ToString(v)));
+        }
+
+        private static object Termo(string t, object linha)
+        {
+            if (t.Length >= 2 && t[0] == '\'' && t[t.Length - 1] == '\'') return t.Substring(1, t.Length - 2).Replace("''", "'");
+            if (t.StartsWith("[") && t.EndsWith("]")) return XRControl.ValorDoCampo(linha, t.Substring(1, t.Length - 2));
+            int p = t.IndexOf('(');
+            if (p > 0 && t.EndsWith(")"))
+            {
+                object v = Termo(t.Substring(p + 1, t.Length - p - 2).Trim(), linha);
+                if (!(v is DateTime d)) return null;
+                switch (t.Substring(0, p).Trim().ToLowerInvariant())
+                {
+                    case "getday": return d.Day;
+                    case "getmonth": return d.Month;
+                    case "getyear": return d.Year;
+                    default: return null;
+                }
+            }
+            return decimal.TryParse(t, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out decimal n) ? (object)n : null;
+        }
+    }
+
+    public class ExpressionBindingCollection : Collection<ExpressionBinding>
+    {
+        public void AddRange(ExpressionBinding[] itens) { foreach (var i in itens) Add(i); }
+    }
+
+    public class ComponentCollectionStorage : Collection<System.ComponentModel.IComponent>
+    {
+        public void AddRange(System.ComponentModel.IComponent[] itens) { foreach (var i in itens) Add(i); }
     }
 
     public class XRLabel : XRControl
@@ -613,6 +680,8 @@ namespace DevExpress.XtraReports.UI
         public ReportUnit ReportUnit { get; set; }
         public XRControlStyleSheet StyleSheet { get; private set; }
         public XRControlStyleSheet StyleSheetPath { get; set; }
+        /// <summary>Components the report keeps (its data sources); kept only.</summary>
+        public ComponentCollectionStorage ComponentStorage { get; } = new ComponentCollectionStorage();
         public DevExpress.XtraReports.Parameters.ParameterCollection Parameters { get; private set; }
         public bool RequestParameters { get; set; } = true;
         public bool ShowPrintMarginsWarning { get; set; } = true;

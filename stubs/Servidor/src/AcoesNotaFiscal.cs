@@ -1,7 +1,8 @@
 // Stand-in for the application server's invoice actions: the NFS-e ones that 060 MapXML calls when it reads the city's reply
 // (Retorno/Tratadores), which write what the reply says onto the stored invoice (dados/NotaFiscalServicoEletronica.json) instead
 // of adding a row; and those of 023's emitter: reserving the clinic's next invoice number, writing the RPS onto the NFS-e, and
-// reading an NFS-e by its nota fiscal's id; and 008's NF-e connector: cancelling an NF-e and recording its processed key.
+// reading an NFS-e by its nota fiscal's id; 008's NF-e connector: cancelling an NF-e and recording its processed key; and 105's
+// NFS-e generation: a new NFS-e with its nota fiscal, the insurer's terms at the clinic, a city by its name.
 using System.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -22,6 +23,9 @@ namespace Servidor
             _acoes["NotaFiscalServicoEletronica/RecuperaNotaFiscalServicoEletronica"] = NFSePorId;
             _acoes["NotaFiscalEletronica/Cancelar"] = CancelarNFe;
             _acoes["NotaFiscalEletronica/SalvarProcessada"] = SalvarNFeProcessada;
+            _acoes["NotaFiscalServicoEletronica/Inserir"] = InserirNFSe;
+            _acoes["ConvenioClinica/Recupera"] = ConvenioDaClinica;
+            _acoes["Cidade/RecuperarCidadePorNome"] = CidadePorNome;
         }
 
         /// <summary>O valor de um caminho com pontos ("NotaFiscal.Numero") num registro, sem distinção de maiúsculas; null quando falta.</summary>
@@ -174,6 +178,62 @@ namespace Servidor
             GravarNoCaminho(lNota, "protNFe.chNFe", NoCaminho(lCorpo, "protNFe.chNFe"));
             GravarNoCaminho(lNota, "ide.dEmi", NoCaminho(lCorpo, "ide.dEmi"));
             return Resposta.Ok(lNota);
+        }
+
+        /// <summary>
+        /// POST NotaFiscalServicoEletronica/Inserir (uma NFS-e nova): como a inclusão genérica (IdNFSe novo) e, quando vêm 0, uma nota fiscal nova:
+        /// NotaFiscal.IdNFiscal seguinte e NotaFiscal.Numero = o número do RPS. Devolve a NFS-e guardada.
+        /// </summary>
+        private Resposta InserirNFSe(Requisicao pRequisicao)
+        {
+            JObject lCorpo = CorpoObjeto(pRequisicao);
+            if (lCorpo == null)
+                return Resposta.Erro(400, "NotaFiscalServicoEletronica/Inserir: o corpo deve ser uma NotaFiscalServicoEletronica em JSON.");
+            JArray lNotas = _armazem.ColecaoOuNova("NotaFiscalServicoEletronica");
+            var lNota = (JObject)lCorpo.DeepClone();
+            lNota.Remove(Armazem.NomeCampo(lNota, "IdNFSe") ?? "IdNFSe");
+            lNota.AddFirst(new JProperty("IdNFSe", Armazem.ProximoId(lNotas, "IdNFSe")));
+            string lNotaFiscal = Armazem.Texto(NoCaminho(lNota, "NotaFiscal.IdNFiscal"));
+            if (lNotaFiscal == "" || lNotaFiscal == "0")
+            {
+                long lMaior = lNotas.OfType<JObject>().Select(n => long.TryParse(Armazem.Texto(NoCaminho(n, "NotaFiscal.IdNFiscal")), out long i) ? i : 0).DefaultIfEmpty(0).Max();
+                GravarNoCaminho(lNota, "NotaFiscal.IdNFiscal", lMaior + 1);
+                int lNumero;
+                if (int.TryParse(Armazem.Texto(NoCaminho(lNota, "IdentificacaoRps.Numero")), out lNumero))
+                    GravarNoCaminho(lNota, "NotaFiscal.Numero", lNumero);
+            }
+            lNotas.Add(lNota);
+            return Resposta.Ok(lNota);
+        }
+
+        /// <summary>GET ConvenioClinica/Recupera/&lt;IdConvenio&gt;;&lt;IdClinica&gt;: as condições do convênio na clínica; 404 quando não há.</summary>
+        private Resposta ConvenioDaClinica(Requisicao pRequisicao)
+        {
+            string[] lPartes = (pRequisicao.Id ?? "").Split(';');
+            string lConvenio = lPartes[0].Trim(), lClinica = lPartes.Length > 1 ? lPartes[1].Trim() : "";
+            JObject lCondicao = Registros("ConvenioClinica").FirstOrDefault(c => Armazem.Texto(NoCaminho(c, "Convenio.IdConvenio")) == lConvenio
+                && Armazem.Texto(NoCaminho(c, "Clinica.IdClinica")) == lClinica);
+            if (lCondicao == null)
+                return Resposta.Erro(404, "ConvenioClinica: nenhum registro do convênio " + lConvenio + " na clínica " + lClinica + ".");
+            return Resposta.Ok(lCondicao);
+        }
+
+        /// <summary>
+        /// GET Cidade/RecuperarCidadePorNome/&lt;nome com '-' no lugar dos espaços&gt;: a cidade com a UF completa (de dados/UF.json); sem ela,
+        /// uma cidade vazia (IdCidade 0), que o chamador trata como "não encontrada".
+        /// </summary>
+        private Resposta CidadePorNome(Requisicao pRequisicao)
+        {
+            string lNome = (pRequisicao.Id ?? "").Replace('-', ' ').Trim();
+            JObject lCidade = Registros("Cidade").FirstOrDefault(c => string.Equals(Campo(c, "Descricao"), lNome, System.StringComparison.OrdinalIgnoreCase));
+            if (lCidade == null)
+                return Resposta.Ok(new JObject { ["IdCidade"] = 0 });
+            var lCopia = (JObject)lCidade.DeepClone();
+            JToken lUF = Valor(lCidade, "UF");
+            string lSigla = lUF is JObject lObjeto ? Campo(lObjeto, "Uf") : Armazem.Texto(lUF);
+            JObject lEstado = Registros("UF").FirstOrDefault(u => Armazem.Igual(u, "UF", lSigla));
+            lCopia[Armazem.NomeCampo(lCopia, "UF") ?? "UF"] = new JObject { ["Uf"] = lSigla, ["Descricao"] = lEstado == null ? null : Campo(lEstado, "Descricao"), ["IBGEUF"] = lEstado == null ? null : Campo(lEstado, "IBGEUF") };
+            return Resposta.Ok(lCopia);
         }
     }
 }

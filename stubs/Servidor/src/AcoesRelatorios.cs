@@ -1,6 +1,7 @@
-// Stand-in for the application server's report actions (047 rptHistoricoPaciente, 096 report data services), each written from its
-// caller: a patient's visit history with their items, the ABC curve of medicines given out, the patients by doctor and insurer, and
-// the sub-classifications of the schedule. Data: dados/Paciente.json, Atendimento.json, Agenda.json, Exame.json, Profissional.json,
+// Stand-in for the application server's report actions (047 rptHistoricoPaciente, 096 report data services, 093 statistics), each
+// written from its caller: a patient's visit history with their items, the ABC curve of medicines given out, the patients by doctor and
+// insurer, the sub-classifications of the schedule, the patients by CID, the problem lists, the totals by protocol, a user's right
+// to a screen, and the SUS forms (APAC, outpatient record: 039). Data: dados/Paciente.json, Atendimento.json, Agenda.json, Exame.json, Profissional.json,
 // Convenio.json, MovimentoEstoque.json, AgendaSubClassificacao.json.
 using System;
 using System.Collections.Generic;
@@ -18,6 +19,12 @@ namespace Servidor
             _acoes["AgendaClassificacao/ObterListaAgendaSubClassificacao"] = r => Resposta.Ok(new JArray(Registros("AgendaSubClassificacao")));
             _acoes["Relatorio/ObterDadosRelatorioCurvaABCMedicamentos"] = CurvaABCMedicamentos;
             _acoes["Relatorio/ObterDadosRelatorioPacientePorMedicoConvenio"] = PacientesPorMedicoEConvenio;
+            _acoes["Usuario/VerificarDireitoUsuario"] = DireitoDoUsuario;
+            _acoes["Relatorio/ObterRelatorioPacientePorCID"] = PacientesPorCID;
+            _acoes["Relatorio/ObterListaDeProblemas"] = ListasDeProblemas;
+            _acoes["Relatorio/ObterRelatorioTotaisPorProtocolo"] = TotaisPorProtocolo;
+            _acoes["Relatorio/ObterApacSUS"] = ApacSUS;
+            _acoes["Relatorio/ObterFichaDeAtendimentoAmbulatorialSUS"] = FichaAmbulatorialSUS;
         }
 
         private string NomeDe(string pColecao, string pCampoId, string pId, string pCampo)
@@ -141,6 +148,175 @@ namespace Servidor
                 .OrderBy(r => Campo(r, "Profissional"), StringComparer.CurrentCultureIgnoreCase).ThenBy(r => Campo(r, "Convenio"), StringComparer.CurrentCultureIgnoreCase)
                 .ThenBy(r => Campo(r, "Paciente"), StringComparer.CurrentCultureIgnoreCase);
             return Resposta.Ok(new JArray(lGrupos));
+        }
+
+        private string Query(Requisicao pRequisicao, string pNome)
+        {
+            return pRequisicao.Query.FirstOrDefault(q => q.Key.Equals(pNome, StringComparison.OrdinalIgnoreCase)).Value ?? "";
+        }
+
+        /// <summary>GET [api/seguranca/]Usuario/VerificarDireitoUsuario?idUsuario=N&amp;direito=&lt;dll|tipo&gt;: true quando o usuário tem esse direito (dados/UsuarioDireito.json).</summary>
+        private Resposta DireitoDoUsuario(Requisicao pRequisicao)
+        {
+            string lUsuario = Query(pRequisicao, "idUsuario"), lDireito = Query(pRequisicao, "direito");
+            return Resposta.Ok(new JValue(Registros("UsuarioDireito").Any(d => Armazem.Igual(d, "IdUsuario", lUsuario) && Armazem.Igual(d, "Direito", lDireito))));
+        }
+
+        /// <summary>Situação pedida no filtro -> Situacao do paciente: A (ativo) "N", P (passivo) "D", O (óbito) "O".</summary>
+        private static readonly Dictionary<string, string> ll_SituacoesDoFiltro = new Dictionary<string, string> { { "A", "N" }, { "P", "D" }, { "O", "O" } };
+
+        private static List<string> Textos(JToken pLista, string pCampo = null)
+        {
+            return (pLista as JArray ?? new JArray()).Select(i => pCampo == null ? Armazem.Texto(i) : Campo(i as JObject ?? new JObject(), pCampo)).Where(t => t != "").ToList();
+        }
+
+        /// <summary>
+        /// POST Relatorio/ObterRelatorioPacientePorCID (FiltroPacientePorCIDDTO): o próprio filtro com Dados = os CIDs de pacientes (dados/PacienteCID.json)
+        /// que passam pelas situações, cidade, CIDs (ou todos), idade mínima e clínicas pedidas, em ordem de código do CID e nome.
+        /// </summary>
+        private Resposta PacientesPorCID(Requisicao pRequisicao)
+        {
+            JObject lFiltro = CorpoObjeto(pRequisicao);
+            if (lFiltro == null)
+                return Resposta.Erro(400, "Relatorio/ObterRelatorioPacientePorCID: o corpo deve ser um FiltroPacientePorCIDDTO em JSON.");
+            var lSituacoes = Textos(Valor(lFiltro, "Situacoes")).Select(s => ll_SituacoesDoFiltro.TryGetValue(s, out string c) ? c : s).ToList();
+            string lCidade = Valor(lFiltro, "Cidade") is JObject lObjetoCidade ? Campo(lObjetoCidade, "IdCidade") : "";
+            bool lTodosCID = Campo(lFiltro, "TodosCIDSelecionados").Equals("True", StringComparison.OrdinalIgnoreCase);
+            var lCIDs = Textos(Valor(lFiltro, "ListaCID"), "Id");
+            int lIdade = Inteiro(lFiltro, "Idade");
+            var lClinicas = Valor(lFiltro, "Clinicas") is JArray lListaClinicas ? Textos(lListaClinicas, "IdClinica") : null;
+
+            var lDados = new List<JObject>();
+            foreach (JObject lLinha in Registros("PacienteCID"))
+            {
+                JObject lPaciente = Registros("Paciente").FirstOrDefault(p => Armazem.Igual(p, "IdPaciente", Campo(lLinha, "IdPaciente")));
+                JObject lCid = Registros("CID").FirstOrDefault(c => Armazem.Igual(c, "IdCid", Campo(lLinha, "IdCid")));
+                if (lPaciente == null || lCid == null) continue;
+                if (lSituacoes.Count > 0 && !lSituacoes.Contains(Campo(lPaciente, "Situacao"))) continue;
+                if (lCidade != "" && lCidade != "0" && Campo(Valor(lPaciente, "Cidade") as JObject ?? new JObject(), "IdCidade") != lCidade) continue;
+                if (!lTodosCID && !lCIDs.Contains(Campo(lLinha, "IdCid"))) continue;
+                if (lIdade > 0 && Inteiro(lPaciente, "Idade") < lIdade) continue;
+                if (lClinicas != null && !lClinicas.Contains(Campo(lLinha, "IdClinica"))) continue;
+                var lCopia = (JObject)lPaciente.DeepClone();
+                lCopia.Remove(Armazem.NomeCampo(lCopia, "Foto") ?? "Foto");
+                lDados.Add(new JObject
+                {
+                    ["CID"] = new JObject { ["Id"] = Inteiro(lCid, "IdCid"), ["Codigo"] = Campo(lCid, "CodCid"), ["Doenca"] = Campo(lCid, "Doenca") },
+                    ["Paciente"] = lCopia, ["DataPrimeiraPrescricao"] = Valor(lLinha, "DataPrimeiraPrescricao")?.DeepClone()
+                });
+            }
+            var lResposta = (JObject)lFiltro.DeepClone();
+            lResposta[Armazem.NomeCampo(lResposta, "Dados") ?? "Dados"] = new JArray(lDados.OrderBy(d => Campo((JObject)d["CID"], "Codigo"), StringComparer.Ordinal)
+                .ThenBy(d => Campo((JObject)d["Paciente"], "Nome"), StringComparer.CurrentCultureIgnoreCase));
+            return Resposta.Ok(lResposta);
+        }
+
+        /// <summary>
+        /// POST Relatorio/ObterListaDeProblemas ({DataInicio, DataFim, ListaTipo}): as listas (dados/ListaDeProblemas.json) só com os itens dos tipos
+        /// pedidos iniciados no período (dias inteiros); listas sem item ficam de fora.
+        /// </summary>
+        private Resposta ListasDeProblemas(Requisicao pRequisicao)
+        {
+            JObject lFiltro = CorpoObjeto(pRequisicao) ?? new JObject();
+            DateTime lInicio = Data(Valor(lFiltro, "DataInicio"))?.Date ?? DateTime.MinValue, lFim = Data(Valor(lFiltro, "DataFim"))?.Date ?? DateTime.MaxValue.Date;
+            var lTipos = Textos(Valor(lFiltro, "ListaTipo"));
+            var lListas = new JArray();
+            foreach (JObject lLista in Registros("ListaDeProblemas"))
+            {
+                var lItens = (Valor(lLista, "PEPProblema") as JArray ?? new JArray()).OfType<JObject>()
+                    .Where(i => lTipos.Contains(Campo(i, "Tipo")) && Data(Valor(i, "DataInicio"))?.Date >= lInicio && Data(Valor(i, "DataInicio"))?.Date <= lFim).ToList();
+                if (lItens.Count == 0) continue;
+                var lCopia = (JObject)lLista.DeepClone();
+                lCopia[Armazem.NomeCampo(lCopia, "PEPProblema") ?? "PEPProblema"] = new JArray(lItens.Select(i => i.DeepClone()));
+                lListas.Add(lCopia);
+            }
+            return Resposta.Ok(lListas);
+        }
+
+        /// <summary>
+        /// POST Relatorio/ObterRelatorioTotaisPorProtocolo ({DataInicial, DataFinal, Clinica, MostrarConvenios}): os procedimentos confirmados (Status "C")
+        /// da clínica no período (dias inteiros), contados por protocolo, e por convênio quando pedido; em ordem de protocolo e convênio.
+        /// </summary>
+        private Resposta TotaisPorProtocolo(Requisicao pRequisicao)
+        {
+            JObject lFiltro = CorpoObjeto(pRequisicao) ?? new JObject();
+            DateTime lInicio = Data(Valor(lFiltro, "DataInicial"))?.Date ?? DateTime.MinValue, lFim = Data(Valor(lFiltro, "DataFinal"))?.Date ?? DateTime.MaxValue.Date;
+            string lClinica = Valor(lFiltro, "Clinica") is JObject lObjeto ? Campo(lObjeto, "IdClinica") : "";
+            bool lConvenios = Campo(lFiltro, "MostrarConvenios").Equals("True", StringComparison.OrdinalIgnoreCase);
+            var lTotais = Registros("ProcedimentoProtocolo").Where(p => Armazem.Igual(p, "Status", "C") && (lClinica == "" || lClinica == "0" || Armazem.Igual(p, "IdClinica", lClinica))
+                    && Data(Valor(p, "Data"))?.Date >= lInicio && Data(Valor(p, "Data"))?.Date <= lFim)
+                .GroupBy(p => Campo(p, "Protocolo") + "|" + (lConvenios ? Campo(p, "Convenio") : ""))
+                .Select(g => new JObject
+                {
+                    ["Protocolo"] = Campo(g.First(), "Protocolo"), ["Convenio"] = lConvenios ? (JToken)Campo(g.First(), "Convenio") : JValue.CreateNull(), ["Quantidade"] = g.Count()
+                })
+                .OrderBy(t => Campo(t, "Protocolo"), StringComparer.CurrentCultureIgnoreCase).ThenBy(t => Campo(t, "Convenio"), StringComparer.CurrentCultureIgnoreCase);
+            return Resposta.Ok(new JArray(lTotais));
+        }
+
+        /// <summary>Os campos do paciente que os formulários do SUS mostram: nome, CNS, nascimento, sexo por extenso, endereço, bairro, município, UF, CEP.</summary>
+        private static void CamposDoPacienteSUS(JObject pDestino, JObject pPaciente)
+        {
+            JObject lEndereco = Valor(pPaciente, "Endereco") as JObject, lCidade = Valor(pPaciente, "Cidade") as JObject;
+            string lSexo = Campo(pPaciente, "Sexo");
+            pDestino["PacienteNome"] = Campo(pPaciente, "Nome");
+            pDestino["PacienteCNS"] = Valor(pPaciente, "CNS")?.DeepClone() ?? JValue.CreateNull();
+            pDestino["PacienteNascimento"] = Valor(pPaciente, "Nascimento")?.DeepClone() ?? JValue.CreateNull();
+            pDestino["PacienteSexo"] = lSexo == "M" ? "Masculino" : lSexo == "F" ? "Feminino" : null;
+            pDestino["PacienteEndereco"] = lEndereco == null ? null : Campo(lEndereco, "Descricao") + ", " + Campo(lEndereco, "Numero")
+                + (Campo(lEndereco, "Complemento") == "" ? "" : " " + Campo(lEndereco, "Complemento"));
+            pDestino["PacienteBairro"] = lEndereco == null ? null : Campo(lEndereco, "Bairro");
+            pDestino["PacienteMunicipio"] = lCidade == null ? null : Campo(lCidade, "Descricao");
+            pDestino["PacienteUF"] = lCidade == null ? null : (Valor(lCidade, "UF") is JObject lUF ? Campo(lUF, "Uf") : Campo(lCidade, "UF"));
+            pDestino["PacienteCEP"] = lEndereco == null ? null : Campo(lEndereco, "Cep");
+        }
+
+        /// <summary>
+        /// GET Relatorio/ObterApacSUS?IdAutorizacao=N: a APAC da autorização (dados/Autorizacao.json) com o paciente, a clínica e o profissional dela;
+        /// null (200) quando não há a autorização.
+        /// </summary>
+        private Resposta ApacSUS(Requisicao pRequisicao)
+        {
+            string lId = Query(pRequisicao, "IdAutorizacao");
+            JObject lAutorizacao = Registros("Autorizacao").FirstOrDefault(a => lId != "" && Armazem.Igual(a, "IdAutorizacao", lId));
+            if (lAutorizacao == null)
+                return Resposta.Ok(JValue.CreateNull());
+            JObject lPaciente = Registros("Paciente").FirstOrDefault(p => Armazem.Igual(p, "IdPaciente", Campo(lAutorizacao, "IdPaciente"))) ?? new JObject();
+            JObject lClinica = Registros("Clinica").FirstOrDefault(c => Armazem.Igual(c, "IdClinica", Campo(lAutorizacao, "IdClinica"))) ?? new JObject();
+            JObject lProfissional = Registros("Profissional").FirstOrDefault(p => Armazem.Igual(p, "IdProfissional", Campo(lAutorizacao, "IdProfissional")));
+            var lApac = new JObject { ["NumeroApac"] = Campo(lAutorizacao, "Numero"), ["ClinicaNome"] = Campo(lClinica, "Nome"), ["ClinicaCNES"] = Campo(lClinica, "CNES"),
+                ["PacienteProntuario"] = Campo(lAutorizacao, "IdPaciente"), ["PacienteTelefone"] = Campo(lPaciente, "Fone"), ["PacienteNomeMae"] = Campo(lPaciente, "NomeMae") };
+            CamposDoPacienteSUS(lApac, lPaciente);
+            foreach (string lCampo in new[] { "ProcedimentoCodigo", "ProcedimentoNome", "ProcedimentoQuantidade", "CIDPrincipal", "IndicacaoClinica", "Observacao" })
+                lApac[lCampo] = Valor(lAutorizacao, lCampo)?.DeepClone() ?? JValue.CreateNull();
+            lApac["ProfissionalNome"] = lProfissional == null ? null : Campo(lProfissional, "Nome");
+            lApac["ProfissionalDocumento"] = lProfissional == null ? null : Campo(lProfissional, "Conselho") + " " + Campo(lProfissional, "NumeroConselho") + "/" + Campo(lProfissional, "UF");
+            lApac["DataSolicitacao"] = Valor(lAutorizacao, "Data")?.DeepClone() ?? JValue.CreateNull();
+            lApac["DataAutorizacao"] = Valor(lAutorizacao, "DataRecebeu")?.DeepClone() ?? JValue.CreateNull();
+            lApac["ValidadeFim"] = Valor(lAutorizacao, "DataVencto")?.DeepClone() ?? JValue.CreateNull();
+            return Resposta.Ok(lApac);
+        }
+
+        /// <summary>
+        /// GET Relatorio/ObterFichaDeAtendimentoAmbulatorialSUS?IdPaciente=N&amp;IdClinica=M: a ficha com a clínica e o paciente; a idade em anos completos
+        /// hoje, do nascimento (a guardada só sem ele); null (200) quando não há o paciente ou a clínica.
+        /// </summary>
+        private Resposta FichaAmbulatorialSUS(Requisicao pRequisicao)
+        {
+            string lIdPaciente = Query(pRequisicao, "IdPaciente"), lIdClinica = Query(pRequisicao, "IdClinica");
+            JObject lPaciente = Registros("Paciente").FirstOrDefault(p => lIdPaciente != "" && Armazem.Igual(p, "IdPaciente", lIdPaciente));
+            JObject lClinica = Registros("Clinica").FirstOrDefault(c => lIdClinica != "" && Armazem.Igual(c, "IdClinica", lIdClinica));
+            if (lPaciente == null || lClinica == null)
+                return Resposta.Ok(JValue.CreateNull());
+            var lFicha = new JObject { ["ClinicaNome"] = Campo(lClinica, "Nome"), ["ClinicaCodigo"] = Campo(lClinica, "CNES"), ["ClinicaEndereco"] = Campo(lClinica, "Endereco"),
+                ["ClinicaMunicipio"] = Campo(lClinica, "Municipio"), ["ClinicaUF"] = Campo(lClinica, "UF") };
+            CamposDoPacienteSUS(lFicha, lPaciente);
+            DateTime? lNascimento = Data(Valor(lPaciente, "Nascimento"));
+            DateTime lHoje = DateTime.Today;
+            lFicha["PacienteIdade"] = lNascimento.HasValue
+                ? lHoje.Year - lNascimento.Value.Year - (lHoje < lNascimento.Value.Date.AddYears(lHoje.Year - lNascimento.Value.Year) ? 1 : 0)
+                : Inteiro(lPaciente, "Idade");
+            return Resposta.Ok(lFicha);
         }
     }
 }

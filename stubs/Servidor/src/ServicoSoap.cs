@@ -164,7 +164,16 @@ namespace Servidor
 
             XmlMembersMapping lPedido = lImportador.ImportMembersMapping(lOperacao.ElementoPedido, lOperacao.NamespacePedido, lMembrosPedido, !lOperacao.Nu);
             XmlMembersMapping lResposta = lImportador.ImportMembersMapping(lOperacao.ElementoResposta, lOperacao.NamespaceResposta, lMembrosResposta.ToArray(), !lOperacao.Nu);
-            XmlSerializer[] lSerializadores = XmlSerializer.FromMappings(new XmlMapping[] { lPedido, lResposta });
+            XmlSerializer[] lSerializadores;
+            try
+            {
+                lSerializadores = XmlSerializer.FromMappings(new XmlMapping[] { lPedido, lResposta });
+            }
+            catch (ArgumentException)
+            {
+                // O XmlSerializer do Mono recusa juntos dois mapeamentos de mesma chave (pedido e resposta só com um texto): um de cada vez.
+                lSerializadores = new[] { XmlSerializer.FromMappings(new XmlMapping[] { lPedido })[0], XmlSerializer.FromMappings(new XmlMapping[] { lResposta })[0] };
+            }
             lOperacao.SerializadorPedido = lSerializadores[0];
             lOperacao.SerializadorResposta = lSerializadores[1];
             return lOperacao;

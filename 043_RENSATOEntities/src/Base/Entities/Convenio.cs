@@ -7,6 +7,7 @@ namespace RENSATO.Entities.Gemed.Base.Entities
     public class Convenio : IValidate
     {
         public int IdConvenio { get; set; }
+        public string Descricao { get; set; }
         public string IE { get; set; }
         public string Tipo { get; set; }
         public string EmiteNFiscal { get; set; }

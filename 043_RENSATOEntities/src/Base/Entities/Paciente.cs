@@ -47,11 +47,20 @@ namespace RENSATO.Entities.Gemed.Base.Entities
         public string IdadeUnidade { get; set; }
         public int? TMPCodIntegracao { get; set; }
         public int? IdProfissional { get; set; }
+        public string Matricula { get; set; }
+        public Convenio Convenio { get; set; }
+        public string Plano { get; set; }
         public PacienteFoto Foto { get; set; }
 
         public virtual Documento Documento { get; set; }
         public virtual EstadoCivil EstadoCivil { get; set; }
         public virtual Cidade Cidade { get; set; }
+        public PacienteObito PacienteObito { get; set; }
+
+        /// <summary>Situacao por extenso (N ativo, D passivo, O óbito), como os relatórios a mostram.</summary>
+        public string SituacaoPaciente => Situacao == "N" ? "Ativo" : Situacao == "D" ? "Passivo" : Situacao == "O" ? "Óbito" : Situacao;
+        /// <summary>Sexo por extenso.</summary>
+        public string SexoPaciente => Sexo == "M" ? "Masculino" : Sexo == "F" ? "Feminino" : Sexo;
 
 
         public virtual ICollection<Fluxo> Fluxo { get; set; }

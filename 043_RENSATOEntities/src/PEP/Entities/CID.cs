@@ -10,5 +10,10 @@ namespace RENSATO.Entities.Gemed.PEP.Entities
         public string Codigo { get; set; }
 
         public string Nome { get; set; }
+
+        public string Doenca { get; set; }
+
+        /// <summary>Código e doença numa linha ("C50.9 - Neoplasia ..."), como as listas de CIDs o mostram.</summary>
+        public string Resumo => string.IsNullOrEmpty(Doenca) ? Codigo : Codigo + " - " + Doenca;
     }
 }
