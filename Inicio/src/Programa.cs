@@ -201,12 +201,28 @@ namespace Inicio
             Parametros pParametros = MontaParametros(pPares);
             string[] lPartes = pComponente.Split('.');
             string lNomeClasse = lPartes.Length == 2 ? lPartes[1] : pComponente;
-            Assembly lAssembly = (Assembly)pSis.CriarAssembly(pComponente, null, false);
-            // Como CriarAssembly: a classe global, ou a classe pelo nome completo.
-            Type lTipo = lAssembly.GetType(lNomeClasse, false, true) ?? lAssembly.GetType(pComponente, true, true);
+            Type lTipo;
+            bool lPorArquivo = true;
+            try
+            {
+                Assembly lAssembly = (Assembly)pSis.CriarAssembly(pComponente, null, false);
+                // Como CriarAssembly: a classe global, ou a classe pelo nome completo.
+                lTipo = lAssembly.GetType(lNomeClasse, false, true) ?? lAssembly.GetType(pComponente, true, true);
+            }
+            catch (Exception)
+            {
+                // Como ControleReflection (dll + classe): a classe pelo nome completo, num dll de PathBin
+                // cujo nome é só o começo do seu namespace.
+                lTipo = LocalizaTipo(pComponente);
+                if (lTipo == null)
+                {
+                    throw;
+                }
+                lPorArquivo = false;
+            }
 
             object lTela;
-            if (lTipo.GetConstructor(new[] { typeof(Sistema), typeof(Parametros) }) != null)
+            if (lPorArquivo && lTipo.GetConstructor(new[] { typeof(Sistema), typeof(Parametros) }) != null)
             {
                 lTela = pSis.CriarAssembly(pComponente, pParametros);
             }

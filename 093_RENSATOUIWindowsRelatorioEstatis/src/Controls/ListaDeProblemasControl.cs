@@ -16,7 +16,6 @@ using RENSATO.UI.Windows.Core.Forms;
 using RENSATO.UI.Windows.Core.Relatorios;
 using RENSATO.UI.Windows.Relatorio.Estatistica.Properties;
 using RENSATO.UI.Windows.Relatorio.Estatistica.Reports;
-using ValreNia.Sistema.Cache;
 using RENSATO.UI.Windows.Core.Mensagem;
 
 namespace RENSATO.UI.Windows.Relatorio.Estatistica.Controls

@@ -26,7 +26,7 @@ namespace RENSATO.UI.Windows.Relatorio.Estatistica.RelacaoPacientePorCID
     using System.Text;
     using System.Windows.Forms;
     using RENSATO.Core.Util;
-    using wsGmoCid = wcGmoCID.wsGmoCidSoapClient;
+    using lordaZo.Extensions;
 
     public partial class RelacaoPacientePorCIDControl : UserControlBase
     {

@@ -69,6 +69,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (colunas.Count == 0) return;
             _paiDaLinha = new int[_linhas.Count];
             _raiz = CriarGrupos(0, _linhas.Count, 0, GridControl.InvalidRowHandle, colunas, string.Empty);
+            if (_todosAoAgrupar.HasValue && !Atualizando)
+            {
+                foreach (var g in _grupos) { g.Aberto = _todosAoAgrupar.Value; _abertos[g.Chave] = g.Aberto; }
+                _todosAoAgrupar = null;
+            }
             MontarExibicao();
         }
 
@@ -164,8 +169,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void ExpandGroupRow(int rowHandle) { SetRowExpanded(rowHandle, true); }
         public void CollapseGroupRow(int rowHandle) { SetRowExpanded(rowHandle, false); }
-        public void ExpandAllGroups() { foreach (var g in _grupos) { g.Aberto = true; _abertos[g.Chave] = true; } MudarGrupos(); }
-        public void CollapseAllGroups() { foreach (var g in _grupos) { g.Aberto = false; _abertos[g.Chave] = false; } MudarGrupos(); }
+        /// <summary>Opens every group; asked while updates are locked (BeginUpdate), it also opens the groups the data brings at EndUpdate.</summary>
+        public void ExpandAllGroups() { _todosAoAgrupar = Atualizando ? true : (bool?)null; foreach (var g in _grupos) { g.Aberto = true; _abertos[g.Chave] = true; } MudarGrupos(); }
+        public void CollapseAllGroups() { _todosAoAgrupar = Atualizando ? false : (bool?)null; foreach (var g in _grupos) { g.Aberto = false; _abertos[g.Chave] = false; } MudarGrupos(); }
+        private bool? _todosAoAgrupar;
 
         private void MudarGrupos()
         {

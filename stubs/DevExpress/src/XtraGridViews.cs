@@ -72,6 +72,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowColumnHeaders { get; set; } = true;
         public bool ShowFooter { get; set; }
         public bool ShowGroupedColumns { get; set; }
+        public bool ShowGroupPanelColumnsAsSingleRow { get; set; }
         public bool ShowHorizontalLines { get; set; } = true;
         public bool ShowVerticalLines { get; set; } = true;
         public DefaultBoolean ShowHorzLines { get; set; }
@@ -196,6 +197,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string FindFilterColumns { get; set; } = "*";
         public bool HighlightFindResults { get; set; } = true;
         public bool ClearFindOnClose { get; set; } = true;
+        public bool SearchInPreview { get; set; }
     }
 
     public class GridOptionsNavigation

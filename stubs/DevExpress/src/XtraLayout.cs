@@ -27,6 +27,14 @@ namespace DevExpress.XtraLayout
     public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
     public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize, AlignInGroups, AlignInLayoutControl }
 
+    public class OptionsItemText
+    {
+        public int TextToControlDistance { get; set; } = 5;
+        public TextAlignModeGroup TextAlignMode { get; set; }
+    }
+
+    public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AlignWithChildren, AutoSize, CustomSize }
+
     public class OptionsCustomizationForm
     {
         public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
@@ -136,5 +144,7 @@ namespace DevExpress.XtraLayout
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; } = true;
         public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
+        /// <summary>Settings of the group's items' captions (kept; each item's own distance is used).</summary>
+        public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
     }
 }

@@ -1,12 +1,14 @@
 // Stand-in for the application server's report actions (047 rptHistoricoPaciente, 096 report data services, 093 statistics), each
 // written from its caller: a patient's visit history with their items, the ABC curve of medicines given out, the patients by doctor and
 // insurer, the sub-classifications of the schedule, the patients by CID, the problem lists, the totals by protocol, a user's right
-// to a screen, and the SUS forms (APAC, outpatient record: 039). Data: dados/Paciente.json, Atendimento.json, Agenda.json, Exame.json, Profissional.json,
+// to a screen, the SUS forms (APAC, outpatient record: 039), and the dynamic reports (037: their list, one report, its result by its
+// filters, the items of a list filter). Data: dados/Paciente.json, Atendimento.json, Agenda.json, Exame.json, Profissional.json,
 // Convenio.json, MovimentoEstoque.json, AgendaSubClassificacao.json.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Text;
 using Newtonsoft.Json.Linq;
 
 namespace Servidor
@@ -25,6 +27,10 @@ namespace Servidor
             _acoes["Relatorio/ObterRelatorioTotaisPorProtocolo"] = TotaisPorProtocolo;
             _acoes["Relatorio/ObterApacSUS"] = ApacSUS;
             _acoes["Relatorio/ObterFichaDeAtendimentoAmbulatorialSUS"] = FichaAmbulatorialSUS;
+            _acoes["RelatorioDinamico/RecuperarLista"] = RelatoriosDinamicos;
+            _acoes["RelatorioDinamico/Recuperar"] = RelatorioDinamico;
+            _acoes["RelatorioDinamico/GerarRelatorio"] = GerarRelatorioDinamico;
+            _acoes["RelatorioDinamico/RecuperarPreviewListaParaFiltroTipoLista"] = PreviaDaLista;
         }
 
         private string NomeDe(string pColecao, string pCampoId, string pId, string pCampo)
@@ -317,6 +323,117 @@ namespace Servidor
                 ? lHoje.Year - lNascimento.Value.Year - (lHoje < lNascimento.Value.Date.AddYears(lHoje.Year - lNascimento.Value.Year) ? 1 : 0)
                 : Inteiro(lPaciente, "Idade");
             return Resposta.Ok(lFicha);
+        }
+
+        /// <summary>GET RelatorioDinamico/RecuperarLista?tipoRelatorio=X: os relatórios (do grupo X, ou todos) numa coleção HAL com o link de cada um.</summary>
+        private Resposta RelatoriosDinamicos(Requisicao pRequisicao)
+        {
+            string lGrupo = Query(pRequisicao, "tipoRelatorio");
+            var lRelatorios = Registros("RelatorioDinamico").Where(r => lGrupo == "" || Armazem.Igual(r, "GrupoNome", lGrupo))
+                .Select(r => new JObject
+                {
+                    ["Id"] = Inteiro(r, "Id"), ["Nome"] = Campo(r, "Nome"), ["GrupoNome"] = Campo(r, "GrupoNome"),
+                    ["_links"] = new JObject { ["self"] = new JObject { ["href"] = "gemed/api/RelatorioDinamico/Recuperar?id=" + Campo(r, "Id") } }
+                }).ToList();
+            return Resposta.Ok(new JObject
+            {
+                ["Type"] = "RelatorioDinamico", ["Count"] = lRelatorios.Count,
+                ["_links"] = new JObject { ["self"] = new JObject { ["href"] = "gemed/api/RelatorioDinamico/RecuperarLista" } },
+                ["_embedded"] = new JObject { ["relatorios"] = new JArray(lRelatorios) }
+            });
+        }
+
+        private JObject RelatorioPorId(string pId)
+        {
+            return Registros("RelatorioDinamico").FirstOrDefault(r => pId != "" && Armazem.Igual(r, "Id", pId));
+        }
+
+        /// <summary>GET RelatorioDinamico/Recuperar?id=N (ou /N): o relatório, um objeto; 404 quando não há.</summary>
+        private Resposta RelatorioDinamico(Requisicao pRequisicao)
+        {
+            string lId = Query(pRequisicao, "id");
+            JObject lRelatorio = RelatorioPorId(lId == "" ? pRequisicao.Id ?? "" : lId);
+            return lRelatorio == null ? Resposta.Erro(404, "Relatório dinâmico não encontrado: " + lId + ".") : Resposta.Ok(lRelatorio);
+        }
+
+        /// <summary>As colunas e a coleção de um "SELECT c1, c2 FROM Colecao"; null quando o texto não é assim.</summary>
+        private static Tuple<List<string>, string> Consulta(string pQuery)
+        {
+            var lPartes = System.Text.RegularExpressions.Regex.Match(pQuery ?? "", @"^\s*SELECT\s+(.+?)\s+FROM\s+(\w+)", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            if (!lPartes.Success) return null;
+            return Tuple.Create(lPartes.Groups[1].Value.Split(',').Select(c => c.Trim()).Where(c => c != "").ToList(), lPartes.Groups[2].Value);
+        }
+
+        private static bool PassaNoFiltro(JObject pLinha, string pCampo, string pTipo, string pValor)
+        {
+            string lTexto = Campo(pLinha, pCampo);
+            switch (pTipo.ToUpperInvariant())
+            {
+                case "TEXTO": return lTexto.IndexOf(pValor, StringComparison.OrdinalIgnoreCase) >= 0;
+                case "NUMERO": return decimal.TryParse(lTexto, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal a) && decimal.TryParse(pValor, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal b) && a == b;
+                case "PERIODO":
+                    string[] lLimites = pValor.Split('|');
+                    DateTime? lData = Data(Valor(pLinha, pCampo))?.Date, lDe = Data(lLimites[0])?.Date, lAte = lLimites.Length > 1 ? Data(lLimites[1])?.Date : null;
+                    return lData.HasValue && (!lDe.HasValue || lData >= lDe) && (!lAte.HasValue || lData <= lAte);
+                case "LISTA": return pValor.Split(',').Select(v => v.Trim()).Any(v => string.Equals(v, lTexto, StringComparison.OrdinalIgnoreCase));
+                default: return string.Equals(lTexto, pValor, StringComparison.OrdinalIgnoreCase);
+            }
+        }
+
+        private static string TextoDoRelatorio(JToken pValor)
+        {
+            if (pValor == null || pValor.Type == JTokenType.Null) return "";
+            string lTexto = Armazem.Texto(pValor);
+            if (System.Text.RegularExpressions.Regex.IsMatch(lTexto, @"^\d{4}-\d{2}-\d{2}T")) return Data(pValor)?.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) ?? lTexto;
+            return lTexto;
+        }
+
+        /// <summary>
+        /// POST [gemed/api/]RelatorioDinamico/GerarRelatorio ({Id, Filtros [{Id, Valor}], FormatoConteudo}): as linhas da coleção do FROM da Query que
+        /// passam por todos os filtros informados, como texto ("PDF", 0: nome, linhas, cabeçalho e valores com " | ") ou CSV (1, ";"), em Conteudo
+        /// (base64); Conteudo null sem linhas.
+        /// </summary>
+        private Resposta GerarRelatorioDinamico(Requisicao pRequisicao)
+        {
+            JObject lPedido = CorpoObjeto(pRequisicao) ?? new JObject();
+            JObject lRelatorio = RelatorioPorId(Campo(lPedido, "Id"));
+            if (lRelatorio == null)
+                return Resposta.Erro(404, "Relatório dinâmico não encontrado: " + Campo(lPedido, "Id") + ".");
+            var lConsulta = Consulta(Campo(lRelatorio, "Query"));
+            if (lConsulta == null)
+                return Resposta.Erro(400, "O relatório " + Campo(lRelatorio, "Id") + " não tem uma Query SELECT ... FROM ... que o servidor substituto leia.");
+            var lFiltros = (Valor(lRelatorio, "Filtros") as JArray ?? new JArray()).OfType<JObject>().ToList();
+            var lAplicados = (Valor(lPedido, "Filtros") as JArray ?? new JArray()).OfType<JObject>().Where(f => Campo(f, "Valor") != "")
+                .Select(f => new { Filtro = lFiltros.FirstOrDefault(d => Armazem.Igual(d, "Id", Campo(f, "Id"))), Valor = Campo(f, "Valor") })
+                .Where(f => f.Filtro != null).ToList();
+            var lLinhas = Registros(lConsulta.Item2).Where(l => lAplicados.All(f => PassaNoFiltro(l, Campo(f.Filtro, "Identificador"),
+                Campo(Valor(f.Filtro, "Tipo") as JObject ?? new JObject(), "Identificador"), f.Valor))).ToList();
+            var lResposta = (JObject)lRelatorio.DeepClone();
+            lResposta["FormatoConteudo"] = Valor(lPedido, "FormatoConteudo")?.DeepClone() ?? 0;
+            if (lLinhas.Count == 0)
+            {
+                lResposta["Conteudo"] = JValue.CreateNull();
+                return Resposta.Ok(lResposta);
+            }
+            bool lExcel = Inteiro(lPedido, "FormatoConteudo") == 1;
+            string lSeparador = lExcel ? ";" : " | ";
+            var lTexto = new StringBuilder();
+            if (!lExcel)
+                lTexto.Append(Campo(lRelatorio, "Nome")).Append("\r\n").Append("Linhas: " + lLinhas.Count).Append("\r\n\r\n");
+            lTexto.Append(string.Join(lSeparador, lConsulta.Item1)).Append("\r\n");
+            foreach (JObject lLinha in lLinhas)
+                lTexto.Append(string.Join(lSeparador, lConsulta.Item1.Select(c => TextoDoRelatorio(Valor(lLinha, c))))).Append("\r\n");
+            lResposta["Conteudo"] = Convert.ToBase64String(Encoding.UTF8.GetBytes(lTexto.ToString()));
+            return Resposta.Ok(lResposta);
+        }
+
+        /// <summary>POST RelatorioDinamico/RecuperarPreviewListaParaFiltroTipoLista (o TipoFiltroModelo): as linhas da coleção do FROM da Query, só as colunas dela; [] sem Query.</summary>
+        private Resposta PreviaDaLista(Requisicao pRequisicao)
+        {
+            var lConsulta = Consulta(Campo(CorpoObjeto(pRequisicao) ?? new JObject(), "Query"));
+            if (lConsulta == null)
+                return Resposta.Ok(new JArray());
+            return Resposta.Ok(new JArray(Registros(lConsulta.Item2).Select(l => new JObject(lConsulta.Item1.Select(c => new JProperty(c, Valor(l, c)?.DeepClone()))))));
         }
     }
 }

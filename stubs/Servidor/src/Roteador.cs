@@ -1,4 +1,4 @@
-// Stand-in for the application server's routing: [/api/<nome>]/<Controller>/<Acao>[/<id>][?query], body as JSON.
+// Stand-in for the application server's routing: [/api/<nome> | /<nome>/api]/<Controller>/<Acao>[/<id>][?query], body as JSON.
 // Each action works on the store by its verb (read, add, replace, delete; a read of "Ativos" keeps Status "A"); actions that need
 // more are in AcoesEspeciais.
 using System;
@@ -64,8 +64,9 @@ namespace Servidor
             var lSegmentos = lCaminho.Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries)
                 .Select(Uri.UnescapeDataString).ToList();
 
-            // Outra API do mesmo servidor: /api/<nome>/<Controller>/<Acao>...
-            if (lSegmentos.Count >= 4 && string.Equals(lSegmentos[0], "api", StringComparison.OrdinalIgnoreCase))
+            // Outra API do mesmo servidor: /api/<nome>/<Controller>/<Acao>... ou /<nome>/api/<Controller>/<Acao>...
+            if (lSegmentos.Count >= 4 && (string.Equals(lSegmentos[0], "api", StringComparison.OrdinalIgnoreCase)
+                                          || string.Equals(lSegmentos[1], "api", StringComparison.OrdinalIgnoreCase)))
                 lSegmentos.RemoveRange(0, 2);
 
             if (lSegmentos.Count < 2)

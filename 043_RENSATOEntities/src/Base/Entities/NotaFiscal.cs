@@ -1,4 +1,5 @@
 using RENSATO.Entities.Gemed.Base.Enums;
+using RENSATO.Entities.Gemed.Base.Enums.NotaFiscalEletronica;
 using RENSATO.Entities.Validation;
 using RENSATO.Entities.Validation.Interface;
 using System;
@@ -23,8 +24,8 @@ namespace RENSATO.Entities.Gemed.Base.Entities
         /// <summary>The same value as CNPJ_CPF, under the name other callers use.</summary>
         [Newtonsoft.Json.JsonIgnore]
         public string CnpjCpf { get { return CNPJ_CPF; } set { CNPJ_CPF = value; } }
-        public string StDistribuido { get; set; }
-        public string Situacao { get; set; }
+        public SituacaoDistribuicao StDistribuido { get; set; }
+        public RENSATO.Entities.Gemed.Base.Enums.SituacaoNotaFiscal Situacao { get; set; }
         public string UtilizaNFSE { get; set; }
         public string Email { get; set; }
         public int IdCidade { get; set; }
@@ -75,10 +76,11 @@ namespace RENSATO.Entities.Gemed.Base.Entities
             if (string.IsNullOrWhiteSpace(Nome))
                 Errors.Add("Nome", "O campo Nome deve ser informado.");
 
-            if (string.IsNullOrWhiteSpace(Situacao))
+            // An enumeration left at 0 (no member) counts as not informed.
+            if (!Enum.IsDefined(typeof(RENSATO.Entities.Gemed.Base.Enums.SituacaoNotaFiscal), Situacao))
                 Errors.Add("Situacao", "O campo Situacao deve ser informado.");
 
-            if (string.IsNullOrWhiteSpace(StDistribuido))
+            if (!Enum.IsDefined(typeof(SituacaoDistribuicao), StDistribuido))
                 Errors.Add("StDistribuido", "O campo StDistribuido deve ser informado.");
 
             // All checks run before returning, so a caller sees every missing field at once rather

@@ -7,6 +7,8 @@ namespace RENSATO.Entities.Gemed.Base.Enums
     /// </summary>
     public enum Servicos
     {
-         Abrasf = 1
+         Abrasf = 1,
+         // The spelling WebService.CriarObjeto (090) uses.
+         Servicos = Abrasf
     }
 }
