@@ -25,8 +25,8 @@ namespace RENSATO.Entities.Tests
             Assert.False(nota.IsValid());
 
             nota.Nome = "Paciente";
-            nota.Situacao = "A";
-            nota.StDistribuido = "P";
+            nota.Situacao = RENSATO.Entities.Gemed.Base.Enums.SituacaoNotaFiscal.Aberto;
+            nota.StDistribuido = RENSATO.Entities.Gemed.Base.Enums.NotaFiscalEletronica.SituacaoDistribuicao.Paciente;
 
             Assert.True(nota.IsValid());
             Assert.False(nota.Errors.HasErrors());

@@ -2,7 +2,7 @@
 // each written from its caller: Clinica/RecuperarPorEmpresa, BuscaPreco/BuscarPreco, Usuario/AtualizarSenhaHashIPv3,
 // GrupoCusto/RecuperarListaGrupoCustoPorStatus, GrupoCusto/RecuperarGrupoCustoPorId, DocumentoArquivo/RecuperarImagemPorPortador,
 // Cidade/LocalizarPorNome, MarcadorOncologico/RecuperarPorCid, Paciente/FotoBase64, Paciente/SalvarFotoPaciente,
-// PacienteConta/GetSaldoPaciente, PacienteConta/VerificarCreditosSemNF; the chart of accounts' actions are in AcoesContabeis.cs,
+// PacienteConta/GetSaldoPaciente, PacienteConta/VerificarCreditosSemNF, Laboratorio/GetListaStatus; the chart of accounts' actions are in AcoesContabeis.cs,
 // the NFS-e ones in AcoesNotaFiscal.cs, the reports' ones in AcoesRelatorios.cs.
 using System;
 using System.Collections.Generic;
@@ -36,6 +36,7 @@ namespace Servidor
                 { "Paciente/SalvarFotoPaciente", SalvarFotoPaciente },
                 { "PacienteConta/GetSaldoPaciente", SaldoDoPaciente },
                 { "PacienteConta/VerificarCreditosSemNF", CreditosSemNotaFiscal },
+                { "Laboratorio/GetListaStatus", LaboratoriosPorStatus },
             };
             RegistrarContabeis();
             RegistrarNotaFiscal();
@@ -321,6 +322,22 @@ namespace Servidor
         private Resposta CreditosSemNotaFiscal(Requisicao pRequisicao)
         {
             return Resposta.Ok(new JValue(ContaDoPaciente(pRequisicao.Id).Any(c => Valor(c) > 0 && Armazem.Texto(c[Armazem.NomeCampo(c, "IdNotaFiscal") ?? "IdNotaFiscal"]) == "")));
+        }
+
+        /// <summary>
+        /// GET Laboratorio/GetListaStatus?status=A (ou /status=A, como HttpClientTask manda o parâmetro): os laboratórios do status (vazio: todos) em
+        /// ordem de Nome como string.CompareTo em pt-BR (a tela procura um laboratório por busca binária nessa ordem).
+        /// </summary>
+        private Resposta LaboratoriosPorStatus(Requisicao pRequisicao)
+        {
+            string lStatus = pRequisicao.Query.FirstOrDefault(q => string.Equals(q.Key, "status", StringComparison.OrdinalIgnoreCase)).Value;
+            if (lStatus == null && pRequisicao.Id != null)
+                lStatus = pRequisicao.Id.Contains("=") ? pRequisicao.Id.Substring(pRequisicao.Id.IndexOf('=') + 1) : pRequisicao.Id;
+            lStatus = (lStatus ?? "").Trim();
+            var lOrdem = StringComparer.Create(new System.Globalization.CultureInfo("pt-BR"), false);
+            return Resposta.Ok(new JArray((_armazem.Colecao("Laboratorio") ?? new JArray()).OfType<JObject>()
+                .Where(l => lStatus == "" || Armazem.Igual(l, "Status", lStatus))
+                .OrderBy(l => Armazem.Texto(l[Armazem.NomeCampo(l, "Nome") ?? "Nome"]), lOrdem)));
         }
     }
 }
