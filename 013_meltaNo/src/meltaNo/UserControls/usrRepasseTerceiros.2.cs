@@ -608,7 +608,7 @@ namespace meltaNo.UserControls
             {
                 if (e.Column.FieldName == "ColCheckBox")
                 {
-                    StoreRowGcvPrescricaoRepasseCheckedValue((DataRow)e.Row, (bool)e.Value);
+                    StoreRowGcvPrescricaoRepasseCheckedValue(((DataRowView)e.Row).Row, (bool)e.Value);
                 }
             }
             else if (e.IsGetData)
@@ -629,7 +629,7 @@ namespace meltaNo.UserControls
                 
                 if(e.Column.FieldName == "ColCheckBox")
                 {
-                    e.Value = isRowGcvPrescricaoRepasseChecked((DataRow)e.Row);
+                    e.Value = isRowGcvPrescricaoRepasseChecked(((DataRowView)e.Row).Row);
                 }
             }
         }
