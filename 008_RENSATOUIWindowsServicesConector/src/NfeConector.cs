@@ -15,6 +15,7 @@ using System;
 using System.Globalization;
 using System.Reflection;
 using NFe = RENSATO.Entities.Gemed.NFe.Entities.NFe;
+using Usuario = RENSATO.Entities.Gemed.Base.Entities.Usuario;
 
 namespace RENSATO.UI.WindowsServices.Conector
 {

@@ -7,6 +7,7 @@ using RENSATO.Entities.Gemed.Faturamento.Entities;
 using RENSATO.Core.Util;
 using ValreNia.Sistema;
 using RENSATO.Entities.Gemed.Base.Enums.NotaFiscalEletronica;
+using SituacaoNotaFiscal = RENSATO.Entities.Gemed.Base.Enums.SituacaoNotaFiscal;
 using RENSATO.Core.Http;
 using RENSATO.Core.JSON;
 using System.Windows.Forms;

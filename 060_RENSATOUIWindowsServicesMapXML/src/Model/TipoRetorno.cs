@@ -9,6 +9,13 @@ namespace RENSATO.UI.WindowsServices.MapXML.Model
         ConsultarSituacaoLoteRPS,
         ConsultarNfsePorRps,
         RecepcionarLoteRps,
-        CancelarNfse
+        CancelarNfse,
+        // The same kinds under the names other callers use.
+        ConsultaLoteRPS = ConsultarLoteRps,
+        ConsultaSituacaoLoteRPS = ConsultarSituacaoLoteRPS,
+        ConsultarNFSePorRps = ConsultarNfsePorRps,
+        EnvioLoteRPS = RecepcionarLoteRps,
+        EnviarLoteRps = RecepcionarLoteRps,
+        LoteCancelamento = CancelarNfse
     }
 }

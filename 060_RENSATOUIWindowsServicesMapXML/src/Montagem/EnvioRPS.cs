@@ -384,7 +384,9 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
             byte[] RGBHash = sha1.ComputeHash(bytes);
 
             if (rsa != null)
-                bytes = rsa.SignHash(RGBHash, "SHA1");
+                // The algorithm is named by its OID, which .NET and Mono both take (Mono does not
+                // take the name "SHA1").
+                bytes = rsa.SignHash(RGBHash, System.Security.Cryptography.CryptoConfig.MapNameToOID("SHA1"));
 
             string encodedBytes = Convert.ToBase64String(bytes);
             return encodedBytes;

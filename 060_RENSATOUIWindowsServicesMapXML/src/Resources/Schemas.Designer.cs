@@ -22,7 +22,7 @@ namespace RENSATO.UI.WindowsServices.MapXML.Resources
             {
                 if ((resourceMan == null))
                 {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("IP.UI.WindowsServices.MapXML.Resources.Schemas", typeof(Schemas).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("RENSATO.UI.WindowsServices.MapXML.Resources.Schemas", typeof(Schemas).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

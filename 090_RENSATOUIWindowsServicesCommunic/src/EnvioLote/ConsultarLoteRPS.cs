@@ -1,6 +1,5 @@
 using System;
 using RENSATO.Entities.Gemed.Faturamento.Entities;
-using RENSATO.Entities.Gemed.Faturamento.Helper;
 using RENSATO.UI.WindowsServices.Communicator.Validacao;
 using RENSATO.UI.WindowsServices.MapXML.Montagem;
 using RENSATO.UI.WindowsServices.MapXML.Retorno;

@@ -9,7 +9,6 @@ using RENSATO.UI.WindowsServices.MapXML.Retorno;
 using ValreNia.Sistema;
 using RENSATO.Core.Http;
 using RENSATO.Core.JSON;
-using RENSATO.Entities.Gemed.Faturamento.Helper;
 using RENSATO.UI.WindowsServices.MapXML.Model;
 
 namespace RENSATO.UI.WindowsServices.Communicator.EnvioLote
