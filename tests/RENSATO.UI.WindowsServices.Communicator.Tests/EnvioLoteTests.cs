@@ -53,9 +53,11 @@ namespace RENSATO.UI.WindowsServices.Communicator.Tests
         [Fact]
         public void EnviarRetornar_LoteDaNotaDoServidor_ProtocoloDaPrefeituraGravadoNaNota()
         {
-            string resposta = EnviarLote(Nota(2));
+            var nota = Nota(2);
+            string resposta = EnviarLote(nota);
 
-            Assert.Equal("16", Tag(resposta, "NumeroLote"));
+            // The lot is numbered by the note's RPS (other tests may have reserved RPS numbers on it).
+            Assert.Equal(nota.IdentificacaoRps.Numero.Trim(), Tag(resposta, "NumeroLote"));
             Assert.Equal(Tag(resposta, "Protocolo"), Nota(2).Protocolo);
         }
 
