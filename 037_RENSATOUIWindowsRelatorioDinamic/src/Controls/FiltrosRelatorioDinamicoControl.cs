@@ -7,7 +7,6 @@ using RENSATO.UI.Windows.Core.Dinamico.Interfaces;
 using RENSATO.UI.Windows.Core.Forms;
 using RENSATO.UI.Windows.Core.Mensagem;
 using RENSATO.UI.Windows.Core.Utils;
-using RENSATO.UI.Windows.Relatorio.Dinamico.Entities;
 using RENSATO.UI.Windows.Relatorio.Dinamico.Forms;
 using RENSATO.UI.Windows.Relatorio.Dinamico.Services;
 using RENSATO.UI.Windows.Relatorio.Dinamico.Utils;

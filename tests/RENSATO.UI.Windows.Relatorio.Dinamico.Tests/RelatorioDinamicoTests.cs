@@ -1,0 +1,224 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using RENSATO.UI.Windows.Relatorio.Dinamico.Controls;
+using RENSATO.UI.Windows.Relatorio.Dinamico.Forms;
+using RENSATO.UI.Windows.Relatorio.Dinamico.Services;
+using ValreNia.Sistema;
+using Xunit;
+
+namespace RENSATO.UI.Windows.Relatorio.Dinamico.Tests
+{
+    /// <summary>
+    /// The dynamic reports against the stand-in server (127.0.0.1:8089, started by .ci/run) and its seed reports
+    /// (RelatorioDinamico.json): the list as 067 opens it, a row click, the filters filled and the report viewed.
+    /// The modal windows are answered in turn by a timer that runs inside each modal loop.
+    /// </summary>
+    public class RelatorioDinamicoTests
+    {
+        private static Sistema CriarSistema()
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            var sis = new Sistema();
+            sis.Sistema.Sistema = "Gemed";
+            sis.Cliente.Nome = "Teste";
+            sis.Usuario.IdUsuario = 1;
+            sis.Usuario.Login = "admin";
+            sis.Parametros.pAddItem("Sistema", "UrlServidor", "http://127.0.0.1:8089/");
+            sis.Parametros.pAddItem("Sistema", "PathBin", AppDomain.CurrentDomain.BaseDirectory);
+            return sis;
+        }
+
+        private static Form Hospedar(UserControl pControle)
+        {
+            var form = new Form { Size = new System.Drawing.Size(700, 500) };
+            pControle.Dock = DockStyle.Fill;
+            form.Controls.Add(pControle);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static void Esperar(Func<bool> pCondicao)
+        {
+            var fim = DateTime.Now.AddSeconds(15);
+            while (!pCondicao() && DateTime.Now < fim) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+        }
+
+        private static IEnumerable<Control> Todos(Control pRaiz)
+        {
+            foreach (Control c in pRaiz.Controls)
+            {
+                yield return c;
+                foreach (var f in Todos(c)) yield return f;
+            }
+        }
+
+        private static void Clicar(Control pBotao)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pBotao, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Answers the next modal windows in order, each step once its window is shown and its condition holds.</summary>
+        private sealed class Respostas : IDisposable
+        {
+            private readonly Timer _timer = new Timer { Interval = 150 };
+            private readonly Queue<Func<Form, bool>> _passos;
+            private readonly HashSet<Form> _vistas = new HashSet<Form>();
+
+            public Respostas(Form pPrincipal, params Func<Form, bool>[] pPassos)
+            {
+                _vistas.Add(pPrincipal);
+                _passos = new Queue<Func<Form, bool>>(pPassos);
+                _timer.Tick += (s, e) =>
+                {
+                    if (_passos.Count == 0) { _timer.Stop(); return; }
+                    Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && !_vistas.Contains(x) && !(x is RENSATO.UI.Windows.Core.Forms.LoadingForm));
+                    if (f == null) return;
+                    _timer.Stop();
+                    try
+                    {
+                        if (_passos.Peek()(f)) { _vistas.Add(f); _passos.Dequeue(); }
+                        _timer.Start();
+                    }
+                    catch (Exception erro)
+                    {
+                        // A failed step closes the windows it was given, so the modal loops end and the test reports it.
+                        Erro = erro.ToString() + " [janela: " + f.GetType().Name + " " + f.Text + "]";
+                        foreach (var aberta in Application.OpenForms.Cast<Form>().Where(x => !_vistas.Contains(x) || x.Modal).Reverse().ToList())
+                            aberta.Close();
+                    }
+                };
+                _timer.Start();
+            }
+
+            public bool Terminou { get { return _passos.Count == 0 || Erro != null; } }
+
+            public string Erro { get; private set; }
+
+            public void Dispose() { _timer.Dispose(); }
+        }
+
+        private static ListaRelatoriosDinamicosControl AbrirLista(out Form pForm, out DataGridView pTabela)
+        {
+            // As in the program, the screen's thread carries the WinForms context that the async actions post back to
+            // (xunit's own context would run them on another thread).
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var lista = new ListaRelatoriosDinamicosControl(CriarSistema());
+            lista.EsconderBotoesImportarNovo();
+            pForm = Hospedar(lista);
+            var grade = Todos(lista).OfType<GridControl>().Single();
+            Esperar(() => grade.DataSource != null);
+            var tabela = Todos(grade).OfType<DataGridView>().First();
+            Esperar(() => Linha(tabela, "Pacientes") >= 0);
+            pTabela = tabela;
+            return lista;
+        }
+
+        private static int Linha(DataGridView pTabela, string pInicio)
+        {
+            foreach (DataGridViewRow r in pTabela.Rows)
+                if (r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.FormattedValue).StartsWith(pInicio)))
+                    return r.Index;
+            return -1;
+        }
+
+        private static void ClicarLinha(DataGridView pTabela, int pLinha)
+        {
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(pTabela, new object[] { new DataGridViewCellEventArgs(0, pLinha) });
+        }
+
+        [Fact]
+        public void Lista_RelatorioComFiltros_MostraAsLinhasFiltradas()
+        {
+            var lista = AbrirLista(out Form form, out DataGridView tabela);
+            Assert.True(Linha(tabela, "Pacientes") >= 0);
+
+            string texto = null;
+            Form janelaFiltros = null;
+            using (var respostas = new Respostas(form,
+                filtros =>
+                {
+                    janelaFiltros = filtros;
+                    var controle = Todos(filtros).OfType<FiltrosRelatorioDinamicoControl>().Single();
+                    var listaSexo = Todos(controle).OfType<CheckedListBox>().Single();
+                    if (listaSexo.Items.Count < 2) return false;
+                    Todos(controle).OfType<TextEdit>().Single(t => t.GetType() == typeof(TextEdit)).Text = "ana";
+                    var datas = Todos(controle).OfType<DateTimePicker>().OrderBy(d => d.Left).ToList();   // from, to
+                    datas[0].Checked = true; datas[0].Value = new DateTime(1980, 1, 1);
+                    for (int i = 0; i < listaSexo.Items.Count; i++)
+                        listaSexo.SetItemChecked(i, listaSexo.GetItemText(listaSexo.Items[i]) == "Feminino");
+                    Clicar(Todos(controle).OfType<SimpleButton>().Single(b => b.Name == "btnVisualizar"));
+                    return true;
+                },
+                visualizador =>
+                {
+                    Assert.IsType<RelatorioDinamicoViewerForm>(visualizador);
+                    texto = Todos(visualizador).OfType<TextBox>().Single().Text;
+                    visualizador.Close();
+                    janelaFiltros.BeginInvoke(new Action(janelaFiltros.Close));
+                    return true;
+                }))
+            {
+                ClicarLinha(tabela, Linha(tabela, "Pacientes"));
+                Esperar(() => respostas.Terminou);
+                Assert.Null(respostas.Erro);
+                Assert.True(respostas.Terminou);
+            }
+
+            Assert.Contains("Linhas: 2", texto);
+            Assert.Contains("Ana Beatriz Souza | 02/11/1985 | F", texto);
+            Assert.Contains("Ana Clara Martins", texto);
+            Assert.DoesNotContain("Ana Cristina Rocha", texto);   // born 1975, before the period
+            Assert.DoesNotContain("João", texto);
+            form.Close();
+        }
+
+        /// <summary>
+        /// The filters' rules: a required filter left empty gives the warning and runs nothing; a run whose filters no row
+        /// passes gives "no data" instead of a viewer.
+        /// </summary>
+        [Fact]
+        public void Filtros_ObrigatorioVazioAvisa_SemLinhasInforma()
+        {
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var sis = CriarSistema();
+            var mensagens = new List<string>();
+            Func<Form, bool> ler = m =>
+            {
+                mensagens.Add(m.GetType().Name + ": " + string.Join(" ", Todos(m).OfType<Label>().Select(l => l.Text)));
+                m.Close();
+                return true;
+            };
+
+            var convenios = new FiltrosRelatorioDinamicoControl(sis, RelatorioDinamicoService.RecuperarRelatorio(sis, 2));
+            var form = Hospedar(convenios);
+            Esperar(() => Todos(convenios).OfType<CheckedListBox>().Single().Items.Count == 3);
+            using (var respostas = new Respostas(form, ler))
+            {
+                Clicar(Todos(convenios).OfType<SimpleButton>().Single(b => b.Name == "btnVisualizar"));
+                Esperar(() => respostas.Terminou);
+            }
+            form.Close();
+
+            var pacientes = new FiltrosRelatorioDinamicoControl(sis, RelatorioDinamicoService.RecuperarRelatorio(sis, 1));
+            form = Hospedar(pacientes);
+            Todos(pacientes).OfType<TextEdit>().Single(t => t.GetType() == typeof(TextEdit)).Text = "nenhum paciente assim";
+            using (var respostas = new Respostas(form, ler))
+            {
+                Clicar(Todos(pacientes).OfType<SimpleButton>().Single(b => b.Name == "btnVisualizar"));
+                Esperar(() => respostas.Terminou);
+            }
+            form.Close();
+
+            Assert.Equal(2, mensagens.Count);
+            Assert.Contains("IPMessageBoxForm: Filtro: Convênio é obrigatório.", mensagens[0]);
+            Assert.Equal("IPMessageBoxForm: Não foram encontrados dados para exibição.", mensagens[1]);
+        }
+    }
+}
