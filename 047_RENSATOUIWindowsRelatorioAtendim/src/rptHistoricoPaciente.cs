@@ -16,7 +16,7 @@ using RENSATO.Entities.Gemed.Base.Entities;
 
 namespace RENSATO.UI.Windows.Relatorio.Atendimento.Report
 {
-    public partial class rptHistoricoPaciente : Inherited_RelTemplate
+    public partial class rptHistoricoPaciente : RENSATO.UI.Windows.Core.Relatorios.Inherited_RelTemplate
     {
         #region Properties
 
@@ -207,9 +207,9 @@ namespace RENSATO.UI.Windows.Relatorio.Atendimento.Report
             this.xrLabel13.StylePriority.UseForeColor = false;
             this.xrLabel13.StylePriority.UseTextAlignment = false;
             // 
-            // Detail1
+            // Detail
             // 
-            this.Detail1.Controls.AddRange(new XRControl[] {
+            this.Detail.Controls.AddRange(new XRControl[] {
             this.xrLabel30,
             this.xrLabel29,
             this.xrLabel28,
@@ -232,7 +232,7 @@ namespace RENSATO.UI.Windows.Relatorio.Atendimento.Report
             this.xrLabel3,
             this.xrLabel2,
             this.xrLabel1});
-            this.Detail1.HeightF = 323.0033F;
+            this.Detail.HeightF = 323.0033F;
             // 
             // TopMargin
             // 
@@ -717,7 +717,7 @@ namespace RENSATO.UI.Windows.Relatorio.Atendimento.Report
             // rptHistoricoPaciente
             // 
             this.Bands.AddRange(new Band[] {
-            this.Detail1,
+            this.Detail,
             this.TopMargin,
             this.BottomMargin,
             this.PageHeader,
@@ -733,7 +733,7 @@ namespace RENSATO.UI.Windows.Relatorio.Atendimento.Report
             this.Controls.SetChildIndex(this.PageHeader, 0);
             this.Controls.SetChildIndex(this.BottomMargin, 0);
             this.Controls.SetChildIndex(this.TopMargin, 0);
-            this.Controls.SetChildIndex(this.Detail1, 0);
+            this.Controls.SetChildIndex(this.Detail, 0);
             ((System.ComponentModel.ISupportInitialize)(this.pacienteHistoricoBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
         }

@@ -578,6 +578,23 @@ namespace Inicio
 
         private static void ImprimeValor(object pValor)
         {
+            if (pValor is System.Threading.Tasks.Task)
+            {
+                // Como o hospedeiro: espera a tarefa (com a fila de mensagens andando) e mostra o seu resultado.
+                var lTarefa = (System.Threading.Tasks.Task)pValor;
+                while (!lTarefa.IsCompleted)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(10);
+                }
+                lTarefa.GetAwaiter().GetResult();
+                PropertyInfo lResultado = lTarefa.GetType().GetProperty("Result");
+                if (lResultado != null && lResultado.PropertyType.Name != "VoidTaskResult")
+                {
+                    ImprimeValor(lResultado.GetValue(lTarefa, null));
+                }
+                return;
+            }
             if (pValor is DataSet || pValor is DataTable)
             {
                 // Uma tabela (ou as de um DataSet) é mostrada pelas suas linhas.
@@ -591,7 +608,12 @@ namespace Inicio
             {
                 foreach (object lItem in (IEnumerable)pValor)
                 {
-                    Console.WriteLine(Convert.ToString(lItem, CultureInfo.InvariantCulture));
+                    // Um item sem texto próprio (uma entidade) numa linha: propriedade = valor; ...
+                    Console.WriteLine(lItem != null && !(lItem is IConvertible) && lItem.ToString() == lItem.GetType().ToString()
+                        ? "  " + string.Join("; ", lItem.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                            .Where(p => p.CanRead && p.GetIndexParameters().Length == 0)
+                            .Select(p => p.Name + " = " + Convert.ToString(p.GetValue(lItem, null), CultureInfo.InvariantCulture)))
+                        : Convert.ToString(lItem, CultureInfo.InvariantCulture));
                 }
             }
             else if (pValor != null && !(pValor is IConvertible) && pValor.ToString() == pValor.GetType().ToString())
@@ -616,7 +638,15 @@ namespace Inicio
                 string lValor;
                 try
                 {
-                    lValor = Convert.ToString(lPropriedade.GetValue(pObjeto, null), CultureInfo.InvariantCulture);
+                    object lObjeto = lPropriedade.GetValue(pObjeto, null);
+                    if (lObjeto is IEnumerable && !(lObjeto is string) && (lObjeto.GetType().IsArray || lObjeto.GetType().IsGenericType))
+                    {
+                        // Uma lista (o Value de um Result) pelos seus itens.
+                        Console.WriteLine("{0}:", lPropriedade.Name);
+                        ImprimeValor(lObjeto);
+                        continue;
+                    }
+                    lValor = Convert.ToString(lObjeto, CultureInfo.InvariantCulture);
                 }
                 catch (TargetInvocationException ex)
                 {
