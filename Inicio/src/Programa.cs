@@ -250,6 +250,19 @@ namespace Inicio
             Parametros lRetorno = lPropriedade == null ? null : lPropriedade.GetValue(pTela, null) as Parametros;
             if (lRetorno == null)
             {
+                // Sem pParametrosRetorno, a tela devolve o resultado numa propriedade pública que ela mesma
+                // declara (ConsultaLab.Resultado, no modo de seleção): o início imprime as que têm valor.
+                var lProprias = pTela.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+                    .Where(p => p.CanRead && p.GetGetMethod() != null && p.GetIndexParameters().Length == 0 && p.GetValue(pTela, null) != null).ToList();
+                if (lProprias.Count > 0)
+                {
+                    Console.WriteLine("DialogResult = {0}", pResultado);
+                }
+                foreach (PropertyInfo lPropria in lProprias)
+                {
+                    Console.WriteLine("{0}:", lPropria.Name);
+                    ImprimeValor(lPropria.GetValue(pTela, null));
+                }
                 return;
             }
             Console.WriteLine("DialogResult = {0}", pResultado);
