@@ -41,6 +41,14 @@ namespace Inicio
 
                 Sistema lSis = CriarSistema();
                 GravaRegistro(lSis);
+                // Os parâmetros do sistema e os da clínica, que o hospedeiro guarda no Sistema, vêm dos pares
+                // Parametros/Item=valor e Clinica/Item=valor.
+                foreach (string lPar in args.Skip(1).Where(a => a.StartsWith("Parametros/") || a.StartsWith("Clinica/")))
+                {
+                    string[] lNome = lPar.Substring(0, lPar.IndexOf('=')).Split('/');
+                    lSis.Parametros.pRemoveItem(lNome[0], lNome[1]);
+                    lSis.Parametros.pAddItem(lNome[0], lNome[1], ValorParametro(lPar.Substring(lPar.IndexOf('=') + 1)));
+                }
 
                 // Pares nome=valor antes do método preenchem os parâmetros do construtor da classe.
                 int lMetodo = 1;
@@ -98,6 +106,7 @@ namespace Inicio
             lSis.Parametros.pAddItemDados("IdUsuario", Convert.ToInt32(ls_cfg["IdUsuario"]));
             // O hospedeiro põe a clínica também no grupo Clinica, onde as telas a leem.
             lSis.Parametros.pAddItem("Clinica", "IdClinica", Convert.ToInt32(ls_cfg["IdClinica"]));
+            lSis.Parametros.pAddItem("Clinica", "UtilizaNFSE", ls_cfg["UtilizaNFSE"]);
             lSis.InicializaAssemblyResolve();
             return lSis;
         }
@@ -231,6 +240,25 @@ namespace Inicio
                 lTela = CriaObjeto(pSis, lTipo, pParametros, pPares);
             }
             AssinaEventos(lTela);
+            if (!(lTela is Form) && !(lTela is UserControl))
+            {
+                // Uma classe cujo construtor faz o trabalho (a impressão do DANFE): o início imprime o seu estado.
+                ImprimePropriedades(lTela);
+                return;
+            }
+            // Um controle que o hospedeiro inicia por Iniciar(Sistema, filtro, ...) antes de mostrá-lo.
+            var lPares = ParesPorNome(pPares);
+            MethodInfo lIniciar = lTipo.GetMethods(BindingFlags.Public | BindingFlags.Instance)
+                .Where(m => m.Name == "Iniciar" && m.GetParameters().Any(p => lPares.ContainsKey(p.Name))
+                    && m.GetParameters().All(p => p.ParameterType == typeof(Sistema) || p.ParameterType == typeof(Parametros) || lPares.ContainsKey(p.Name)))
+                .OrderByDescending(m => m.GetParameters().Length)
+                .FirstOrDefault();
+            if (lIniciar != null)
+            {
+                lIniciar.Invoke(lTela, lIniciar.GetParameters().Select(p => p.ParameterType == typeof(Sistema) ? pSis
+                    : p.ParameterType == typeof(Parametros) ? pParametros
+                    : ConverteArgumento(lPares[p.Name], p.ParameterType)).ToArray());
+            }
 
             Application.EnableVisualStyles();
             Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
@@ -306,9 +334,7 @@ namespace Inicio
         /// </summary>
         private static object CriaObjeto(Sistema pSis, Type pTipo, Parametros pParametros, string[] pPares = null)
         {
-            var lPares = (pPares ?? new string[0]).Where(p => p.IndexOf('=') > 0 && p.Substring(0, p.IndexOf('=')).IndexOf('/') < 0)
-                .GroupBy(p => p.Substring(0, p.IndexOf('=')), StringComparer.OrdinalIgnoreCase)
-                .ToDictionary(g => g.Key, g => g.Last().Substring(g.Key.Length + 1), StringComparer.OrdinalIgnoreCase);
+            var lPares = ParesPorNome(pPares);
             ConstructorInfo lConstrutor = pTipo.GetConstructors()
                 .Where(c => c.GetParameters().All(p => p.ParameterType == typeof(Sistema) || p.ParameterType == typeof(Parametros) || lPares.ContainsKey(p.Name)))
                 .OrderByDescending(c => c.GetParameters().Length)
@@ -320,6 +346,14 @@ namespace Inicio
             return lConstrutor.Invoke(lConstrutor.GetParameters().Select(p => p.ParameterType == typeof(Sistema) ? pSis
                 : p.ParameterType == typeof(Parametros) ? pParametros
                 : ConverteArgumento(lPares[p.Name], p.ParameterType)).ToArray());
+        }
+
+        /// <summary>Os pares nome=valor (sem grupo) pelo nome; o último vale.</summary>
+        private static System.Collections.Generic.Dictionary<string, string> ParesPorNome(string[] pPares)
+        {
+            return (pPares ?? new string[0]).Where(p => p.IndexOf('=') > 0 && p.Substring(0, p.IndexOf('=')).IndexOf('/') < 0)
+                .GroupBy(p => p.Substring(0, p.IndexOf('=')), StringComparer.OrdinalIgnoreCase)
+                .ToDictionary(g => g.Key, g => g.Last().Substring(g.Key.Length + 1), StringComparer.OrdinalIgnoreCase);
         }
 
         /// <summary>
