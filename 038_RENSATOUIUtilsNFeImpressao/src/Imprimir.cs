@@ -15,7 +15,7 @@ namespace RENSATO.UI.Utils.NFe.Impressao {
         public Imprimir(Sistema sistema, GENTITY.NFe nfe, bool imprimir = false) {
             // The report is built once from the invoice, whichever output branch follows.
             var rel = new rptNFe(nfe);
-            if (!imprimir) {
+            if (imprimir) {
                 RelVisualizacao.Imprimir(rel);
             } else {
                 RelVisualizacao.Visualizar(rel);

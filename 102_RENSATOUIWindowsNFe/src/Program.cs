@@ -46,7 +46,9 @@ namespace RENSATO.UI.Windows.NFe
                 Cliente = new Cliente() { Nome = "EVSATO" },
                 Empresa = new Empresa() { IdEmpresa = 16, Fantasia = "Evremex EVSATO" },
                 Usuario = new Usuario() { IdUsuario = 1, Login = "admin", NomeCompleto = "Admin" },
-                URLServidor = "http://appserver.example:8080/"
+                // The program's config (appSettings UrlServidor) names the server where it is set; the hard-wired URL
+                // stays the default.
+                URLServidor = System.Configuration.ConfigurationManager.AppSettings["UrlServidor"] ?? "http://appserver.example:8080/"
             };
             // Defaults are added only when absent, so parameters that Sistema may already hold are
             // not replaced.

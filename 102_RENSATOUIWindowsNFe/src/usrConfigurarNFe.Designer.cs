@@ -3,7 +3,9 @@ namespace RENSATO.UI.Windows.NFe {
         /// <summary> 
         /// Variável de designer necessária.
         /// </summary>
+#if CAMPOS_DESIGNER // os mesmos campos estão declarados em usrConfigurarNFe.cs (região Controles), com layoutControl3/4 e emptySpaceItem4 que este arquivo usa
         private System.ComponentModel.IContainer components = null;
+#endif
 
         #region Windows Form Designer generated code
 
@@ -1867,6 +1869,7 @@ namespace RENSATO.UI.Windows.NFe {
         }
 
         #endregion
+#if CAMPOS_DESIGNER // os mesmos campos estão declarados em usrConfigurarNFe.cs (região Controles), com layoutControl3/4 e emptySpaceItem4 que este arquivo usa
 
         private global::DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
         private global::DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
@@ -1983,5 +1986,6 @@ namespace RENSATO.UI.Windows.NFe {
 
         private global::DevExpress.XtraLayout.LayoutControlItem layoutControlItem13;
         private global::DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem8;
+#endif
     }
 }

@@ -19,9 +19,19 @@ namespace RENSATO.UI.Windows.Core
             return valor == null || valor == DBNull.Value ? padrao : (T)Convert.ChangeType(valor, typeof(T));
         }
 
-        /// <summary>Os nomes dos parâmetros, por módulo.</summary>
-        public static class Parametros
+        public static System.Threading.Tasks.Task<T> ObterAsync<T>(Sistema sistema, string parametro, T padrao)
         {
+            return System.Threading.Tasks.Task.FromResult(Obter(sistema, parametro, padrao));
+        }
+
+        /// <summary>Os nomes dos parâmetros, por módulo (também chamados GemedParametros).</summary>
+        public abstract class Parametros
+        {
+            public static class LGPD
+            {
+                public const string LGPDModuloHabilitado = "LGPDModuloHabilitado";
+            }
+
             public static class Prescricao
             {
                 public const string NovoPepUtilizar = "NovoPepUtilizar";

@@ -112,6 +112,16 @@ namespace RENSATO.UI.Windows.Core.Controls
 
         public bool PermiteVisualizarLogs { get; set; }
 
+        /// <summary>Carrega a consulta quando o controle é exibido (045: a consulta de volumes do gerenciador).</summary>
+        public bool CarregarDadosAoIniciar { get; set; }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (CarregarDadosAoIniciar)
+                AtualizarDados();
+        }
+
         /// <summary>
         /// Filtro de status da lista, dado pela chave Ativos/Inativos.
         /// </summary>

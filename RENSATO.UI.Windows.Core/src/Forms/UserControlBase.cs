@@ -11,6 +11,7 @@ namespace RENSATO.UI.Windows.Core.Forms
     public class UserControlBase : XtraUserControl
     {
         protected Sistema _Sistema;
+        protected System.Windows.Forms.ErrorProvider errProvider = new System.Windows.Forms.ErrorProvider();
 
         public UserControlBase()
         {

@@ -204,6 +204,31 @@ namespace DevExpress.Utils
         public bool Rounded { get; set; }
         public ToolTipType ToolTipType { get; set; }
 
+        /// <summary>Asked, as the mouse moves over a control that uses this controller, what tool tip to show there.</summary>
+        public event ToolTipControllerGetActiveObjectInfoEventHandler GetActiveObjectInfo;
+        private object _objetoAtivo;
+
+        internal void Ligar(Control c) { c.MouseMove += AoMover; c.MouseLeave += AoSair; }
+        internal void Desligar(Control c) { c.MouseMove -= AoMover; c.MouseLeave -= AoSair; }
+
+        private void AoSair(object sender, EventArgs e) { _objetoAtivo = null; _dica.Hide((Control)sender); }
+
+        /// <summary>A new Info object shows its text beside the pointer; none hides the tip.</summary>
+        private void AoMover(object sender, MouseEventArgs e)
+        {
+            var c = (Control)sender;
+            var args = new ToolTipControllerGetActiveObjectInfoEventArgs(c, e.Location);
+            GetActiveObjectInfo?.Invoke(this, args);
+            if (args.Info == null || string.IsNullOrEmpty(args.Info.Text))
+            {
+                if (_objetoAtivo != null) { _objetoAtivo = null; _dica.Hide(c); }
+                return;
+            }
+            if (Equals(args.Info.Object, _objetoAtivo)) return;
+            _objetoAtivo = args.Info.Object;
+            _dica.Show(args.Info.Text, c, e.X + 12, e.Y + 18, 5000);
+        }
+
         /// <summary>The control's tool tip becomes the super tip's text (none for null).</summary>
         public void SetSuperTip(Control control, SuperToolTip superTip)
         {
@@ -213,6 +238,24 @@ namespace DevExpress.Utils
         protected override void Dispose(bool disposing) { if (disposing) _dica.Dispose(); base.Dispose(disposing); }
     }
 
+    public class ToolTipControlInfo
+    {
+        public ToolTipControlInfo() { }
+        public ToolTipControlInfo(object @object, string text) { Object = @object; Text = text; }
+        public object Object { get; set; }
+        public string Text { get; set; }
+    }
+
+    public class ToolTipControllerGetActiveObjectInfoEventArgs : EventArgs
+    {
+        public ToolTipControllerGetActiveObjectInfoEventArgs(Control control, Point position) { SelectedControl = control; ControlMousePosition = position; }
+        public Control SelectedControl { get; private set; }
+        public Point ControlMousePosition { get; private set; }
+        public ToolTipControlInfo Info { get; set; }
+    }
+
+    public delegate void ToolTipControllerGetActiveObjectInfoEventHandler(object sender, ToolTipControllerGetActiveObjectInfoEventArgs e);
+
     public abstract class BaseToolTipItem
     {
         public int LeftIndent { get; set; }
@@ -220,13 +263,22 @@ namespace DevExpress.Utils
 
     public class ToolTipItem : BaseToolTipItem
     {
-        public ToolTipItem() { Appearance = new AppearanceObject(); }
+        public ToolTipItem() { Appearance = new AppearanceObject(); ImageOptions = new ToolTipItemImageOptions(this); }
         public string Text { get; set; }
         public Image Image { get; set; }
+        public ToolTipItemImageOptions ImageOptions { get; private set; }
         public AppearanceObject Appearance { get; private set; }
     }
 
     public class ToolTipTitleItem : ToolTipItem { }
+
+    /// <summary>A tool tip item's image settings: Image is the item's.</summary>
+    public class ToolTipItemImageOptions
+    {
+        private readonly ToolTipItem _item;
+        internal ToolTipItemImageOptions(ToolTipItem item) { _item = item; }
+        public Image Image { get { return _item.Image; } set { _item.Image = value; } }
+    }
     public class ToolTipSeparatorItem : BaseToolTipItem { }
 
     /// <summary>Tool tip made of items; its text is the items' texts, one a line.</summary>

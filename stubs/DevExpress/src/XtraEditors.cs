@@ -116,6 +116,36 @@ namespace DevExpress.XtraEditors
     /// <summary>The text box a TextEdit types into (here the TextEdit itself is the text box).</summary>
     public class TextBoxMaskBox : TextBox { }
 
+    /// <summary>A TextEdit's text seen through its Simple/Regular mask: EditValue is the text without the mask's literal characters
+    /// (and prompt '_'), "" when nothing was typed.</summary>
+    public sealed class TextEditMaskBox
+    {
+        private readonly TextEdit _editor;
+        internal TextEditMaskBox(TextEdit editor) { _editor = editor; }
+
+        public object EditValue
+        {
+            get
+            {
+                string texto = _editor.Text ?? string.Empty;
+                var mascara = _editor.Properties.Mask;
+                if (string.IsNullOrEmpty(mascara.EditMask) || (mascara.MaskType != DevExpress.XtraEditors.Mask.MaskType.Simple && mascara.MaskType != DevExpress.XtraEditors.Mask.MaskType.Regular))
+                    return texto;
+                const string marcadores = "09#L?&CAa";
+                var literais = new HashSet<char>();
+                for (int i = 0; i < mascara.EditMask.Length; i++)
+                {
+                    char c = mascara.EditMask[i];
+                    if (c == '\\' && i + 1 < mascara.EditMask.Length) { literais.Add(mascara.EditMask[++i]); continue; }
+                    if (marcadores.IndexOf(c) < 0) literais.Add(c);
+                }
+                var sb = new System.Text.StringBuilder();
+                foreach (char c in texto) if (c != '_' && !literais.Contains(c)) sb.Append(c);
+                return sb.ToString().Trim();
+            }
+        }
+    }
+
     public class TextEdit : TextBox, BaseEdit
     {
         public IStyleController StyleController { get; set; }
@@ -205,6 +235,17 @@ namespace DevExpress.XtraEditors
 
         public bool DoValidate() { return Editores.Validar(this, _properties); }
         public void Reset() { EditValue = null; }
+
+        /// <summary>The text as the editor's mask reads it.</summary>
+        public TextEditMaskBox MaskBox { get { return new TextEditMaskBox(this); } }
+
+        private ToolTip _dicaDoTexto;
+        /// <summary>The text shown when the pointer rests on the box.</summary>
+        public string ToolTip
+        {
+            get { return _dicaDoTexto?.GetToolTip(this) ?? string.Empty; }
+            set { (_dicaDoTexto ?? (_dicaDoTexto = new ToolTip())).SetToolTip(this, value); }
+        }
         public void ShowPopup() { }
         public void ClosePopup() { }
     }
@@ -365,7 +406,12 @@ namespace DevExpress.XtraEditors
             var marcas = new CheckedListBox { CheckOnClick = true, IntegralHeight = false, BorderStyle = BorderStyle.FixedSingle, Font = Font };
             foreach (CheckedListBoxItem item in Properties.Items) marcas.Items.Add(item, item.CheckState);
             marcas.Size = new Size(Math.Max(Width, 120), Math.Min(Math.Max(1, Properties.Items.Count), Properties.DropDownRows) * (Font.Height + 4) + 4);
-            marcas.ItemCheck += (s, e) => ((CheckedListBoxItem)marcas.Items[e.Index]).CheckState = e.NewValue;
+            marcas.ItemCheck += (s, e) =>
+            {
+                var item = (CheckedListBoxItem)marcas.Items[e.Index];
+                if (!item.Enabled) { e.NewValue = e.CurrentValue; return; }
+                item.CheckState = e.NewValue;
+            };
             _lista = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true, AutoSize = false, Size = marcas.Size };
             _lista.Items.Add(new ToolStripControlHost(marcas) { Padding = Padding.Empty, Margin = Padding.Empty, AutoSize = false, Size = marcas.Size });
             _lista.Closed += (s, e) => Properties.RaiseCloseUp(this);
@@ -374,6 +420,17 @@ namespace DevExpress.XtraEditors
         }
 
         public new void ClosePopup() { _lista?.Close(); }
+
+        /// <summary>Checks the items whose values the text lists (SeparatorChar between them) and unchecks the others; EditValue follows.</summary>
+        public void SetEditValue(object valor)
+        {
+            var valores = new HashSet<string>();
+            foreach (string p in Convert.ToString(valor ?? string.Empty).Split(Properties.SeparatorChar)) if (p.Trim().Length > 0) valores.Add(p.Trim());
+            Properties.Items.BeginUpdate();
+            foreach (CheckedListBoxItem item in Properties.Items)
+                item.CheckState = valores.Contains(Convert.ToString(item.Value)) ? CheckState.Checked : CheckState.Unchecked;
+            Properties.Items.EndUpdate();
+        }
     }
 
     public class MemoEdit : TextEdit
@@ -398,6 +455,15 @@ namespace DevExpress.XtraEditors
         private bool _carregando;
 
         public CheckEdit() { _properties = new RepositoryItemCheckEdit(); _properties.OwnerEdit = this; AutoCheck = false; }
+
+        private SuperToolTip _superTip;
+        private ToolTip _dicaSuper;
+        /// <summary>Tool tip text made of the super tip's items.</summary>
+        public SuperToolTip SuperTip
+        {
+            get { return _superTip; }
+            set { _superTip = value; (_dicaSuper ?? (_dicaSuper = new ToolTip())).SetToolTip(this, value == null ? null : value.ToString()); }
+        }
 
         /// <summary>The in-place editor of a grid's check cell: it shows the cell's value and raises
         /// the column's RepositoryItemCheckEdit events when the user changes it.</summary>
@@ -533,6 +599,17 @@ namespace DevExpress.XtraEditors
         }
 
         public string DisplayText { get { return _nulo ? string.Empty : Text; } }
+
+        /// <summary>The text shown ("" when empty); a text set is read as a date of the current culture (empty: no date).</summary>
+        public override string Text
+        {
+            get { return _nulo ? string.Empty : Value.ToString(CustomFormat, System.Globalization.CultureInfo.CurrentCulture); }
+            set
+            {
+                if (string.IsNullOrWhiteSpace(value)) { EditValue = null; return; }
+                if (DateTime.TryParse(value, System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out DateTime d)) EditValue = d;
+            }
+        }
 
         private void AtualizarFormato()
         {
@@ -857,6 +934,8 @@ namespace DevExpress.XtraEditors
             _properties.OwnerEdit = this;
         }
 
+        public string ToolTip { get; set; }
+
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItemRadioGroup Properties { get { return _properties; } }
         RepositoryItem BaseEdit.Properties { get { return _properties; } }
@@ -1005,6 +1084,25 @@ namespace DevExpress.XtraEditors
         }
 
         public bool DoValidate() { return Editores.Validar(this, _properties); }
+
+        private ToolTip _dica;
+        private string _toolTip;
+        private bool _mostrarDicas = true;
+        /// <summary>The text shown when the pointer rests on the picture (while ShowToolTips).</summary>
+        public string ToolTip { get { return _toolTip; } set { _toolTip = value; AplicarDica(); } }
+        public bool ShowToolTips { get { return _mostrarDicas; } set { _mostrarDicas = value; AplicarDica(); } }
+
+        private void AplicarDica()
+        {
+            if (_dica == null) _dica = new ToolTip();
+            _dica.SetToolTip(this, _mostrarDicas ? _toolTip : null);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) _dica?.Dispose();
+            base.Dispose(disposing);
+        }
     }
 
     /// <summary>
@@ -1020,6 +1118,12 @@ namespace DevExpress.XtraEditors
         public new event DevExpress.XtraEditors.Controls.ItemCheckEventHandler ItemCheck;
 
         public int ItemCount { get { return Items.Count; } }
+
+        /// <summary>Item i as the list holds it (the bound row, a DataRowView, when DataSource is a table).</summary>
+        public object GetItem(int index) { return index < 0 || index >= Items.Count ? null : Items[index]; }
+
+        /// <summary>The DisplayMember text of item i.</summary>
+        public string GetItemText(int index) { return index < 0 || index >= Items.Count ? string.Empty : GetItemText(Items[index]); }
 
         /// <summary>The ValueMember value of item i (the item itself without a ValueMember).</summary>
         public object GetItemValue(int index) { return index < 0 || index >= Items.Count ? null : FilterItemOnProperty(Items[index], ValueMember); }
@@ -1109,6 +1213,9 @@ namespace DevExpress.XtraEditors
     public class SimpleButton : Button
     {
         public IStyleController StyleController { get; set; }
+        /// <summary>The look of the disabled button (kept; WinForms greys a disabled button's text itself).</summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         private SuperToolTip _superTip;
         private ToolTip _dica;
         private object _imageList;
@@ -1169,6 +1276,7 @@ namespace DevExpress.XtraEditors
     public class CheckButton : CheckBox
     {
         public CheckButton() { base.Appearance = System.Windows.Forms.Appearance.Button; }
+        public IStyleController StyleController { get; set; }
         public new AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
@@ -1206,6 +1314,7 @@ namespace DevExpress.XtraEditors
     }
 
     public enum LabelLineOrientation { Default, Horizontal, Vertical }
+    public enum WaitAnimationOptions { Default, Panel, Indicator }
 
     public class PanelControl : Panel, ISupportInitialize
     {

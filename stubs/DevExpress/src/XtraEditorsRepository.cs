@@ -42,6 +42,7 @@ namespace DevExpress.XtraEditors.Controls
     public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter, AutoSearch }
     public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
     public enum ShowDropDown { SingleClick, DoubleClick, Never }
+    public enum EditValueChangedFiringMode { Default, Buffered }
 
     /// <summary>A button of a ButtonEdit; a change is shown by the editor at once.</summary>
     public class EditorButton
@@ -226,6 +227,7 @@ namespace DevExpress.XtraEditors.Controls
     {
         public RadioGroupItem() { Enabled = true; }
         public RadioGroupItem(object value, string description) : this() { Value = value; Description = description; }
+        public RadioGroupItem(object value, string description, bool enabled) : this(value, description) { Enabled = enabled; }
         public object Value { get; set; }
         public string Description { get; set; }
         public bool Enabled { get; set; }
@@ -258,6 +260,8 @@ namespace DevExpress.XtraEditors.Controls
             for (int i = 0; i < Count; i++) if (Comparador.Iguais(this[i].Value, valor)) return i;
             return -1;
         }
+
+        public RadioGroupItem GetItemByValue(object valor) { int i = GetItemIndexByValue(valor); return i < 0 ? null : this[i]; }
     }
 
     public class ComboBoxItemCollection : ListaAvisada<object>
@@ -340,8 +344,10 @@ namespace DevExpress.XtraEditors.Repository
         public event KeyPressEventHandler KeyPress;
         public event CancelEventHandler Validating;
 
-        public void BeginInit() { }
+        public virtual void BeginInit() { }
         public void EndInit() { Aplicar(); }
+        /// <summary>Applies the settings now (a lookup's list is then ready).</summary>
+        public void ForceInitialize() { Aplicar(); }
         public virtual void BeginUpdate() { }
         public virtual void EndUpdate() { Aplicar(); }
 
@@ -390,8 +396,16 @@ namespace DevExpress.XtraEditors.Repository
         {
             Buttons = new EditorButtonCollection();
             Buttons.Mudou += (s, e) => { if (OwnerEdit is ButtonEdit b) b.MostrarBotoes(); };
+            // One made in code has one plain button (callers index Buttons[0]); a designer lists its buttons after BeginInit.
+            if (GetType() == typeof(RepositoryItemButtonEdit)) { _padrao = new EditorButton(); Buttons.Add(_padrao); }
         }
+        private readonly EditorButton _padrao;
         private TextEditStyles _textEditStyle;
+
+        public override void BeginInit()
+        {
+            if (_padrao != null && Buttons.Count == 1 && Buttons[0] == _padrao) Buttons.Remove(_padrao);
+        }
         public EditorButtonCollection Buttons { get; private set; }
 
         /// <summary>DisableTextEditor makes a combo a pick-only list.</summary>
@@ -473,6 +487,35 @@ namespace DevExpress.XtraEditors.Repository
 
         public CheckedListBoxItemCollection Items { get; private set; }
         public char SeparatorChar { get; set; } = ',';
+        private object _dataSource;
+        private string _displayMember = string.Empty;
+        private string _valueMember = string.Empty;
+        /// <summary>A list whose rows become the items (value: ValueMember, text: DisplayMember), unchecked.</summary>
+        public object DataSource { get { return _dataSource; } set { _dataSource = value; CarregarItens(); } }
+        public string DisplayMember { get { return _displayMember; } set { _displayMember = value ?? string.Empty; CarregarItens(); } }
+        public string ValueMember { get { return _valueMember; } set { _valueMember = value ?? string.Empty; CarregarItens(); } }
+
+        private void CarregarItens()
+        {
+            if (_dataSource == null) return;
+            Items.BeginUpdate();
+            Items.Clear();
+            foreach (object linha in ListaDados.Itens(_dataSource, null))
+            {
+                // Without a ValueMember an item's value is its DisplayMember text (the row itself without either).
+                object valor = !string.IsNullOrEmpty(_valueMember) ? ListaDados.Valor(linha, _valueMember)
+                    : !string.IsNullOrEmpty(_displayMember) ? ListaDados.Valor(linha, _displayMember) : linha;
+                object texto = string.IsNullOrEmpty(_displayMember) ? valor : ListaDados.Valor(linha, _displayMember);
+                Items.Add(new CheckedListBoxItem(valor, Convert.ToString(texto)));
+            }
+            Items.EndUpdate();
+        }
+
+        /// <summary>The checked items' values joined as the EditValue is ("A, B"); "" when none is checked.</summary>
+        public object GetCheckedItems()
+        {
+            return string.Join(SeparatorChar + " ", Items.Where(i => i.CheckState == CheckState.Checked).Select(i => Convert.ToString(i.Value)));
+        }
         public bool AllowMultiSelect { get; set; }
         public string SelectAllItemCaption { get; set; }
         public bool ShowButtons { get; set; } = true;
@@ -500,6 +543,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public object SmallImages { get; set; }
         public object LargeImages { get; set; }
+        public HorzAlignment GlyphAlignment { get; set; }
     }
 
     public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
@@ -626,6 +670,7 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MaxValue { get; set; } = 100;
         public decimal Increment { get; set; } = 1;
         public bool IsFloatValue { get; set; } = true;
+        public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
     }
 
     public class RepositoryItemRadioGroup : RepositoryItem
@@ -656,6 +701,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPictureEdit : RepositoryItem
     {
         public PictureSizeMode SizeMode { get; set; }
+        public ContentAlignment PictureAlignment { get; set; } = ContentAlignment.MiddleCenter;
         public bool ShowMenu { get; set; } = true;
         public DefaultBoolean AllowScrollOnMouseWheel { get; set; }
         public bool AllowScrollViaMouseDrag { get; set; }
@@ -675,6 +721,9 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler OpenLink;
         internal void RaiseOpenLink(object sender) { OpenLink?.Invoke(sender, EventArgs.Empty); }
     }
+
+    /// <summary>A read-only label cell: the grid shows the cell's text, with no editor and no buttons.</summary>
+    public class RepositoryItemHypertextLabel : RepositoryItem { }
 
     /// <summary>A memo cell; its buttons (the popup's) are kept, the cell is edited as text.</summary>
     public class RepositoryItemMemoExEdit : RepositoryItemMemoEdit

@@ -82,6 +82,8 @@ namespace DevExpress.XtraGrid
             Tabela.EditingControlShowing += (s, e) => { e.Control.KeyDown -= TeclaNoEditor; e.Control.KeyDown += TeclaNoEditor; };
             Tabela.KeyPress += (s, e) => OnKeyPress(e);
             Tabela.KeyUp += (s, e) => OnKeyUp(e);
+            Tabela.MouseMove += (s, e) => OnMouseMove(e);
+            Tabela.MouseLeave += (s, e) => OnMouseLeave(e);
             _vistaPadrao = new DevExpress.XtraGrid.Views.Grid.GridView(this);
             MainView = _vistaPadrao;
         }
@@ -136,6 +138,26 @@ namespace DevExpress.XtraGrid
         }
 
         public event EventHandler DataSourceChanged;
+
+        private DevExpress.Utils.ToolTipController _dicas;
+        /// <summary>Asked for a tool tip (GetActiveObjectInfo) as the mouse moves over the grid.</summary>
+        public DevExpress.Utils.ToolTipController ToolTipController
+        {
+            get { return _dicas; }
+            set { _dicas?.Desligar(this); _dicas = value; _dicas?.Ligar(this); }
+        }
+
+        /// <summary>Raised when a view is made at run time (an expanded row's detail view), with its columns.</summary>
+        public event DevExpress.XtraGrid.Views.Base.ViewOperationEventHandler ViewRegistered;
+        internal void RaiseViewRegistered(BaseView view) { ViewRegistered?.Invoke(this, new DevExpress.XtraGrid.Views.Base.ViewOperationEventArgs(view)); }
+
+        /// <summary>The view shown at a point of the grid: an expanded row's detail view there, else the main view.</summary>
+        public BaseView GetViewAt(Point pt)
+        {
+            foreach (Control c in Controls)
+                if (c is GridControl detalhe && detalhe.Visible && detalhe.Bounds.Contains(pt)) return detalhe.GetViewAt(new Point(pt.X - detalhe.Left, pt.Y - detalhe.Top));
+            return MainView;
+        }
 
         /// <summary>A key pressed in the grid or in the editor of its cell.</summary>
         public event KeyEventHandler EditorKeyDown;

@@ -1,7 +1,10 @@
 // Stand-in for DevExpress: a grid column whose editor is a plain button editor (RepositoryItemButtonEdit)
 // shows its visible buttons in every cell: side by side over the whole cell when the text is hidden
 // (HideTextEditor), else at the cell's right after its text. A click on one focuses the row and raises
-// the editor's ButtonClick with that button, as the cell's in-place editor does.
+// the editor's ButtonClick with that button, as the cell's in-place editor does. A grid view's
+// CustomRowCellEdit may give a row's cell another editor (other buttons, or none). A link cell whose editor
+// has an Image draws it.
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
@@ -14,9 +17,10 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public abstract partial class ColumnView
     {
-        private static RepositoryItemButtonEdit BotoesDa(GridColumn c)
+        private static RepositoryItemButtonEdit BotoesDa(GridColumn c) { return BotoesDe(c?.ColumnEdit); }
+
+        private static RepositoryItemButtonEdit BotoesDe(RepositoryItem ri)
         {
-            var ri = c?.ColumnEdit;
             return ri != null && ri.GetType() == typeof(RepositoryItemButtonEdit) && ((RepositoryItemButtonEdit)ri).Buttons.Any(b => b.Visible) ? (RepositoryItemButtonEdit)ri : null;
         }
 
@@ -45,9 +49,12 @@ namespace DevExpress.XtraGrid.Views.Base
             return areas;
         }
 
-        private bool PintarBotoes(DataGridViewCellPaintingEventArgs e, GridColumn c)
+        /// <summary>The editor of a row's cell: the column's, unless the view hands another (GridView.CustomRowCellEdit).</summary>
+        protected virtual RepositoryItem EditorDaCelula(int rowHandle, GridColumn c) { return c?.ColumnEdit; }
+
+        private bool PintarBotoes(DataGridViewCellPaintingEventArgs e, int h, GridColumn c)
         {
-            RepositoryItemButtonEdit ri = BotoesDa(c);
+            RepositoryItemButtonEdit ri = IsDataRow(h) ? BotoesDe(EditorDaCelula(h, c)) : null;
             if (ri == null) return false;
             e.PaintBackground(e.CellBounds, (e.State & DataGridViewElementStates.Selected) != 0);
             if (ri.TextEditStyle != TextEditStyles.HideTextEditor) e.PaintContent(e.CellBounds);
@@ -63,12 +70,36 @@ namespace DevExpress.XtraGrid.Views.Base
             return true;
         }
 
+        /// <summary>A link cell whose editor has an Image shows it (at ImageAlignment), with the link's text beside it.</summary>
+        private static bool PintarImagemDoLink(DataGridViewCellPaintingEventArgs e, GridColumn c)
+        {
+            if (!(c?.ColumnEdit is RepositoryItemHyperLinkEdit link) || link.Image == null) return false;
+            bool selecionada = (e.State & DataGridViewElementStates.Selected) != 0;
+            using (var fundo = new SolidBrush(selecionada ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor)) e.Graphics.FillRectangle(fundo, e.CellBounds);
+            e.Paint(e.CellBounds, DataGridViewPaintParts.Border);
+            Rectangle r = e.CellBounds;
+            Size tam = link.Image.Size;
+            int x = link.ImageAlignment == DevExpress.Utils.HorzAlignment.Center ? r.X + (r.Width - tam.Width) / 2
+                : link.ImageAlignment == DevExpress.Utils.HorzAlignment.Far ? r.Right - tam.Width - 2 : r.X + 2;
+            e.Graphics.DrawImage(link.Image, x, r.Y + (r.Height - tam.Height) / 2, tam.Width, tam.Height);
+            string texto = Convert.ToString(e.FormattedValue);
+            if (link.ImageAlignment != DevExpress.Utils.HorzAlignment.Center && !string.IsNullOrEmpty(texto))
+            {
+                var area = link.ImageAlignment == DevExpress.Utils.HorzAlignment.Far ? new Rectangle(r.X + 2, r.Y, r.Width - tam.Width - 6, r.Height)
+                    : new Rectangle(x + tam.Width + 2, r.Y, r.Right - x - tam.Width - 2, r.Height);
+                TextRenderer.DrawText(e.Graphics, texto, e.CellStyle.Font, area, selecionada ? e.CellStyle.SelectionForeColor : link.LinkColor.IsEmpty ? Color.Blue : link.LinkColor,
+                    TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            }
+            e.Handled = true;
+            return true;
+        }
+
         private void ClicarBotao(DataGridView t, DataGridViewCellMouseEventArgs e)
         {
             GridColumn c = ColunaExibida(e.ColumnIndex);
-            RepositoryItemButtonEdit ri = BotoesDa(c);
             int h = HandleDaTabela(e.RowIndex);
-            if (ri == null || !IsDataRow(h) || !PermiteEditar || !c.OptionsColumn.AllowEdit) return;
+            RepositoryItemButtonEdit ri = IsDataRow(h) ? BotoesDe(EditorDaCelula(h, c)) : null;
+            if (ri == null || !PermiteEditar || !c.OptionsColumn.AllowEdit) return;
             Rectangle r = t.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
             foreach (var a in AreasDosBotoes(ri, new Rectangle(1, 1, r.Width - 2, r.Height - 2), t.DefaultCellStyle.Font ?? t.Font))
             {

@@ -90,6 +90,7 @@ namespace DevExpress.XtraGrid.Columns
         public string FieldName { get; set; }
         public string Caption { get { return string.IsNullOrEmpty(_caption) ? FieldName : _caption; } set { _caption = value; View?.Reexibir(); } }
         public string CustomizationCaption { get; set; }
+        public System.Drawing.StringAlignment ImageAlignment { get; set; }
         public string ToolTip { get; set; }
         public object Tag { get; set; }
         public int MinWidth { get; set; }

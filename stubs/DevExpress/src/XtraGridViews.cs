@@ -90,6 +90,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AutoCalcPreviewLineCount { get; set; }
         public bool HeaderFilterButtonShowMode { get; set; }
         public GridAnimationType AnimationType { get; set; }
+        public DevExpress.XtraEditors.WaitAnimationOptions WaitAnimationOptions { get; set; }
         /// <summary>Whether a banded view shows its band headers (the stand-in shows none).</summary>
         public bool ShowBands { get; set; } = true;
     }
@@ -254,6 +255,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public RowClickEventArgs(MouseEventArgs me, int rowHandle) : base(me.Button, me.Clicks, me.X, me.Y, me.Delta) { RowHandle = rowHandle; }
         public int RowHandle { get; private set; }
+        /// <summary>Where the click fell: the row and the column clicked (null on the row indicator).</summary>
+        public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo HitInfo { get; internal set; }
         public bool Handled { get; set; }
         public Point Location2 { get { return Location; } }
     }
@@ -479,7 +482,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             Point p = GridControl.Tabela.PointToClient(Control.MousePosition);
             var me = new MouseEventArgs(botoes == MouseButtons.None ? MouseButtons.Left : botoes, cliques, p.X, p.Y, 0);
             if (column != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(me, rowHandle, column, GetRowCellValue(rowHandle, column)));
-            RowClick?.Invoke(this, new RowClickEventArgs(me, rowHandle));
+            var hit = new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo
+            {
+                RowHandle = rowHandle, Column = column, HitPoint = me.Location,
+                HitTest = column != null ? DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowCell : DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowIndicator
+            };
+            RowClick?.Invoke(this, new RowClickEventArgs(me, rowHandle) { HitInfo = hit });
         }
 
         protected override void AoFormatarCelula(int rowHandle, GridColumn column, DataGridViewCellStyle estilo)
@@ -508,9 +516,20 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (CustomDrawCell == null) return;
             string texto = Convert.ToString(e.FormattedValue);
             var aparencia = new AppearanceObject();
+            // The cell's background is there before the handler draws, and its text is drawn over what the handler drew.
+            bool selecionada = (e.State & DataGridViewElementStates.Selected) != 0;
+            using (var fundo = new SolidBrush(selecionada ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor)) e.Graphics.FillRectangle(fundo, e.CellBounds);
             var args = new RowCellCustomDrawEventArgs(new DevExpress.Utils.Drawing.GraphicsCache(e.Graphics), e.CellBounds, aparencia, rowHandle, column, GetRowCellValue(rowHandle, column), texto);
             CustomDrawCell(this, args);
             if (args.Handled) { e.Handled = true; return; }
+            if (aparencia.BackColor == Color.Empty && args.DisplayText == texto)
+            {
+                if (aparencia.ForeColor != Color.Empty) e.CellStyle.ForeColor = aparencia.ForeColor;
+                if (aparencia.TemFonte) e.CellStyle.Font = aparencia.Font;
+                e.Paint(e.CellBounds, DataGridViewPaintParts.ContentForeground | DataGridViewPaintParts.Border);
+                e.Handled = true;
+                return;
+            }
             if (aparencia.BackColor != Color.Empty) e.CellStyle.BackColor = aparencia.BackColor;
             if (aparencia.ForeColor != Color.Empty) e.CellStyle.ForeColor = aparencia.ForeColor;
             if (aparencia.TemFonte) e.CellStyle.Font = aparencia.Font;
@@ -640,6 +659,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             vista.LinhaMestre = Chave(linha);
             grade.DataSource = lista;
             GridControl mestre = GridControl;
+            mestre.RaiseViewRegistered(vista);
             grade.Tabela.Enter += (s, e) => mestre.FocusedView = vista;
             mestre.Controls.Add(grade);
             _detalhes.Add(new Detalhe { Linha = Chave(linha), Grade = grade, Vista = vista });
@@ -654,9 +674,22 @@ namespace DevExpress.XtraGrid.Views.Grid
             return DevExpress.Data.ListaDados.Itens(DevExpress.Data.ListaDados.Valor(linha, relacao), null);
         }
 
+        /// <summary>The level template a detail view was made from: its CustomRowCellEdit handlers serve the detail's cells.</summary>
+        private GridView _molde;
+
+        protected override DevExpress.XtraEditors.Repository.RepositoryItem EditorDaCelula(int rowHandle, GridColumn c)
+        {
+            CustomRowCellEditEventHandler evento = CustomRowCellEdit ?? _molde?.CustomRowCellEdit;
+            if (evento == null || c == null) return c?.ColumnEdit;
+            var args = new CustomRowCellEditEventArgs(rowHandle, c, c.ColumnEdit, GetRowCellValue(rowHandle, c));
+            evento(this, args);
+            return args.RepositoryItem;
+        }
+
         /// <summary>A detail view takes the template's options, appearance and columns (the columns' editors shared).</summary>
         private void CopiarDe(GridView molde)
         {
+            _molde = molde;
             Name = molde.Name;
             OptionsView = molde.OptionsView;
             OptionsBehavior = molde.OptionsBehavior;

@@ -144,6 +144,13 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
 
+    public class ViewOperationEventArgs : EventArgs
+    {
+        public ViewOperationEventArgs(BaseView view) { View = view; }
+        public BaseView View { get; private set; }
+    }
+    public delegate void ViewOperationEventHandler(object sender, ViewOperationEventArgs e);
+
     /// <summary>What every view of a grid has.</summary>
     public abstract class BaseView : Component, ISupportInitialize
     {
@@ -213,6 +220,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public void Print() { GridControl?.Print(); }
         public void PrintDialog() { GridControl?.Print(); }
         public void ExportToXls(string filePath) { GridControl?.ExportToXls(filePath); }
+        /// <summary>Writes this view's rows as ExportToXls does, with the options' sheet name and text mode.</summary>
+        public void ExportToXls(string filePath, DevExpress.XtraPrinting.XlsExportOptions options) { Planilha.Gravar(this as ColumnView, filePath, options); }
         public void ExportToXlsx(string filePath) { GridControl?.ExportToXlsx(filePath); }
         public void ExportToCsv(string filePath) { GridControl?.ExportToCsv(filePath); }
         public void ExportToPdf(string filePath) { GridControl?.ExportToPdf(filePath); }
@@ -1016,15 +1025,21 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (!ValidarEditor(ref valor, out bool descartar)) { if (descartar) t.CancelEdit(); else e.Cancel = true; }
             };
             t.CellClick += (s, e) => { if (Mostrando && e.RowIndex >= 0) AoClicarCelula(HandleDaTabela(e.RowIndex), e.ColumnIndex >= 0 && e.ColumnIndex < _exibidas.Count ? _exibidas[e.ColumnIndex] : null, Control.MouseButtons, 1); };
-            t.CellContentClick += (s, e) =>
+            // A link is clicked on its text; a link drawn as an image, or with no text, anywhere in its cell.
+            Func<int, int, bool, bool> clicarLink = (linha, coluna, naCelula) =>
             {
-                if (!Mostrando || e.RowIndex < 0 || e.ColumnIndex < 0 || e.ColumnIndex >= _exibidas.Count) return;
-                if (_exibidas[e.ColumnIndex].ColumnEdit is RepositoryItemHyperLinkEdit link)
-                {
-                    link.RaiseClick(GridControl);
-                    link.RaiseOpenLink(GridControl);
-                }
+                if (!Mostrando || linha < 0 || coluna < 0 || coluna >= _exibidas.Count) return false;
+                if (!(_exibidas[coluna].ColumnEdit is RepositoryItemHyperLinkEdit link)) return false;
+                int h = HandleDaTabela(linha);
+                bool celulaToda = link.Image != null || string.IsNullOrEmpty(Convert.ToString(ValorDaCelula(h, coluna)));
+                if (celulaToda != naCelula) return false;
+                if (IsDataRow(h) && h != _focada) FocusedRowHandle = h;
+                link.RaiseClick(GridControl);
+                link.RaiseOpenLink(GridControl);
+                return true;
             };
+            t.CellContentClick += (s, e) => clicarLink(e.RowIndex, e.ColumnIndex, false);
+            t.CellClick += (s, e) => clicarLink(e.RowIndex, e.ColumnIndex, true);
             t.DoubleClick += (s, e) => { if (Mostrando) RaiseDoubleClick(e is MouseEventArgs m ? DXMouseEventArgs.GetMouseArgs(m) : e); };
             t.Click += (s, e) => { if (Mostrando) RaiseClick(e is MouseEventArgs m ? DXMouseEventArgs.GetMouseArgs(m) : e); };
             t.KeyDown += (s, e) => { if (Mostrando) RaiseKeyDown(e); };
@@ -1053,7 +1068,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (!Mostrando || e.RowIndex < 0) return;
                 // A group row's cells are painted by the row (PintarGrupo), across all of them.
                 if (IsGroupRow(HandleDaTabela(e.RowIndex))) { e.Handled = true; return; }
-                if (e.ColumnIndex >= 0 && e.ColumnIndex < _exibidas.Count && !PintarBotoes(e, _exibidas[e.ColumnIndex])) AoPintarCelula(e, HandleDaTabela(e.RowIndex), _exibidas[e.ColumnIndex]);
+                if (e.ColumnIndex >= 0 && e.ColumnIndex < _exibidas.Count && !PintarBotoes(e, HandleDaTabela(e.RowIndex), _exibidas[e.ColumnIndex]) && !PintarImagemDoLink(e, _exibidas[e.ColumnIndex])) AoPintarCelula(e, HandleDaTabela(e.RowIndex), _exibidas[e.ColumnIndex]);
             };
             t.CellMouseClick += (s, e) => { if (Mostrando && e.RowIndex >= 0 && e.Button == MouseButtons.Left) ClicarBotao(t, e); };
         }
@@ -1307,6 +1322,7 @@ namespace DevExpress.Utils.Drawing
         public void DrawString(string text, Font font, Brush brush, Rectangle rect, StringFormat format) { Graphics.DrawString(text, font, brush, rect, format); }
         public Brush GetSolidBrush(Color color) { return new SolidBrush(color); }
         public Pen GetPen(Color color) { return new Pen(color); }
+        public void DrawImage(Image image, Point point) { Graphics.DrawImage(image, point.X, point.Y, image.Width, image.Height); }
         public void Dispose() { }
     }
 }

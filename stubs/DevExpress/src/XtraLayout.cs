@@ -1,11 +1,20 @@
 // Stand-in for DevExpress: DevExpress.XtraLayout. LayoutControl is a Panel that keeps its controls where the
 // designer puts them (each has its own Location and Size); its items hold their settings and the control they
-// lay out, and an item's visible caption is shown as a label beside its control.
+// lay out, and an item's visible caption is shown as a label beside its control (above it with TextLocation Top).
+// A tabbed group shows its pages' captions as tabs above their controls and only the selected page's controls;
+// a group's Visibility applies to its items; hidden items' controls are hidden. Group captions, their images and
+// separators are not drawn.
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
+
+namespace DevExpress.Utils.Controls
+{
+    public enum ExpandButtonMode { Normal, Inverted }
+}
 
 namespace DevExpress.XtraLayout.Utils
 {
@@ -59,14 +68,37 @@ namespace DevExpress.XtraLayout
         private bool _contextoLocal;
         /// <summary>True gives the control a binding context of its own.</summary>
         public bool UseLocalBindingContext { get { return _contextoLocal; } set { _contextoLocal = value; if (value) BindingContext = new BindingContext(); } }
+        /// <summary>Items taken out of the layout: their controls are not shown.</summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public LayoutItemCollection HiddenItems { get; } = new LayoutItemCollection();
 
         public void BeginInit() { _iniciando++; }
 
         public void EndInit()
         {
             if (_iniciando > 0) _iniciando--;
-            if (_iniciando == 0) MostrarLegendas(Root);
+            if (_iniciando != 0) return;
+            MostrarLegendas(Root);
+            foreach (var lci in HiddenItems.OfType<LayoutControlItem>())
+                if (lci.Control != null && lci.Control.Parent == this) lci.Control.Visible = false;
         }
+
+        /// <summary>The tabs of a tabbed group, above its pages' controls; a tab chosen selects its page.</summary>
+        private void MostrarAbas(TabbedControlGroup grupo)
+        {
+            if (grupo.Cabecalho != null) return;
+            var controles = grupo.TabPages.OfType<LayoutControlGroup>().SelectMany(LayoutControlGroup.ControlesDoGrupo).Where(c => c.Parent == this).ToList();
+            if (controles.Count == 0) return;
+            var area = controles.Select(c => c.Bounds).Aggregate(Rectangle.Union);
+            const int altura = 24;
+            var abas = new TabControl { Location = new Point(area.Left, System.Math.Max(0, area.Top - altura - 2)), Size = new Size(area.Width, altura), TabStop = false };
+            foreach (var pagina in grupo.TabPages) abas.TabPages.Add(new TabPage(pagina.Text ?? string.Empty));
+            Controls.Add(abas);
+            grupo.Cabecalho = abas;
+            grupo.AplicarVisibilidade();
+            abas.SelectedIndexChanged += (s, e) => { if (abas.SelectedIndex >= 0) grupo.SelectedTabPageIndex = abas.SelectedIndex; };
+        }
+
 
         /// <summary>A label left of each item's control whose caption is visible (TextSize wide, TextToControlDistance apart).</summary>
         private void MostrarLegendas(LayoutControlGroup grupo)
@@ -75,10 +107,22 @@ namespace DevExpress.XtraLayout
             foreach (BaseLayoutItem item in grupo.Items)
             {
                 if (item is LayoutControlGroup sub) { MostrarLegendas(sub); continue; }
+                if (item is TabbedControlGroup tab)
+                {
+                    foreach (var pagina in tab.TabPages.OfType<LayoutControlGroup>()) MostrarLegendas(pagina);
+                    MostrarAbas(tab);
+                    continue;
+                }
                 var lci = item as LayoutControlItem;
                 if (lci == null || !lci.TextVisible || string.IsNullOrEmpty(lci.Text) || lci.Control == null || lci.Control.Parent != this || lci.Legenda != null) continue;
                 lci.Legenda = new Label { Text = lci.Text, AutoSize = true, BackColor = Color.Transparent, Visible = lci.Visivel };
                 Controls.Add(lci.Legenda);
+                if (lci.TextLocation == Locations.Top)
+                {
+                    int alturaTexto = lci.TextSize.Height > 0 ? lci.TextSize.Height : lci.Legenda.PreferredHeight;
+                    lci.Legenda.Location = new Point(lci.Control.Left, System.Math.Max(0, lci.Control.Top - alturaTexto - lci.TextToControlDistance));
+                    continue;
+                }
                 int largura = lci.TextSize.Width > 0 ? lci.TextSize.Width : lci.Legenda.PreferredWidth;
                 lci.Legenda.Location = new Point(System.Math.Max(0, lci.Control.Left - largura - lci.TextToControlDistance),
                     lci.Control.Top + (lci.Control.Height - lci.Legenda.PreferredHeight) / 2);
@@ -97,10 +141,13 @@ namespace DevExpress.XtraLayout
         public bool TextVisible { get; set; } = true;
         public bool AllowHotTrack { get; set; } = true;
         public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
+        public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
         private DevExpress.XtraLayout.Utils.LayoutVisibility _visibility;
-        /// <summary>Never (and OnlyInCustomization) hides the item's control and caption; Always shows them.</summary>
+        /// <summary>Never (and OnlyInCustomization) hides the item's control and caption; Always shows them. A group's applies to its items.</summary>
         public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility { get { return _visibility; } set { _visibility = value; AplicarVisibilidade(); } }
-        internal bool Visivel { get { return _visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always || _visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.OnlyInRuntime; } }
+        /// <summary>Hidden by the group that holds it (a hidden group, a tab page not selected).</summary>
+        internal bool OcultoPeloGrupo;
+        internal bool Visivel { get { return !OcultoPeloGrupo && (_visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always || _visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.OnlyInRuntime); } }
         internal virtual void AplicarVisibilidade() { }
         public void BeginInit() { }
         public void EndInit() { }
@@ -115,6 +162,7 @@ namespace DevExpress.XtraLayout
         public TextAlignModeItem TextAlignMode { get; set; }
         public int TextToControlDistance { get; set; } = 5;
         public ContentAlignment ControlAlignment { get; set; }
+        public Locations TextLocation { get; set; }
         internal Label Legenda;
 
         internal override void AplicarVisibilidade()
@@ -123,6 +171,9 @@ namespace DevExpress.XtraLayout
             if (Legenda != null) Legenda.Visible = Visivel;
         }
     }
+
+    /// <summary>A line between items (not drawn).</summary>
+    public class SimpleSeparator : BaseLayoutItem { }
 
     public class EmptySpaceItem : BaseLayoutItem
     {
@@ -143,8 +194,69 @@ namespace DevExpress.XtraLayout
         public bool AllowCustomizeChildren { get; set; } = true;
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; } = true;
-        public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
         /// <summary>Settings of the group's items' captions (kept; each item's own distance is used).</summary>
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
+        public bool ExpandButtonVisible { get; set; }
+        public GroupElementLocation ExpandButtonLocation { get; set; }
+        public DevExpress.Utils.Controls.ExpandButtonMode ExpandButtonMode { get; set; }
+        public Image CaptionImage { get; set; }
+        public DevExpress.XtraLayout.Utils.Padding CaptionImagePadding { get; set; }
+        public GroupElementLocation CaptionImageLocation { get; set; }
+        private bool _enabled = true;
+        /// <summary>False disables the controls of all the group's items (and its groups'); true enables them again.</summary>
+        public bool Enabled
+        {
+            get { return _enabled; }
+            set { _enabled = value; foreach (var c in ControlesDoGrupo(this)) c.Enabled = value; }
+        }
+
+        internal static System.Collections.Generic.IEnumerable<Control> ControlesDoGrupo(LayoutControlGroup grupo)
+        {
+            foreach (BaseLayoutItem item in grupo.Items)
+            {
+                if (item is LayoutControlItem lci && lci.Control != null) yield return lci.Control;
+                else if (item is LayoutControlGroup sub) foreach (var c in ControlesDoGrupo(sub)) yield return c;
+                else if (item is TabbedControlGroup tab) foreach (var p in tab.TabPages.OfType<LayoutControlGroup>()) foreach (var c in ControlesDoGrupo(p)) yield return c;
+            }
+        }
+
+        internal override void AplicarVisibilidade()
+        {
+            foreach (BaseLayoutItem item in Items)
+            {
+                item.OcultoPeloGrupo = !Visivel;
+                item.AplicarVisibilidade();
+            }
+        }
+    }
+
+    /// <summary>A group of pages (LayoutControlGroups): only the selected page's items are shown.</summary>
+    public class TabbedControlGroup : BaseLayoutItem
+    {
+        private LayoutControlGroup _selecionada;
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public LayoutItemCollection TabPages { get; } = new LayoutItemCollection();
+        public LayoutControlGroup SelectedTabPage { get { return _selecionada; } set { _selecionada = value; AplicarVisibilidade(); } }
+        public int SelectedTabPageIndex
+        {
+            get { return _selecionada == null ? -1 : TabPages.IndexOf(_selecionada); }
+            set { if (value >= 0 && value < TabPages.Count && TabPages[value] != _selecionada) SelectedTabPage = TabPages[value] as LayoutControlGroup; }
+        }
+        /// <summary>The tabs the layout control shows for the pages.</summary>
+        internal TabControl Cabecalho;
+
+        internal override void AplicarVisibilidade()
+        {
+            foreach (BaseLayoutItem pagina in TabPages)
+            {
+                pagina.OcultoPeloGrupo = !Visivel || pagina != _selecionada;
+                pagina.AplicarVisibilidade();
+            }
+            if (Cabecalho == null) return;
+            Cabecalho.Visible = Visivel;
+            int i = SelectedTabPageIndex;
+            if (i >= 0 && Cabecalho.SelectedIndex != i) Cabecalho.SelectedIndex = i;
+        }
     }
 }

@@ -32,6 +32,25 @@ namespace DevExpress.XtraReports.UI
     public enum GroupUnion { None, WholePage, WithFirstDetail }
     public enum GroupFooterUnion { None, WithLastDetail }
     public enum PageBreak { None, BeforeBand, AfterBand, BeforeBandExceptFirstEntry, AfterBandExceptLastEntry }
+    public enum PrintOnPages { AllPages, NotWithReportHeader, NotWithReportFooter, NotWithReportHeaderAndFooter }
+    public enum FieldType { None, String, DateTime, TimeSpan, Char, Int16, Int32, Int64, Byte, Single, Double, Decimal, Boolean, Guid }
+
+    /// <summary>A field computed for each row from its Expression; bindings and group fields name it like a column.</summary>
+    public class CalculatedField : Component
+    {
+        public string Name { get; set; }
+        public string DataMember { get; set; }
+        public string Expression { get; set; }
+        public FieldType FieldType { get; set; }
+        public string DisplayName { get; set; }
+
+        internal object Avaliar(object linha) { return new ExpressionBinding("Text", Expression).Avaliar(linha); }
+    }
+
+    public class CalculatedFieldCollection : Collection<CalculatedField>
+    {
+        public void AddRange(CalculatedField[] fields) { foreach (var f in fields) Add(f); }
+    }
 
     public class StylePriority
     {
@@ -234,8 +253,17 @@ namespace DevExpress.XtraReports.UI
             object v = ListaDados.Valor(linha, campo);
             for (int i = campo.IndexOf('.'); v == null && i >= 0; i = campo.IndexOf('.', i + 1))
                 v = ListaDados.Valor(linha, campo.Substring(i + 1));
+            if (v == null && Calculados != null)
+            {
+                string nome = campo.Substring(campo.LastIndexOf('.') + 1);
+                CalculatedField f = Calculados.FirstOrDefault(c => c.Name == nome);
+                if (f != null) v = f.Avaliar(linha);
+            }
             return v;
         }
+
+        /// <summary>The calculated fields of the report being printed.</summary>
+        [ThreadStatic] internal static CalculatedFieldCollection Calculados;
 
         internal static string Formatar(object valor, string formato)
         {
@@ -325,6 +353,7 @@ namespace DevExpress.XtraReports.UI
                     case "getday": return d.Day;
                     case "getmonth": return d.Month;
                     case "getyear": return d.Year;
+                    case "getdate": return d.Date;
                     default: return null;
                 }
             }
@@ -557,8 +586,8 @@ namespace DevExpress.XtraReports.UI
         public int MultiColumn { get; set; }
     }
 
-    public class PageHeaderBand : Band { public override BandKind BandKind { get { return BandKind.PageHeader; } } public int PrintOn { get; set; } }
-    public class PageFooterBand : Band { public override BandKind BandKind { get { return BandKind.PageFooter; } } public int PrintOn { get; set; } }
+    public class PageHeaderBand : Band { public override BandKind BandKind { get { return BandKind.PageHeader; } } public PrintOnPages PrintOn { get; set; } }
+    public class PageFooterBand : Band { public override BandKind BandKind { get { return BandKind.PageFooter; } } public PrintOnPages PrintOn { get; set; } }
     public class ReportHeaderBand : Band { public override BandKind BandKind { get { return BandKind.ReportHeader; } } }
     public class ReportFooterBand : Band { public override BandKind BandKind { get { return BandKind.ReportFooter; } } public bool PrintAtBottom { get; set; } }
     public class TopMarginBand : Band { public override BandKind BandKind { get { return BandKind.TopMargin; } } }
@@ -690,6 +719,12 @@ namespace DevExpress.XtraReports.UI
         public string DisplayName { get; set; }
         public string ScriptLanguage { get; set; }
         public PrintingSystem PrintingSystem { get; private set; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public CalculatedFieldCollection CalculatedFields { get; } = new CalculatedFieldCollection();
+        /// <summary>The row being printed.</summary>
+        internal object LinhaAtual;
+        /// <summary>The current row's value of a column (or calculated field) while the report prints.</summary>
+        public object GetCurrentColumnValue(string fieldName) { return ValorDoCampo(LinhaAtual, fieldName); }
         public event EventHandler DataSourceDemanded;
         public event EventHandler ParametersRequestSubmit;
 
@@ -704,10 +739,16 @@ namespace DevExpress.XtraReports.UI
         {
             DataSourceDemanded?.Invoke(this, EventArgs.Empty);
             var sb = new StringBuilder();
-            if (!AntesDeImprimir()) return string.Empty;
-            IList linhas = DataSource == null ? new object[] { null } : ListaDados.Itens(DataSource, DataMember);
-            ImprimirBandas(Bands, linhas, sb, this, true);
-            DepoisDeImprimir();
+            CalculatedFieldCollection antes = Calculados;
+            Calculados = CalculatedFields;
+            try
+            {
+                if (!AntesDeImprimir()) return string.Empty;
+                IList linhas = DataSource == null ? new object[] { null } : ListaDados.Itens(DataSource, DataMember);
+                ImprimirBandas(Bands, linhas, sb, this, true);
+                DepoisDeImprimir();
+            }
+            finally { Calculados = antes; }
             return sb.ToString();
         }
 
@@ -781,6 +822,7 @@ namespace DevExpress.XtraReports.UI
 
         private static void ImprimirBanda(Band banda, ContextoImpressao ctx, StringBuilder sb)
         {
+            if (ctx.Relatorio != null) ctx.Relatorio.LinhaAtual = ctx.Linha;
             if (!banda.AntesDeImprimir()) return;
             string t = banda is DetailReportBand ? banda.Texto(ctx) : string.Join(Environment.NewLine, banda.LinhasDosFilhos(ctx));
             banda.DepoisDeImprimir();

@@ -126,8 +126,14 @@ namespace DevExpress.XtraEditors
 /// Panel1MinSize/Panel2MinSize (an extension, so designers can write Panel1.MinSize).</summary>
 public static class DevExpressSplitterPanelExtensoes
 {
+    private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<System.Windows.Forms.SplitterPanel, DevExpress.Utils.AppearanceObject> Legendas =
+        new System.Runtime.CompilerServices.ConditionalWeakTable<System.Windows.Forms.SplitterPanel, DevExpress.Utils.AppearanceObject>();
+
     extension(System.Windows.Forms.SplitterPanel painel)
     {
+        /// <summary>The appearance of the panel's caption (kept; the stand-in draws no panel captions).</summary>
+        public DevExpress.Utils.AppearanceObject AppearanceCaption { get { return Legendas.GetValue(painel, p => new DevExpress.Utils.AppearanceObject()); } }
+
         public int MinSize
         {
             get

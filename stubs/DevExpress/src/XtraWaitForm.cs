@@ -41,6 +41,7 @@ namespace DevExpress.XtraWaitForm
         public bool ShowCaption { get { return _showCaption; } set { _showCaption = value; AjustarLargura(); Invalidate(); } }
         public bool ShowDescription { get { return _showDescription; } set { _showDescription = value; AjustarLargura(); Invalidate(); } }
         public int BarAnimationElementThickness { get; set; }
+        public DevExpress.XtraEditors.IStyleController StyleController { get; set; }
         private bool _autoWidth;
         /// <summary>True: the panel is as wide as its widest text plus the margins the texts are drawn with.</summary>
         public bool AutoWidth { get { return _autoWidth; } set { _autoWidth = value; AjustarLargura(); } }

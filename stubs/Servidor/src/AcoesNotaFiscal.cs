@@ -2,7 +2,10 @@
 // (Retorno/Tratadores), which write what the reply says onto the stored invoice (dados/NotaFiscalServicoEletronica.json) instead
 // of adding a row; and those of 023's emitter: reserving the clinic's next invoice number, writing the RPS onto the NFS-e, and
 // reading an NFS-e by its nota fiscal's id; 008's NF-e connector: cancelling an NF-e and recording its processed key; and 105's
-// NFS-e generation: a new NFS-e with its nota fiscal, the insurer's terms at the clinic, a city by its name.
+// NFS-e generation: a new NFS-e with its nota fiscal, the insurer's terms at the clinic, a city by its name; 102's NFS-e monitor (FPesquisa):
+// the NFS-e of a period by name and situation, an NFS-e's last status, its saved XML, its situation changed; and the clinic's invoice
+// settings saved (usrConfigurarNFe), one per clinic; 073's new invoice: the taxes already invoiced this month to a payer, the private
+// insurer, the NFS-e e-mail resent (kept in the "Email" collection; no mail is sent).
 using System.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -26,6 +29,14 @@ namespace Servidor
             _acoes["NotaFiscalServicoEletronica/Inserir"] = InserirNFSe;
             _acoes["ConvenioClinica/Recupera"] = ConvenioDaClinica;
             _acoes["Cidade/RecuperarCidadePorNome"] = CidadePorNome;
+            _acoes["NotaFiscalServicoEletronica/PesquisarNFSe"] = PesquisarNFSe;
+            _acoes["StatusNFSe/UltimoStatus"] = UltimoStatusNFSe;
+            _acoes["NotaFiscalServicoEletronica/RecuperarXML"] = XmlDaNFSe;
+            _acoes["NotaFiscal/AtualizaSituacao"] = AtualizarSituacao;
+            _acoes["NotaFiscalConfiguracao/Salvar"] = SalvarConfiguracaoNF;
+            _acoes["NotaFiscal/RecuperarValorAcumulado"] = ValorAcumulado;
+            _acoes["Convenio/RecuperarConvenioParticular"] = r => Resposta.Ok(Registros("Convenio").FirstOrDefault(c => Armazem.Igual(c, "Tipo", "P")));
+            _acoes["Email/EnviarEmailNFSe"] = EnviarEmailNFSe;
         }
 
         /// <summary>O valor de um caminho com pontos ("NotaFiscal.Numero") num registro, sem distinção de maiúsculas; null quando falta.</summary>
@@ -234,6 +245,157 @@ namespace Servidor
             JObject lEstado = Registros("UF").FirstOrDefault(u => Armazem.Igual(u, "UF", lSigla));
             lCopia[Armazem.NomeCampo(lCopia, "UF") ?? "UF"] = new JObject { ["Uf"] = lSigla, ["Descricao"] = lEstado == null ? null : Campo(lEstado, "Descricao"), ["IBGEUF"] = lEstado == null ? null : Campo(lEstado, "IBGEUF") };
             return Resposta.Ok(lCopia);
+        }
+
+        /// <summary>Os números da SituacaoNotaFiscal pelo nome, quando o filtro a manda como texto.</summary>
+        private static readonly string[] ll_SituacoesNF = { "", "Aberto", "Imprimir", "Cancelamento", "Todas" };
+
+        private static string SituacaoNF(JToken pValor)
+        {
+            string lTexto = Armazem.Texto(pValor);
+            int lIndice = System.Array.FindIndex(ll_SituacoesNF, n => n != "" && string.Equals(n, lTexto, System.StringComparison.OrdinalIgnoreCase));
+            return lIndice > 0 ? lIndice.ToString() : lTexto == "" ? "1" : lTexto;
+        }
+
+        /// <summary>
+        /// POST NotaFiscalServicoEletronica/PesquisarNFSe (NotaFiscalFiltro {Nome, Situacao:[{Marcado, Situacao}], DataInicial, DataFinal}): as NFS-e cuja
+        /// NotaFiscal.DataRegistro está no período, cujo NotaFiscal.Nome contém Nome e cuja NotaFiscal.Situacao (sem ela: 1, Aberto) é uma das marcadas
+        /// (nenhuma marcada, ou Todas marcada: qualquer uma).
+        /// </summary>
+        private Resposta PesquisarNFSe(Requisicao pRequisicao)
+        {
+            JObject lFiltro = CorpoObjeto(pRequisicao);
+            if (lFiltro == null)
+                return Resposta.Erro(400, "NotaFiscalServicoEletronica/PesquisarNFSe: o corpo deve ser um NotaFiscalFiltro em JSON.");
+            System.DateTime? lInicio = Data(Valor(lFiltro, "DataInicial")), lFim = Data(Valor(lFiltro, "DataFinal"));
+            string lNome = Campo(lFiltro, "Nome").Trim();
+            var lMarcadas = (Valor(lFiltro, "Situacao") as JArray ?? new JArray()).OfType<JObject>()
+                .Where(i => Campo(i, "Marcado").Equals("True", System.StringComparison.OrdinalIgnoreCase)).Select(i => SituacaoNF(Valor(i, "Situacao"))).ToList();
+            bool lTodas = lMarcadas.Count == 0 || lMarcadas.Contains("4");
+            return Resposta.Ok(new JArray(Registros("NotaFiscalServicoEletronica").Where(n =>
+            {
+                System.DateTime? lRegistro = Data(NoCaminho(n, "NotaFiscal.DataRegistro"));
+                return lRegistro != null && (lInicio == null || lRegistro >= lInicio) && (lFim == null || lRegistro <= lFim)
+                    && Armazem.Texto(NoCaminho(n, "NotaFiscal.Nome")).IndexOf(lNome, System.StringComparison.OrdinalIgnoreCase) >= 0
+                    && (lTodas || lMarcadas.Contains(SituacaoNF(NoCaminho(n, "NotaFiscal.Situacao"))));
+            })));
+        }
+
+        /// <summary>GET StatusNFSe/UltimoStatus/&lt;IdNFSe&gt;: o status mais recente (DataHora) da NFS-e; sem nenhum, um objeto vazio.</summary>
+        private Resposta UltimoStatusNFSe(Requisicao pRequisicao)
+        {
+            string lId = pRequisicao.Id ?? "";
+            return Resposta.Ok(Registros("StatusNFSe").Where(s => lId != "" && Armazem.Igual(s, "IdNFSe", lId))
+                .OrderByDescending(s => Data(Valor(s, "DataHora"))).FirstOrDefault() ?? new JObject());
+        }
+
+        /// <summary>
+        /// POST NotaFiscalServicoEletronica/RecuperarXML (XmlSalvar): o XML guardado (dados/XmlSalvar.json) da NFS-e IdNotaFiscal quando &gt; 0, senão o de
+        /// NomeArquivo; 404 quando não há.
+        /// </summary>
+        private Resposta XmlDaNFSe(Requisicao pRequisicao)
+        {
+            JObject lPedido = CorpoObjeto(pRequisicao);
+            if (lPedido == null)
+                return Resposta.Erro(400, "NotaFiscalServicoEletronica/RecuperarXML: o corpo deve ser um XmlSalvar em JSON.");
+            int lId = Inteiro(lPedido, "IdNotaFiscal");
+            string lArquivo = Campo(lPedido, "NomeArquivo");
+            JObject lXml = Registros("XmlSalvar").FirstOrDefault(x => lId > 0 ? Inteiro(x, "IdNotaFiscal") == lId
+                : lArquivo != "" && string.Equals(Campo(x, "NomeArquivo"), lArquivo, System.StringComparison.OrdinalIgnoreCase));
+            if (lXml == null)
+                return Resposta.Erro(404, "XmlSalvar: nenhum XML " + (lId > 0 ? "da NFS-e " + lId : "com o nome " + lArquivo) + ".");
+            return Resposta.Ok(lXml);
+        }
+
+        /// <summary>POST NotaFiscal/AtualizaSituacao (a NotaFiscal): grava Situacao (e Numero quando &gt; 0) na NotaFiscal da NFS-e de mesmo IdNFiscal; true.</summary>
+        private Resposta AtualizarSituacao(Requisicao pRequisicao)
+        {
+            JObject lCorpo = CorpoObjeto(pRequisicao);
+            if (lCorpo == null)
+                return Resposta.Erro(400, "NotaFiscal/AtualizaSituacao: o corpo deve ser uma NotaFiscal em JSON.");
+            string lNotaFiscal = Campo(lCorpo, "IdNFiscal");
+            JObject lNota = NFSeDaNotaFiscal(lNotaFiscal);
+            if (lNota == null)
+                return Resposta.Erro(404, "NotaFiscalServicoEletronica: nenhuma NFS-e da nota fiscal " + (lNotaFiscal == "" ? "(sem id)" : lNotaFiscal) + ".");
+            GravarNoCaminho(lNota, "NotaFiscal.Situacao", Valor(lCorpo, "Situacao"));
+            if (Inteiro(lCorpo, "Numero") > 0)
+                GravarNoCaminho(lNota, "NotaFiscal.Numero", Valor(lCorpo, "Numero"));
+            return Resposta.Ok(new JValue(true));
+        }
+
+        /// <summary>
+        /// POST NotaFiscalConfiguracao/Salvar (a NotaFiscalConfiguracao): uma configuração por clínica; a do mesmo id (&gt; 0), senão a da mesma clínica
+        /// (Clinica.IdClinica), é substituída e mantém o seu id; sem nenhuma, uma nova. IdClinica e IdEmpresa ficam no registro, que
+        /// RecuperarPorClinica e RecuperarPorEmpresa leem.
+        /// </summary>
+        private Resposta SalvarConfiguracaoNF(Requisicao pRequisicao)
+        {
+            JObject lCorpo = CorpoObjeto(pRequisicao);
+            if (lCorpo == null)
+                return Resposta.Erro(400, "NotaFiscalConfiguracao/Salvar: o corpo deve ser uma NotaFiscalConfiguracao em JSON.");
+            JArray lConfiguracoes = _armazem.ColecaoOuNova("NotaFiscalConfiguracao");
+            string lClinica = ClinicaDe(lCorpo);
+            if (lClinica == "")
+                lClinica = Campo(lCorpo, "IdClinica");
+            int lId = Inteiro(lCorpo, "IdNotaFiscalConfiguracao");
+            JObject lExistente = lConfiguracoes.OfType<JObject>().FirstOrDefault(c => lId > 0 && Inteiro(c, "IdNotaFiscalConfiguracao") == lId)
+                ?? lConfiguracoes.OfType<JObject>().FirstOrDefault(c => lClinica != "" && (Campo(c, "IdClinica") == lClinica || ClinicaDe(c) == lClinica));
+            var lNova = (JObject)lCorpo.DeepClone();
+            lNova.Remove(Armazem.NomeCampo(lNova, "IdNotaFiscalConfiguracao") ?? "IdNotaFiscalConfiguracao");
+            lNova.AddFirst(new JProperty("IdNotaFiscalConfiguracao", lExistente != null ? Inteiro(lExistente, "IdNotaFiscalConfiguracao") : Armazem.ProximoId(lConfiguracoes, "IdNotaFiscalConfiguracao")));
+            string lEmpresa = lExistente != null ? Campo(lExistente, "IdEmpresa")
+                : Registros("Clinica").Where(c => lClinica != "" && Armazem.Igual(c, "IdClinica", lClinica)).Select(c => Campo(c, "IdEmpresa")).FirstOrDefault() ?? "";
+            if (lEmpresa != "")
+                lNova[Armazem.NomeCampo(lNova, "IdEmpresa") ?? "IdEmpresa"] = int.Parse(lEmpresa);
+            if (lClinica != "")
+                lNova[Armazem.NomeCampo(lNova, "IdClinica") ?? "IdClinica"] = int.Parse(lClinica);
+            if (lExistente != null)
+                lExistente.Replace(lNova);
+            else
+                lConfiguracoes.Add(lNova);
+            return Resposta.Ok(lNova);
+        }
+
+        private static readonly string[] ll_Impostos = { "VlBruto", "VlBase", "VlIRRF", "VlCSLL", "VlBaseCOFINS", "VlCOFINS", "VlPIS", "VlISSQN" };
+
+        /// <summary>
+        /// GET NotaFiscal/RecuperarValorAcumulado?CNPJCPF=&lt;documento&gt;: um Imposto com as somas dos valores das notas (dados/NotaFiscal.json) desse
+        /// CNPJ/CPF registradas no mês corrente e não canceladas; PercISSQN 0.
+        /// </summary>
+        private Resposta ValorAcumulado(Requisicao pRequisicao)
+        {
+            string lDocumento = pRequisicao.Query.FirstOrDefault(q => string.Equals(q.Key, "CNPJCPF", System.StringComparison.OrdinalIgnoreCase)).Value ?? "";
+            System.DateTime lHoje = System.DateTime.Now;
+            var lNotas = Registros("NotaFiscal").Where(n => lDocumento.Trim() != "" && Campo(n, "CNPJ_CPF") == lDocumento.Trim() && !Armazem.Igual(n, "Situacao", "C")
+                && Data(Valor(n, "DataRegistro")) is System.DateTime lData && lData.Year == lHoje.Year && lData.Month == lHoje.Month).ToList();
+            var lImposto = new JObject();
+            foreach (string lCampo in ll_Impostos)
+                lImposto[lCampo] = lNotas.Sum(n => decimal.TryParse(Campo(n, lCampo), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out decimal v) ? v : 0m);
+            lImposto["PercISSQN"] = 0;
+            return Resposta.Ok(lImposto);
+        }
+
+        /// <summary>
+        /// POST Email/EnviarEmailNFSe (a NFS-e): guarda o pedido de envio na coleção Email {IdEmail, Para = NotaFiscal.Email, IdNFSe, Assunto "NFS-e &lt;RPS&gt;",
+        /// DataEnvio}; 400 sem a NFS-e ou sem o e-mail.
+        /// </summary>
+        private Resposta EnviarEmailNFSe(Requisicao pRequisicao)
+        {
+            JObject lNota = CorpoObjeto(pRequisicao);
+            string lPara = lNota == null ? "" : Armazem.Texto(NoCaminho(lNota, "NotaFiscal.Email")).Trim();
+            if (lPara == "")
+                return Resposta.Erro(400, "Email/EnviarEmailNFSe: informe a NFS-e com o e-mail do tomador (NotaFiscal.Email).");
+            JArray lEmails = _armazem.ColecaoOuNova("Email");
+            var lEmail = new JObject
+            {
+                ["IdEmail"] = Armazem.ProximoId(lEmails, "IdEmail"),
+                ["Para"] = lPara,
+                ["IdNFSe"] = Valor(lNota, "IdNFSe"),
+                ["Assunto"] = "NFS-e " + Armazem.Texto(NoCaminho(lNota, "IdentificacaoRps.Numero")),
+                ["DataEnvio"] = System.DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture)
+            };
+            lEmails.Add(lEmail);
+            return Resposta.Ok(lEmail);
         }
     }
 }

@@ -71,6 +71,16 @@ namespace RENSATO.Entities.Gemed.Base.Entities
             this.Errors = new ErrorsDictionary();
             
         }
+
+        /// <summary>O paciente só pelo id (045: a escolha de volumes do paciente de uma prescrição).</summary>
+        public Paciente(int id) : this()
+        {
+            IdPaciente = id;
+        }
+
+        /// <summary>IdPaciente com o nome que as telas do prontuário (045) leem.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public int Id { get => IdPaciente; set => IdPaciente = value; }
         #region IValidate Members
         private IErrorsDictionary errors;
         public IErrorsDictionary Errors

@@ -63,6 +63,15 @@ namespace RENSATO.Entities.Core.Wrappers
         }
 
         public T Value { get; }
+
+        /// <summary>Runs the success action with the value, or the failure action with this result.</summary>
+        public void Match(Action<T> sucesso, Action<Result<T>> falha)
+        {
+            if (IsSuccess)
+                sucesso(Value);
+            else
+                falha(this);
+        }
     }
 
     /// <summary>
@@ -97,14 +106,6 @@ namespace RENSATO.Entities.Core.Wrappers
             if (result.IsFailure)
                 acao(result);
             return result;
-        }
-
-        public static void Match<T>(this Result<T> result, Action<T> sucesso, Action<Result<T>> falha)
-        {
-            if (result.IsSuccess)
-                sucesso(result.Value);
-            else
-                falha(result);
         }
     }
 }

@@ -37,6 +37,9 @@ namespace RENSATO.Entities.Gemed.Faturamento.Entities
         //MONTA O CAMINHO PARA O XML QUE SERÁ ENVIADO NO LOTE
         public ReferenciaPath Path {get;set;}
 
+        /// <summary>The grid's check column in 102's FPesquisa (notes chosen to save their XML).</summary>
+        public bool Marcado { get; set; }
+
         /// <summary>
         /// Every reference member except IntermediarioServico starts as a new empty object, so
         /// callers can set nested fields without null checks; IntermediarioServico stays null until

@@ -1,0 +1,31 @@
+// owner: 045-A
+using System;
+using System.Collections.Generic;
+using RENSATO.Entities.Core;
+using RENSATO.Entities.Gemed.PEP.Enums;
+
+namespace RENSATO.Entities.Gemed.PEP.DTO
+{
+    /// <summary>
+    /// Uma solicitação de volumes: quem pediu, de que local saem (origem) e para onde vão
+    /// (destino), as datas de pedido, entrega e devolução, e os volumes.
+    /// </summary>
+    public class ProntuarioSolicitacaoDTO
+    {
+        public int Id { get; set; }
+        public int IdUsuarioSolicitante { get; set; }
+        public string UsuarioSolicitante { get; set; }
+        public int? IdLocalOrigem { get; set; }
+        public string LocalOrigemNome { get; set; }
+        public int? IdLocalDestino { get; set; }
+        public string LocalDestinoNome { get; set; }
+        public DateTime DataHoraSolicitacao { get; set; }
+        public DateTime? DataHoraEntrega { get; set; }
+        public DateTime? DataHoraDevolucao { get; set; }
+        public ProntuarioSolicitacaoSituacao Situacao { get; set; }
+        public string Observacao { get; set; }
+        public List<ProntuarioVolumeSolicitacaoDTO> Volumes { get; set; } = new List<ProntuarioVolumeSolicitacaoDTO>();
+
+        public string SituacaoDescricao => EnumUtils<ProntuarioSolicitacaoSituacao>.GetDescription(Situacao);
+    }
+}
