@@ -1,5 +1,4 @@
 using ValreNia.Sistema;
-using RENSATO.Core.IpExceptionSystem;
 using System;
 using System.Collections.Generic;
 using System.Data;

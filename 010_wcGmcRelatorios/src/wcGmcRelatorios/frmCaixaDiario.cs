@@ -16,16 +16,11 @@ using Inherited;
 
 using lbSistema;
 
-using RENSATO.Core.IpCommon;
-using RENSATO.Core.IpException;
 
-using RENSATO.Core.IpEnvironment;
-using RENSATO.Core.IpExceptionService;
 
 using RENSATO.Entities.Gemed;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraBars;
-using Common;
 
 namespace wcGmcRelatorios
 {

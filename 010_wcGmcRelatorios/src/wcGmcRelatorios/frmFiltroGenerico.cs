@@ -12,10 +12,6 @@ using wcGmcRelTemplate;
 using CalleTia;
 using Inherited;
 
-using RENSATO.Core.IpCommon;
-using RENSATO.Core.IpException;
-using RENSATO.Core.IpEnvironment;
-using RENSATO.Core.IpExceptionService;
 
 using DevExpress.XtraEditors;
 

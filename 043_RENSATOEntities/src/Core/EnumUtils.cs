@@ -26,6 +26,12 @@ namespace RENSATO.Entities.Core
             return (TV)Convert.ChangeType(GetValue(valor), typeof(TV));
         }
 
+        /// <summary>A descrição do membro pelo nome (o texto que a entidade guarda); um nome que o enum não tem volta como está.</summary>
+        public static string GetDescription(string nome)
+        {
+            return Enum.TryParse(nome, out T valor) ? GetDescription(valor) : nome;
+        }
+
         public static string GetDescription(T valor)
         {
             FieldInfo campo = Campo(valor);
@@ -55,12 +61,14 @@ namespace RENSATO.Entities.Core
         }
 
         /// <summary>
-        /// Every member as code and text, in declaration order.
+        /// Every member as code and text, in declaration order; a value declared under more than one
+        /// name (an alias) is listed once.
         /// </summary>
         public static List<EnumItem> ToList()
         {
             return typeof(T).GetFields(BindingFlags.Public | BindingFlags.Static)
                 .Select(campo => (T)campo.GetValue(null))
+                .Distinct()
                 .Select(item => new EnumItem { Valor = GetValue(item), Descricao = GetDescription(item) })
                 .ToList();
         }

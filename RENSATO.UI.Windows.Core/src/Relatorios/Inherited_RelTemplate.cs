@@ -6,12 +6,13 @@ namespace RENSATO.UI.Windows.Core.Relatorios
     /// <summary>
     /// A base dos relatórios (Inherited_RelTemplate, no namespace global) sob o nome com que
     /// alguns relatórios a chamam; estes leem as bandas de margem da base como TopMargin e
-    /// BottomMargin e o texto do filtro como FiltroRelatorio.
+    /// BottomMargin, a banda de detalhe como Detail1 e o texto do filtro como FiltroRelatorio.
     /// </summary>
     public class Inherited_RelTemplate : global::Inherited_RelTemplate
     {
         protected TopMarginBand TopMargin;
         protected BottomMarginBand BottomMargin;
+        protected DetailBand Detail1;
 
         public Inherited_RelTemplate()
         {
@@ -34,6 +35,7 @@ namespace RENSATO.UI.Windows.Core.Relatorios
         {
             this.TopMargin = (TopMarginBand)this.Bands[BandKind.TopMargin];
             this.BottomMargin = (BottomMarginBand)this.Bands[BandKind.BottomMargin];
+            this.Detail1 = (DetailBand)this.Bands[BandKind.Detail];
         }
     }
 }

@@ -281,6 +281,15 @@ namespace DevExpress.XtraEditors
 
             protected override void OnPaint(PaintEventArgs e)
             {
+                if (Image != null && !string.IsNullOrEmpty(Rotulo))
+                {
+                    // The image above, the caption's lines under it.
+                    ImageAlign = ContentAlignment.TopCenter;
+                    base.OnPaint(e);
+                    var area = new Rectangle(2, Image.Height + 4, Width - 4, Math.Max(0, Height - Image.Height - 6));
+                    TextRenderer.DrawText(e.Graphics, Rotulo, Font, area, Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.Left | TextFormatFlags.Top | TextFormatFlags.WordBreak);
+                    return;
+                }
                 base.OnPaint(e);
                 if (Image != null || string.IsNullOrEmpty(Rotulo)) return;
                 using (var formato = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center, FormatFlags = StringFormatFlags.NoWrap })
@@ -292,6 +301,9 @@ namespace DevExpress.XtraEditors
         /// <summary>Shows the visible buttons again, in the collection's order.</summary>
         internal void MostrarBotoes()
         {
+            // A box whose text is not typed and whose height is the designer's (AutoHeight false) takes that height,
+            // as a multi-line box does (a single-line one keeps its font's height).
+            if (!Properties.AutoHeight && Properties.TextEditStyle != TextEditStyles.Standard && !Multiline) Multiline = true;
             SuspendLayout();
             foreach (var b in _botoes) { Controls.Remove(b); b.Dispose(); }
             _botoes.Clear();
@@ -306,13 +318,15 @@ namespace DevExpress.XtraEditors
             foreach (EditorButton eb in ordem)
             {
                 if (!eb.Visible) continue;
+                string rotulo = TextoDoBotao(eb);
+                if (Properties.AllowHtmlDraw == DefaultBoolean.True) rotulo = SemMarcacao(rotulo);
                 var b = new BotaoDoEditor
                 {
                     Dock = eb.IsLeft ? DockStyle.Left : DockStyle.Right,
-                    Width = eb.Width > 0 ? eb.Width : 18,
+                    Width = eb.Width > 0 ? eb.Width : LarguraAutomatica(eb, rotulo),
                     Enabled = eb.Enabled,
                     Image = eb.Image,
-                    Rotulo = TextoDoBotao(eb),
+                    Rotulo = rotulo,
                     Font = FonteDosBotoes,
                     Padding = Padding.Empty,
                     Cursor = Cursors.Default,
@@ -326,6 +340,22 @@ namespace DevExpress.XtraEditors
         }
 
         private void AoMudarBotao(object sender, EventArgs e) { MostrarBotoes(); }
+
+        /// <summary>A button with a caption is as wide as its text (and image), within the editor; else 18.</summary>
+        private int LarguraAutomatica(EditorButton eb, string rotulo)
+        {
+            if (string.IsNullOrEmpty(eb.Caption)) return eb.Image != null ? Math.Max(18, eb.Image.Width + 6) : 18;
+            int largura = TextRenderer.MeasureText(rotulo, FonteDosBotoes).Width + 12;
+            if (eb.Image != null) largura = Math.Max(largura, eb.Image.Width + 6);
+            return Math.Max(18, Math.Min(largura, Math.Max(18, Width - 4)));
+        }
+
+        /// <summary>A caption's markup as plain text: tags dropped, a line for each &lt;br&gt;.</summary>
+        internal static string SemMarcacao(string texto)
+        {
+            texto = System.Text.RegularExpressions.Regex.Replace(texto, "<br\\s*/?>", "\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            return System.Text.RegularExpressions.Regex.Replace(texto, "<[^>]*>", string.Empty);
+        }
 
         internal static string TextoDoBotao(EditorButton eb)
         {
@@ -615,7 +645,12 @@ namespace DevExpress.XtraEditors
         {
             if (_nulo) { CustomFormat = " "; return; }
             string f = _properties.DisplayFormat.FormatString;
-            if (string.IsNullOrEmpty(f) && !string.IsNullOrEmpty(_properties.Mask.EditMask)) f = _properties.Mask.EditMask;
+            var mascara = _properties.Mask;
+            // Only a date mask (a date editor's own kind, also when the designer leaves it unset) is a display format;
+            // a Simple, Regular, RegEx or Numeric mask ("99/99/0000") is an input mask of digits.
+            bool mascaraDeData = mascara.MaskType == DevExpress.XtraEditors.Mask.MaskType.None || mascara.MaskType == DevExpress.XtraEditors.Mask.MaskType.DateTime
+                || mascara.MaskType == DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
+            if (string.IsNullOrEmpty(f) && !string.IsNullOrEmpty(mascara.EditMask) && mascaraDeData) f = mascara.EditMask;
             if (f == "d" || string.IsNullOrEmpty(f)) f = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
             else if (f == "g") f = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern + " HH:mm";
             CustomFormat = f;
@@ -914,6 +949,9 @@ namespace DevExpress.XtraEditors
 
     public class GridLookUpEdit : LookUpEditBase
     {
+        /// <summary>The value can be seen but not changed (Properties.ReadOnly).</summary>
+        public bool ReadOnly { get { return Properties.ReadOnly; } set { Properties.ReadOnly = value; } }
+
         protected override RepositoryItem CriarPropriedades() { return new RepositoryItemGridLookUpEdit(); }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]

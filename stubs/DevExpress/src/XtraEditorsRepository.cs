@@ -99,10 +99,17 @@ namespace DevExpress.XtraEditors.Controls
 
     public class EditorButtonCollection : ListaAvisada<EditorButton> { }
 
+    public class ContextImageOptions
+    {
+        public Image Image { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowGlyphSkinning { get; set; }
+    }
+
     /// <summary>An editor button's image settings, handed to its constructor.</summary>
     public class EditorButtonImageOptions
     {
         public Image Image { get; set; }
+        public ImageLocation Location { get; set; }
         public bool EnableTransparency { get; set; } = true;
     }
 
@@ -401,6 +408,11 @@ namespace DevExpress.XtraEditors.Repository
         }
         private readonly EditorButton _padrao;
         private TextEditStyles _textEditStyle;
+        public bool UseReadOnlyAppearance { get; set; } = true;
+        public DefaultBoolean AllowGlyphSkinning { get; set; }
+        /// <summary>True: button captions are markup (&lt;b&gt;, &lt;size=..&gt;, &lt;br&gt;); shown as plain text, a line per &lt;br&gt;.</summary>
+        public DefaultBoolean AllowHtmlDraw { get; set; }
+        public ContextImageOptions ContextImageOptions { get; } = new ContextImageOptions();
 
         public override void BeginInit()
         {
@@ -610,6 +622,8 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
     {
         public object View { get; set; }
+        /// <summary>The grid view the designer builds for the drop-down (kept; the drop-down lists the rows by DisplayMember).</summary>
+        public DevExpress.XtraGrid.Views.Base.ColumnView PopupView { get; set; }
     }
 
     public class RepositoryItemCheckEdit : RepositoryItem
@@ -730,6 +744,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public bool ShowIcon { get; set; } = true;
+        public TextEditStyles TextEditStyle { get; set; }
     }
 
     /// <summary>A progress bar's range; applied to the owner ProgressBar at once.</summary>

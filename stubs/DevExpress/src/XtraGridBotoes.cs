@@ -1,7 +1,7 @@
 // Stand-in for DevExpress: a grid column whose editor is a plain button editor (RepositoryItemButtonEdit)
 // shows its visible buttons in every cell: side by side over the whole cell when the text is hidden
 // (HideTextEditor), else at the cell's right after its text. A click on one focuses the row and raises
-// the editor's ButtonClick with that button, as the cell's in-place editor does. A grid view's
+// the editor's Click and ButtonClick with that button, as the cell's in-place editor does. A grid view's
 // CustomRowCellEdit may give a row's cell another editor (other buttons, or none). A link cell whose editor
 // has an Image draws it.
 using System;
@@ -101,10 +101,12 @@ namespace DevExpress.XtraGrid.Views.Base
             RepositoryItemButtonEdit ri = IsDataRow(h) ? BotoesDe(EditorDaCelula(h, c)) : null;
             if (ri == null || !PermiteEditar || !c.OptionsColumn.AllowEdit) return;
             Rectangle r = t.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+            // A click in the cell is a click on its editor (Click); on an enabled button, also that button's ButtonClick.
+            if (h != _focada) FocusedRowHandle = h;
+            ri.RaiseClick(GridControl);
             foreach (var a in AreasDosBotoes(ri, new Rectangle(1, 1, r.Width - 2, r.Height - 2), t.DefaultCellStyle.Font ?? t.Font))
             {
                 if (!a.Value.Contains(e.Location) || !a.Key.Enabled) continue;
-                if (h != _focada) FocusedRowHandle = h;
                 ri.RaiseButtonClick(GridControl, new ButtonPressedEventArgs(a.Key));
                 return;
             }

@@ -402,6 +402,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string GroupFormat { get; set; }
         public string PreviewFieldName { get; set; }
         public int RowHeight { get; set; } = -1;
+        public int RowSeparatorHeight { get; set; }
         public int GroupRowHeight { get; set; } = -1;
         public int ColumnPanelRowHeight { get; set; } = -1;
         public int FooterPanelHeight { get; set; } = -1;
@@ -940,7 +941,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public GridBandCollection Bands { get; private set; }
         public int BandPanelRowHeight { get; set; } = -1;
         public string PaintStyleName { get; set; }
-        public int RowSeparatorHeight { get; set; }
         public int MinBandPanelRowCount { get; set; } = 1;
     }
 

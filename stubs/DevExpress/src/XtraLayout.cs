@@ -49,6 +49,12 @@ namespace DevExpress.XtraLayout
         public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
     }
 
+    public class LayoutControlOptionsView
+    {
+        public bool ShareLookAndFeelWithChildren { get; set; } = true;
+        public bool UseDefaultDragAndDropRendering { get; set; } = true;
+    }
+
     public class OptionsPrintControl
     {
         public AppearanceObject AppearanceGroupCaption { get; } = new AppearanceObject();
@@ -68,6 +74,8 @@ namespace DevExpress.XtraLayout
         private bool _contextoLocal;
         /// <summary>True gives the control a binding context of its own.</summary>
         public bool UseLocalBindingContext { get { return _contextoLocal; } set { _contextoLocal = value; if (value) BindingContext = new BindingContext(); } }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public LayoutControlOptionsView OptionsView { get; } = new LayoutControlOptionsView();
         /// <summary>Items taken out of the layout: their controls are not shown.</summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public LayoutItemCollection HiddenItems { get; } = new LayoutItemCollection();
@@ -116,6 +124,7 @@ namespace DevExpress.XtraLayout
                 var lci = item as LayoutControlItem;
                 if (lci == null || !lci.TextVisible || string.IsNullOrEmpty(lci.Text) || lci.Control == null || lci.Control.Parent != this || lci.Legenda != null) continue;
                 lci.Legenda = new Label { Text = lci.Text, AutoSize = true, BackColor = Color.Transparent, Visible = lci.Visivel };
+                if (lci.AppearanceItemCaption.TemFonte) lci.Legenda.Font = lci.AppearanceItemCaption.Font;
                 Controls.Add(lci.Legenda);
                 if (lci.TextLocation == Locations.Top)
                 {
@@ -163,6 +172,9 @@ namespace DevExpress.XtraLayout
         public int TextToControlDistance { get; set; } = 5;
         public ContentAlignment ControlAlignment { get; set; }
         public Locations TextLocation { get; set; }
+        /// <summary>The caption's look: its font is the caption label's.</summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         internal Label Legenda;
 
         internal override void AplicarVisibilidade()
@@ -196,6 +208,9 @@ namespace DevExpress.XtraLayout
         public bool GroupBordersVisible { get; set; } = true;
         /// <summary>Settings of the group's items' captions (kept; each item's own distance is used).</summary>
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
+        /// <summary>The group caption's look (kept: group captions are not drawn).</summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
         public bool ExpandButtonVisible { get; set; }
         public GroupElementLocation ExpandButtonLocation { get; set; }
         public DevExpress.Utils.Controls.ExpandButtonMode ExpandButtonMode { get; set; }

@@ -1,6 +1,8 @@
 // Stand-in for the application server's actions of the patient record's referrals (027 UCEncaminhamentosPendentes: the open ones of a
 // period and their count) and of the LGPD field setup (063 LGPDDataService: the tables, the fields by table and name, the modules, a
-// field's setup saved), each written from its caller. Data: dados/Encaminhamento.json, LGPDCampo.json, LGPDModulo.json.
+// field's setup saved), and of the informed consent (030 DetalheConsentimento: the patient's oncological diagnoses, whether the company
+// picks the doctor, a consent added or edited by its Sequencia), each written from its caller. Data: dados/Encaminhamento.json,
+// LGPDCampo.json, LGPDModulo.json, PacienteCID.json, CID.json, ConsentimentoInformadoParametro.json, ConsentimentoInformado.json.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -18,6 +20,11 @@ namespace Servidor
             _acoes["LGPD/ObterLGPDDadosCampos"] = CamposLGPD;
             _acoes["LGPD/ObterListaModulos"] = r => Resposta.Ok(new JArray(Registros("LGPDModulo")));
             _acoes["LGPD/SalvarDadosLGPDCampo"] = SalvarCampoLGPD;
+            _acoes["Prontuario/RecuperarUltimosDiagnosticosOncologicosDoPaciente"] = DiagnosticosOncologicos;
+            _acoes["ConsentimentoInformado/SelecaoMedico"] = r => Resposta.Ok(new JValue(Registros("ConsentimentoInformadoParametro")
+                .Where(p => r.Id != null && Armazem.Igual(p, "IdEmpresa", r.Id)).Select(p => Campo(p, "SelecaoMedico")).FirstOrDefault() ?? "N"));
+            _acoes["ConsentimentoInformado/Inserir"] = r => GravarConsentimento(r, true);
+            _acoes["ConsentimentoInformado/Editar"] = r => GravarConsentimento(r, false);
         }
 
         /// <summary>
@@ -79,6 +86,44 @@ namespace Servidor
             lCampo[Armazem.NomeCampo(lCampo, "Modulos") ?? "Modulos"] = lModulos.DeepClone();
             lCampo[Armazem.NomeCampo(lCampo, "QuantidadeModulos") ?? "QuantidadeModulos"] = lModulos.Count;
             return Resposta.Ok(lCampo);
+        }
+
+        /// <summary>
+        /// GET Prontuario/RecuperarUltimosDiagnosticosOncologicosDoPaciente/&lt;IdPaciente&gt;: os CID do paciente (PacienteCID), o de DataPrimeiraPrescricao mais
+        /// recente primeiro, cada um {CID:{Id, Codigo, Doenca}} de dados/CID.json; uma lista vazia quando não há.
+        /// </summary>
+        private Resposta DiagnosticosOncologicos(Requisicao pRequisicao)
+        {
+            return Resposta.Ok(new JArray(Registros("PacienteCID").Where(p => pRequisicao.Id != null && Armazem.Igual(p, "IdPaciente", pRequisicao.Id))
+                .OrderByDescending(p => Data(Valor(p, "DataPrimeiraPrescricao")))
+                .Select(p => Registros("CID").FirstOrDefault(c => Armazem.Igual(c, "IdCid", Campo(p, "IdCid"))) is JObject lCid
+                    ? new JObject { ["CID"] = new JObject { ["Id"] = Valor(lCid, "IdCid"), ["Codigo"] = Campo(lCid, "CodCid"), ["Doenca"] = Campo(lCid, "Doenca") } }
+                    : new JObject { ["CID"] = new JObject { ["Id"] = Valor(p, "IdCid") } })));
+        }
+
+        /// <summary>
+        /// POST ConsentimentoInformado/Inserir (o consentimento, Sequencia nula): guardado com a Sequencia seguinte; Editar: substitui o de mesma Sequencia
+        /// (404 quando não há).
+        /// </summary>
+        private Resposta GravarConsentimento(Requisicao pRequisicao, bool pNovo)
+        {
+            JObject lCorpo = CorpoObjeto(pRequisicao);
+            if (lCorpo == null)
+                return Resposta.Erro(400, "ConsentimentoInformado/" + pRequisicao.Acao + ": o corpo deve ser um ConsentimentoInformado em JSON.");
+            JArray lConsentimentos = _armazem.ColecaoOuNova("ConsentimentoInformado");
+            var lRegistro = (JObject)lCorpo.DeepClone();
+            if (pNovo)
+            {
+                lRegistro[Armazem.NomeCampo(lRegistro, "Sequencia") ?? "Sequencia"] = Armazem.ProximoId(lConsentimentos, "Sequencia");
+                lConsentimentos.Add(lRegistro);
+                return Resposta.Ok(lRegistro);
+            }
+            string lSequencia = Campo(lCorpo, "Sequencia");
+            JObject lExistente = lConsentimentos.OfType<JObject>().FirstOrDefault(c => lSequencia != "" && Armazem.Igual(c, "Sequencia", lSequencia));
+            if (lExistente == null)
+                return Resposta.Erro(404, "ConsentimentoInformado: nenhum registro com Sequencia = " + (lSequencia == "" ? "(sem sequência)" : lSequencia) + ".");
+            lExistente.Replace(lRegistro);
+            return Resposta.Ok(lRegistro);
         }
     }
 }

@@ -84,7 +84,7 @@ namespace Servidor
             {
                 var lDataSet = (DataSet)Activator.CreateInstance(lTipo);
                 if (lDataSet.Tables.Count == 0)
-                    lDataSet.Tables.Add(TabelaSimples(lEntidade, Filtrar(lEntidade, pArgumentos, pOperacao)));
+                    lDataSet.Tables.Add(TabelaSimples(lEntidade, Filtrar(lEntidade, pArgumentos, pOperacao), Registros(lEntidade)));
                 else
                     foreach (DataTable lTabela in lDataSet.Tables)
                         Preencher(lTabela, Filtrar(lTabela.TableName, pArgumentos, pOperacao));
@@ -93,7 +93,7 @@ namespace Servidor
             if (typeof(DataTable).IsAssignableFrom(lTipo))
             {
                 if (lTipo == typeof(DataTable))
-                    return TabelaSimples(lEntidade, Filtrar(lEntidade, pArgumentos, pOperacao));
+                    return TabelaSimples(lEntidade, Filtrar(lEntidade, pArgumentos, pOperacao), Registros(lEntidade));
                 var lTabela = (DataTable)Activator.CreateInstance(lTipo);
                 Preencher(lTabela, Filtrar(lTabela.TableName, pArgumentos, pOperacao));
                 return lTabela;
@@ -109,7 +109,7 @@ namespace Servidor
             if (EhDto(lTipo))
             {
                 var lDataSet = new DataSet();
-                lDataSet.Tables.Add(TabelaSimples(lEntidade, lRegistros));
+                lDataSet.Tables.Add(TabelaSimples(lEntidade, lRegistros, Registros(lEntidade)));
                 return Dto(lTipo, lDataSet, lRegistros.Count, null);
             }
             if (lTipo.IsArray)
@@ -237,14 +237,18 @@ namespace Servidor
             pTabela.AcceptChanges();
         }
 
-        /// <summary>Uma tabela sem tipo: as colunas são os campos dos registros, com o tipo do primeiro valor.</summary>
-        private static DataTable TabelaSimples(string pNome, List<JObject> pRegistros)
+        /// <summary>
+        /// Uma tabela sem tipo: as colunas são os campos dos registros, com o tipo do primeiro valor; sem registros, as colunas são as dos
+        /// registros do esquema (a coleção inteira), como o servidor devolve uma consulta vazia.
+        /// </summary>
+        private static DataTable TabelaSimples(string pNome, List<JObject> pRegistros, List<JObject> pEsquema = null)
         {
             var lTabela = new DataTable(pNome);
-            var lNomes = pRegistros.SelectMany(r => r.Properties().Select(p => p.Name)).Distinct(StringComparer.OrdinalIgnoreCase).ToList();
+            List<JObject> lFonte = pRegistros.Count > 0 || pEsquema == null ? pRegistros : pEsquema;
+            var lNomes = lFonte.SelectMany(r => r.Properties().Select(p => p.Name)).Distinct(StringComparer.OrdinalIgnoreCase).ToList();
             foreach (string lNome in lNomes)
             {
-                var lValores = pRegistros.Select(r => r[Armazem.NomeCampo(r, lNome) ?? lNome]).Where(v => v != null && v.Type != JTokenType.Null).ToList();
+                var lValores = lFonte.Select(r => r[Armazem.NomeCampo(r, lNome) ?? lNome]).Where(v => v != null && v.Type != JTokenType.Null).ToList();
                 lTabela.Columns.Add(lNome, TipoDaColuna(lValores));
             }
             Preencher(lTabela, pRegistros);

@@ -61,6 +61,13 @@ namespace RENSATO.Entities.Gemed.Base.Entities
         public string SituacaoPaciente => Situacao == "N" ? "Ativo" : Situacao == "D" ? "Passivo" : Situacao == "O" ? "Óbito" : Situacao;
         /// <summary>Sexo por extenso.</summary>
         public string SexoPaciente => Sexo == "M" ? "Masculino" : Sexo == "F" ? "Feminino" : Sexo;
+        /// <summary>O nome como os painéis do atendimento o mostram.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string NomeSocialFormatado => Nome;
+        /// <summary>O nascimento com a idade guardada ao lado ("21/03/1958 (66 anos)").</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string NascimentoComIdade => Nascimento == null ? string.Empty
+            : Idade == null ? string.Format("{0:dd/MM/yyyy}", Nascimento) : string.Format("{0:dd/MM/yyyy} ({1} anos)", Nascimento, Idade);
 
 
         public virtual ICollection<Fluxo> Fluxo { get; set; }

@@ -10,6 +10,9 @@ namespace RENSATO.Entities.Gemed.Base.Entities
         [Newtonsoft.Json.JsonIgnore]
         public int Id { get => IdProfissional; set => IdProfissional = value; }
         public string Nome { get; set; }
+        /// <summary>O nome com o tratamento (Dr., Dra.), como as listas de escolha o mostram.</summary>
+        public string NomeTratamento { get; set; }
+        public ProfissionalCategoria Categoria { get; set; }
         public string Status { get; set; }
     }
 }
