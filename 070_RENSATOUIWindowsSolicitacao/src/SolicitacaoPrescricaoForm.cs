@@ -17,7 +17,6 @@ using RENSATO.Entities.Gemed.Base.Entities;
 using RENSATO.Entities.Gemed.PEP.Entities;
 using RENSATO.Entities.Gemed.PEP.Enums;
 using RENSATO.UI.Utils.WebHelper.Base;
-using RENSATO.UI.Windows.Core.Extensions;
 using RENSATO.UI.Windows.Core.Forms;
 using RENSATO.UI.Windows.Core.Mensagem;
 using RENSATO.UI.Windows.Domain.Assistencial;
@@ -191,7 +190,7 @@ namespace RENSATO.UI.Windows.Solicitacao
             // Passando como Cancelado apenas para validar as faltas obrigatórias dos campos.
             solicitacao.Prescricao.Situacao = PrescricaoSituacao.Cancelado;
 
-            var detalheSolicitacaoForm = new DetalheSolicitacaoForm(_Sistema, solicitacao);
+            var detalheSolicitacaoForm = new DetalheSolicitacaoForm(_Sistema, solicitacao, APIHelper<Profissional>.Get(_Sistema, "ObterPorUsuario", _Sistema.Usuario.IdUsuario));
 
             if (detalheSolicitacaoForm.ShowDialog() == DialogResult.OK)
             {

@@ -22,7 +22,8 @@ namespace RENSATO.UI.Windows.PEP.Consentimento.Relatorios
 
         /// <summary>
         /// Runs once, so the tokens in each template are gone after the first call. Null values
-        /// remove their token instead of failing.
+        /// remove their token instead of failing. @ProtocoloMedicamento is replaced before
+        /// @Protocolo, which is its prefix.
         /// </summary>
         private void Replace()
         {
@@ -32,10 +33,10 @@ namespace RENSATO.UI.Windows.PEP.Consentimento.Relatorios
                 .Replace("@Documento", _consentimento.Paciente.Documento.Descricao ?? _consentimento.Paciente.CPF)
                 .Replace("@Responsavel", _consentimento.Responsavel)
                 .Replace("@RespDocumento", _consentimento.ResponsavelDocumento)
+                .Replace("@ProtocoloMedicamento", _consentimento.ProtocolosMedicamentos)
                 .Replace("@Protocolo", _consentimento.Protocolos.Descricao)
                 .Replace("@Diagnostico", _consentimento.Diagnostico.Descricao)
                 .Replace("@Reacoes", _consentimento.ReacoesAdversas)
-                .Replace("@ProtocoloMedicamento", _consentimento.ProtocolosMedicamentos)
                 .Replace("@Profissional", _consentimento.Profissional.Nome);
 
             // @Data is the local machine's date when the report is built, formatted dd/MM/yyyy.
