@@ -423,7 +423,8 @@ namespace DevExpress.XtraEditors
         {
             var valores = new List<string>();
             foreach (CheckedListBoxItem item in Properties.Items) if (item.CheckState == CheckState.Checked) valores.Add(Convert.ToString(item.Value));
-            EditValue = valores.Count == 0 ? null : string.Join(Properties.SeparatorChar + " ", valores);
+            // With nothing checked the value is "" (the text then shows NullText).
+            EditValue = string.Join(Properties.SeparatorChar + " ", valores);
             MostrarTextoDoValor();
         }
 
@@ -973,6 +974,9 @@ namespace DevExpress.XtraEditors
         }
 
         public string ToolTip { get; set; }
+
+        /// <summary>The checked item's value as text ("" when none is checked).</summary>
+        public override string Text { get { return Convert.ToString(EditValue) ?? string.Empty; } set { base.Text = value; } }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItemRadioGroup Properties { get { return _properties; } }

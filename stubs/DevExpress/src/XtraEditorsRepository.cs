@@ -235,8 +235,11 @@ namespace DevExpress.XtraEditors.Controls
         public RadioGroupItem() { Enabled = true; }
         public RadioGroupItem(object value, string description) : this() { Value = value; Description = description; }
         public RadioGroupItem(object value, string description, bool enabled) : this(value, description) { Enabled = enabled; }
+        private string _description;
         public object Value { get; set; }
-        public string Description { get; set; }
+        /// <summary>The caption; a change shows at once on the item's radio button.</summary>
+        public string Description { get { return _description; } set { _description = value; Mudou?.Invoke(this, EventArgs.Empty); } }
+        internal event EventHandler Mudou;
         public bool Enabled { get; set; }
         public object Tag { get; set; }
     }
@@ -262,6 +265,9 @@ namespace DevExpress.XtraEditors.Controls
 
     public class RadioGroupItemCollection : ListaAvisada<RadioGroupItem>
     {
+        protected override void InsertItem(int index, RadioGroupItem item) { item.Mudou -= AoMudarItem; item.Mudou += AoMudarItem; base.InsertItem(index, item); }
+        private void AoMudarItem(object sender, EventArgs e) { if (Contains((RadioGroupItem)sender)) Avisar(); }
+
         public int GetItemIndexByValue(object valor)
         {
             for (int i = 0; i < Count; i++) if (Comparador.Iguais(this[i].Value, valor)) return i;
@@ -536,7 +542,7 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>The EditValue holds the checked values; the text shows their items' descriptions.</summary>
         public override string GetDisplayText(object valor)
         {
-            if (valor == null || valor == DBNull.Value) return base.GetDisplayText(valor);
+            if (valor == null || valor == DBNull.Value || (valor is string vazio && vazio.Length == 0)) return base.GetDisplayText(null);
             var partes = Convert.ToString(valor).Split(SeparatorChar).Select(p => p.Trim()).Where(p => p.Length > 0);
             return string.Join(SeparatorChar + " ", partes.Select(p => Items.FirstOrDefault(i => Convert.ToString(i.Value) == p)?.ToString() ?? p));
         }

@@ -199,6 +199,8 @@ namespace DevExpress.XtraReports.UI
         public bool KeepTogether { get; set; }
         public bool Multiline { get; set; }
         public string NavigateUrl { get; set; }
+        /// <summary>The window a NavigateUrl opens in (kept).</summary>
+        public string Target { get; set; }
         public string Bookmark { get; set; }
         public string TextFormatString { get; set; }
         public string XlsxFormatString { get; set; }
@@ -580,6 +582,8 @@ namespace DevExpress.XtraReports.UI
 
     public class DetailBand : Band
     {
+        /// <summary>Whether the band shows expanded in the designer (kept).</summary>
+        public bool Expanded { get; set; } = true;
         public override BandKind BandKind { get { return BandKind.Detail; } }
         public GroupFieldCollection SortFields { get; } = new GroupFieldCollection();
         public bool RepeatCountOnEmptyDataSource { get; set; }
@@ -838,8 +842,10 @@ namespace DevExpress.XtraReports.UI
         public void ShowRibbonPreview() { ShowPreview(); }
         public void ShowRibbonPreviewDialog() { ShowPreviewDialog(); }
         public void ShowDesigner() { ShowPreview(); }
-        public void Print() { Visualizacao.Imprimir(GerarTexto()); }
-        public void Print(string printerName) { Print(); }
+        /// <summary>The printer Print() sends the report to (the default printer when empty).</summary>
+        public string PrinterName { get; set; }
+        public void Print() { Visualizacao.Imprimir(GerarTexto(), PrinterName); }
+        public void Print(string printerName) { Visualizacao.Imprimir(GerarTexto(), printerName); }
         public bool? PrintDialog() { Print(); return true; }
         public void ExportToPdf(string path) { Visualizacao.Exportar(path, GerarTexto()); }
         public void ExportToPdf(Stream stream) { Visualizacao.Exportar(stream, GerarTexto()); }

@@ -1,6 +1,8 @@
 // Stand-in for DevExpress: DevExpress.XtraTab (XtraTabControl over TabControl, XtraTabPage over
-// TabPage) with SelectedTabPage and the page-changing/changed events a user's click raises.
+// TabPage) with SelectedTabPage and the page-changing/changed events a user's click raises. A page with
+// PageVisible false is kept aside: it has no tab until it is made visible again, back at its place.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -28,7 +30,15 @@ namespace DevExpress.XtraTab
     {
         public XtraTabPage() { Appearance = new PageAppearance(); }
         public XtraTabPage(string text) : this() { Text = text; }
-        public bool PageVisible { get; set; } = true;
+        private bool _visivel = true;
+        /// <summary>False takes the page's tab away (the page can't be selected); true puts it back at its place.</summary>
+        public bool PageVisible
+        {
+            get { return _visivel; }
+            set { if (_visivel == value) return; _visivel = value; Dono?.AplicarVisibilidade(this); }
+        }
+        /// <summary>The tab control the page was added to (kept while the page is hidden).</summary>
+        internal XtraTabControl Dono;
         public bool PageEnabled { get { return Enabled; } set { Enabled = value; } }
         public string Tooltip { get { return ToolTipText; } set { ToolTipText = value; } }
         public System.Drawing.Image Image { get; set; }
@@ -59,6 +69,48 @@ namespace DevExpress.XtraTab
 
         public event TabPageChangedEventHandler SelectedPageChanged;
         public event TabPageChangingEventHandler SelectedPageChanging;
+
+        /// <summary>All the pages added, in their order, shown or hidden.</summary>
+        private readonly List<XtraTabPage> _todas = new List<XtraTabPage>();
+        private bool _mexendo;
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (_mexendo || !(e.Control is XtraTabPage p)) return;
+            if (!_todas.Contains(p)) _todas.Add(p);
+            p.Dono = this;
+            if (!p.PageVisible) AplicarVisibilidade(p);
+        }
+
+        protected override void OnControlRemoved(ControlEventArgs e)
+        {
+            base.OnControlRemoved(e);
+            if (_mexendo || !(e.Control is XtraTabPage p)) return;
+            _todas.Remove(p);
+            p.Dono = null;
+        }
+
+        /// <summary>Takes a hidden page's tab away, or puts a visible one back after the visible pages that come before it.</summary>
+        internal void AplicarVisibilidade(XtraTabPage p)
+        {
+            bool mostrada = TabPages.Contains(p);
+            if (p.PageVisible == mostrada) return;
+            bool eraSelecionada = mostrada && SelectedTab == p;
+            _mexendo = true;
+            try
+            {
+                if (p.PageVisible)
+                {
+                    int posicao = 0;
+                    foreach (var outra in _todas) { if (outra == p) break; if (TabPages.Contains(outra)) posicao++; }
+                    TabPages.Insert(posicao, p);
+                }
+                else TabPages.Remove(p);
+            }
+            finally { _mexendo = false; }
+            if (eraSelecionada && TabPages.Count > 0 && SelectedIndex != 0) SelectedIndex = 0;
+        }
 
         protected override void OnSelecting(TabControlCancelEventArgs e)
         {

@@ -3,7 +3,7 @@
 // GrupoCusto/RecuperarListaGrupoCustoPorStatus, GrupoCusto/RecuperarGrupoCustoPorId, DocumentoArquivo/RecuperarImagemPorPortador,
 // Cidade/LocalizarPorNome, MarcadorOncologico/RecuperarPorCid, Paciente/FotoBase64, Paciente/SalvarFotoPaciente,
 // PacienteConta/GetSaldoPaciente, PacienteConta/VerificarCreditosSemNF, Laboratorio/GetListaStatus; the chart of accounts' actions are in AcoesContabeis.cs,
-// the NFS-e ones in AcoesNotaFiscal.cs, the reports' ones in AcoesRelatorios.cs, the referrals' and LGPD's in AcoesPEP.cs, the record archive's in AcoesSAME.cs, a prescription's attendance requests in AcoesSolicitacao.cs.
+// the NFS-e ones in AcoesNotaFiscal.cs, the reports' ones in AcoesRelatorios.cs, the referrals' and LGPD's in AcoesPEP.cs, the record archive's in AcoesSAME.cs, a prescription's attendance requests in AcoesSolicitacao.cs, the TISS guides' in AcoesTISS.cs.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -44,6 +44,7 @@ namespace Servidor
             RegistrarPEP();
             RegistrarSAME();
             RegistrarSolicitacao();
+            RegistrarTISS();
         }
 
         public Func<Requisicao, Resposta> Localizar(string pController, string pAcao)

@@ -33,6 +33,28 @@ namespace Servidor
             _acoes["RelatorioDinamico/RecuperarPreviewListaParaFiltroTipoLista"] = PreviaDaLista;
         }
 
+        /// <summary>Situação da produção guardada (a letra do lado SOAP) -&gt; o número do enum AgendaStProducao da entidade REST.</summary>
+        private static readonly Dictionary<string, int> ll_StProducao = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "A", 0 }, { "L", 1 }, { "C", 2 }, { "F", 2 }, { "S", 3 }, { "X", 4 }
+        };
+
+        /// <summary>
+        /// Uma linha de Agenda como a entidade Agenda do REST: StProducao como o número do enum (Agendado 0, Liberado 1, Finalizado 2, Suspenso 3,
+        /// Cancelado 4); a letra guardada A (agendada) dá 0 e C (concluída: tem chegada e entra na produção) dá 2; outra, 0.
+        /// </summary>
+        private static JObject AgendaComoEntidade(JObject pAgenda)
+        {
+            var lAgenda = (JObject)pAgenda.DeepClone();
+            string lCampo = Armazem.NomeCampo(lAgenda, "StProducao");
+            if (lCampo != null && lAgenda[lCampo].Type == JTokenType.String)
+            {
+                int lNumero;
+                lAgenda[lCampo] = ll_StProducao.TryGetValue(Armazem.Texto(lAgenda[lCampo]), out lNumero) ? lNumero : 0;
+            }
+            return lAgenda;
+        }
+
         private string NomeDe(string pColecao, string pCampoId, string pId, string pCampo)
         {
             return Registros(pColecao).Where(r => pId != "" && Armazem.Igual(r, pCampoId, pId)).Select(r => Campo(r, pCampo)).FirstOrDefault();
@@ -70,7 +92,7 @@ namespace Servidor
                         ["Tipo"] = lTipo, ["TipoDescricaoPlural"] = lTipo == "C" ? "Consultas" : "Exames",
                         ["Descricao"] = lExame == "" ? Campo(lAgenda, "Observacao") : NomeDe("Exame", "IdExame", lExame, "Descricao"),
                         ["NomeProfissional"] = NomeDe("Profissional", "IdProfissional", Campo(lAgenda, "IdProfissional"), "Nome"),
-                        ["Agenda"] = lAgenda.DeepClone()
+                        ["Agenda"] = AgendaComoEntidade(lAgenda)
                     });
                 }
                 lAtendimentos.Add(new JObject

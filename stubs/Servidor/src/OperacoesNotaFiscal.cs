@@ -1,7 +1,7 @@
 // Stand-in for the application server's SOAP invoice services (073 wcGmcNotaFiscal: frmManutencao, frmNovaNota, frmImprimir, frmCancelarNF,
 // NotaFiscalUtils, clsImpressao), each operation written from its caller: the user's right to edit the number, the open invoices of a
 // clinic, the clinics, the invoices of a period by situation, one invoice with its items, the next number, an invoice saved with its
-// items, cancelling; whether a clinic or an insurer issues invoices; the print model's fields by kind.
+// items, cancelling; whether a clinic or an insurer issues invoices; a payer's origin; the print model's fields by kind.
 // Data: dados/NotaFiscal.json, NotaFiscalItem.json, Clinica.json, Convenio.json, Usuario.json, PermissaoObjetos.json, ModeloCampo.json.
 using System;
 using System.Collections.Generic;
@@ -30,6 +30,8 @@ namespace Servidor
             _especiais["Convenio/GetEmiteNFiscal"] = (o, a) => Registros("Convenio").Where(c => Armazem.Igual(c, "IdConvenio", Argumento(a, "pIdConvenio")))
                 .Select(c => Campo(c, "EmiteNFiscal")).FirstOrDefault() ?? "";
             _especiais["ModeloImpressao/GetModeloCampos"] = CamposDoModelo;
+            _especiais["Portador/GetPortadorOrigem"] = (o, a) => Registros("Portador").Where(p => Armazem.Igual(p, "IdPortador", Argumento(a, "pIdPortador")))
+                .Select(p => Campo(p, "Origem")).FirstOrDefault() ?? "";
         }
 
         private static JToken Valor(JObject pRegistro, string pCampo)

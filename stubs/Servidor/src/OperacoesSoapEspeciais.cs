@@ -4,7 +4,7 @@
 // GrupoPreco, Convenio and Portador (052), TabelaPreco and PrecoExame (082), CadastroBeneficiarioService (050, the insurer's
 // beneficiary service), Paciente.GetDataNomePaciente (010, 091), Faturamento.GeraArquivoEletronicoIPE and
 // RelEstoque.RelEntradasSaidas (091), Fluxo.getDadosPagamento (002), Laudo.UpdateLaudoProtocolo (054); Financeiro (013) is in
-// OperacoesFinanceiro.cs, the city's ABRASF NFS-e service (090) in OperacoesAbrasf.cs, the invoices (073) in OperacoesNotaFiscal.cs, the management reports (010) in OperacoesRelatorios.cs; the pivot queries by period (028); and the order of the generic reads that the screens show as they come.
+// OperacoesFinanceiro.cs, the city's ABRASF NFS-e service (090) in OperacoesAbrasf.cs, the invoices (073) in OperacoesNotaFiscal.cs, the management reports (010) in OperacoesRelatorios.cs, the TISS guides (065, 083) in OperacoesTISS.cs; the pivot queries by period (028); and the order of the generic reads that the screens show as they come.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -90,6 +90,7 @@ namespace Servidor
             RegistrarAbrasf();
             RegistrarNotaFiscal();
             RegistrarRelatoriosGerenciais();
+            RegistrarTISS();
             _especiais["PivotConsulta/GetProducaoExames"] = (o, a) => NoPeriodo(o, a, "v_AgendaQuimioConsultaRecebida", "Data", null);
             _especiais["PivotConsulta/GetAgendaConsulta"] = (o, a) => NoPeriodo(o, a, "v_AgendaQuimioConsultaRecebida", "Data", "Consulta");
             _especiais["PivotConsulta/GetAgendaQuimio"] = (o, a) => NoPeriodo(o, a, "v_AgendaQuimioConsultaRecebida", "Data", "Quimioterapia");
@@ -205,7 +206,7 @@ namespace Servidor
         /// <summary>
         /// Paciente.ConsultaPacienteDetalhe(pSessao, pIdPaciente): tabela "Paciente" com o registro do id (todos os campos),
         /// Nascimento como texto dd/MM/yyyy (o controle o lê assim) e sem Idade/IdadeUnidade (guardadas envelhecem: o
-        /// controle pede então IdadeAnoMesDia). Id inválido: DeuErro.
+        /// controle pede então IdadeAnoMesDia). Id inválido: DeuErro; id sem paciente: nenhuma linha e a Mensagem.
         /// </summary>
         private object ConsultarPacienteDetalhe(OperacaoSoap pOperacao, Dictionary<string, object> pArgumentos)
         {
@@ -223,9 +224,27 @@ namespace Servidor
                 DateTime lData;
                 if (lNascimento != null && DateTime.TryParse(Armazem.Texto(lCopia[lNascimento]), CultureInfo.InvariantCulture, DateTimeStyles.None, out lData))
                     lCopia[lNascimento] = lData.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+                // Endereço e cidade guardados como objetos vêm em colunas, como a tabela do serviço (usrSelecionaPaciente lê Endereco, EnderecoNumero,
+                // Complemento, Bairro, Cep, Cidade, IdCidade, UF).
+                if (lCopia[Armazem.NomeCampo(lCopia, "Endereco") ?? "Endereco"] is JObject lEndereco)
+                {
+                    lCopia[Armazem.NomeCampo(lCopia, "Endereco")] = Campo(lEndereco, "Descricao");
+                    foreach (var lCampo in new[] { "EnderecoNumero=Numero", "Complemento=Complemento", "Bairro=Bairro", "Cep=Cep" }.Select(c => c.Split('=')))
+                        lCopia[lCampo[0]] = Campo(lEndereco, lCampo[1]);
+                }
+                if (lCopia[Armazem.NomeCampo(lCopia, "Cidade") ?? "Cidade"] is JObject lCidade)
+                {
+                    lCopia[Armazem.NomeCampo(lCopia, "Cidade")] = Campo(lCidade, "Descricao");
+                    lCopia["IdCidade"] = lCidade[Armazem.NomeCampo(lCidade, "IdCidade") ?? "IdCidade"];
+                    JToken lUF = lCidade[Armazem.NomeCampo(lCidade, "UF") ?? "UF"];
+                    lCopia["UF"] = lUF is JObject lEstado ? Campo(lEstado, "Uf") : Armazem.Texto(lUF);
+                }
                 lRegistros.Add(lCopia);
             }
-            return DtoDe(pOperacao, TabelaSimples("Paciente", lRegistros));
+            object lDto = DtoDe(pOperacao, TabelaSimples("Paciente", lRegistros, Registros("Paciente")));
+            if (lRegistros.Count == 0)
+                Atribuir(lDto, "Mensagem", "Paciente não encontrado: " + lId + ".");
+            return lDto;
         }
 
         // ----- Fornecedor.asmx (015 frmFornecedor) -----

@@ -275,8 +275,8 @@ namespace Servidor
         }
 
         /// <summary>
-        /// A operação pela ação; havendo mais de um proxy com a mesma ação, a do elemento do pedido e depois a do
-        /// proxy de mesmo nome que o .asmx.
+        /// A operação pela ação; havendo mais de um proxy com a mesma ação, a do elemento do pedido, depois a do
+        /// proxy de mesmo nome que o .asmx, e entre esses a cujo tipo devolvido está no namespace do serviço.
         /// </summary>
         private OperacaoSoap Localizar(string pAcao, string pElemento, string pNamespace, string pServico)
         {
@@ -285,8 +285,16 @@ namespace Servidor
                 .Where(o => o.ElementoPedido == pElemento && o.NamespacePedido == pNamespace).ToList();
             if (lDoElemento.Count > 0)
                 lCandidatas = lDoElemento;
-            return lCandidatas.FirstOrDefault(o => string.Equals(o.Servico, pServico, StringComparison.OrdinalIgnoreCase))
-                ?? lCandidatas.FirstOrDefault();
+            var lDoServico = lCandidatas.Where(o => string.Equals(o.Servico, pServico, StringComparison.OrdinalIgnoreCase)).ToList();
+            // Dois proxies iguais em tudo menos no namespace do tipo devolvido (o DTO de 085 e o de 010 para Paciente.ConsultaPacienteDetalhe):
+            // vale o que põe o tipo no namespace do serviço, como um proxy gerado do WSDL.
+            return (lDoServico.Count > 0 ? lDoServico : lCandidatas).OrderBy(o => TipoNoNamespace(o) ? 0 : 1).FirstOrDefault();
+        }
+
+        private static bool TipoNoNamespace(OperacaoSoap pOperacao)
+        {
+            string lNamespace = pOperacao.Metodo.ReturnType.GetCustomAttribute<XmlTypeAttribute>()?.Namespace;
+            return lNamespace == null || lNamespace == pOperacao.NamespaceResposta;
         }
 
         private static Resposta Envelope(OperacaoSoap pOperacao, object[] pSaida)

@@ -15,6 +15,8 @@ namespace RENSATO.Entities.Gemed.Base.Entities
         public RENSATO.Entities.Seguranca.Base.Usuario Usuario { get; set; }
         public Convenio Convenio { get; set; }
         public RENSATO.Entities.Gemed.Base.Enums.AgendaStProducao StProducao { get; set; }
+        /// <summary>A fatura da agenda, com os itens cobrados (impressão das guias).</summary>
+        public RENSATO.Entities.Gemed.Faturamento.Entities.Fatura Fatura { get; set; }
         /// <summary>O dia e a hora de início, como a lista de solicitações os mostra.</summary>
         public string DataInicioAgenda => string.Format("{0:dd/MM/yyyy} {1}", Data, HoraInicio);
         public string HoraInicioDescricao => HoraInicio == "00:00" ? string.Empty : HoraInicio;

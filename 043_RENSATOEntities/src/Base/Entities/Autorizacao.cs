@@ -112,6 +112,11 @@ namespace RENSATO.Entities.Gemed.Base.Entities
         /// Relacionamento da Entidade Autorizacao com AutorizacaoFluxo.
         /// </summary>
         public virtual ICollection<AutorizacaoFluxo> AutorizacaoFluxo { get; set; }
+
+        /// <summary>
+        /// Agendas of the autorização, each with its invoice (for printing the guides).
+        /// </summary>
+        public virtual List<Agenda> Agendas { get; set; }
         #endregion
 
         #region IValidate e Consturtor
