@@ -41,9 +41,9 @@ namespace Inicio
 
                 Sistema lSis = CriarSistema();
                 GravaRegistro(lSis);
-                // Os parâmetros do sistema e os da clínica, que o hospedeiro guarda no Sistema, vêm dos pares
-                // Parametros/Item=valor e Clinica/Item=valor.
-                foreach (string lPar in args.Skip(1).Where(a => a.StartsWith("Parametros/") || a.StartsWith("Clinica/")))
+                // Os parâmetros do sistema, os da clínica e os do próprio Sistema, que o hospedeiro guarda no Sistema,
+                // vêm dos pares Parametros/Item=valor, Clinica/Item=valor e Sistema/Item=valor.
+                foreach (string lPar in args.Skip(1).Where(a => a.StartsWith("Parametros/") || a.StartsWith("Clinica/") || a.StartsWith("Sistema/")))
                 {
                     string[] lNome = lPar.Substring(0, lPar.IndexOf('=')).Split('/');
                     lSis.Parametros.pRemoveItem(lNome[0], lNome[1]);
@@ -459,6 +459,13 @@ namespace Inicio
                 return;
             }
             Chama(lObjeto, pTipo, lChamadas);
+            // O hospedeiro segue com o seu laço de mensagens: uma janela não modal aberta pela chamada (a visualização de um
+            // relatório) fica na tela até ser fechada.
+            Form lAberta = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible);
+            if (lAberta != null)
+            {
+                Application.Run(lAberta);
+            }
         }
 
         private static Tuple<MethodInfo, object[]> ResolveMetodo(Sistema pSis, Type pTipo, string pMetodo, string[] pArgs)
