@@ -4,20 +4,12 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using RENSATO.Core.WebServices;
-using RENSATO.Core.IpException;
-using RENSATO.UI.NotaFiscal;
-using RENSATO.UI.Core.Services;
 using RENSATO.UI.Windows.Core;
-using RENSATO.UI.Windows.Core.Carregamento;
-using RENSATO.UI.Windows.Core.Services;
-using RENSATO.UI.Windows.NotaFiscal;
-using RENSATO.UI.Windows.Services;
-using RENSATO.UI.WindowsServices.Connetor;
 using lbMatricial;
 using wcGmcUserControls;
 using Parametros = ValreNia.Sistema.Parametros;
 
+namespace wcGmcNotaFiscal {
 public partial class frmNovaNota : Inherited_Form
 {
     /// <summary>
@@ -1644,4 +1636,5 @@ public partial class frmNovaNota : Inherited_Form
         this.ResumeLayout(false);
 
     }
+}
 }

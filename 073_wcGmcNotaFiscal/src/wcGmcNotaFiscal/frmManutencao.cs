@@ -303,7 +303,7 @@ namespace wcGmcNotaFiscal
 
             ValreNia.Sistema.Parametros lParametros = new ValreNia.Sistema.Parametros();
             lParametros.pAddItemDados("IdNota", gridViewNotasFiscais.GetFocusedRowCellValue(colIdNFiscal));
-            if (cSis.ShowFormDialogCS("IP.UI.Windows.NotaFiscal.frmAlteraNr", lParametros) == DialogResult.OK)
+            if (cSis.ShowFormDialogCS("RENSATO.UI.Windows.NotaFiscal.frmAlteraNr", lParametros) == DialogResult.OK)
                 lCarregaNotasFiscais(dtePeriodoInicio.DateTime, dtePeriodoFim.DateTime, ccbSituacao, cbeClinica);
         }
 

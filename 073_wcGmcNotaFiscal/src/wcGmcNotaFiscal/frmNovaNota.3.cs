@@ -9,7 +9,7 @@ using RENSATO.Entities.Gemed.Base.Entities;
 
 namespace wcGmcNotaFiscal
 {
-    public partial class frmNovaNota : wcGmcContainer.Inherited_Form
+    public partial class frmNovaNota : Inherited_Form
     {
         /// <summary>
         /// With CPF the withholding fields are reset to zero before the agreement flags are
@@ -350,9 +350,8 @@ namespace wcGmcNotaFiscal
             else
                 drow.SetCidadeNull();
 
-            // The check looks at the CPF field only. When CNPJ is selected and the CPF field is
-            // empty, the CNPJ is not stored.
-            if (txtCPF.Text.Length > 0)
+            // The document of the kind selected (CPF or CNPJ) is stored when its field is filled.
+            if ((rdgCPF.EditValue.ToString() == "CPF" ? txtCPF : txtCNPJ).Text.Length > 0)
                 drow.CNPJ_CPF = rdgCPF.EditValue.ToString() == "CPF" ? txtCPF.EditValue.ToString() : txtCNPJ.EditValue.ToString();
             else
                 drow.SetCNPJ_CPFNull();
@@ -478,7 +477,7 @@ namespace wcGmcNotaFiscal
             if (req.HasError)
                 throw new Exception(req.ErrorMessage);
 
-            var convenio = JSONUtil.Deserialize<Convenio>(req.Result);
+            var convenio = JSONUtil.Deserialize<RENSATO.Entities.Gemed.Base.Entities.Convenio>(req.Result);
 
             if (convenio == null)
             {

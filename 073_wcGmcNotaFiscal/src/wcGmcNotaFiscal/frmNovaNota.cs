@@ -2,11 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ValreNia.Enum;
-using ValreNia.Notf.Matricial;
-using ValreNia.Notf.Matricial.Interface;
-using ValreNia.Notf.Narrativo;
-using ValreNia.Notf.Narrativo.Exceptions;
 using ValreNia.Sistema;
 using RENSATO.Entities.Gemed.Base.Entities;
 using RENSATO.UI.Windows.Core;
@@ -14,14 +9,8 @@ using wcGmcEndereco;
 using wcGmcNotaFiscal;
 using wcGmcNotaFiscal.Clinica;
 using wcGmcNotaFiscal.Convenio;
-using wcGmcNotaFiscal.Email;
-using wcGmcNotaFiscal.Mail;
 using wcGmcNotaFiscal.NotaFiscal;
-using wcGmcNotaFiscal.NotfMatricial;
-using wcGmcNotaFiscal.NotfNarrativo;
-using wcGmcNotaFiscal.Paciente;
 using wcGmcNotaFiscal.Portador;
-using Reports = wcGmcNotaFiscal.Reports;
 
 namespace wcGmcNotaFiscal
 {
@@ -97,7 +86,7 @@ namespace wcGmcNotaFiscal
         private PanelControl pncPaciente;
         private usrSelecionaPaciente txtPaciente;
         private PanelControl pncPortador;
-        private Cidade txtCidade;
+        private wcGmcEndereco.Cidade txtCidade;
         private wcGmcEndereco.Bairro txtBairro;
         private TextEdit txtUf;
         private usrPortador txtPortador;

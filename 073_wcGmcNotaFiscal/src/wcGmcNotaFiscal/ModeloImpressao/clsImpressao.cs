@@ -7,6 +7,8 @@ using lbMatricial;
 
 namespace wcGmcNotaFiscal.ModeloImpressao
 {
+    using wcFenmetroNotaFiscal.ModeloImpressao;
+
     /// <summary>
     /// Prints an invoice on a raw dot-matrix printer: each field is placed by the
     /// Topo/Esquerda/Largura values of a layout the server returns for the model type.

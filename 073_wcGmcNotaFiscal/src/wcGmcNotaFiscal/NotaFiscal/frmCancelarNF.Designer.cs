@@ -1,4 +1,4 @@
-namespace wcGmcNotaFiscal.NotaFiscal
+namespace wcGmcNotaFiscal
 {
     partial class frmCancelarNF
     {

@@ -10,11 +10,10 @@ using RENSATO.Core.Exceptions;
 using RENSATO.Entities.Gemed.Faturamento.Entities;
 
 using RENSATO.UI.Windows.Core;
-using RENSATO.UI.Windows.NotaFiscal;
 
 using RENSATO.UI.WindowsServices.Communicator;
 
-namespace wcGmcNotaFiscal.NotaFiscal
+namespace wcGmcNotaFiscal
 {
     public partial class frmCancelarNF : Inherited_Form
     {
@@ -68,7 +67,7 @@ namespace wcGmcNotaFiscal.NotaFiscal
         {
             this.Cursor = Cursors.WaitCursor;
 
-            NotaFiscal pNotaFiscal = (NotaFiscal)cSis.CriarWebService(typeof(NotaFiscal));
+            NotaFiscal.NotaFiscal pNotaFiscal = (NotaFiscal.NotaFiscal)cSis.CriarWebService(typeof(NotaFiscal.NotaFiscal));
 
             pNotaFiscal.CancelarNFSe(cSis.SessaoInfoGerar(), cIdNFiscal, txtMotivo.Text, cStDistribuido, XML);
 
@@ -82,7 +81,7 @@ namespace wcGmcNotaFiscal.NotaFiscal
         {
             this.Cursor = Cursors.WaitCursor;
 
-            NotaFiscal pNotaFiscal = (NotaFiscal)cSis.CriarWebService(typeof(NotaFiscal));
+            NotaFiscal.NotaFiscal pNotaFiscal = (NotaFiscal.NotaFiscal)cSis.CriarWebService(typeof(NotaFiscal.NotaFiscal));
             pNotaFiscal.CancelarNF(cSis.SessaoInfoGerar(), cIdNFiscal, txtMotivo.Text, cStDistribuido);
 
             this.Cursor = Cursors.Default;

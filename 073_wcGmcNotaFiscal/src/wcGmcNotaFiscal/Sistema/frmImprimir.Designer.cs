@@ -1,4 +1,4 @@
-namespace wcGmcNotaFiscal.Sistema
+namespace wcGmcNotaFiscal
 {
     partial class frmImprimir
     {

@@ -5,7 +5,7 @@ using ValreNia.Sistema;
 using System.Drawing.Printing;
 using Microsoft.Win32;
 
-namespace wcGmcNotaFiscal.Sistema
+namespace wcGmcNotaFiscal
 {
     public partial class frmImprimir : Inherited.Inherited_Form
     {

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using wcFenmetroRelTISS.Info;
+using wcGmcRelTISS.Info;
 
-namespace wcFenmetroRelTISS.Dados
+namespace wcGmcRelTISS.Dados
 {
   public static class Mapeador
   {
@@ -157,6 +157,8 @@ namespace wcFenmetroRelTISS.Dados
             lNovaLinha[ "ExameCodTISS" ] = lRowAcrescimo[ "Codigo" ];
             lNovaLinha[ "TabelaCodTISS" ] = lLinha[ "TabelaCodTISS" ];
             lNovaLinha[ "Descricao" ] = lRowAcrescimo[ "Complemento" ];
+            lNovaLinha[ "Autorizado" ] = lLinha[ "Autorizado" ];
+            lNovaLinha[ "Utilizado" ] = lLinha[ "Utilizado" ];
             lNovaLinha[ "Data" ] = lLinha[ "Data" ];
             lNovaLinha[ "HoraIni" ] = lLinha[ "HoraIni" ];
             lNovaLinha[ "HoraFim" ] = lLinha[ "HoraFim" ];

@@ -1,0 +1,4 @@
+namespace wcGmcNotaFiscal
+{
+    public class Inherited_Form : ValreNia.Sistema.Inherited_Form { }
+}
