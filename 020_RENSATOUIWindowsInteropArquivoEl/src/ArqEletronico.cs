@@ -9,7 +9,9 @@ namespace RENSATO.UI.Windows.Interop.ArquivoEletronico
 {
     public class ArqEletronico
     {
-        private RENSATO.Entities.Gemed.Faturamento.DTO.ArquivoEletronico _arquivo;
+        // Static: the wrapper (055) calls GerarArquivo, HasErrors and XML each on a new instance, so the
+        // file generated last is kept for the instances that follow.
+        private static RENSATO.Entities.Gemed.Faturamento.DTO.ArquivoEletronico _arquivo;
         private Sistema _sistema;
 
         #region GerarArquivo
@@ -89,6 +91,17 @@ namespace RENSATO.UI.Windows.Interop.ArquivoEletronico
         public string Errors()
         {
             return (_arquivo != null ? _arquivo.Erros : "Erro Interno. Objeto de retorno '_arquivo' é nulo.");
+        }
+
+        // The names the wrapper (055) calls.
+        public bool HasErrors()
+        {
+            return !IsValid();
+        }
+
+        public string XML()
+        {
+            return _arquivo?.XML;
         }
         #endregion
 

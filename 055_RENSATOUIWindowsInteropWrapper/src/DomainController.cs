@@ -271,11 +271,11 @@ namespace RENSATO.UI.Windows.Interop.Wrapper
 
                 passo = "2";
                 //Gera o arquivo e processa as validações..
-                ExecutaMetodoComParametros(completePath, "IP.UI.Windows.Interop.ArquivoEletronico.ArqEletronico", "GerarArquivo", new object[] { sessao, idLote });
+                ExecutaMetodoComParametros(completePath, "RENSATO.UI.Windows.Interop.ArquivoEletronico.ArqEletronico", "GerarArquivo", new object[] { sessao, idLote });
 
                 passo = "3";
                 //Verifica se o método HasErrors indica um erro ou não.
-                var hasErrors = ExecutaMetodoComRetorno(completePath, "IP.UI.Windows.Interop.ArquivoEletronico.ArqEletronico", "HasErrors");
+                var hasErrors = ExecutaMetodoComRetorno(completePath, "RENSATO.UI.Windows.Interop.ArquivoEletronico.ArqEletronico", "HasErrors");
                 // A null here means HasErrors returned null or is declared void.
                 if (hasErrors == null)
                 {
@@ -284,7 +284,7 @@ namespace RENSATO.UI.Windows.Interop.Wrapper
 
                 passo = "4";
                 //Obtém conforme o retorno da verificação acima, a mensagem de erro ou o XML gerado.
-                var message = ExecutaMetodoComRetorno(completePath, "IP.UI.Windows.Interop.ArquivoEletronico.ArqEletronico", System.Convert.ToBoolean(hasErrors) ? "Errors" : "XML");
+                var message = ExecutaMetodoComRetorno(completePath, "RENSATO.UI.Windows.Interop.ArquivoEletronico.ArqEletronico", System.Convert.ToBoolean(hasErrors) ? "Errors" : "XML");
                 if (message == null)
                 {
                     throw new System.Exception(string.Format("Retornou Null no {0}", (System.Convert.ToBoolean(hasErrors) ? "Errors" : "XML")));

@@ -144,7 +144,7 @@ namespace Servidor
             return Resposta.Ok(new JObject
             {
                 ["NomeArquivo"] = lNumero + "_" + lHash + ".xml",
-                ["XML"] = new XDocument(new XDeclaration("1.0", "ISO-8859-1", null), lMensagem).Declaration + Environment.NewLine + lMensagem.ToString(),
+                ["XML"] = new XDocument(new XDeclaration("1.0", "UTF-8", null), lMensagem).Declaration + Environment.NewLine + lMensagem.ToString(),
                 ["Erros"] = null
             });
         }

@@ -131,6 +131,11 @@ namespace RENSATO.Entities.Gemed.Base.Entities
             AutorizacaoFluxo = new List<AutorizacaoFluxo>();
             Errors = new ErrorsDictionary();
         }
+
+        public Autorizacao(int idAutorizacao) : this()
+        {
+            IdAutorizacao = idAutorizacao;
+        }
         /// <summary>
         /// Error list for this authorization. It is replaced whenever IsValid runs.
         /// </summary>

@@ -64,6 +64,11 @@ namespace RENSATO.Entities.Gemed.Base.Entities
             TipoRegistro = 1;
         }
 
+        public Clinica(int idClinica) : this()
+        {
+            IdClinica = idClinica;
+        }
+
         public IErrorsDictionary Errors { get; set; }
 
         /// <summary>

@@ -53,6 +53,11 @@ namespace RENSATO.Entities.Gemed.Base.Entities
             Errors = new ErrorsDictionary();
         }
 
+        public Fluxo(int idFluxo) : this()
+        {
+            IdFluxo = idFluxo;
+        }
+
         public IErrorsDictionary Errors { get; set; }
 
         public bool IsValid()

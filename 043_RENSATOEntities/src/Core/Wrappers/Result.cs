@@ -19,6 +19,8 @@ namespace RENSATO.Entities.Core.Wrappers
         public bool IsFailure => !IsSuccess;
         public string Error { get; }
         public string StatusCode { get; }
+        /// <summary>The particulars of a failure, where the server or the operation gives them.</summary>
+        public string Detail { get; protected set; }
 
         public static Result OK()
         {
@@ -38,6 +40,19 @@ namespace RENSATO.Entities.Core.Wrappers
         public static Result<T> Fail<T>(string error)
         {
             return new Result<T>(default(T), false, error, null);
+        }
+
+        public static Result Fail(string error, string detail)
+        {
+            return new Result(false, error, null) { Detail = detail };
+        }
+
+        /// <summary>The server's API result as a Result: its Data on success, else its Error and Detail.</summary>
+        public static Result<T> FromApiResult<T>(APIResult<T> apiResult)
+        {
+            if (apiResult.Success)
+                return OK(apiResult.Data);
+            return new Result<T>(default(T), false, apiResult.Error, null) { Detail = apiResult.Detail };
         }
 
         public static Result FailWithStatusCode(string error, string statusCode)
