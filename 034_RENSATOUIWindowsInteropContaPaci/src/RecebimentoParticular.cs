@@ -3,7 +3,7 @@ using RENSATO.Core.Http;
 using RENSATO.Core.JSON;
 using RENSATO.Entities.Gemed.Base.Entities;
 using RENSATO.Entities.Gemed.Financeiro.DTO;
-using RENSATO.Infra.Estacao.Registro;
+using static RENSATO.Infra.Estacao.Registro;
 
 namespace RENSATO.UI.Windows.Interop.ContaPaciente
 {

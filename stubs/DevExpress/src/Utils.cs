@@ -297,6 +297,12 @@ namespace DevExpress.Utils
     }
 }
 
+namespace DevExpress.Utils.Menu
+{
+    /// <summary>What gives an editor its context menus (a BarManager).</summary>
+    public interface IDXMenuManager { }
+}
+
 namespace DevExpress.Utils.Behaviors
 {
     /// <summary>Holds behaviors attached to controls; none is used, so it only keeps its place.</summary>

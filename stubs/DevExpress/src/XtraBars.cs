@@ -39,13 +39,23 @@ namespace DevExpress.XtraBars
     /// <summary>One appearance of an item in a bar or menu.</summary>
     public class BarItemLink
     {
-        internal BarItemLink(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; Visible = true; }
+        internal BarItemLink(BarItem item, bool beginGroup) { Item = item; _beginGroup = beginGroup; _visible = true; }
+        private bool _beginGroup;
+        private bool _visible;
+        /// <summary>The bar the link is shown in: a change shows there at once.</summary>
+        internal Bar Barra;
         public BarItem Item { get; private set; }
-        public bool BeginGroup { get; set; }
-        public bool Visible { get; set; }
+        public bool BeginGroup { get { return _beginGroup; } set { _beginGroup = value; Barra?.Remontar(); } }
+        public bool Visible { get { return _visible; } set { _visible = value; Barra?.Remontar(); } }
         public string Caption { get { return Item.Caption; } }
         public BarItemPaintStyle PaintStyle { get; set; }
         public void Focus() { }
+    }
+
+    /// <summary>The link of a BarButtonItem.</summary>
+    public class BarButtonItemLink : BarItemLink
+    {
+        internal BarButtonItemLink(BarItem item, bool beginGroup) : base(item, beginGroup) { }
     }
 
     public class BarItemLinkCollection : Collection<BarItemLink>
@@ -53,11 +63,15 @@ namespace DevExpress.XtraBars
         private readonly object _dono;
         internal BarItemLinkCollection(object dono) { _dono = dono; }
         public BarItemLink Add(BarItem item) { return Add(item, false); }
-        public BarItemLink Add(BarItem item, bool beginGroup)
+        public BarItemLink Add(BarItem item, bool beginGroup) { return Inserir(Count, item, beginGroup); }
+
+        /// <summary>A new link for the item at that position, shown at once.</summary>
+        internal BarItemLink Inserir(int posicao, BarItem item, bool beginGroup)
         {
-            var l = new BarItemLink(item, beginGroup);
+            var l = item is BarButtonItem ? new BarButtonItemLink(item, beginGroup) : new BarItemLink(item, beginGroup);
+            l.Barra = _dono as Bar;
             item.Links.Add(l);
-            base.Add(l);
+            base.InsertItem(posicao, l);
             (_dono as Bar)?.Remontar();
             return l;
         }
@@ -403,6 +417,13 @@ namespace DevExpress.XtraBars
         /// <summary>Puts the item at the end of the bar, shown at once.</summary>
         public BarItemLink AddItem(BarItem item) { return ItemLinks.Add(item); }
 
+        /// <summary>Puts the item just before that link (at the end when the link is not in the bar), shown at once.</summary>
+        public BarItemLink InsertItem(BarItemLink beforeLink, BarItem item)
+        {
+            int posicao = beforeLink == null ? -1 : ItemLinks.IndexOf(beforeLink);
+            return ItemLinks.Inserir(posicao < 0 ? ItemLinks.Count : posicao, item, false);
+        }
+
         internal ToolStrip Montar()
         {
             if (_faixa == null)
@@ -471,7 +492,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>Owns the bars and items of a form and puts the bars on it.</summary>
-    public class BarManager : Component, ISupportInitialize
+    public class BarManager : Component, ISupportInitialize, DevExpress.Utils.Menu.IDXMenuManager
     {
         private Control _form;
         private int _iniciando;

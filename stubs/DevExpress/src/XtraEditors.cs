@@ -942,6 +942,15 @@ namespace DevExpress.XtraEditors
         /// <summary>The value can be seen but not changed (Properties.ReadOnly).</summary>
         public bool ReadOnly { get { return Properties.ReadOnly; } set { Properties.ReadOnly = value; } }
 
+        private SuperToolTip _superTip;
+        private ToolTip _dica;
+        /// <summary>Tool tip text made of the super tip's items.</summary>
+        public SuperToolTip SuperTip
+        {
+            get { return _superTip; }
+            set { _superTip = value; (_dica ?? (_dica = new ToolTip())).SetToolTip(this, value?.ToString()); }
+        }
+
         protected override RepositoryItem CriarPropriedades() { return new RepositoryItemLookUpEdit(); }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -1071,6 +1080,11 @@ namespace DevExpress.XtraEditors
     public class SpinEdit : NumericUpDown, BaseEdit
     {
         public IStyleController StyleController { get; set; }
+        private ToolTip _dica;
+        private ToolTip Dica() { return _dica ?? (_dica = new ToolTip()); }
+        /// <summary>The text shown when the pointer rests on the box (under ToolTipTitle).</summary>
+        public string ToolTip { get { return _dica?.GetToolTip(this) ?? string.Empty; } set { Dica().SetToolTip(this, value); } }
+        public string ToolTipTitle { get { return _dica?.ToolTipTitle ?? string.Empty; } set { Dica().ToolTipTitle = value; } }
         private readonly RepositoryItemSpinEdit _properties = new RepositoryItemSpinEdit();
 
         public SpinEdit() { _properties.OwnerEdit = this; Maximum = decimal.MaxValue; Minimum = decimal.MinValue; }
@@ -1133,6 +1147,10 @@ namespace DevExpress.XtraEditors
         /// <summary>The text shown when the pointer rests on the picture (while ShowToolTips).</summary>
         public string ToolTip { get { return _toolTip; } set { _toolTip = value; AplicarDica(); } }
         public bool ShowToolTips { get { return _mostrarDicas; } set { _mostrarDicas = value; AplicarDica(); } }
+        public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
+        private SuperToolTip _superTip;
+        /// <summary>A super tip's text is the picture's tool tip.</summary>
+        public SuperToolTip SuperTip { get { return _superTip; } set { _superTip = value; ToolTip = value?.ToString(); } }
 
         private void AplicarDica()
         {

@@ -1266,6 +1266,7 @@ namespace DevExpress.XtraGrid
     /// <summary>An appearance for the cells (or whole rows, ApplyToRow) whose column value meets the condition.</summary>
     public class StyleFormatCondition
     {
+        public object Tag { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public GridColumn Column { get; set; }
         public object Value1 { get; set; }

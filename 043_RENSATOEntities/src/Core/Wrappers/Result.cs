@@ -42,9 +42,9 @@ namespace RENSATO.Entities.Core.Wrappers
             return new Result<T>(default(T), false, error, null);
         }
 
-        public static Result Fail(string error, string detail)
+        public static Result<T> Fail<T>(string error, string detail)
         {
-            return new Result(false, error, null) { Detail = detail };
+            return new Result<T>(default(T), false, error, null) { Detail = detail };
         }
 
         /// <summary>The server's API result as a Result: its Data on success, else its Error and Detail.</summary>

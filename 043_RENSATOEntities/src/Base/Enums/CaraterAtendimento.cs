@@ -1,0 +1,14 @@
+using System.ComponentModel;
+
+namespace RENSATO.Entities.Gemed.Base.Enums
+{
+    /// <summary>
+    /// The TISS "caráter do atendimento" of a guide; the stored code is the member's number (1 elective, 2 urgent).
+    /// Written from its caller (100's frmCadAutorizacao).
+    /// </summary>
+    public enum CaraterAtendimento
+    {
+        [Description("Eletivo")] Eletivo = 1,
+        [Description("Urgência/Emergência")] Urgencia = 2
+    }
+}
