@@ -5,6 +5,7 @@ using RENSATO.Entities.Gemed.Base.Enums;
 using RENSATO.UI.Windows.Core.Mensagem;
 using RENSATO.Core.Http;
 using RENSATO.Core.JSON;
+using RENSATO.UI.Windows.Interop.ArquivoEletronico;
 
 namespace RENSATO.UI.Windows.Interop.Elegibilidade
 {

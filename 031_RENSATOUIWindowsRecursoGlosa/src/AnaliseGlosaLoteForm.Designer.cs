@@ -194,7 +194,7 @@ namespace RENSATO.UI.Windows.RecursoGlosa
             // colJustificativa
             // 
             this.colJustificativa.Caption = "Justificativa";
-            this.colJustificativa.FieldName = "Justuficativa";
+            this.colJustificativa.FieldName = "Justificativa";
             this.colJustificativa.Name = "colJustificativa";
             this.colJustificativa.OptionsColumn.AllowEdit = false;
             this.colJustificativa.Visible = true;

@@ -14,7 +14,6 @@ using ValreNia.Sistema;
 using System;
 using System.Windows.Forms;
 using System.IO;
-using RENSATO.UI.Windows.Lote;
 using RENSATO.Core.JSON;
 using RENSATO.Core.Http;
 using RENSATO.UI.Windows.Interop.ArquivoEletronico;

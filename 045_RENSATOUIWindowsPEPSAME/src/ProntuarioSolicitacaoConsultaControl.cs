@@ -9,7 +9,6 @@ using RENSATO.Entities.Gemed.PEP.DTO;
 using RENSATO.Entities.Gemed.PEP.Entities;
 using RENSATO.UI.Windows.Core.Forms;
 using RENSATO.UI.Windows.Core.Mensagem;
-using RENSATO.UI.Windows.PEP.SAME.ADT.DTO;
 using ValreNia.Sistema;
 using RENSATO.Core.JSON;
 using DevExpress.Utils;

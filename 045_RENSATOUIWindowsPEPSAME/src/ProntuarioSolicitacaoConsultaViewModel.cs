@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using ValreNia.Sistema;
 using RENSATO.Core.Http;
 using RENSATO.UI.Windows.Core.Mensagem;
-using RENSATO.UI.Windows.PEP.SAME.ADT.DTO;
 using RENSATO.Core.JSON;
 using System.Collections.Generic;
 using RENSATO.Entities.Gemed.PEP.DTO;

@@ -5,6 +5,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using RENSATO.Core.Http;
 using RENSATO.Core.JSON;
+using RENSATO.Entities.Core;
 using RENSATO.Entities.Gemed.PEP.DTO;
 using RENSATO.Entities.Gemed.PEP.Entities;
 using RENSATO.UI.Windows.Core.Forms;

@@ -7,6 +7,8 @@ using RENSATO.Entities.Gemed.PEP.DTO;
 using RENSATO.Entities.Gemed.PEP.Entities;
 using RENSATO.Entities.Gemed.PEP.Enums;
 using RENSATO.Entities.Seguranca.Gemed;
+using Status = RENSATO.Core.Util.Constantes.Status;
+using Usuario = RENSATO.Entities.Seguranca.Gemed.Usuario;
 using RENSATO.UI.Windows.Core.Controls.ViewModels;
 using RENSATO.UI.Windows.Core.Mensagem;
 using System;

@@ -11,6 +11,7 @@ using RENSATO.UI.Windows.Core.Mensagem;
 using ValreNia.Sistema;
 using RENSATO.Entities.Gemed.PEP.Entities;
 using RENSATO.Entities.Seguranca.Gemed;
+using Usuario = RENSATO.Entities.Seguranca.Gemed.Usuario;
 using RENSATO.Entities.Gemed.Assistencial.DTO;
 
 namespace RENSATO.UI.Windows.PEP.SAME

@@ -1,7 +1,6 @@
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using RENSATO.Entities.Core.Interfaces;
 using RENSATO.Entities.Core.Wrappers;
 using RENSATO.Entities.Gemed.PEP.DTO;
 using RENSATO.Entities.Seguranca;

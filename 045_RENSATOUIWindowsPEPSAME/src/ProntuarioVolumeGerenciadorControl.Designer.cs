@@ -35,7 +35,7 @@ namespace RENSATO.UI.Windows.PEP.SAME
             this.tabMovimentacoes = new DevExpress.XtraTab.XtraTabPage();
             this.prontuarioVolumeMovimentacaoControl = new RENSATO.UI.Windows.PEP.SAME.ProntuarioVolumeMovimentacaoControl();
             this.ipTitleControlTitulo = new RENSATO.UI.Windows.Core.Controls.IPTitleControl();
-            this.textBoxPesquisaPacienteControl = new RENSATO.UI.Windows.Paciente.Controls.TextBoxPesquisaPacienteOncoControl();
+            this.textBoxPesquisaPacienteControl = new RENSATO.UI.Windows.Core.Controls.TextBoxPesquisaPacienteOncoControl();
             this.lblPaciente = new DevExpress.XtraEditors.LabelControl();
             this.prontuarioSolicitacaoConsultaControl = new RENSATO.UI.Windows.PEP.SAME.ProntuarioSolicitacaoConsultaControl();
             ((System.ComponentModel.ISupportInitialize)(this.tabControlManutencaoVolumesProntuario)).BeginInit();
@@ -181,7 +181,7 @@ namespace RENSATO.UI.Windows.PEP.SAME
         private DevExpress.XtraTab.XtraTabPage tabSolicitacoes;
         private RENSATO.UI.Windows.Core.Controls.IPTitleControl ipTitleControlTitulo;
         private DevExpress.XtraTab.XtraTabPage tabMovimentacoes;
-        private RENSATO.UI.Windows.Paciente.Controls.TextBoxPesquisaPacienteOncoControl textBoxPesquisaPacienteControl;
+        private RENSATO.UI.Windows.Core.Controls.TextBoxPesquisaPacienteOncoControl textBoxPesquisaPacienteControl;
         private DevExpress.XtraEditors.LabelControl lblPaciente;
         private ProntuarioVolumeConsultaControl prontuarioVolumeConsultaControl;
         private ProntuarioVolumeMovimentacaoControl prontuarioVolumeMovimentacaoControl;

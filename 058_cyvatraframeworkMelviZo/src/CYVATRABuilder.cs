@@ -10,6 +10,10 @@ namespace cyvatra.framework.MelviZo {
 	/// </summary>
 	public class CYVATRABuilder {
 		private MelviZo cSys;
+		public CYVATRABuilder(ref MelviZo pSys)
+		{
+			this.cSys = pSys;
+		}
 		public  object NewObject(string pClass, MelviZo.enClassType pClassType) {
 			object NewObject = default;
 			object oClass = null;

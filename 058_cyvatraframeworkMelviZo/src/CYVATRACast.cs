@@ -9,8 +9,56 @@ namespace cyvatra.framework.MelviZo {
 	/// </summary>
 	public class CYVATRACast {
 		private MelviZo cSys;
+		public CYVATRACast(ref MelviZo pSys)
+		{
+			this.cSys = pSys;
+		}
 		private string[] cChrArray;
 		private bool cChrCarregados;
+		/// <summary>The MelviZo data type of a value, as the info set records it beside the value.</summary>
+		public MelviZo.enDataType TypeId(object pValue) {
+			if (pValue is byte[]) {
+				return MelviZo.enDataType.coBinary;
+			}
+			if (pValue is Array) {
+				return MelviZo.enDataType.coArray;
+			}
+			if (pValue is bool) {
+				return MelviZo.enDataType.coBoolean;
+			}
+			if (pValue is DateTime) {
+				return ((DateTime) pValue).TimeOfDay.Ticks == 0 ? MelviZo.enDataType.coDate : MelviZo.enDataType.coDateTime;
+			}
+			if (pValue is byte || pValue is short || pValue is int || pValue is long) {
+				return MelviZo.enDataType.coLong;
+			}
+			if (pValue is float || pValue is double || pValue is decimal) {
+				return MelviZo.enDataType.coDouble;
+			}
+			return MelviZo.enDataType.coString;
+		}
+		/// <summary>A value converted to a MelviZo data type; null and DBNull stay as they are.</summary>
+		public object AnyToType(object pValue, MelviZo.enDataType pDataType) {
+			if (pValue == null || pValue is DBNull) {
+				return pValue;
+			}
+			switch (pDataType) {
+			case MelviZo.enDataType.coString:
+			case MelviZo.enDataType.coColumn:
+				return Conversions.ToString(pValue);
+			case MelviZo.enDataType.coLong:
+				return Conversions.ToInteger(pValue);
+			case MelviZo.enDataType.coDouble:
+				return Conversions.ToDouble(pValue);
+			case MelviZo.enDataType.coDate:
+			case MelviZo.enDataType.coTime:
+			case MelviZo.enDataType.coDateTime:
+				return Conversions.ToDate(pValue);
+			case MelviZo.enDataType.coBoolean:
+				return Conversions.ToBoolean(pValue);
+			}
+			return pValue;
+		}
 		private const string coComponentName = "MelviZo.Cast";
 		public string BinaryToString(object pBinary) {
 			this.CarregaCaracteresUrlEncode();

@@ -6,6 +6,10 @@ using VB = Microsoft.VisualBasic;
 namespace cyvatra.framework.MelviZo {
 	public class CYVATRAFormat {
 		private MelviZo cSys;
+		public CYVATRAFormat(ref MelviZo pSys)
+		{
+			this.cSys = pSys;
+		}
 		public object FormatString(string pString, MelviZo.enTextFormat pFormat) {
 			string FormatString = default;
 			switch(pFormat) {
@@ -148,6 +152,38 @@ namespace cyvatra.framework.MelviZo {
 				break;
 			}
 			return FormatDate;
+		}
+		/// <summary>
+		/// A value as a literal of the SQL text MDSSQL builds: text between quotes (a quote doubled),
+		/// numbers with a point, dates as 'yyyy-MM-dd', booleans as 1/0, a column by its name; an
+		/// empty value of a type other than text is NULL.
+		/// </summary>
+		public string SQLFormat(ref string pName, ref string pValue, ref MelviZo.enDataType pDataType) {
+			if (pDataType == MelviZo.enDataType.coColumn) {
+				return pValue;
+			}
+			if (pDataType != MelviZo.enDataType.coString && Strings.Len(Strings.Trim(pValue)) == 0) {
+				return "NULL";
+			}
+			try {
+				switch (pDataType) {
+				case MelviZo.enDataType.coLong:
+					return Conversions.ToLong(pValue).ToString(System.Globalization.CultureInfo.InvariantCulture);
+				case MelviZo.enDataType.coDouble:
+					return Conversions.ToDouble(pValue).ToString(System.Globalization.CultureInfo.InvariantCulture);
+				case MelviZo.enDataType.coDate:
+					return "'" + Conversions.ToDate(pValue).ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "'";
+				case MelviZo.enDataType.coTime:
+					return "'" + Conversions.ToDate(pValue).ToString("HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
+				case MelviZo.enDataType.coDateTime:
+					return "'" + Conversions.ToDate(pValue).ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
+				case MelviZo.enDataType.coBoolean:
+					return Conversions.ToBoolean(pValue) ? "1" : "0";
+				}
+			}catch (InvalidCastException) {
+				this.cSys.GenError("", "SQLFormat", "Valor inválido para " + pName + ": " + pValue);
+			}
+			return "'" + Strings.Replace(pValue, "'", "''", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary) + "'";
 		}
 		public string ShortDateFormat() {
 			// Formats a known date whose day, month and year digits are all different, then swaps

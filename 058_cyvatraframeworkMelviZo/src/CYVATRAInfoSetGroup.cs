@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Threading;
+using Microsoft.VisualBasic.CompilerServices;
 
 namespace cyvatra.framework.MelviZo
 {
@@ -204,6 +205,36 @@ namespace cyvatra.framework.MelviZo
                 }
                 while (updateDataItemEvent != handler2);
             }
+        }
+
+        public CYVATRAInfoSetGroup(ref MelviZo pSys)
+        {
+            this.cSys = pSys;
+            this.cInfoItem = new CYVATRAInfoSetItem();
+        }
+
+        /// <summary>
+        /// The item of this group at a position (0 first) or by name. Like the group, the item is one
+        /// view, loaded from the owner's table at each call; its setters write into that row.
+        /// </summary>
+        public CYVATRAInfoSetItem Item(object pKey)
+        {
+            int lPosition = -1;
+            object[] lData = null;
+            ItemGroupEventHandler itemGroupEvent = this.ItemGroupEvent;
+            if (itemGroupEvent != null)
+            {
+                itemGroupEvent(this.cGroup, RuntimeHelpers.GetObjectValue(pKey), ref lPosition, ref lData);
+            }
+            if (lPosition < 0)
+            {
+                this.cSys.GenError("", "", "Item Inexistente.");
+                return null;
+            }
+            this.cCursor = lPosition;
+            this.cInfoItem.GetValues(Conversions.ToString(lData[0]), RuntimeHelpers.GetObjectValue(lData[1]), (MelviZo.enOperator) Conversions.ToInteger(lData[3]),
+                (MelviZo.enDataType) Conversions.ToInteger(lData[2]), Conversions.ToString(lData[4]));
+            return this.cInfoItem;
         }
 
         // Properties

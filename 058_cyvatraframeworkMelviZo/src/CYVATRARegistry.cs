@@ -48,6 +48,18 @@ namespace cyvatra.framework.MelviZo
         private const short ERROR_ACCESS_DENIED = 8;
         private const short ERROR_SUCCESS = 0;
         #endregion
+
+        /// <summary>
+        /// The key of the session's client under HKLM\SOFTWARE\CYVATRA, where the host's installer
+        /// keeps URL, Protocol and HelpFile.
+        /// </summary>
+        public CYVATRARegistry(ref MelviZo pSys)
+        {
+            this.cSys = pSys;
+            this.cKey = "SOFTWARE\\CYVATRA";
+            if (Strings.Len(pSys.Session.Client) != 0)
+                this.cKey = this.cKey + "\\" + pSys.Session.Client;
+        }
         #endregion
 
         [DllImport("advapi32", EntryPoint = "RegOpenKeyExA", CharSet = CharSet.Ansi, ExactSpelling = true, SetLastError = true)]

@@ -9,6 +9,10 @@ namespace cyvatra.framework.MelviZo
 	public class CYVATRAValidate
 	{
 		private MelviZo cSys;
+		public CYVATRAValidate(ref MelviZo pSys)
+		{
+			this.cSys = pSys;
+		}
 		
 		public bool CGC(ref string pValue)
 		{

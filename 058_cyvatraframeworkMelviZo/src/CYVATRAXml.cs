@@ -6,6 +6,26 @@ namespace cyvatra.framework.MelviZo
 	{
 		private MelviZo cSys;
 		private string[] cStrArray;
+
+		/// <summary>
+		/// The table of StringToHTML/HTMLToString, one entry a byte value: the markup characters as
+		/// named entities, the other values above 127 as numeric ones, byte 0 (the high byte of every
+		/// character below 256) as nothing, the rest as themselves.
+		/// </summary>
+		public CYVATRAXml(ref MelviZo pSys)
+		{
+			this.cSys = pSys;
+			this.cStrArray = new string[256];
+			for (int i = 0; i <= 255; i++)
+			{
+				this.cStrArray[i] = i == 0 ? "" : (i > 127 ? "&#" + i + ";" : VB.Strings.ChrW(i).ToString());
+			}
+			this.cStrArray[34] = "&quot;";
+			this.cStrArray[38] = "&amp;";
+			this.cStrArray[39] = "&#39;";
+			this.cStrArray[60] = "&lt;";
+			this.cStrArray[62] = "&gt;";
+		}
 		
 		public string StringToHTML(string pString)
 		{

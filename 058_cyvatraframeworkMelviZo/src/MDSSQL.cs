@@ -6,6 +6,10 @@ namespace cyvatra.framework.MelviZo
     public class MDSSQL
     {
         private MelviZo cSys;
+        public MDSSQL(ref MelviZo pSys)
+        {
+            this.cSys = pSys;
+        }
 
         public string MakeInsert(ref CYVATRAInfoSet pInfoSet, string pTable, string pDataGroup)
         {

@@ -7,6 +7,10 @@ namespace cyvatra.framework.MelviZo
 	public class CYVATRAFileSystem
 	{
 		private MelviZo cSys;
+		public CYVATRAFileSystem(ref MelviZo pSys)
+		{
+			this.cSys = pSys;
+		}
 	}
 	[Microsoft.VisualBasic.CompilerServices.StandardModule]
 	sealed internal class CYVATRASysDef

@@ -5,6 +5,7 @@ using RENSATO.Entities.Gemed.Financeiro.Entities;
 using RENSATO.Entities.Gemed.Financeiro.Enums;
 using RENSATO.UI.Windows.Core;
 using RENSATO.UI.Windows.Core.Forms;
+using Mensagem = RENSATO.UI.Windows.Core.Mensagem;
 
 namespace RENSATO.UI.Windows.RecursoGlosa.WizardControls
 {

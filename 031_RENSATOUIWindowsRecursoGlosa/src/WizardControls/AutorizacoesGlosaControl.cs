@@ -6,7 +6,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using RENSATO.Core.IPException;
 using RENSATO.Entities.Gemed.Base.Entities;
 using RENSATO.Entities.Gemed.Financeiro.DTO;
 using RENSATO.Entities.Gemed.Financeiro.Entities;
@@ -15,6 +14,7 @@ using RENSATO.Entities.Seguranca.Base;
 using RENSATO.UI.Windows.Core.Forms;
 using RENSATO.UI.Windows.Core.Mensagem;
 using ValreNia.Sistema;
+using Usuario = RENSATO.Entities.Gemed.Base.Entities.Usuario;
 
 namespace RENSATO.UI.Windows.RecursoGlosa.WizardControls
 {

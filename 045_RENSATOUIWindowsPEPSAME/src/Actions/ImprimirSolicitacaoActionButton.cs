@@ -1,6 +1,5 @@
 using RENSATO.Entities.Gemed.PEP.DTO;
 using RENSATO.UI.Windows.Core.Relatorios;
-using RENSATO.UI.Windows.PEP.Shared;
 using ValreNia.Sistema;
 
 namespace RENSATO.UI.Windows.PEP.SAME.Actions

@@ -1,4 +1,3 @@
-using RENSATO.Entities.Core.Interfaces;
 using RENSATO.Entities.Core.Wrappers;
 using RENSATO.UI.Windows.Core.Forms;
 using RENSATO.UI.Windows.Core.Mensagem;

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 
 using ValreNia.Sistema;
 using wcGmcAutorizacao.wsAutorizacao;
-using wcGmcAutorizacao.Dados;
 using wcGmcRelTISS.Dados;
 using DevExpress.XtraBars;
 

@@ -23,7 +23,7 @@ namespace wcGmcAutorizacao
 			// icons.
 			barButtonGrupoPreco.Glyph = imageCollection.Images[0];
 			barButtonGrupoPreco.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
-			DevExpress.XtraBars.BarLinkUserDefines barLinkUserDefines14 = gridContainer1.ToolbarConsulta.AddItem(barButtonGrupoPreco);
+			DevExpress.XtraBars.BarItemLink barLinkUserDefines14 = gridContainer1.ToolbarConsulta.AddItem(barButtonGrupoPreco);
 			// Starts a separator so the two shortcuts sit apart from the built-in toolbar items.
 			barLinkUserDefines14.BeginGroup = true;
 			//BarButton Tabela

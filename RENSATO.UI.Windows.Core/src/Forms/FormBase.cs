@@ -10,7 +10,7 @@ namespace RENSATO.UI.Windows.Core.Forms
     public class FormBase : XtraForm
     {
         protected Sistema _Sistema;
-        protected System.Windows.Forms.ErrorProvider errProvider = new System.Windows.Forms.ErrorProvider();
+        protected DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider errProvider = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider();
 
         public FormBase()
         {

@@ -169,9 +169,14 @@ namespace DevExpress.Utils
         public float Y { get; set; }
     }
 
-    /// <summary>Opaque image data a designer's resource file keeps for an ImageCollection.</summary>
+    /// <summary>A designer's stream of a collection's images. The stand-in's holds only how many (blank) images it stands for
+    /// (field "quantidade"; none in values written without it): the images themselves are not restored.</summary>
     [Serializable]
-    public class ImageCollectionStreamer { }
+    public class ImageCollectionStreamer
+    {
+        [System.Runtime.Serialization.OptionalField] private int quantidade;
+        internal int Quantidade { get { return quantidade; } }
+    }
 
     /// <summary>A list of images that tool bars and editors pick by index.</summary>
     public class ImageCollection : Component, ISupportInitialize
@@ -181,7 +186,17 @@ namespace DevExpress.Utils
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
 
-        public ImageCollectionStreamer ImageStream { get; set; }
+        private ImageCollectionStreamer _stream;
+        /// <summary>Setting it gives the collection as many blank images (of ImageSize) as the stream stands for.</summary>
+        public ImageCollectionStreamer ImageStream
+        {
+            get { return _stream; }
+            set
+            {
+                _stream = value;
+                for (int i = 0; value != null && i < value.Quantidade; i++) _lista.Images.Add(new Bitmap(ImageSize.Width, ImageSize.Height));
+            }
+        }
         public ImageList.ImageCollection Images { get { return _lista.Images; } }
         public Size ImageSize { get { return _lista.ImageSize; } set { _lista.ImageSize = value; } }
         internal ImageList Lista { get { return _lista; } }

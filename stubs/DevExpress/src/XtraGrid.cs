@@ -16,6 +16,14 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid
 {
+    public class ViewFocusEventArgs : EventArgs
+    {
+        public ViewFocusEventArgs(BaseView oldView, BaseView view) { OldView = oldView; View = view; }
+        public BaseView OldView { get; private set; }
+        public BaseView View { get; private set; }
+    }
+    public delegate void ViewFocusEventHandler(object sender, ViewFocusEventArgs e);
+
     public class GridLevelNode
     {
         public GridLevelNode() { Nodes = new GridLevelNodeCollection(); }
@@ -71,7 +79,7 @@ namespace DevExpress.XtraGrid
             ExternalRepository = null;
             EmbeddedNavigator = new ControlNavigator(this);
             LookAndFeel = new UserLookAndFeel();
-            Tabela.Enter += (s, e) => _vistaFocada = null;
+            Tabela.Enter += (s, e) => FocusedView = MainView;
             Tabela.DoubleClick += (s, e) => OnDoubleClick(e);
             Tabela.Click += (s, e) => OnClick(e);
             Tabela.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
@@ -183,7 +191,18 @@ namespace DevExpress.XtraGrid
 
         public BaseView DefaultView { get { return MainView; } }
         /// <summary>The view whose rows have the focus: an expanded row's detail view while its grid has it, else the main view.</summary>
-        public BaseView FocusedView { get { return _vistaFocada ?? MainView; } set { _vistaFocada = value == MainView ? null : value; } }
+        public BaseView FocusedView
+        {
+            get { return _vistaFocada ?? MainView; }
+            set
+            {
+                BaseView antiga = FocusedView;
+                _vistaFocada = value == MainView ? null : value;
+                if (FocusedView != antiga) FocusedViewChanged?.Invoke(this, new ViewFocusEventArgs(antiga, FocusedView));
+            }
+        }
+        /// <summary>Raised when another view (the main view, an expanded row's detail view) takes the focus.</summary>
+        public event ViewFocusEventHandler FocusedViewChanged;
         private BaseView _vistaFocada;
         public BaseView KeyboardFocusView { get { return MainView; } }
 

@@ -591,6 +591,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         private sealed class Detalhe
         {
             public object Linha;
+            public int Relacao;
+            public string Nome;
             public GridControl Grade;
             public GridView Vista;
         }
@@ -609,42 +611,76 @@ namespace DevExpress.XtraGrid.Views.Grid
             return chave == null ? null : _detalhes.FirstOrDefault(d => ReferenceEquals(d.Linha, chave));
         }
 
+        /// <summary>The details of an expanded row, in relation order.</summary>
+        private List<Detalhe> DetalhesDe(object linha)
+        {
+            object chave = Chave(linha);
+            return chave == null ? new List<Detalhe>() : _detalhes.Where(d => ReferenceEquals(d.Linha, chave)).OrderBy(d => d.Relacao).ToList();
+        }
+
+        /// <summary>A row's relations: its list properties in their order (a data row's child relations); without any, the grid's level nodes.</summary>
+        private List<string> Relacoes(object linha)
+        {
+            var nomes = new List<string>();
+            if (linha is DataRowView drv) { foreach (DataRelation r in drv.Row.Table.ChildRelations) nomes.Add(r.RelationName); }
+            else if (linha != null)
+                foreach (var p in linha.GetType().GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance))
+                {
+                    Type t = p.PropertyType;
+                    if (p.GetIndexParameters().Length == 0 && typeof(IList).IsAssignableFrom(t) && !(t.IsArray && t.GetElementType().IsPrimitive)) nomes.Add(p.Name);
+                }
+            if (nomes.Count == 0 && GridControl != null) foreach (GridLevelNode n in GridControl.LevelTree.Nodes) nomes.Add(n.RelationName);
+            return nomes;
+        }
+
+        /// <summary>Whether a user can open a row's details: the grid declares levels, or the view hands child lists itself.</summary>
+        private bool MestreParaUsuario { get { return OptionsDetail.EnableMasterViewMode && GridControl != null && (GridControl.LevelTree.Nodes.Count > 0 || MasterRowGetChildList != null); } }
+
         public bool GetMasterRowExpanded(int rowHandle) { return DetalheDe(GetRow(rowHandle)) != null; }
         public void SetMasterRowExpanded(int rowHandle, bool expand) { SetMasterRowExpanded(rowHandle, 0, expand); }
         public void ExpandMasterRow(int rowHandle) { SetMasterRowExpanded(rowHandle, 0, true); }
         public void CollapseMasterRow(int rowHandle) { SetMasterRowExpanded(rowHandle, 0, false); }
-        public BaseView GetDetailView(int rowHandle, int relationIndex) { return DetalheDe(GetRow(rowHandle))?.Vista; }
+        public BaseView GetDetailView(int rowHandle, int relationIndex) { return DetalhesDe(GetRow(rowHandle)).FirstOrDefault(d => d.Relacao == relationIndex)?.Vista; }
         public BaseView GetVisibleDetailView(int rowHandle) { return GetDetailView(rowHandle, 0); }
 
         /// <summary>
-        /// Expands a master row as DevExpress does: asks the relation count, whether the row is empty,
-        /// the relation's name and the child list (the events, else the grid's level nodes and the
-        /// row's field or DataRelation of that name), then shows the child rows under the row.
+        /// Expands a master row as DevExpress does: asks the relation count, and for each relation whether the row is
+        /// empty there, the relation's name and the child list (the events, else the row's list properties or data
+        /// relations and the grid's level nodes), then shows each relation's child rows under the row, one below the
+        /// other (GetDetailView(row, i) is relation i's). Collapsing closes them all.
         /// </summary>
         public void SetMasterRowExpanded(int rowHandle, int relationIndex, bool expand)
         {
             object linha = GetRow(rowHandle);
             if (linha == null || GridControl == null) return;
-            Detalhe atual = DetalheDe(linha);
+            List<Detalhe> atuais = DetalhesDe(linha);
             if (!expand)
             {
-                if (atual == null) return;
-                RemoverDetalhe(atual);
+                if (atuais.Count == 0) return;
+                foreach (Detalhe d in atuais) RemoverDetalhe(d);
                 MasterRowCollapsed?.Invoke(this, new CustomMasterRowEventArgs(rowHandle, relationIndex));
                 DisporDetalhes();
                 return;
             }
-            if (atual != null) return;
+            if (atuais.Count > 0) return;
 
-            GridLevelNodeCollection nos = GridControl.LevelTree.Nodes;
-            var contagem = new MasterRowGetRelationCountEventArgs(rowHandle) { RelationCount = nos.Count };
+            List<string> relacoes = Relacoes(linha);
+            var contagem = new MasterRowGetRelationCountEventArgs(rowHandle) { RelationCount = relacoes.Count };
             MasterRowGetRelationCount?.Invoke(this, contagem);
             if (relationIndex < 0 || relationIndex >= contagem.RelationCount) return;
+            for (int i = 0; i < contagem.RelationCount; i++) AbrirRelacao(rowHandle, linha, i, i < relacoes.Count ? relacoes[i] : null);
+            DisporDetalhes();
+        }
+
+        /// <summary>Shows one relation's child rows under the row (nothing when the view says the row is empty there).</summary>
+        private void AbrirRelacao(int rowHandle, object linha, int relationIndex, string relacao)
+        {
+            GridLevelNodeCollection nos = GridControl.LevelTree.Nodes;
             var vazio = new MasterRowEmptyEventArgs(rowHandle, relationIndex);
             MasterRowEmpty?.Invoke(this, vazio);
             if (vazio.IsEmpty) return;
-            GridLevelNode no = relationIndex < nos.Count ? nos[relationIndex] : null;
-            var nome = new MasterRowGetRelationNameEventArgs(rowHandle, relationIndex) { RelationName = no?.RelationName };
+            GridLevelNode no = nos.FirstOrDefault(n => n.RelationName == relacao) ?? (relacao == null && relationIndex < nos.Count ? nos[relationIndex] : null);
+            var nome = new MasterRowGetRelationNameEventArgs(rowHandle, relationIndex) { RelationName = relacao ?? no?.RelationName };
             MasterRowGetRelationName?.Invoke(this, nome);
             no = nos.FirstOrDefault(n => n.RelationName == nome.RelationName) ?? no;
             var filhos = new MasterRowGetChildListEventArgs(rowHandle, relationIndex);
@@ -663,8 +699,24 @@ namespace DevExpress.XtraGrid.Views.Grid
             mestre.RaiseViewRegistered(vista);
             grade.Tabela.Enter += (s, e) => mestre.FocusedView = vista;
             mestre.Controls.Add(grade);
-            _detalhes.Add(new Detalhe { Linha = Chave(linha), Grade = grade, Vista = vista });
+            _detalhes.Add(new Detalhe { Linha = Chave(linha), Relacao = relationIndex, Nome = nome.RelationName, Grade = grade, Vista = vista });
             MasterRowExpanded?.Invoke(this, new CustomMasterRowEventArgs(rowHandle, relationIndex));
+        }
+
+        /// <summary>After the rows are read again (RefreshDataSource), each open detail reads its child list again.</summary>
+        internal override void CarregarDados()
+        {
+            base.CarregarDados();
+            if (_detalhes.Count == 0 || GridControl == null) return;
+            foreach (Detalhe d in _detalhes.ToList())
+            {
+                int h = HandleDaLinha(d.Linha);
+                if (h < 0) continue;
+                var filhos = new MasterRowGetChildListEventArgs(h, d.Relacao);
+                MasterRowGetChildList?.Invoke(this, filhos);
+                IList lista = filhos.ChildList ?? ListaFilha(GetRow(h), d.Nome);
+                if (ReferenceEquals(d.Grade.DataSource, lista)) d.Grade.RefreshDataSource(); else d.Grade.DataSource = lista;
+            }
             DisporDetalhes();
         }
 
@@ -718,6 +770,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             d.Grade.Dispose();
         }
 
+        private int AlturaDosDetalhes(object linha) { return DetalhesDe(linha).Sum(d => AlturaDoDetalhe(d)); }
+
         private static int AlturaDoDetalhe(Detalhe d)
         {
             DataGridView t = d.Grade.Tabela;
@@ -738,8 +792,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             int altura = t.RowTemplate.Height;
             for (int r = 0; r < t.RowCount; r++)
             {
-                Detalhe d = DetalheDe(GetRow(HandleDaTabela(r)));
-                int nova = altura + (d == null ? 0 : AlturaDoDetalhe(d));
+                int nova = altura + AlturaDosDetalhes(GetRow(HandleDaTabela(r)));
                 if (t.Rows[r].Height != nova) t.Rows[r].Height = nova;
             }
             _alturasMudadas = _detalhes.Count > 0;
@@ -758,7 +811,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 Rectangle r = h >= 0 && h < t.RowCount ? t.GetRowDisplayRectangle(h, false) : Rectangle.Empty;
                 int altura = AlturaDoDetalhe(d);
                 if (r.IsEmpty || r.Width <= recuo) { d.Grade.Visible = false; continue; }
-                d.Grade.Bounds = new Rectangle(t.Left + recuo, t.Top + r.Bottom - altura, r.Width - recuo, altura - 1);
+                // A row's details stand one below the other in relation order: those after this one lie under it.
+                int abaixo = _detalhes.Where(o => ReferenceEquals(o.Linha, d.Linha) && o.Relacao > d.Relacao).Sum(o => AlturaDoDetalhe(o));
+                d.Grade.Bounds = new Rectangle(t.Left + recuo, t.Top + r.Bottom - abaixo - altura, r.Width - recuo, altura - 1);
                 d.Grade.Visible = true;
                 d.Grade.BringToFront();
             }
@@ -774,6 +829,34 @@ namespace DevExpress.XtraGrid.Views.Grid
             t.SizeChanged += (s, e) => PosicionarDetalhes();
             t.ColumnWidthChanged += (s, e) => PosicionarDetalhes();
             t.VisibleChanged += (s, e) => PosicionarDetalhes();
+            // A user opens and closes a master row's details with a click on its indicator (where its [+] is drawn) or +/- keys.
+            t.MouseClick += (s, e) =>
+            {
+                if (!Mostrando || e.Button != MouseButtons.Left || !MestreParaUsuario) return;
+                // Mono's table raises no row-header click events: the point says where the click fell.
+                DataGridView.HitTestInfo onde = t.HitTest(e.X, e.Y);
+                if (onde.Type != DataGridViewHitTestType.RowHeader || onde.RowIndex < 0) return;
+                int h = HandleDaTabela(onde.RowIndex);
+                if (IsDataRow(h)) SetMasterRowExpanded(h, 0, !GetMasterRowExpanded(h));
+            };
+            t.KeyDown += (s, e) =>
+            {
+                // While a cell is edited the keys are its text's, unless Ctrl is held.
+                if (!Mostrando || (t.IsCurrentCellInEditMode && !e.Control) || !MestreParaUsuario || !IsDataRow(FocusedRowHandle)) return;
+                bool abrir = e.KeyCode == Keys.Add || e.KeyCode == Keys.Oemplus, fechar = e.KeyCode == Keys.Subtract || e.KeyCode == Keys.OemMinus;
+                if (!abrir && !fechar) return;
+                SetMasterRowExpanded(FocusedRowHandle, 0, abrir);
+                e.Handled = true;
+            };
+            t.RowPostPaint += (s, e) =>
+            {
+                if (!Mostrando || !t.RowHeadersVisible || !MestreParaUsuario || !IsDataRow(HandleDaTabela(e.RowIndex))) return;
+                var caixa = new Rectangle(e.RowBounds.Left + 4, e.RowBounds.Top + (t.RowTemplate.Height - 9) / 2, 9, 9);
+                e.Graphics.FillRectangle(SystemBrushes.Window, caixa);
+                e.Graphics.DrawRectangle(SystemPens.ControlDark, caixa);
+                e.Graphics.DrawLine(SystemPens.ControlText, caixa.Left + 2, caixa.Top + 4, caixa.Right - 2, caixa.Top + 4);
+                if (!GetMasterRowExpanded(HandleDaTabela(e.RowIndex))) e.Graphics.DrawLine(SystemPens.ControlText, caixa.Left + 4, caixa.Top + 2, caixa.Left + 4, caixa.Bottom - 2);
+            };
             t.CellMouseClick += (s, e) =>
             {
                 if (!Mostrando || e.RowIndex < 0 || e.ColumnIndex < 0 || e.Button != MouseButtons.Left) return;

@@ -91,6 +91,26 @@ namespace DevExpress.XtraLayout
                 if (lci.Control != null && lci.Control.Parent == this) lci.Control.Visible = false;
         }
 
+        /// <summary>A label item's text where it lies: the group's origin is found from an item of the group whose control is here
+        /// (its control sits at the item's place, after its padding and any caption before it).</summary>
+        private void MostrarRotulo(LayoutControlGroup grupo, SimpleLabelItem rotulo)
+        {
+            if (rotulo.Legenda != null || string.IsNullOrEmpty(rotulo.Text)) return;
+            var vizinho = grupo.Items.OfType<LayoutControlItem>().FirstOrDefault(i => i.Control != null && i.Control.Parent == this);
+            if (vizinho == null) return;
+            int dx = 2, dy = 2;
+            if (vizinho.TextVisible && !string.IsNullOrEmpty(vizinho.Text))
+            {
+                if (vizinho.TextLocation == Locations.Top) dy += vizinho.TextSize.Height + vizinho.TextToControlDistance;
+                else dx += vizinho.TextSize.Width + vizinho.TextToControlDistance;
+            }
+            var origem = new Point(vizinho.Control.Left - vizinho.Location.X - dx, vizinho.Control.Top - vizinho.Location.Y - dy);
+            rotulo.Legenda = new Label { Text = rotulo.Text, AutoSize = true, BackColor = Color.Transparent, Visible = rotulo.Visivel,
+                Location = new Point(System.Math.Max(0, origem.X + rotulo.Location.X + 2), System.Math.Max(0, origem.Y + rotulo.Location.Y + 2)) };
+            if (rotulo.AppearanceItemCaption.TemFonte) rotulo.Legenda.Font = rotulo.AppearanceItemCaption.Font;
+            Controls.Add(rotulo.Legenda);
+        }
+
         /// <summary>The tabs of a tabbed group, above its pages' controls; a tab chosen selects its page.</summary>
         private void MostrarAbas(TabbedControlGroup grupo)
         {
@@ -114,6 +134,7 @@ namespace DevExpress.XtraLayout
             if (grupo == null) return;
             foreach (BaseLayoutItem item in grupo.Items)
             {
+                if (item is SimpleLabelItem rotulo) { MostrarRotulo(grupo, rotulo); continue; }
                 if (item is LayoutControlGroup sub) { MostrarLegendas(sub); continue; }
                 if (item is TabbedControlGroup tab)
                 {
@@ -186,6 +207,21 @@ namespace DevExpress.XtraLayout
 
     /// <summary>A line between items (not drawn).</summary>
     public class SimpleSeparator : BaseLayoutItem { }
+
+    /// <summary>A bar between items that resizes them (not drawn; the controls keep the designer's sizes).</summary>
+    public class SplitterItem : BaseLayoutItem { }
+
+    /// <summary>A caption standing alone: shown as a label where the item lies in its group.</summary>
+    public class SimpleLabelItem : BaseLayoutItem
+    {
+        public Size MaxSize { get; set; }
+        public Size MinSize { get; set; }
+        public SizeConstraintsType SizeConstraintsType { get; set; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
+        internal Label Legenda;
+        internal override void AplicarVisibilidade() { if (Legenda != null) Legenda.Visible = Visivel; }
+    }
 
     public class EmptySpaceItem : BaseLayoutItem
     {

@@ -3,7 +3,7 @@
 // GrupoCusto/RecuperarListaGrupoCustoPorStatus, GrupoCusto/RecuperarGrupoCustoPorId, DocumentoArquivo/RecuperarImagemPorPortador,
 // Cidade/LocalizarPorNome, MarcadorOncologico/RecuperarPorCid, Paciente/FotoBase64, Paciente/SalvarFotoPaciente,
 // PacienteConta/GetSaldoPaciente, PacienteConta/VerificarCreditosSemNF, Laboratorio/GetListaStatus; the chart of accounts' actions are in AcoesContabeis.cs,
-// the NFS-e ones in AcoesNotaFiscal.cs, the reports' ones in AcoesRelatorios.cs, the referrals' and LGPD's in AcoesPEP.cs, the record archive's in AcoesSAME.cs, a prescription's attendance requests in AcoesSolicitacao.cs, the TISS guides' in AcoesTISS.cs, the private receipts' and the expense sheet's in AcoesRecebimento.cs.
+// the NFS-e ones in AcoesNotaFiscal.cs, the reports' ones in AcoesRelatorios.cs, the referrals' and LGPD's in AcoesPEP.cs, the record archive's in AcoesSAME.cs, a prescription's attendance requests in AcoesSolicitacao.cs, the TISS guides' in AcoesTISS.cs, the private receipts' and the expense sheet's in AcoesRecebimento.cs, the eligibility check's in AcoesElegibilidade.cs, the denial appeals' in AcoesRecursoGlosa.cs.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -46,6 +46,8 @@ namespace Servidor
             RegistrarSolicitacao();
             RegistrarTISS();
             RegistrarRecebimento();
+            RegistrarElegibilidade();
+            RegistrarRecursoGlosa();
         }
 
         public Func<Requisicao, Resposta> Localizar(string pController, string pAcao)

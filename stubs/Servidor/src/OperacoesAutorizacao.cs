@@ -31,12 +31,16 @@ namespace Servidor
             _especiais["Autorizacao/ProcedurePrecoExame"] = PrecosDoPlano;
             _especiais["Paciente/UpdatePacienteConvenio"] = AlterarCarteira;
             _especiais["Paciente/InsertPacienteConvenio"] = IncluirCarteira;
-            _especiais["Paciente/ConsultaPacienteConvenioPadrao"] = (o, a) =>
-            {
-                var lTabela = (DataTable)Activator.CreateInstance(o.Metodo.ReturnType);
-                Preencher(lTabela, Registros("PacienteConvenio").Where(c => Armazem.Igual(c, "IdPaciente", Argumento(a, "pIdPaciente")) && Armazem.Igual(c, "Padrao", "S")));
-                return lTabela;
-            };
+            _especiais["Paciente/ConsultaPlanoPadrao"] = CarteirasPadrao;
+            _especiais["Paciente/ConsultaPacienteConvenioPadrao"] = CarteirasPadrao;
+        }
+
+        /// <summary>Paciente.ConsultaPlanoPadrao e ConsultaPacienteConvenioPadrao(pSessao, pIdPaciente): as carteiras Padrao "S" do paciente, na tabela tipada.</summary>
+        private object CarteirasPadrao(OperacaoSoap o, Dictionary<string, object> a)
+        {
+            var lTabela = (DataTable)Activator.CreateInstance(o.Metodo.ReturnType);
+            Preencher(lTabela, Registros("PacienteConvenio").Where(c => Armazem.Igual(c, "IdPaciente", Argumento(a, "pIdPaciente")) && Armazem.Igual(c, "Padrao", "S")));
+            return lTabela;
         }
 
         /// <summary>Quantos registros prendem a autorização: as agendas dela e os lotes de guias que a listam.</summary>

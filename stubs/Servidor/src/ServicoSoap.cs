@@ -32,6 +32,8 @@ namespace Servidor
         public XmlSerializer SerializadorResposta { get; set; }
         /// <summary>Bare: o Body traz os parâmetros (e a resposta o retorno) sem o elemento da operação em volta.</summary>
         public bool Nu { get; set; }
+        /// <summary>Quantas colunas tem a tabela (ou o DataSet) tipada que a operação devolve; 0 para os outros tipos.</summary>
+        public int ColunasDoRetorno { get; set; }
     }
 
     public class ServicoSoap
@@ -144,6 +146,7 @@ namespace Servidor
             lOperacao.Entradas = lParametros.Where(p => !p.IsOut).ToArray();
             lOperacao.Saidas = lParametros.Where(p => p.ParameterType.IsByRef).ToArray();
             lOperacao.Nu = pAtributo.ParameterStyle == SoapParameterStyle.Bare;
+            lOperacao.ColunasDoRetorno = ColunasDoTipo(pMetodo.ReturnType);
             if (lOperacao.Nu)
             {
                 // Sem elemento da operação: o pedido se reconhece pelo elemento do primeiro parâmetro (a ação pode ser "").
@@ -177,6 +180,21 @@ namespace Servidor
             lOperacao.SerializadorPedido = lSerializadores[0];
             lOperacao.SerializadorResposta = lSerializadores[1];
             return lOperacao;
+        }
+
+        private static int ColunasDoTipo(Type pTipo)
+        {
+            try
+            {
+                if (pTipo != typeof(System.Data.DataTable) && typeof(System.Data.DataTable).IsAssignableFrom(pTipo))
+                    return ((System.Data.DataTable)Activator.CreateInstance(pTipo)).Columns.Count;
+                if (pTipo != typeof(System.Data.DataSet) && typeof(System.Data.DataSet).IsAssignableFrom(pTipo))
+                    return ((System.Data.DataSet)Activator.CreateInstance(pTipo)).Tables.Cast<System.Data.DataTable>().Sum(t => t.Columns.Count);
+            }
+            catch (Exception)
+            {
+            }
+            return 0;
         }
 
         private static string NomeDoElemento(XmlElementAttribute pAtributo, string pPadrao, string pNamespacePadrao, out string pNamespace)
@@ -276,7 +294,7 @@ namespace Servidor
 
         /// <summary>
         /// A operação pela ação; havendo mais de um proxy com a mesma ação, a do elemento do pedido, depois a do
-        /// proxy de mesmo nome que o .asmx, e entre esses a cujo tipo devolvido está no namespace do serviço.
+        /// proxy de mesmo nome que o .asmx, e entre esses a cujo tipo devolvido está no namespace do serviço e, depois, a de tabela tipada com mais colunas.
         /// </summary>
         private OperacaoSoap Localizar(string pAcao, string pElemento, string pNamespace, string pServico)
         {
@@ -288,7 +306,8 @@ namespace Servidor
             var lDoServico = lCandidatas.Where(o => string.Equals(o.Servico, pServico, StringComparison.OrdinalIgnoreCase)).ToList();
             // Dois proxies iguais em tudo menos no namespace do tipo devolvido (o DTO de 085 e o de 010 para Paciente.ConsultaPacienteDetalhe):
             // vale o que põe o tipo no namespace do serviço, como um proxy gerado do WSDL.
-            return (lDoServico.Count > 0 ? lDoServico : lCandidatas).OrderBy(o => TipoNoNamespace(o) ? 0 : 1).FirstOrDefault();
+            // Entre proxies de tabelas tipadas diferentes (a de 010 para Paciente.ConsultaPlanoPadrao não tem colunas; a de 100 tem), a de mais colunas.
+            return (lDoServico.Count > 0 ? lDoServico : lCandidatas).OrderBy(o => TipoNoNamespace(o) ? 0 : 1).ThenByDescending(o => o.ColunasDoRetorno).FirstOrDefault();
         }
 
         private static bool TipoNoNamespace(OperacaoSoap pOperacao)

@@ -117,6 +117,16 @@ namespace RENSATO.Entities.Gemed.Base.Entities
         /// Agendas of the autorização, each with its invoice (for printing the guides).
         /// </summary>
         public virtual List<Agenda> Agendas { get; set; }
+
+        /// <summary>
+        /// The guide's denials, and its invoice values as the denial appeal reads them.
+        /// </summary>
+        public virtual List<Financeiro.Entities.AutorizacaoGlosaFinanceiro> AutorizacaoGlosas { get; set; } = new List<Financeiro.Entities.AutorizacaoGlosaFinanceiro>();
+        public string NrNota { get; set; }
+        public decimal VlBrutoFatura { get; set; }
+        public decimal VlLiquidoFatura { get; set; }
+        public decimal VlFaturaGlosaAvaliacao { get; set; }
+        public int Id { get { return IdAutorizacao; } set { IdAutorizacao = value; } }
         #endregion
 
         #region IValidate e Consturtor

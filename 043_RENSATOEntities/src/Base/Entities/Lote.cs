@@ -80,6 +80,15 @@ namespace RENSATO.Entities.Gemed.Base.Entities
         /// Relacionamento da Entidade Lote com NotaFiscal.
         /// </summary>
         public virtual NotaFiscal NotaFiscal { get; set; }
+
+        /// <summary>
+        /// An appeal lot's guides (the appeals and the authorisations sent), its kind, situation and the user who made it.
+        /// </summary>
+        public List<Financeiro.Entities.AutorizacaoRecGlosa> AutorizacaoRecGlosas { get; set; } = new List<Financeiro.Entities.AutorizacaoRecGlosa>();
+        public List<Autorizacao> Autorizacoes { get; set; }
+        public Usuario Usuario { get; set; }
+        public Enums.LoteTipo LoteTipo { get; set; }
+        public Enums.LoteSituacao LoteSituacao { get; set; }
         #endregion
 
         /// <summary>
