@@ -4,7 +4,7 @@ namespace ValreNia
 {
     namespace TISS
     {
-        public partial class TISS : _TISS
+        public partial class TISS : TISS._TISS
         {
             private partial class DadosBanco
             {

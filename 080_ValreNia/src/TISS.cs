@@ -12,7 +12,7 @@ using ValreNia.Sistema;
 
 namespace ValreNia {
     namespace TISS {
-        public partial class TISS : _TISS {
+        public partial class TISS : TISS._TISS {
             private partial class DadosBanco
             {
                 internal partial class Lote

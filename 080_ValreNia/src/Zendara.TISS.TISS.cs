@@ -6,7 +6,7 @@ using Microsoft.VisualBasic.CompilerServices;
 namespace ValreNia {
 namespace TISS {
 
-    public partial class TISS : _TISS
+    public partial class TISS : TISS._TISS
     {
 
         #region "Subclasse"

@@ -8,13 +8,13 @@ namespace ValreNia.TISS
     {
       // The version check is an ordinal string comparison, so the 100-guide limit applies from
       // v2_01_03 onward. Breaking the limit only records an error; the guides are still written.
-      if ((cVersaoTISS).CompareTo(stVersaoTISS.v2_01_03) >= 0 && cDadosBanco.DadosGuias.Itens.Count > 100)
+      if ((cVersaoTISS).CompareTo(stVersaoTISS.v2_01_03) >= 0 && cDadosBanco.DadosGuias.ListaGuias.Count > 100)
       {
         cDadosBanco.Erros.AdicionaErro("Estrapolou o limite de 100 guias por lote. Versão TISS: " + cVersaoTISS);
       }
 
       double vValorRealizado;
-      foreach (var iItem in cDadosBanco.DadosGuias.Itens)
+      foreach (var iItem in cDadosBanco.DadosGuias.ListaGuias)
       {
         // The total is reset for each guide, so totalGeralHonorario covers only this guide's
         // procedures.

@@ -12,7 +12,7 @@ using System.Runtime.CompilerServices;
 
 namespace ValreNia.TISS
 {
-    public partial class TISS : _TISS
+    public partial class TISS : TISS._TISS
     {
         private partial class DadosBanco
         {

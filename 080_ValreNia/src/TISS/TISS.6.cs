@@ -6,7 +6,7 @@ namespace ValreNia.TISS
     /// Class "TISS".
     /// </summary>
     public partial class TISS
-             : _TISS
+             : TISS._TISS
     {
         private partial class DadosBanco
         {
@@ -544,21 +544,21 @@ namespace ValreNia.TISS
                 {
                     get
                     {
-                        return lOutrasDespesasRetornaTotalPorTipoDespesa(TISS.stCodigoDespesa.TaxasDiversas);
+                        return lOutrasDespesasRetornaTotalPorTipoDespesa(stCodigoDespesa.TaxasDiversas);
                     }
                 }
                 public double ValorTotalMateriais
                 {
                     get
                     {
-                        return lOutrasDespesasRetornaTotalPorTipoDespesa(TISS.stCodigoDespesa.Material);
+                        return lOutrasDespesasRetornaTotalPorTipoDespesa(stCodigoDespesa.Material);
                     }
                 }
                 public double ValorTotalMedicamentos
                 {
                     get
                     {
-                        return lOutrasDespesasRetornaTotalPorTipoDespesa(TISS.stCodigoDespesa.Medicamento);
+                        return lOutrasDespesasRetornaTotalPorTipoDespesa(stCodigoDespesa.Medicamento);
                     }
                 }
                 /// <summary>

@@ -11,9 +11,7 @@ using ValreNia.DTO;
 using System.IO;
 namespace ValreNia.TISS
 {
-	[ClassInterface(ClassInterfaceType.None)]
-	[ComClass]
-	public partial class TISS : _TISS
+	public partial class TISS : TISS._TISS
 	{
 		
 		private const string co_Sequencial = "@@Sequencial";

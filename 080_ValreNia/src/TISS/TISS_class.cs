@@ -14,14 +14,14 @@ namespace ValreNia.TISS
         {
         	// Over 100 guides only records an error; the guides are still all written, so the
         	// caller must check the error list before sending the batch.
-        	if (cVersaoTISS.CompareTo(stVersaoTISS.v2_01_03) >= 0 && cDadosBanco.DadosGuias.a.Count > 100)
+        	if (cVersaoTISS.CompareTo(stVersaoTISS.v2_01_03) >= 0 && cDadosBanco.DadosGuias.ListaGuias.Count > 100)
         	{
         		// Inclusão de tratamento: estrapolado qtde de guias por lote
         		cDadosBanco.Erros.AdicionaErro("Estrapolou o limite de 100 guias por lote. Versão TISS: " + cVersaoTISS);
         	}
 
         	// "Guia de SP/SADT - Seção 16.11
-        	foreach (DadosBanco.GuiaItem GuiaItem in cDadosBanco.DadosGuias.a)
+        	foreach (DadosBanco.GuiaItem GuiaItem in cDadosBanco.DadosGuias.ListaGuias)
         	{
         		pXML.WriteStartElement(cDominioANS, "guiaSP_SADT", null);
 
@@ -406,7 +406,7 @@ namespace ValreNia.TISS
         {
         	// Same 100-guide rule as the SP/SADT batch: the error is recorded but generation
         	// continues.
-        	if (cVersaoTISS.CompareTo(stVersaoTISS.v2_01_03) >= 0 && cDadosBanco.DadosGuias.a.Count > 100)
+        	if (cVersaoTISS.CompareTo(stVersaoTISS.v2_01_03) >= 0 && cDadosBanco.DadosGuias.ListaGuias.Count > 100)
         	{
         		// Inclusão de tratamento: estrapolado qtde de guias por lote
         		cDadosBanco.Erros.AdicionaErro("Estrapolou o limite de 100 guias por lote. Versão TISS: " + cVersaoTISS);
@@ -414,7 +414,7 @@ namespace ValreNia.TISS
 
         	// Cirando guias
 
-        	foreach (DadosBanco.GuiaItem GuiaItem in cDadosBanco.DadosGuias.a)
+        	foreach (DadosBanco.GuiaItem GuiaItem in cDadosBanco.DadosGuias.ListaGuias)
         	{
         		pXML.WriteStartElement(cDominioANS, "guiaConsulta", null);
 

@@ -4,11 +4,11 @@ namespace ValreNia.TISS {
     /// the "d.dd.dd" format.
     /// </summary>
     public class stVersaoTISS {
-        public static readonly string v2_01_02 = "2.01.02";
-        public static readonly string v2_01_03 = "2.01.03";
-        public static readonly string v2_02_01 = "2.02.01";
-        public static readonly string v2_02_02 = "2.02.02";
-        public static readonly string v2_02_03 = "2.02.03";
+        public const string v2_01_02 = "2.01.02";
+        public const string v2_01_03 = "2.01.03";
+        public const string v2_02_01 = "2.02.01";
+        public const string v2_02_02 = "2.02.02";
+        public const string v2_02_03 = "2.02.03";
         public static readonly string VersaoDefault = v2_02_03;
         /// <summary>
         /// Display text only, with comma and space separators; it is not derived from the constants

@@ -119,7 +119,7 @@ namespace ixraVo.Data
 			}
 
 			// valida a consulta para tentar identificar a existencia de um insert, update ou delete
-			ValidaConsulta(pCmd.ToString());
+			ValidaConsulta(pCmd.CommandText);
 
 			// executa a consulta
 			try

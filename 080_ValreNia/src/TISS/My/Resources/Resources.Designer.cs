@@ -412,5 +412,76 @@ namespace ValreNia.TISS.My.Resources {
             }
         }
         
+            internal static string TISSPrestadorParaOperadoraGuiasProcedimentosGemed {
+            get {
+                return ResourceManager.GetString("TISSPrestadorParaOperadoraGuiasProcedimentosGemed", resourceCulture);
+            }
+        }
+
+        internal static string GPS_TISSPrestadorParaOperadoraGuiasProcedimentosGemed {
+            get {
+                return ResourceManager.GetString("GPS_TISSPrestadorParaOperadoraGuiasProcedimentosGemed", resourceCulture);
+            }
+        }
+
+        internal static string ProcedimentosTISSQtdeHonorario_TaxaHonorarioGemed {
+            get {
+                return ResourceManager.GetString("ProcedimentosTISSQtdeHonorario_TaxaHonorarioGemed", resourceCulture);
+            }
+        }
+
+        internal static string TISSPrestadorParaOperadoraGuiaProcedimentosAMBGemed {
+            get {
+                return ResourceManager.GetString("TISSPrestadorParaOperadoraGuiaProcedimentosAMBGemed", resourceCulture);
+            }
+        }
+
+        internal static string TISSCabecalhoOrigemRegistroPrestadorGemed {
+            get {
+                return ResourceManager.GetString("TISSCabecalhoOrigemRegistroPrestadorGemed", resourceCulture);
+            }
+        }
+
+        internal static string TISSPrestadorParaOperadoraGuiasMatriculaGemed {
+            get {
+                return ResourceManager.GetString("TISSPrestadorParaOperadoraGuiasMatriculaGemed", resourceCulture);
+            }
+        }
+
+        internal static string TISSPrestadorParaOperadoraGuiasConsultaMatriculaGemed {
+            get {
+                return ResourceManager.GetString("TISSPrestadorParaOperadoraGuiasConsultaMatriculaGemed", resourceCulture);
+            }
+        }
+
+        internal static string TISSPrestadorParaOperadoraGuiasConsultasGemed {
+            get {
+                return ResourceManager.GetString("TISSPrestadorParaOperadoraGuiasConsultasGemed", resourceCulture);
+            }
+        }
+
+        internal static string TISSPrestadorParaOperadoraGuiasGemed {
+            get {
+                return ResourceManager.GetString("TISSPrestadorParaOperadoraGuiasGemed", resourceCulture);
+            }
+        }
+
+        internal static string ProcedimentosTISSValorHonorario_TaxaHonorarioGemed {
+            get {
+                return ResourceManager.GetString("ProcedimentosTISSValorHonorario_TaxaHonorarioGemed", resourceCulture);
+            }
+        }
+
+        internal static string TISSPrestadorParaOperadoraGuiasConsultasProcedimentosGemed {
+            get {
+                return ResourceManager.GetString("TISSPrestadorParaOperadoraGuiasConsultasProcedimentosGemed", resourceCulture);
+            }
+        }
+
+        internal static string TISSPrestadorParaOperadoraGuiaProcedimentosAMBExameGemed {
+            get {
+                return ResourceManager.GetString("TISSPrestadorParaOperadoraGuiaProcedimentosAMBExameGemed", resourceCulture);
+            }
+        }
     }
 }
