@@ -2,7 +2,8 @@
 // each written from its caller: Clinica/RecuperarPorEmpresa, BuscaPreco/BuscarPreco, Usuario/AtualizarSenhaHashIPv3,
 // GrupoCusto/RecuperarListaGrupoCustoPorStatus, GrupoCusto/RecuperarGrupoCustoPorId, DocumentoArquivo/RecuperarImagemPorPortador,
 // Cidade/LocalizarPorNome, MarcadorOncologico/RecuperarPorCid, Paciente/FotoBase64, Paciente/SalvarFotoPaciente,
-// PacienteConta/GetSaldoPaciente, PacienteConta/VerificarCreditosSemNF, Laboratorio/GetListaStatus; the chart of accounts' actions are in AcoesContabeis.cs,
+// PacienteConta/GetSaldoPaciente, PacienteConta/VerificarCreditosSemNF, Laboratorio/GetListaStatus, Paciente/ObterPulseiraPacienteZpl,
+// ProgramaApoioPaciente/ListarPorFiltro; the chart of accounts' actions are in AcoesContabeis.cs,
 // the NFS-e ones in AcoesNotaFiscal.cs, the reports' ones in AcoesRelatorios.cs, the referrals' and LGPD's in AcoesPEP.cs, the record archive's in AcoesSAME.cs, a prescription's attendance requests in AcoesSolicitacao.cs, the TISS guides' in AcoesTISS.cs, the private receipts' and the expense sheet's in AcoesRecebimento.cs, the eligibility check's in AcoesElegibilidade.cs, the denial appeals' in AcoesRecursoGlosa.cs.
 using System;
 using System.Collections.Generic;
@@ -37,6 +38,8 @@ namespace Servidor
                 { "PacienteConta/GetSaldoPaciente", SaldoDoPaciente },
                 { "PacienteConta/VerificarCreditosSemNF", CreditosSemNotaFiscal },
                 { "Laboratorio/GetListaStatus", LaboratoriosPorStatus },
+                { "Paciente/ObterPulseiraPacienteZpl", PulseiraZpl },
+                { "ProgramaApoioPaciente/ListarPorFiltro", ProgramasDeApoio },
             };
             RegistrarContabeis();
             RegistrarNotaFiscal();
@@ -345,6 +348,45 @@ namespace Servidor
             return Resposta.Ok(new JArray((_armazem.Colecao("Laboratorio") ?? new JArray()).OfType<JObject>()
                 .Where(l => lStatus == "" || Armazem.Igual(l, "Status", lStatus))
                 .OrderBy(l => Armazem.Texto(l[Armazem.NomeCampo(l, "Nome") ?? "Nome"]), lOrdem)));
+        }
+
+        /// <summary>
+        /// GET Paciente/ObterPulseiraPacienteZpl/&lt;IdPaciente&gt;: a pulseira do paciente em ZPL (nome, nascimento, sexo, prontuário e o código de barras do
+        /// prontuário), como texto JSON; 404 sem o paciente.
+        /// </summary>
+        private Resposta PulseiraZpl(Requisicao pRequisicao)
+        {
+            JObject lPaciente = PacientePorId(pRequisicao.Id);
+            if (lPaciente == null)
+                return Resposta.Erro(404, "Paciente " + (pRequisicao.Id ?? "(sem id)") + " não encontrado.");
+            string lId = Armazem.Texto(lPaciente[Armazem.NomeCampo(lPaciente, "IdPaciente")]);
+            DateTime lNascimento;
+            string lData = DateTime.TryParse(Armazem.Texto(lPaciente[Armazem.NomeCampo(lPaciente, "Nascimento") ?? "Nascimento"]), System.Globalization.CultureInfo.InvariantCulture,
+                System.Globalization.DateTimeStyles.None, out lNascimento) ? lNascimento.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) : "";
+            var lZpl = new StringBuilder();
+            lZpl.Append("^XA^CI28\n");
+            lZpl.Append("^FO30,20^A0N,34,34^FD").Append(Armazem.Texto(lPaciente[Armazem.NomeCampo(lPaciente, "Nome") ?? "Nome"])).Append("^FS\n");
+            lZpl.Append("^FO30,62^A0N,26,26^FDNasc.: ").Append(lData).Append("  Sexo: ").Append(Armazem.Texto(lPaciente[Armazem.NomeCampo(lPaciente, "Sexo") ?? "Sexo"])).Append("^FS\n");
+            lZpl.Append("^FO30,96^A0N,26,26^FDProntuario: ").Append(lId).Append("^FS\n");
+            lZpl.Append("^FO30,130^BCN,60,Y,N,N^FD").Append(lId).Append("^FS\n");
+            lZpl.Append("^XZ");
+            return Resposta.Ok(new JValue(lZpl.ToString()));
+        }
+
+        /// <summary>
+        /// GET ProgramaApoioPaciente/ListarPorFiltro?IdPaciente=&amp;SomenteAtivos=&amp;Processo=: os programas de apoio do paciente (só os sem fim ou com fim de hoje
+        /// em diante, com SomenteAtivos=True), menos os que desobrigam o Processo.
+        /// </summary>
+        private Resposta ProgramasDeApoio(Requisicao pRequisicao)
+        {
+            string Q(string n) => pRequisicao.Query.FirstOrDefault(q => string.Equals(q.Key, n, StringComparison.OrdinalIgnoreCase)).Value ?? "";
+            bool lSoAtivos = Q("SomenteAtivos").Equals("True", StringComparison.OrdinalIgnoreCase);
+            string lProcesso = Q("Processo");
+            return Resposta.Ok(new JArray((_armazem.Colecao("ProgramaApoioPaciente") ?? new JArray()).OfType<JObject>().Where(p => Armazem.Igual(p, "IdPaciente", Q("IdPaciente"))
+                && (!lSoAtivos || Armazem.Texto(p[Armazem.NomeCampo(p, "DataFim") ?? "DataFim"]) == ""
+                    || DateTime.Parse(Armazem.Texto(p[Armazem.NomeCampo(p, "DataFim")]), System.Globalization.CultureInfo.InvariantCulture).Date >= DateTime.Today)
+                && !((p[Armazem.NomeCampo(p, "Programa") ?? "Programa"] as JObject)?["ProcessosDesobrigados"] as JArray ?? new JArray())
+                    .Any(d => lProcesso != "" && string.Equals(Armazem.Texto(d), lProcesso, StringComparison.OrdinalIgnoreCase)))));
         }
     }
 }

@@ -4,7 +4,7 @@
 // GrupoPreco, Convenio and Portador (052), TabelaPreco and PrecoExame (082), CadastroBeneficiarioService (050, the insurer's
 // beneficiary service), Paciente.GetDataNomePaciente (010, 091), Faturamento.GeraArquivoEletronicoIPE and
 // RelEstoque.RelEntradasSaidas (091), Fluxo.getDadosPagamento (002), Laudo.UpdateLaudoProtocolo (054); Financeiro (013) is in
-// OperacoesFinanceiro.cs, the city's ABRASF NFS-e service (090) in OperacoesAbrasf.cs, the invoices (073) in OperacoesNotaFiscal.cs, the management reports (010) in OperacoesRelatorios.cs, the TISS guides (065, 083) in OperacoesTISS.cs, the authorisations (100) in OperacoesAutorizacao.cs; the pivot queries by period (028); and the order of the generic reads that the screens show as they come.
+// OperacoesFinanceiro.cs, the city's ABRASF NFS-e service (090) in OperacoesAbrasf.cs, the invoices (073) in OperacoesNotaFiscal.cs, the management reports (010) in OperacoesRelatorios.cs, the TISS guides (065, 083) in OperacoesTISS.cs, the authorisations (100) in OperacoesAutorizacao.cs, closing a stock period (067) in OperacoesEstoque.cs; the pivot queries by period (028); and the order of the generic reads that the screens show as they come.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -92,6 +92,7 @@ namespace Servidor
             RegistrarRelatoriosGerenciais();
             RegistrarTISS();
             RegistrarAutorizacao();
+            RegistrarEstoque();
             _especiais["PivotConsulta/GetProducaoExames"] = (o, a) => NoPeriodo(o, a, "v_AgendaQuimioConsultaRecebida", "Data", null);
             _especiais["PivotConsulta/GetAgendaConsulta"] = (o, a) => NoPeriodo(o, a, "v_AgendaQuimioConsultaRecebida", "Data", "Consulta");
             _especiais["PivotConsulta/GetAgendaQuimio"] = (o, a) => NoPeriodo(o, a, "v_AgendaQuimioConsultaRecebida", "Data", "Quimioterapia");
