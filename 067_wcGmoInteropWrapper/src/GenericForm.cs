@@ -8,6 +8,14 @@ namespace wcGmoInteropWrapper
     {
         private IContainer components;
 
+        public GenericForm(string titulo, UserControl controle)
+        {
+            InitializeComponent();
+            Text = titulo;
+            controle.Dock = DockStyle.Fill;
+            Controls.Add(controle);
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (this.components != null))

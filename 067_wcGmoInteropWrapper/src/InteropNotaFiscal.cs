@@ -53,7 +53,7 @@ namespace wcGmoInteropWrapper
                     sistema,
                     null,
                     "IP.Infra.NFe.Emissor.dll",
-                    "IP.Infra.NFe.Emissor.GerarNotaFiscal");
+                    "RENSATO.Infra.NFe.Emissor.GerarNotaFiscal");
 
                 enviar.GetType()
                       .GetMethod("Gerar", new Type[] { typeof(int), typeof(Sistema) })

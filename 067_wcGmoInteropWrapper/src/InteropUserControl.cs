@@ -4,7 +4,6 @@ using Microsoft.Win32;
 using Microsoft.VisualBasic;
 using RENSATO.UI.Windows.Core;
 using RENSATO.UI.Windows.Relatorio.Estoque.ReciboEmprestimo;
-using ValreNia.CymeRia.Interops;
 using RENSATO.UI.Windows.Core.Mensagem;
 using System.Reflection;
 using System.Runtime.InteropServices;
@@ -51,7 +50,6 @@ using RENSATO.UI.Windows.Faturamento.Controls;
 using RENSATO.UI.Windows.Faturamento.Controls.ManutencaoFolhaGastos;
 using RENSATO.UI.Windows.Faturamento.Controls.GrupoInsumosPersonalizados;
 using RENSATO.UI.Windows.Faturamento.Controls.TaxaExcecao;
-using RENSATO.UI.Windows.Faturamento.Forms;
 using RENSATO.UI.Windows.Farmacia.Etiqueta;
 using RENSATO.UI.Windows.Fluxo.ContaFluxo;
 using RENSATO.UI.Windows.Integracao;
@@ -91,10 +89,10 @@ using RENSATO.UI.Windows.Workflow.Controls;
 using RENSATO.UI.Windows.Workflow.Hooks.Controls;
 using System.Security.Principal;
 using System.IO;
-using wcGmoEnfermagem;
 using RENSATO.UI.Windows.PrincipioAtivo.UserControls;
 using RENSATO.Entities.Gemed.PEP.Entities;
 using wcGmoPaciente;
+using wcGmoPivotConsultas;
 using System.Linq;
 using RENSATO.UI.Windows.Relatorio.Estoque;
 
@@ -1480,6 +1478,12 @@ namespace wcGmoInteropWrapper
 					return;
 				}
 
+				// A screen that hands a result to the host raises ChamarInterop (into the registry) or onGravar/onCancelar (into the temp file).
+				foreach (var evento in new[] { "ChamarInterop|InteropUserControl_ChamarInterop", "onGravar|InteropRecursoGlosa_onGravar", "onCancelar|InteropRecursoGlosa_onCancelar" }.Select(e => e.Split('|')).Where(e => cControl.GetType().GetEvent(e[0]) != null))
+				{
+					CriarEventHandler(evento[1], evento[0]);
+				}
+
 				if (MostrarEmForm)
 				{
 					// With MostrarEmForm set, the control is shown modally and disposed with the
@@ -2539,7 +2543,7 @@ namespace wcGmoInteropWrapper
 				if (cControl == null)
 				{
 					passo = 1;
-					var prontuario = new Prontuario(cSis);
+					var prontuario = new RENSATO.UI.Windows.PEP.Principal.Prontuario(cSis);
 
 					passo = 2;
 					prontuario.Inicializa(cSis, this._IdChProfissional);
@@ -2553,7 +2557,7 @@ namespace wcGmoInteropWrapper
 					control = (Control) this.cControl;
 
 					passo = 6;
-					((Prontuario) control).RecarregarTelaVb6(this._idPaciente);
+					((RENSATO.UI.Windows.PEP.Principal.Prontuario) control).RecarregarTelaVb6(this._idPaciente);
 				}
 
 				passo = 10;
