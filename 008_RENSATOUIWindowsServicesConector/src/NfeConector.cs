@@ -97,6 +97,8 @@ namespace RENSATO.UI.WindowsServices.Conector
                             // This must run after GerarXml, because NFeW.doc only exists once the
                             // XML has been built.
                             NFeInicial.protNFe.chNFe = NFeW.doc.GetElementsByTagName("infNFe")[0].Attributes[1].Value.Replace("NFe", "");
+                            // The stored NF-e carries the same Id as its XML (the DANFE shows infNFe.ID).
+                            NFeInicial.infNFe.ID = "NFe" + NFeInicial.protNFe.chNFe;
 
                             /// - Buscar o arquivo processado para salvar em uma string que irá salvar na NFe
                             CaminhoArquivo = NFeW.cFileName;

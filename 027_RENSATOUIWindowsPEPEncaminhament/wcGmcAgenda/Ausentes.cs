@@ -1,4 +1,4 @@
-// Placeholder (GUIDE.md, "Screens that the first commit does not hold at all"): the schedule form that
+// Placeholder for a screen these sources do not hold: the schedule form that
 // UCEncaminhamentosPendentes opens by name ("wcGmcAgenda.frmGmoAgendaDetalhe") is not in these sources.
 using System.Drawing;
 using System.Windows.Forms;

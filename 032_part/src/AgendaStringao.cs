@@ -300,7 +300,7 @@ public class AgendaStringao
         if (pIdPortador != null)
             iDRs = cDTStringao.Select("IdPortador = " + pIdPortador.Value + " AND Data >= '" + pDataHoraInicial.Date + "'");
         else
-            iDRs = cDTStringao.Select("Data >= '" + pDataHoraInicial.Date + "'");
+            iDRs = cDTStringao.Select("Data >= '" + pDataHoraInicial.Date + "'", "IdPortador, Data");
 
         string iStringao;
         int iIdPortadorAtual = -1;
@@ -397,7 +397,7 @@ public class AgendaStringao
         if (pIdPortador != null)
             iDRs = cDTStringao.Select("IdPortador = " + pIdPortador.Value + " AND Data <= '" + pDataHoraInicial.Date + "'");
         else
-            iDRs = cDTStringao.Select("Data <= '" + pDataHoraInicial.Date + "'");
+            iDRs = cDTStringao.Select("Data <= '" + pDataHoraInicial.Date + "'", "IdPortador, Data");
 
         string iStringao;
         int iIdPortadorAtual = -1;

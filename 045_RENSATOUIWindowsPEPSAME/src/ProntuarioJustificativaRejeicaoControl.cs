@@ -1,4 +1,3 @@
-// owner: 045-B
 using RENSATO.Entities.Gemed.PEP.DTO;
 using RENSATO.UI.Windows.Core.Forms;
 using ValreNia.Sistema;

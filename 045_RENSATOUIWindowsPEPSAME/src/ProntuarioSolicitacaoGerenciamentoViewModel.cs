@@ -1,4 +1,3 @@
-// owner: 045-B
 using System;
 using System.Collections.Generic;
 using RENSATO.Core.Http;

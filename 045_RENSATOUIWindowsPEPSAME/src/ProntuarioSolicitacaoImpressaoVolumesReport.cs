@@ -1,4 +1,3 @@
-// owner: 045-B
 using System.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraReports.UI;

@@ -1,4 +1,3 @@
-// owner: 045-B
 using RENSATO.Entities.Gemed.Base.Entities;
 using RENSATO.Entities.Gemed.PEP.DTO;
 using RENSATO.Entities.Gemed.PEP.Entities;

@@ -1,4 +1,4 @@
-// Generated proxy types of the beneficiary service that the proxy in Validar.cs names and the first commit
+// Generated proxy types of the beneficiary service that the proxy in Validar.cs names and these sources
 // does not hold: the update's input and output, and the completed-event types of the three operations.
 namespace lbDaldarenPOAIntegracaoBeneficiarios.wsDaldarenPOA
 {

@@ -1,4 +1,3 @@
-// owner: 067-A
 namespace RENSATO.Interop.Interfaces
 {
     /// <summary>

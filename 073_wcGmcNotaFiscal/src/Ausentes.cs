@@ -1,4 +1,4 @@
-// Placeholders for screens the first commit does not hold (GUIDE.md), with only the members 073's frmManutencao uses;
+// Placeholders for screens these sources do not hold, with only the members 073's frmManutencao uses;
 // built into RENSATO.UI.Windows.NotaFiscal.dll (RENSATO.UI.Windows.NotaFiscal/), the assembly the callers name.
 using System.Windows.Forms;
 

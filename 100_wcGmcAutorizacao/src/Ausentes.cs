@@ -1,4 +1,4 @@
-// Placeholder for the screen the first commit does not hold (GUIDE.md), which frmCadAutorizacao opens by name;
+// Placeholder for the screen these sources do not hold, which frmCadAutorizacao opens by name;
 // built into wcGmcPaciente.dll (../wcGmcPaciente/), the assembly the name "wcGmcPaciente.frmAgendasPaciente" loads.
 using System.Windows.Forms;
 

@@ -510,9 +510,9 @@ namespace RENSATO.UI.Windows.NFe
                 // Return files are looked up by name in the clinic's return folder: NFS_<RPS
                 // number>.xml for processed notes, NFS_<RPS number>.err for rejected ones, and
                 // CNFS_<note number>.xml for cancellations.
-                var caminhoArquivo = string.Format(@"{0}\NFS_{1}.xml", configuracao.PastasXml.PastaRetorno, nfse.IdentificacaoRps.Numero);
-                var caminhoArquivoErr = string.Format(@"{0}\NFS_{1}.err", configuracao.PastasXml.PastaRetorno, nfse.IdentificacaoRps.Numero);
-                var caminhoArquivoNFSeCancelada = string.Format(@"{0}\CNFS_{1}.xml", configuracao.PastasXml.PastaRetorno, nfse.NotaFiscal.Numero);
+                var caminhoArquivo = Path.Combine(configuracao.PastasXml.PastaRetorno, string.Format("NFS_{0}.xml", nfse.IdentificacaoRps.Numero));
+                var caminhoArquivoErr = Path.Combine(configuracao.PastasXml.PastaRetorno, string.Format("NFS_{0}.err", nfse.IdentificacaoRps.Numero));
+                var caminhoArquivoNFSeCancelada = Path.Combine(configuracao.PastasXml.PastaRetorno, string.Format("CNFS_{0}.xml", nfse.NotaFiscal.Numero));
 
                 try
                 {

@@ -263,17 +263,18 @@ namespace Inicio
             Application.EnableVisualStyles();
             Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
 
+            // Como Sistema.ShowFormDialog: a tela é modal, e uma tela que define DialogResult se fecha.
             Form lJanela = FormDaTela(lTela);
-            Application.Run(lJanela);
-            ImprimeRetorno(lTela, lJanela.DialogResult);
+            ImprimeRetorno(lTela, lJanela.ShowDialog());
         }
 
         /// <summary>
-        /// Como Sistema.ShowFormDialog: depois de fechada, a tela devolve o que a propriedade
+        /// Como Sistema.ShowFormDialog: depois de fechada, a tela devolve o DialogResult e o que a propriedade
         /// pParametrosRetorno guarda; o início imprime cada item (as linhas de uma tabela).
         /// </summary>
         private static void ImprimeRetorno(object pTela, DialogResult pResultado)
         {
+            Console.WriteLine("DialogResult = {0}", pResultado);
             PropertyInfo lPropriedade = pTela.GetType().GetProperty("pParametrosRetorno");
             Parametros lRetorno = lPropriedade == null ? null : lPropriedade.GetValue(pTela, null) as Parametros;
             if (lRetorno == null)
@@ -282,10 +283,6 @@ namespace Inicio
                 // declara (ConsultaLab.Resultado, no modo de seleção): o início imprime as que têm valor.
                 var lProprias = pTela.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
                     .Where(p => p.CanRead && p.GetGetMethod() != null && p.GetIndexParameters().Length == 0 && p.GetValue(pTela, null) != null).ToList();
-                if (lProprias.Count > 0)
-                {
-                    Console.WriteLine("DialogResult = {0}", pResultado);
-                }
                 foreach (PropertyInfo lPropria in lProprias)
                 {
                     Console.WriteLine("{0}:", lPropria.Name);
@@ -293,7 +290,6 @@ namespace Inicio
                 }
                 return;
             }
-            Console.WriteLine("DialogResult = {0}", pResultado);
             foreach (Grupo lGrupo in lRetorno.Values)
             {
                 foreach (Item lItem in lGrupo.Values)
@@ -343,9 +339,22 @@ namespace Inicio
             {
                 throw new Exception(string.Format("'{0}' não tem construtor público sem parâmetros, com (Sistema), (Sistema, Parametros) ou com parâmetros nomeados nos pares nome=valor.", pTipo.FullName));
             }
-            return lConstrutor.Invoke(lConstrutor.GetParameters().Select(p => p.ParameterType == typeof(Sistema) ? pSis
+            object lObjeto = lConstrutor.Invoke(lConstrutor.GetParameters().Select(p => p.ParameterType == typeof(Sistema) ? pSis
                 : p.ParameterType == typeof(Parametros) ? pParametros
                 : ConverteArgumento(lPares[p.Name], p.ParameterType)).ToArray());
+            // Como a tela que abre um relatório e carrega as linhas no DataSet dele (dsAgenda1.RelatorioAgenda.Load(...)):
+            // um par "campo.Tabela=[JSON]" carrega as linhas na tabela do DataSet público do objeto.
+            foreach (var lPar in lPares.Where(p => p.Key.Contains(".")))
+            {
+                string[] lNomes = lPar.Key.Split('.');
+                MemberInfo lMembro = pTipo.GetMember(lNomes[0], BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase).FirstOrDefault();
+                DataSet lDataSet = (lMembro as FieldInfo)?.GetValue(lObjeto) as DataSet ?? (lMembro as PropertyInfo)?.GetValue(lObjeto, null) as DataSet;
+                if (lDataSet != null && lDataSet.Tables.Contains(lNomes[1]))
+                {
+                    lDataSet.Tables[lNomes[1]].Load(new DataTableReader(JSONUtil.Deserialize<DataTable>(lPar.Value)), LoadOption.OverwriteChanges);
+                }
+            }
+            return lObjeto;
         }
 
         /// <summary>Os pares nome=valor (sem grupo) pelo nome; o último vale.</summary>
@@ -443,7 +452,7 @@ namespace Inicio
                 lInicio = lFim + 1;
             }
 
-            object lObjeto = lChamadas.All(c => c.Item1.IsStatic) ? null : CriaObjeto(pSis, pTipo, new Parametros(), pPares);
+            object lObjeto = lChamadas.All(c => c.Item1.IsStatic) ? null : CriaObjeto(pSis, pTipo, MontaParametros(pPares), pPares);
             if (lObjeto != null)
             {
                 AssinaEventos(lObjeto);

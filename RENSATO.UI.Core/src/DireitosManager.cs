@@ -1,4 +1,3 @@
-// owner: 045-A
 using System;
 using RENSATO.Core.Http;
 using RENSATO.Entities.Core.Wrappers;
@@ -13,8 +12,8 @@ namespace RENSATO.UI.Core
     public static class DireitosManager
     {
         /// <summary>
-        /// True quando o usuário da sessão tem o direito (objeto) pDireito no processo pProcesso; a
-        /// falha da consulta volta como Result com o erro.
+        /// OK com true quando o usuário da sessão tem o direito (objeto) pDireito no processo pProcesso;
+        /// sem o direito, ou na falha da consulta, volta como falha (Value false) com o erro.
         /// </summary>
         public static Result<bool> Verificar(Sistema pSistema, string pProcesso, string pDireito)
         {
@@ -32,7 +31,7 @@ namespace RENSATO.UI.Core
                     return Result.Fail<bool>(request.ErrorMessage);
 
                 Newtonsoft.Json.Linq.JArray permissoes = request.ResultAs<Newtonsoft.Json.Linq.JArray>();
-                return Result.OK(permissoes != null && permissoes.Count > 0);
+                return permissoes != null && permissoes.Count > 0 ? Result.OK(true) : Result.Fail<bool>("Usuário sem o direito " + pDireito + ".");
             }
             catch (Exception ex)
             {

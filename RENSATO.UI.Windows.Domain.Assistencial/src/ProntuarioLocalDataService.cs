@@ -1,4 +1,3 @@
-// owner: 045-A
 using System.Collections.Generic;
 using RENSATO.Core.Http;
 using RENSATO.Entities.Core.Wrappers;

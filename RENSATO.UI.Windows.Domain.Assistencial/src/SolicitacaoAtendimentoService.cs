@@ -1,4 +1,3 @@
-// owner: 070
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -1,4 +1,3 @@
-// owner: 067-B
 // Stand-in for the Interop Forms Toolkit's ActiveXControlHelpers (the helpers its ActiveX UserControl template calls), with the
 // members 067's InteropUserControl calls. Under Mono there is no VB6 container: HandleFocus has no host window to hand focus to.
 using System;

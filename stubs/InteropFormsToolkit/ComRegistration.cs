@@ -1,4 +1,3 @@
-// owner: 067-B
 // Stand-in for the Interop Forms Toolkit's ComRegistration (called from the ActiveX's [ComRegisterFunction]/[ComUnregisterFunction],
 // i.e. by RegAsm on Windows): writes and removes the keys that mark a COM class as an ActiveX control under HKCR\CLSID\{guid}.
 // Mono has no COM and no RegAsm; the keys go to Mono's registry store.

@@ -235,5 +235,31 @@ namespace AgendaStringaoTestes
             Assert.Equal(iQuarta.AddHours(9).AddMinutes(20), iAgenda.GetProximoHorarioLivre(iQuarta.AddHours(8), false));
             Assert.Equal(iQuinta.AddHours(13), iAgenda.GetHorarioLivreAnterior(iQuinta.AddHours(23), false));
         }
+
+        [Fact]
+        public void SemProfissionalCadaProfissionalPassaAoProprioDiaSeguinte()
+        {
+            // Wed 2025-06-11 (DiaSemana 4), Thu (5). Wed: 7 free 13:45-14:30 (booked from 13:00), 8 10:00-12:00,
+            // 9 11:00-12:30. Thu: 7 14:00-16:00, 8 10:00-11:00, 9 15:00-17:00. Nothing free at 09:00 or before.
+            const int iTerceiro = 9;
+            var iQuarta = new DateTime(2025, 6, 11);
+            var iQuinta = iQuarta.AddDays(1);
+            var iVigencia = new DateTime(2025, 1, 1);
+            var iHorarios = Horarios();
+            iHorarios.Rows.Add(cProfissional, iVigencia, 4, Hora(13, 0), Hora(14, 30));
+            iHorarios.Rows.Add(cProfissional, iVigencia, 5, Hora(14, 0), Hora(16, 0));
+            iHorarios.Rows.Add(cOutroProfissional, iVigencia, 4, Hora(10, 0), Hora(12, 0));
+            iHorarios.Rows.Add(cOutroProfissional, iVigencia, 5, Hora(10, 0), Hora(11, 0));
+            iHorarios.Rows.Add(iTerceiro, iVigencia, 4, Hora(11, 0), Hora(12, 30));
+            iHorarios.Rows.Add(iTerceiro, iVigencia, 5, Hora(15, 0), Hora(17, 0));
+            var iAgendas = Agendas();
+            iAgendas.Rows.Add(cProfissional, iQuarta.AddHours(13), iQuarta.AddHours(13.75));
+
+            var iAgenda = new AgendaStringao();
+            iAgenda.MontaStringao(iAgendas, iHorarios, Excecoes(), iQuarta, iQuinta, cClinica);
+
+            Assert.Equal(iQuinta.AddHours(10), iAgenda.GetProximoHorarioLivre(iQuarta.AddHours(15), false));
+            Assert.Equal(iQuarta.AddHours(13.75), iAgenda.GetHorarioLivreAnterior(iQuinta.AddHours(9), false));
+        }
     }
 }

@@ -14,7 +14,7 @@ namespace RENSATO.Entities.Tests
 
             Assert.False(nota.IsValid());
             Assert.True(nota.Errors.HasErrors());
-            Assert.Equal(new[] { "Clinica", "Portador", "Nome", "Situacao", "StDistribuido" }, nota.Errors.Keys);
+            Assert.Equal(new[] { "Clinica", "Portador", "Nome", "StDistribuido" }, nota.Errors.Keys);
             Assert.Contains("O campo Nome deve ser informado.", nota.Errors.ToStringLines());
         }
 

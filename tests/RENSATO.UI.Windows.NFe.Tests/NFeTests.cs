@@ -146,9 +146,10 @@ namespace RENSATO.UI.Windows.NFe.Tests
         }
 
         private const string Nota5 = @"{""IdNFSe"":5,""IdentificacaoRps"":{""Numero"":""20""},""CodigoVerificacao"":null,
-            ""NotaFiscal"":{""IdNFiscal"":105,""Numero"":0,""Nome"":""Ana Paula da Silva"",""Situacao"":2}}";
+            ""NotaFiscal"":{""IdNFiscal"":105,""Numero"":0,""Nome"":""Ana Paula da Silva"",""CNPJ_CPF"":""12345678909"",""Situacao"":2}}";
+        // No Situacao: a new invoice as NFEConnector saves it.
         private const string Nota6 = @"{""IdNFSe"":6,""IdentificacaoRps"":{""Numero"":""21""},
-            ""NotaFiscal"":{""IdNFiscal"":106,""Numero"":0,""Nome"":""Construtora Horizonte S.A."",""Situacao"":1}}";
+            ""NotaFiscal"":{""IdNFiscal"":106,""Numero"":0,""Nome"":""Construtora Horizonte S.A."",""CNPJ_CPF"":""45997418000153""}}";
 
         private FPesquisa AbrirPesquisa()
         {
@@ -172,6 +173,8 @@ namespace RENSATO.UI.Windows.NFe.Tests
             Assert.Equal(3, ((JArray)filtro["Situacao"]).Count);
             var lista = (IList)Campo<DevExpress.XtraGrid.GridControl>(tela, "gridNotas").DataSource;
             Assert.Equal(new[] { 5, 6 }, lista.Cast<NotaFiscalServicoEletronica>().Select(n => n.IdNFSe));
+            var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "gNotas");
+            Assert.Equal(new[] { "123.456.789-09", "45.997.418/0001-53" }, new[] { 0, 1 }.Select(i => grade.GetRowCellDisplayText(i, "NotaFiscal.DocumentoFormatado")));
             tela.FindForm().Close();
         }
 
@@ -187,9 +190,9 @@ namespace RENSATO.UI.Windows.NFe.Tests
             _servidor.Respostas["NotaFiscalServicoEletronica/InserirCodigoVerificacao"] = "true";
             _servidor.Respostas["StatusNFSe/InserirStatus"] = "true";
             int ano = DateTime.Now.Year;
-            File.WriteAllText(retorno + @"\NFS_20.xml", "<CompNfse><InfNfse><Numero>" + ano + "00004520</Numero><CodigoVerificacao>AB12-CD34</CodigoVerificacao>"
+            File.WriteAllText(Path.Combine(retorno, "NFS_20.xml"), "<CompNfse><InfNfse><Numero>" + ano + "00004520</Numero><CodigoVerificacao>AB12-CD34</CodigoVerificacao>"
                 + "<DataEmissao>2026-12-10T09:05:00</DataEmissao></InfNfse></CompNfse>");
-            File.WriteAllText(retorno + @"\NFS_21.err", "<Erro><Codigo>E160</Codigo><Mensagem>CNPJ do tomador inválido</Mensagem></Erro>");
+            File.WriteAllText(Path.Combine(retorno, "NFS_21.err"), "<Erro><Codigo>E160</Codigo><Mensagem>CNPJ do tomador inválido</Mensagem></Erro>");
             var tela = AbrirPesquisa();
 
             Chamar(tela, "AnalisarPasta");

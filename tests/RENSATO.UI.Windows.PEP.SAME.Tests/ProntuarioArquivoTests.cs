@@ -1,4 +1,3 @@
-// owner: 045-B
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -209,6 +208,16 @@ namespace RENSATO.UI.Windows.PEP.SAME.Tests
             Assert.False(Campo<XtraTabPage>(controle, "tabSolicitacoes").PageVisible);
             Assert.False(Campo<XtraTabPage>(controle, "tabDevolucoes").PageVisible);
             Assert.Contains("processo=RENSATO.UI.Windows.PEP.SAME.ProntuarioControleControl", Uri.UnescapeDataString(_servidor.ChamadasPara("/api/seguranca/PermissaoObjetos/").Single().Item2));
+        }
+
+        [Fact]
+        public void Gerenciador_SemODireito_AvisaEDesabilitaATela()
+        {
+            ProntuarioVolumeGerenciadorControl controle = null;
+            var mensagens = FecharMensagens(() => controle = new ProntuarioVolumeGerenciadorControl(_servidor.CriarSistema()));
+
+            Assert.Contains("Você não possui permissão para gerenciar este processo.", mensagens);
+            Assert.False(Campo<XtraTabControl>(controle, "tabControlManutencaoVolumesProntuario").Enabled);
         }
     }
 }

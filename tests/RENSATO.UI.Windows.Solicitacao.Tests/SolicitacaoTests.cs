@@ -118,7 +118,7 @@ namespace RENSATO.UI.Windows.Solicitacao.Tests
                 IdSolicitacaoAtendimento = 1,
                 Situacao = pSituacao,
                 Categoria = new ProfissionalCategoria { Identificador = "1" },
-                Prescricao = new Prescricao(2) { Data = new DateTime(2026, 12, 16), Paciente = new Paciente { IdPaciente = 1, Nome = "João" } },
+                Prescricao = new Prescricao(2) { Data = new DateTime(2026, 12, 16), Paciente = new Paciente { IdPaciente = 1, Nome = "João", Nascimento = DateTime.Today.AddYears(-40).AddDays(1), Idade = 83 } },
                 Agenda = pSituacao == SolicitacaoSituacao.Pendente ? null : new Agenda { Data = new DateTime(2026, 12, 16), HoraInicio = "08:00" }
             };
             var prof = new Profissional { IdProfissional = 1, Categoria = new ProfissionalCategoria { Identificador = pCategoriaProfissional } };
@@ -178,6 +178,13 @@ namespace RENSATO.UI.Windows.Solicitacao.Tests
             Assert.Equal(1, (int)iniciada["Profissional"]["IdProfissional"]);
             Assert.StartsWith("FinalizarSolicitacaoAtendimento ", _acoes[1]);
             Assert.Equal("09:40", (string)JObject.Parse(_acoes[1].Substring(_acoes[1].IndexOf(' ') + 1))["Agenda"]["HoraFim"]);
+        }
+
+        [Fact]
+        public void O_nascimento_mostra_a_idade_na_data_de_hoje()
+        {
+            using (var form = AbrirDetalhe(SolicitacaoSituacao.Pendente, "1"))
+                Assert.EndsWith("(39 anos)", Campo<LabelControl>(form, "lblNascimento").Text);
         }
 
         [Fact]

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Xml;
 using Newtonsoft.Json.Linq;
 using RENSATO.Core.JSON;
+using RENSATO.UI.Utils.NFe.Impressao.Modelo;
 using RENSATO.UI.Windows.Core.Mensagem;
 using ValreNia.Sistema;
 using Xunit;
@@ -16,9 +17,10 @@ namespace RENSATO.UI.WindowsServices.Conector.Tests
 {
     /// <summary>
     /// NfeConector as a host calls it: issuing writes the NF-e XML into the clinic's send folder and
-    /// saves the NF-e with status "E"; cancelling writes the cancellation XML there, Processar signs
-    /// it with the configured certificate, and only then status "C" (and, in homologation, the
-    /// processed NF-e) is saved. The success message is answered from a timer, as a user would.
+    /// saves the NF-e with status "E", whose DANFE (rptNFe) shows the key issued; cancelling writes
+    /// the cancellation XML there, Processar signs it with the configured certificate, and only then
+    /// status "C" (and, in homologation, the processed NF-e) is saved. The success message is
+    /// answered from a timer, as a user would.
     /// </summary>
     public class NfeConectorTests : IDisposable
     {
@@ -97,7 +99,7 @@ namespace RENSATO.UI.WindowsServices.Conector.Tests
         }
 
         [Fact]
-        public void Enviar_EscreveOXmlComAChaveESalvaANFeComStatusE()
+        public void Enviar_EscreveOXmlComAChaveESalvaANFeComStatusE_ODanfeMostraAChave()
         {
             Configurar(2, null);
 
@@ -114,6 +116,8 @@ namespace RENSATO.UI.WindowsServices.Conector.Tests
             var status = Corpo("StatusNFSe/InserirStatus");
             Assert.Equal("E", (string)status["Situacao"]);
             Assert.Equal(24680, (int)status["IdNFSe"]);
+            var salva = JSONUtil.Deserialize<NFe>(Corpo("NotaFiscalEletronica/SalvarNFe").ToString());
+            Assert.Contains("Chave de acesso:   NFe" + chave, new rptNFe(salva).GerarTexto());
         }
 
         [Fact]

@@ -32,7 +32,7 @@ namespace RENSATO.UI.WindowsServices.Connector.Tests
         {
             var ds = new dsNotaFiscal();
             var nota = (dsNotaFiscal.NotaFiscalRow)ds.NotaFiscal.NewRow();
-            nota["IdNFiscal"] = 0;
+            nota["IdNFiscal"] = -1;   // a new row's provisional id in the new-invoice screen's DataSet, merged into this one
             nota.IdClinica = 16;
             nota.IdPortador = 5;
             nota.DataRegistro = new DateTime(2026, 12, 14, 9, 30, 0);
@@ -66,9 +66,14 @@ namespace RENSATO.UI.WindowsServices.Connector.Tests
             Assert.Equal("Erro no método EnviarRetornar. Passo = 3", erro.InnerException.InnerException.Message);
             Assert.Equal("SelectFromCollection", erro.InnerException.InnerException.InnerException.TargetSite.Name);
 
+            // The new row gets a new id, no other invoice's: one sequence with the invoices saved over SOAP (108 and 109 in the store).
+            Assert.True(conn.IdNFiscal > 0);
+            Assert.True(HttpClientTask.CreateRequest(_sis, "NotaFiscal", "Recuperar", HttpMethod.Get, conn.IdNFiscal.ToString()).HasError);
             var req = HttpClientTask.CreateRequest(_sis, "NotaFiscalServicoEletronica", "RecuperaNotaFiscalServicoEletronica", HttpMethod.Get, conn.IdNFiscal.ToString());
             var nfse = JSONUtil.Deserialize<NotaFiscalServicoEletronica>(req.Result);
             Assert.Equal(conn.Numero.ToString(), nfse.IdentificacaoRps.Numero);
+            // Open, the situation the NFS-e monitor reads the city's error file for.
+            Assert.Equal(RENSATO.Entities.Gemed.Base.Enums.SituacaoNotaFiscal.Aberto, nfse.NotaFiscal.Situacao);
             Assert.Equal("4314902", nfse.NotaFiscal.CidadeIBGE);
             Assert.Equal("43", nfse.NotaFiscal.UFIBGE);
             Assert.Equal("S", nfse.NotaFiscal.Imposto.RetemISSQN);

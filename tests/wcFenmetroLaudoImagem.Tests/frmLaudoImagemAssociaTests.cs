@@ -128,6 +128,53 @@ namespace wcFenmetroLaudoImagem.Tests
             Assert.Equal(new[] { 1, 2 }, Enumerable.Range(0, Lista.DataRowCount).Select(h => (int)((DataRowView)Lista.GetRow(h))["IdLimagem"]).ToArray());
         }
 
+        /// <summary>The start shows the screen as the host's ShowFormDialog does: "Associar" closes it, and the start prints what it hands back.</summary>
+        [Fact]
+        public void Inicio_AssociarFechaATelaEImprimeORetorno()
+        {
+            var sis = new Sistema();
+            sis.Parametros.pAddItem("Sistema", "UrlServidor", _servidor.Url);
+            sis.Parametros.pAddItem("Sistema", "PathBin", AppDomain.CurrentDomain.BaseDirectory);
+            bool fechouSozinha = true;
+            DateTime limite = DateTime.Now.AddSeconds(20);
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                var tela = Application.OpenForms.OfType<frmLaudoImagemAssocia>().FirstOrDefault(f => f != _form && f.Visible);
+                if (tela == null) return;
+                if (DateTime.Now > limite) { fechouSozinha = false; tela.Close(); return; }
+                var lista = (GridView)((GridControl)tela.Controls.Find("grdInfoImagem", true).Single()).MainView;
+                if (lista.DataRowCount < 4) return;
+                lista.FocusedRowHandle = Enumerable.Range(0, lista.DataRowCount).First(h => ((DataRowView)lista.GetRow(h))["IdLimagem"].Equals(3));
+                var resposta = new Timer { Interval = 100 };
+                resposta.Tick += (s2, e2) =>
+                {
+                    Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().FullName.Contains("MessageBox") && x.Visible);
+                    if (f != null) { resposta.Stop(); f.DialogResult = DialogResult.Yes; }
+                };
+                resposta.Start();
+                limite = DateTime.Now.AddSeconds(10);
+                ((Button)tela.Controls.Find("btnAssociar", true).Single()).PerformClick();
+            };
+            var saida = new StringWriter();
+            TextWriter console = Console.Out;
+            Console.SetOut(saida);
+            try
+            {
+                timer.Start();
+                System.Reflection.Assembly.Load("Inicio").GetType("Inicio.Programa").GetMethod("AbreTela", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                    .Invoke(null, new object[] { sis, "wcFenmetroLaudoImagem.frmLaudoImagemAssocia", new[] { "IdAgenda=2" } });
+            }
+            finally
+            {
+                timer.Stop();
+                Console.SetOut(console);
+            }
+            Assert.True(fechouSozinha);
+            Assert.Contains("DialogResult = OK", saida.ToString());
+            Assert.Equal(new[] { "3|2|USG_0003.png", "4|2|USG_0004.png" }, _associadas);
+        }
+
         [Fact]
         public void Grupo_MostraAsImagensDoPacienteENaoAssocia()
         {

@@ -286,6 +286,47 @@ namespace wcGmcRelatorios.Tests
             }
         }
 
+        private static string AgendaMedico(string pTipoRelatorio, bool pRetiraValorExame)
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            var parametros = new Parametros();
+            parametros.pAddItemDados("TipoRelatorio", pTipoRelatorio);
+            parametros.pAddItemDados("RetiraValorExame", pRetiraValorExame);
+            var rpt = new rptAgendaMedico(parametros);
+            var agenda = rpt.dsAgenda1.RelatorioAgenda;
+            agenda.Rows.Add(new DateTime(2025, 3, 10, 8, 0, 0), "Ana Beatriz Souza", DateTime.Today.AddYears(-40), "(51) 3333-1111", "", "(51) 99871-2233", "Dr. Ricardo Menezes", "", "Ecocardiograma", "IPE Saúde", "", "1001", 275.5);
+            agenda.Rows.Add(new DateTime(2025, 3, 10, 9, 30, 0), "Joana Prates", DBNull.Value, "", "", "", "Dra. Helena Costa", "", "Consulta", "Particular", "", "1002", 150.0);
+            agenda.Rows.Add(new DateTime(2025, 3, 11, 8, 0, 0), "Carlos Eduardo Lima", new DateTime(1958, 3, 21), "", "", "", "Dr. Ricardo Menezes", "", "Holter", "IPE Saúde", "", "1003", 200.0);
+            return rpt.GerarTexto();
+        }
+
+        [Fact]
+        public void AgendaMedico_AgrupaPorMedicoOuPorDiaComODiaDaSemanaEAIdade()
+        {
+            // Analytic, without the price: one header per doctor with the day of its first agenda, a line per agenda with the age.
+            string analitico = AgendaMedico("A", false);
+            Assert.Contains("AGENDAS DO MÉDICO Dr. Ricardo Menezes", analitico);
+            Assert.Contains("AGENDAS DO MÉDICO Dra. Helena Costa", analitico);
+            Assert.Contains("10/03/2025 - Segunda-feira", analitico);
+            Assert.Contains("08:00   Ana Beatriz Souza   40A   (51) 3333-1111/(51) 99871-2233", analitico);
+            Assert.DoesNotContain("275,50", analitico);
+
+            // Summary: the agendas hidden, one line per day with its weekday and the day's total.
+            string sintetico = AgendaMedico("S", true);
+            Assert.Contains("Data:   10/03/2025   - Segunda-feira", sintetico);
+            Assert.Contains("Data:   11/03/2025   - Terça-feira", sintetico);
+            Assert.Contains("425,50", sintetico);
+            Assert.DoesNotContain("Ana Beatriz Souza", sintetico);
+        }
+
+        [Fact]
+        public void Paciente_OProxyChegaAoServidor()
+        {
+            var pacientes = new wcGmcRelatorios.Paciente.Paciente().GetDataNomePaciente(CriarSistema().SessaoInfoGerar(), "Ana", "S", "S", "S", "");
+            Assert.Contains("Ana Beatriz Souza", pacientes.AsEnumerable().Select(r => (string)r["Nome"]));
+            Assert.All(pacientes.AsEnumerable(), r => Assert.StartsWith("Ana", (string)r["Nome"]));
+        }
+
         [Fact]
         public void FiltroGenerico_UmNomeSemFiltroFalha()
         {

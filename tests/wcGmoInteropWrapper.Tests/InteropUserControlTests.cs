@@ -1,4 +1,3 @@
-// owner: 067-A
 using System;
 using System.IO;
 using System.Linq;

@@ -1,4 +1,3 @@
-// owner: 067-B
 using System;
 using Xunit;
 

@@ -25,6 +25,7 @@ namespace wcGmoUserControls.Tests
             sis.Sistema.Sistema = "Gemed";
             sis.Cliente.Nome = "Teste";
             sis.Parametros.pAddItem("Sistema", "UrlServidor", _servidor.Url);
+            sis.Parametros.pAddItem("Sistema", "PathBin", AppDomain.CurrentDomain.BaseDirectory);
             return sis;
         }
 
@@ -47,6 +48,35 @@ namespace wcGmoUserControls.Tests
             Assert.Equal(ServidorTeste.NomePaciente, controle.Controls[0].Text);
             Assert.Equal(40, controle.GetAtributo(usrSelecionaPaciente.PacienteCampos.Idade));
             Assert.Equal("A", controle.GetAtributo(usrSelecionaPaciente.PacienteCampos.IdadeUnidade));
+        }
+
+        [Fact]
+        public void BotaoDoPaciente_BuscaPeloNomeDigitadoEGuardaOEscolhido()
+        {
+            var controle = new usrSelecionaPaciente { SetCSis = CriarSistema() };
+            var edit = (ButtonEdit)controle.Controls[0];
+            int avisos = 0;
+            controle.NewPacienteSelected += () => avisos++;
+            // The search opened by name is modal: a timer picks the second patient found and presses OK.
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form consulta = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName == "wcGmoPaciente.frmPacienteConsulta");
+                if (consulta == null) return;
+                timer.Stop();
+                Control[] grade = consulta.Controls.Find("gcPaciente", true);
+                if (grade.Length == 0) { consulta.Close(); return; }
+                ((GridView)((GridControl)grade[0]).MainView).FocusedRowHandle = 1;
+                ((Button)consulta.Controls.Find("btnOK", true)[0]).PerformClick();
+            };
+            timer.Start();
+            edit.Text = "maria";
+
+            edit.PerformClick(edit.Properties.Buttons[0]);
+
+            Assert.Equal(1, avisos);
+            Assert.Equal(ServidorTeste.IdPaciente, controle.IdPaciente);
+            Assert.Equal(ServidorTeste.NomePaciente, edit.Text);
         }
 
         [Fact]

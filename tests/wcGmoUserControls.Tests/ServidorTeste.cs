@@ -15,8 +15,9 @@ namespace wcGmoUserControls.Tests
 {
     /// <summary>
     /// A small HttpListener on 127.0.0.1 answering the SOAP calls of the pickers: Paciente.asmx
-    /// ConsultaPacienteDetalhe (the patient with the id sent) and IdadeAnoMesDia (the age of the date
-    /// sent), CID.asmx Consulta (the CIDs with the ids sent) and Fornecedor.asmx IdentificacaoFornecedor and
+    /// ConsultaPacienteDetalhe (the patient with the id sent), IdadeAnoMesDia (the age of the date
+    /// sent) and GetDataNomePaciente (the patients whose name starts with the text sent), CID.asmx
+    /// Consulta (the CIDs with the ids sent) and Fornecedor.asmx IdentificacaoFornecedor and
     /// PesquisaFornecedor (the suppliers whose phonetic name starts with the key sent, of the status sent).
     /// </summary>
     public sealed class ServidorTeste : IDisposable
@@ -37,6 +38,13 @@ namespace wcGmoUserControls.Tests
             new object[] { 1, "Souza Farma", "SUSAFARMA", "A" },
             new object[] { 2, "Sousa Materiais Médicos", "SUSAMATERIAISMEDICOS", "A" },
             new object[] { 3, "Souza Gráfica", "SUSAGRAFICA", "I" },
+        };
+
+        private static readonly object[][] _pacientes =
+        {
+            new object[] { 6, "JOSE MARIA SANTOS" },
+            new object[] { 4, "MARIA APARECIDA LOPES" },
+            new object[] { IdPaciente, NomePaciente },
         };
 
         private readonly HttpListener _listener = new HttpListener();
@@ -67,6 +75,8 @@ namespace wcGmoUserControls.Tests
                     resposta = Envelope(Paciente(int.Parse(Valor(corpo, "pIdPaciente"))));
                 else if (acao.EndsWith("/IdadeAnoMesDia"))
                     resposta = Envelope(Idade(DateTime.Parse(Valor(corpo, "pDataNascimento"), CultureInfo.InvariantCulture)));
+                else if (acao.EndsWith("/GetDataNomePaciente"))
+                    resposta = Envelope(Pacientes(Valor(corpo, "pNome")));
                 else if (acao.EndsWith("/IdentificacaoFornecedor"))
                     resposta = Envelope(Identificacoes());
                 else if (acao.EndsWith("/PesquisaFornecedor"))
@@ -133,6 +143,16 @@ namespace wcGmoUserControls.Tests
             };
         }
 
+        private static Action<XmlWriter> Pacientes(string pNome)
+        {
+            var tabela = new DataTable("Paciente");
+            tabela.Columns.Add("IdPaciente", typeof(int));
+            tabela.Columns.Add("Nome", typeof(string));
+            foreach (object[] p in _pacientes.Where(p => ((string)p[1]).StartsWith(pNome.ToUpperInvariant())))
+                tabela.Rows.Add(p);
+            return Resultado("GetDataNomePaciente", tabela, "http://servicos.example/");
+        }
+
         private static Action<XmlWriter> Cids(int[] pIds)
         {
             var tabela = new DataTable("CID");
@@ -166,13 +186,13 @@ namespace wcGmoUserControls.Tests
             return Resultado("PesquisaFornecedor", tabela);
         }
 
-        private static Action<XmlWriter> Resultado(string pOperacao, DataTable pTabela)
+        private static Action<XmlWriter> Resultado(string pOperacao, DataTable pTabela, string pNamespace = "http://services.example/")
         {
             return e =>
             {
-                e.WriteStartElement(pOperacao + "Response", "http://services.example/");
+                e.WriteStartElement(pOperacao + "Response", pNamespace);
                 new XmlSerializer(pTabela.GetType(),
-                    new XmlRootAttribute(pOperacao + "Result") { Namespace = "http://services.example/" }).Serialize(e, pTabela);
+                    new XmlRootAttribute(pOperacao + "Result") { Namespace = pNamespace }).Serialize(e, pTabela);
                 e.WriteEndElement();
             };
         }

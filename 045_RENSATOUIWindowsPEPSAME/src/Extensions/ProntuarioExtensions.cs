@@ -1,4 +1,3 @@
-// owner: 045-B
 using System;
 using RENSATO.Core.Http;
 using RENSATO.Entities.Core.Wrappers;

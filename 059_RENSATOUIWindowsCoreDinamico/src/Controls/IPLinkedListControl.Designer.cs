@@ -51,6 +51,7 @@ namespace RENSATO.UI.Windows.Core.Dinamico.Controls
             gvViewList.OptionsView.ShowGroupPanelColumnsAsSingleRow = true;
             gvViewList.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
             new DevExpress.XtraGrid.Columns.GridColumnSortInfo(Grupo, DevExpress.Data.ColumnSortOrder.Ascending)});
+            gvViewList.RowClick += new DevExpress.XtraGrid.Views.Grid.RowClickEventHandler(gvViewList_RowClick);
             // 
             // Grupo
             // 

@@ -1,4 +1,3 @@
-// owner: 067-B
 namespace wcGmoInteropWrapper.wsEstoque1 {
     // O delegado e os argumentos do evento assíncrono do proxy Estoque (gerados com o proxy; a referência não os trouxe).
 

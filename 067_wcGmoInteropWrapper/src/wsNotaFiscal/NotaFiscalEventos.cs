@@ -1,4 +1,3 @@
-// owner: 067-B
 namespace wcGmoInteropWrapper.wsNotaFiscal {
     // Os delegados e os argumentos dos eventos assíncronos do proxy NotaFiscal (gerados com o proxy; a referência não os trouxe).
 

@@ -1,4 +1,4 @@
-// Placeholders (GUIDE.md, "Screens that the first commit does not hold at all"): the notification panels that FConfiguracao
+// Placeholders for screens these sources do not hold: the notification panels that FConfiguracao
 // loads are not in these sources; each is a panel that says so, with only the constructor FConfiguracao calls.
 using System.Collections.Generic;
 using System.Drawing;

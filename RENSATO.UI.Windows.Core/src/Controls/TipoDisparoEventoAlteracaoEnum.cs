@@ -1,4 +1,3 @@
-// owner: 045-B
 namespace RENSATO.UI.Windows.Core.Controls
 {
     /// <summary>

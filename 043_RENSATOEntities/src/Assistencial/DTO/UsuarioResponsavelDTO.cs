@@ -1,4 +1,3 @@
-// owner: 045-B
 namespace RENSATO.Entities.Gemed.Assistencial.DTO
 {
     /// <summary>

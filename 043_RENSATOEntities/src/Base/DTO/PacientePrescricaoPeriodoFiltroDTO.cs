@@ -1,4 +1,3 @@
-// owner: 045-A
 using System;
 
 namespace RENSATO.Entities.Gemed.Base.DTO

@@ -24,6 +24,20 @@ namespace RENSATO.Entities.Gemed.Base.Entities
         /// <summary>The same value as CNPJ_CPF, under the name other callers use.</summary>
         [Newtonsoft.Json.JsonIgnore]
         public string CnpjCpf { get { return CNPJ_CPF; } set { CNPJ_CPF = value; } }
+        /// <summary>CNPJ_CPF as shown: 11 digits as a CPF (000.000.000-00), 14 as a CNPJ (00.000.000/0000-00), other text as it is.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string DocumentoFormatado
+        {
+            get
+            {
+                string lDigitos = System.Text.RegularExpressions.Regex.Replace(CNPJ_CPF ?? "", @"\D", "");
+                if (lDigitos.Length == 11)
+                    return ulong.Parse(lDigitos).ToString(@"000\.000\.000\-00");
+                if (lDigitos.Length == 14)
+                    return ulong.Parse(lDigitos).ToString(@"00\.000\.000\/0000\-00");
+                return CNPJ_CPF;
+            }
+        }
         public SituacaoDistribuicao StDistribuido { get; set; }
         public RENSATO.Entities.Gemed.Base.Enums.SituacaoNotaFiscal Situacao { get; set; }
         public string UtilizaNFSE { get; set; }
@@ -76,7 +90,7 @@ namespace RENSATO.Entities.Gemed.Base.Entities
             if (string.IsNullOrWhiteSpace(Nome))
                 Errors.Add("Nome", "O campo Nome deve ser informado.");
 
-            // An enumeration left at 0 (no member) counts as not informed.
+            // A value that is no member of the enumeration counts as not informed (for Situacao, 0 is Aberto).
             if (!Enum.IsDefined(typeof(RENSATO.Entities.Gemed.Base.Enums.SituacaoNotaFiscal), Situacao))
                 Errors.Add("Situacao", "O campo Situacao deve ser informado.");
 

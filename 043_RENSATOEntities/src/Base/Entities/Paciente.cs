@@ -64,10 +64,10 @@ namespace RENSATO.Entities.Gemed.Base.Entities
         /// <summary>O nome como os painéis do atendimento o mostram.</summary>
         [Newtonsoft.Json.JsonIgnore]
         public string NomeSocialFormatado => Nome;
-        /// <summary>O nascimento com a idade guardada ao lado ("21/03/1958 (66 anos)").</summary>
+        /// <summary>O nascimento com a idade na data de hoje ("21/03/1958 (66 anos)").</summary>
         [Newtonsoft.Json.JsonIgnore]
         public string NascimentoComIdade => Nascimento == null ? string.Empty
-            : Idade == null ? string.Format("{0:dd/MM/yyyy}", Nascimento) : string.Format("{0:dd/MM/yyyy} ({1} anos)", Nascimento, Idade);
+            : string.Format("{0:dd/MM/yyyy} ({1} anos)", Nascimento, DateTime.Today.Year - Nascimento.Value.Year - (DateTime.Today < Nascimento.Value.Date.AddYears(DateTime.Today.Year - Nascimento.Value.Year) ? 1 : 0));
 
 
         public virtual ICollection<Fluxo> Fluxo { get; set; }

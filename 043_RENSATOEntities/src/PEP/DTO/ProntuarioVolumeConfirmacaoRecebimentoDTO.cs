@@ -1,4 +1,3 @@
-// owner: 045-A
 using System.Collections.Generic;
 
 namespace RENSATO.Entities.Gemed.PEP.DTO

@@ -1,4 +1,3 @@
-// owner: 045-A
 namespace RENSATO.Entities.Gemed.PEP.DTO
 {
     /// <summary>

@@ -1,4 +1,3 @@
-// owner: 045-A
 using RENSATO.Entities.Core;
 using RENSATO.Entities.Gemed.PEP.Enums;
 

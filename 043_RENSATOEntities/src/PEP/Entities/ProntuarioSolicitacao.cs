@@ -1,4 +1,3 @@
-// owner: 045-B
 using RENSATO.Entities.Gemed.PEP.Enums;
 
 namespace RENSATO.Entities.Gemed.PEP.Entities

@@ -1,4 +1,3 @@
-// owner: 045-B
 using System;
 using RENSATO.Entities.Gemed.Base.Entities;
 using RENSATO.Entities.Gemed.PEP.DTO;

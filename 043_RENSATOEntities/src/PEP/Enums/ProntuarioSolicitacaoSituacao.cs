@@ -1,4 +1,3 @@
-// owner: 045-A
 using System.ComponentModel;
 using RENSATO.Entities.Core;
 

@@ -1,4 +1,3 @@
-// owner: 045-B
 using System.ComponentModel;
 using RENSATO.Entities.Core;
 

@@ -1,4 +1,3 @@
-// owner: 045-A
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,3 @@
-// owner: 045-A
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;

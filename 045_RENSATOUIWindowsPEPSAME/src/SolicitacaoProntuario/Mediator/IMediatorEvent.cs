@@ -1,4 +1,3 @@
-// owner: 045-A
 namespace RENSATO.UI.Windows.PEP.SAME.SolicitacaoProntuario.Mediator
 {
     /// <summary>

@@ -59,6 +59,18 @@ namespace wcGmoUserControls.Paciente {
             return ((DTO)(results[0]));
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://servicos.example/GetDataNomePaciente", RequestNamespace="http://servicos.example/", ResponseNamespace="http://servicos.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetDataNomePaciente(string pSessao, string pNome, string pSituacao_Ativo, string pSituacao_Passivo, string pSituacao_Obito, string pStatus) {
+            object[] results = this.Invoke("GetDataNomePaciente", new object[] {
+                        pSessao,
+                        pNome,
+                        pSituacao_Ativo,
+                        pSituacao_Passivo,
+                        pSituacao_Obito,
+                        pStatus});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://servicos.example/IdadeAnoMesDia", RequestNamespace="http://servicos.example/", ResponseNamespace="http://servicos.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void IdadeAnoMesDia(System.DateTime pDataNascimento, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] out System.Nullable<int> pIdade, out string pIdadeUnidade) {
             object[] results = this.Invoke("IdadeAnoMesDia", new object[] {
