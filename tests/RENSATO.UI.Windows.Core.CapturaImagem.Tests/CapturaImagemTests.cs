@@ -69,13 +69,13 @@ namespace RENSATO.UI.Windows.Core.CapturaImagem.Tests
             File.Delete(_camera);
         }
 
-        private Sistema NovoSistema(string pEdicao)
+        private Sistema NovoSistema(string pEdicao, string pUrl = null)
         {
             var sis = new Sistema();
             sis.Sistema.Sistema = pEdicao;
             sis.Cliente.Nome = "Teste";
             sis.Usuario.IdUsuario = 1;
-            sis.Parametros.pAddItem("Sistema", "UrlServidor", _servidor.Url);
+            sis.Parametros.pAddItem("Sistema", "UrlServidor", pUrl ?? _servidor.Url);
             return sis;
         }
 
@@ -120,6 +120,19 @@ namespace RENSATO.UI.Windows.Core.CapturaImagem.Tests
                 Assert.Equal(new Size(64, 48), foto.Image.Size);
                 Assert.False(sis.Parametros.pContainsItemDados("IdPaciente"));
             }
+        }
+
+        [Fact]
+        public void PacienteSemFotoNoServidor_ATelaAbreComOAvisoParaAFotoSerTirada()
+        {
+            // Patient 3 of the stand-in server's store (127.0.0.1:8089, started by .ci/run) has no photo.
+            using (var form = new FormApresentaImagem(NovoSistema("CymeRia", "http://127.0.0.1:8089/"), 3))
+            {
+                form.Show();
+                Assert.Null(Achar<PictureBox>(form, "picEditFoto").Image);
+                Assert.True(Achar<Button>(form, "cmdFoto").Enabled);
+            }
+            Assert.Contains("O paciente 3 não tem foto.", Assert.Single(_mensagens));
         }
 
         [Fact]

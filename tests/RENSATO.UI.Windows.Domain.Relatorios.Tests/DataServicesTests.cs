@@ -52,6 +52,19 @@ namespace RENSATO.UI.Windows.Domain.Relatorios.Tests
         }
 
         [Fact]
+        public async Task ListasDoFiltro_MedicosAtivosEConveniosDaClinica()
+        {
+            var medicos = await PacientePorMedicoEConvenioDataService.ObterListaProfissionaisPorStatusCategoria(CriarSistema(), 16);
+            var convenios = await PacientePorMedicoEConvenioDataService.ObterListaConveniosPorClinica(CriarSistema(), 16);
+            var semVinculo = await PacientePorMedicoEConvenioDataService.ObterListaConveniosPorClinica(CriarSistema(), 999);
+
+            Assert.Equal(new[] { "Dr. Ricardo Menezes", "Dra. Fernanda Rocha" }, medicos.Value.Select(p => p.Nome).ToArray());
+            // Linked to clinic 16 (ConvenioClinica): IPE and Unimed, active, and the private one (inactive) since trazerParticular is sent.
+            Assert.Equal(new[] { 5, 7, 9 }, convenios.Value.Select(c => c.IdConvenio).ToArray());
+            Assert.Empty(semVinculo.Value);
+        }
+
+        [Fact]
         public async Task ServidorForaDoAr_VoltaComoFalhaENaoComoExcecao()
         {
             var porta = new TcpListener(IPAddress.Loopback, 0);

@@ -128,6 +128,8 @@ namespace RENSATO.UI.Windows.Relatorio.Estatistica.Tests
                 }))
                     Campo<SimpleButton>(ctl, "btnAdicionaCid").PerformClick();
                 Assert.Equal(new[] { "C50.9", "C61" }, Campo<List<RENSATO.Entities.Gemed.PEP.Entities.CID>>(ctl, "_CIDs").Select(c => c.Codigo).OrderBy(c => c).ToArray());
+                // "Idade a partir de 40": Ana Beatriz Souza (born 1985-11-02, a stored Idade of 38) is counted by her age today.
+                Campo<TextEdit>(ctl, "txtIdade").Text = "40";
 
                 using (var r = new Respostas(form, LerPreVisualizacao(t => texto = t)))
                 {
@@ -141,6 +143,8 @@ namespace RENSATO.UI.Windows.Relatorio.Estatistica.Tests
             Assert.Contains("Relação de Pacientes por CID", texto);
             Assert.Contains("C61 - Neoplasia maligna da próstata", texto);
             Assert.Contains("João Pedro Almeida", texto);
+            int idade = DateTime.Today.Year - 1985 - (DateTime.Today < new DateTime(DateTime.Today.Year, 11, 2) ? 1 : 0);
+            Assert.Contains("Ana Beatriz Souza   (51) 99871-2233   " + idade + "   ", texto);
             Assert.DoesNotContain("I10 - ", texto);
             using (var pasta = new XLWorkbook(arquivo))
             {

@@ -162,6 +162,47 @@ namespace wcFenmetroTabelaPreco.Tests
             }
         }
 
+        /// <summary>"Configurar Qtde CH/Código" of the price lookup edits the code of an exam that is in the row's table.</summary>
+        [Fact]
+        public void ConPrecoRegra_ConfiguraOCodigoDoExameDaLinha()
+        {
+            DataRow antes = null;
+            int tabela = 0, exame = 0;
+            try
+            {
+                using (var form = new frmConPrecoRegra(NovoSistema(), Dados("IdConvenio", 7)))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    GridView view = Grade(form, "gridConsulta");
+                    view.FocusedRowHandle = Enumerable.Range(0, view.DataRowCount).First(i => Convert.ToInt32(view.GetDataRow(i)["idexame"]) == 1);
+                    tabela = Convert.ToInt32(view.GetFocusedDataRow()["IdTabela"]);
+                    exame = Convert.ToInt32(view.GetFocusedDataRow()["IdExame"]);
+                    antes = Store("TabelaExame/Listar?IdTabela=" + tabela + "&IdExame=" + exame).Rows.Cast<DataRow>().Single();
+                    AoAbrir("MessageBox", f => f.Close());
+                    AoAbrir("frmTabelaParticularidade", f =>
+                    {
+                        Achar<TextEdit>(f, "txtCodigo").Text = "40101053";
+                        Achar<TextEdit>(f, "txtQtdeCH").EditValue = 91m;
+                        Achar<Button>(f, "cmdGravar").PerformClick();
+                        if (!f.IsDisposed) f.Close();   // not saved: the lookup goes on
+                    });
+                    Achar<GridContainer>(form, "gridContainerPrecosERegras").BarManager.Items["barButtonConfQtdeChCodigo"].PerformClick();
+                }
+                DataRow gravado = Store("TabelaExame/Listar?IdTabela=" + tabela + "&IdExame=" + exame).Rows.Cast<DataRow>().Single();
+                Assert.Equal("40101053", gravado["Codigo"]);
+                Assert.Equal(91m, Convert.ToDecimal(gravado["QtdeCH"]));
+            }
+            finally
+            {
+                if (antes != null)
+                {
+                    var ws = (wcFenmetroTabelaPreco.TabelaPreco.TabelaPreco)NovoSistema().CriarWebService(typeof(wcFenmetroTabelaPreco.TabelaPreco.TabelaPreco));
+                    ws.UpdateTabelaExame("", (short)tabela, (short)exame, Convert.ToDecimal(antes["QtdeCH"]), Convert.ToString(antes["Codigo"]), null);
+                }
+            }
+        }
+
         [Fact]
         public void ConPrecoRegra_AchaOPrecoDoExameParaConvenioEPlanoEExportaAsLinhas()
         {

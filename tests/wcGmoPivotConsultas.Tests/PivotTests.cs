@@ -79,6 +79,31 @@ namespace wcGmoPivotConsultas.Tests
         }
 
         [Fact]
+        public void Producao_conta_no_mes_uma_linha_gravada_pelo_REST()
+        {
+            // Its Data comes as a JSON date (as the server's REST side reads a body), the stored ones as text.
+            string id;
+            using (var web = new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 })
+            {
+                web.Headers[System.Net.HttpRequestHeader.ContentType] = "application/json";
+                id = System.Text.RegularExpressions.Regex.Match(web.UploadString(cServidor + "CardioProducao/Inserir",
+                    "{\"FantasiaProfissional\":\"Dr. Ricardo Menezes\",\"Data\":\"2026-12-10T09:00:00\",\"Quantidade\":1}"), @"""IdCardioProducao"":(\d+)").Groups[1].Value;
+            }
+            try
+            {
+                Abrir("GemedCardio");
+                Consultar("Produção");
+                var grade = Achar<PivotGridControl>("pivotGeral").Controls.OfType<DataGridView>().Single();
+                Assert.Equal(new[] { "Dr. Ricardo Menezes", "3,00", "4,00", "7,00" }, grade.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)));
+            }
+            finally
+            {
+                using (var web = new System.Net.WebClient())
+                    web.UploadString(cServidor + "CardioProducao/Excluir/" + id, "DELETE", "");
+            }
+        }
+
+        [Fact]
         public void CymeRia_consulta_as_agendas_da_clinica_recebida_do_hospedeiro()
         {
             Abrir("CymeRia");

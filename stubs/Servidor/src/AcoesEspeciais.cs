@@ -272,7 +272,7 @@ namespace Servidor
 
         /// <summary>
         /// GET Paciente/FotoBase64/&lt;IdPaciente&gt;: a foto do paciente (Foto.Foto, base64) como o texto JSON
-        /// "data:image/jpeg;base64,..." que FormApresentaImagem decodifica; "" quando o paciente não tem foto.
+        /// "data:image/jpeg;base64,..." que FormApresentaImagem decodifica; 404 quando o paciente não tem foto (a tela o avisa e abre sem foto).
         /// </summary>
         private Resposta FotoBase64(Requisicao pRequisicao)
         {
@@ -281,7 +281,9 @@ namespace Servidor
                 return Resposta.Erro(404, "Paciente não encontrado: " + (pRequisicao.Id ?? "(sem id)") + ".");
             JObject lFoto = lPaciente[Armazem.NomeCampo(lPaciente, "Foto") ?? "Foto"] as JObject;
             string lBase64 = lFoto == null ? "" : Armazem.Texto(lFoto[Armazem.NomeCampo(lFoto, "Foto") ?? "Foto"]);
-            return Resposta.Ok(new JValue(lBase64 == "" ? "" : "data:image/jpeg;base64," + lBase64));
+            if (lBase64 == "")
+                return Resposta.Erro(404, "O paciente " + pRequisicao.Id + " não tem foto.");
+            return Resposta.Ok(new JValue("data:image/jpeg;base64," + lBase64));
         }
 
         /// <summary>

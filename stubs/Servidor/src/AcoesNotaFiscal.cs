@@ -192,8 +192,8 @@ namespace Servidor
         }
 
         /// <summary>
-        /// POST NotaFiscalServicoEletronica/Inserir (uma NFS-e nova): como a inclusão genérica (IdNFSe novo) e, quando vêm 0, uma nota fiscal nova:
-        /// NotaFiscal.IdNFiscal seguinte e NotaFiscal.Numero = o número do RPS. Devolve a NFS-e guardada.
+        /// POST NotaFiscalServicoEletronica/Inserir (uma NFS-e nova): como a inclusão genérica (IdNFSe novo) e, sem IdNFiscal positivo, uma nota fiscal nova:
+        /// NotaFiscal.IdNFiscal seguinte (a sequência das notas fiscais) e NotaFiscal.Numero = o número do RPS. Devolve a NFS-e guardada.
         /// </summary>
         private Resposta InserirNFSe(Requisicao pRequisicao)
         {
@@ -204,11 +204,10 @@ namespace Servidor
             var lNota = (JObject)lCorpo.DeepClone();
             lNota.Remove(Armazem.NomeCampo(lNota, "IdNFSe") ?? "IdNFSe");
             lNota.AddFirst(new JProperty("IdNFSe", Armazem.ProximoId(lNotas, "IdNFSe")));
-            string lNotaFiscal = Armazem.Texto(NoCaminho(lNota, "NotaFiscal.IdNFiscal"));
-            if (lNotaFiscal == "" || lNotaFiscal == "0")
+            // Sem id, 0 ou o provisório (negativo) do DataSet da tela: uma nota fiscal nova.
+            if (!long.TryParse(Armazem.Texto(NoCaminho(lNota, "NotaFiscal.IdNFiscal")), out long lNotaFiscal) || lNotaFiscal <= 0)
             {
-                long lMaior = lNotas.OfType<JObject>().Select(n => long.TryParse(Armazem.Texto(NoCaminho(n, "NotaFiscal.IdNFiscal")), out long i) ? i : 0).DefaultIfEmpty(0).Max();
-                GravarNoCaminho(lNota, "NotaFiscal.IdNFiscal", lMaior + 1);
+                GravarNoCaminho(lNota, "NotaFiscal.IdNFiscal", _armazem.ProximoIdNFiscal());
                 int lNumero;
                 if (int.TryParse(Armazem.Texto(NoCaminho(lNota, "IdentificacaoRps.Numero")), out lNumero))
                     GravarNoCaminho(lNota, "NotaFiscal.Numero", lNumero);
@@ -248,18 +247,18 @@ namespace Servidor
         }
 
         /// <summary>Os números da SituacaoNotaFiscal pelo nome, quando o filtro a manda como texto.</summary>
-        private static readonly string[] ll_SituacoesNF = { "", "Aberto", "Imprimir", "Cancelamento", "Todas" };
+        private static readonly string[] ll_SituacoesNF = { "Aberto", "", "Imprimir", "Cancelamento", "Todas" };
 
         private static string SituacaoNF(JToken pValor)
         {
             string lTexto = Armazem.Texto(pValor);
             int lIndice = System.Array.FindIndex(ll_SituacoesNF, n => n != "" && string.Equals(n, lTexto, System.StringComparison.OrdinalIgnoreCase));
-            return lIndice > 0 ? lIndice.ToString() : lTexto == "" ? "1" : lTexto;
+            return lIndice >= 0 ? lIndice.ToString() : lTexto == "" ? "0" : lTexto;
         }
 
         /// <summary>
         /// POST NotaFiscalServicoEletronica/PesquisarNFSe (NotaFiscalFiltro {Nome, Situacao:[{Marcado, Situacao}], DataInicial, DataFinal}): as NFS-e cuja
-        /// NotaFiscal.DataRegistro está no período, cujo NotaFiscal.Nome contém Nome e cuja NotaFiscal.Situacao (sem ela: 1, Aberto) é uma das marcadas
+        /// NotaFiscal.DataRegistro está no período, cujo NotaFiscal.Nome contém Nome e cuja NotaFiscal.Situacao (sem ela: 0, Aberto) é uma das marcadas
         /// (nenhuma marcada, ou Todas marcada: qualquer uma).
         /// </summary>
         private Resposta PesquisarNFSe(Requisicao pRequisicao)

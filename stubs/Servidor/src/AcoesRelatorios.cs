@@ -1,9 +1,10 @@
 // Stand-in for the application server's report actions (047 rptHistoricoPaciente, 096 report data services, 093 statistics), each
 // written from its caller: a patient's visit history with their items, the ABC curve of medicines given out, the patients by doctor and
-// insurer, the sub-classifications of the schedule, the patients by CID, the problem lists, the totals by protocol, a user's right
-// to a screen, the SUS forms (APAC, outpatient record: 039), and the dynamic reports (037: their list, one report, its result by its
-// filters, the items of a list filter). Data: dados/Paciente.json, Atendimento.json, Agenda.json, Exame.json, Profissional.json,
-// Convenio.json, MovimentoEstoque.json, AgendaSubClassificacao.json.
+// insurer, the doctors of a clinic by category, a clinic's insurers, the sub-classifications of the schedule, the patients by CID, the
+// problem lists, the totals by protocol, a user's right to a screen, the SUS forms (APAC, outpatient record: 039), and the dynamic reports
+// (037: their list, one report, its result by its filters, the items of a list filter, a report saved, the filter types, a list type's
+// models saved). Data: dados/Paciente.json, Atendimento.json, Agenda.json, Exame.json, Profissional.json, Convenio.json,
+// ConvenioClinica.json, MovimentoEstoque.json, AgendaSubClassificacao.json, TipoFiltroRelatorioDinamico.json.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -21,6 +22,8 @@ namespace Servidor
             _acoes["AgendaClassificacao/ObterListaAgendaSubClassificacao"] = r => Resposta.Ok(new JArray(Registros("AgendaSubClassificacao")));
             _acoes["Relatorio/ObterDadosRelatorioCurvaABCMedicamentos"] = CurvaABCMedicamentos;
             _acoes["Relatorio/ObterDadosRelatorioPacientePorMedicoConvenio"] = PacientesPorMedicoEConvenio;
+            _acoes["Profissional/RecuperarListaStatusClinicaCategoria"] = ProfissionaisPorCategoria;
+            _acoes["Convenio/RecuperarListaConveniosByClinica"] = ConveniosDaClinica;
             _acoes["Usuario/VerificarDireitoUsuario"] = DireitoDoUsuario;
             _acoes["Relatorio/ObterRelatorioPacientePorCID"] = PacientesPorCID;
             _acoes["Relatorio/ObterListaDeProblemas"] = ListasDeProblemas;
@@ -31,6 +34,9 @@ namespace Servidor
             _acoes["RelatorioDinamico/Recuperar"] = RelatorioDinamico;
             _acoes["RelatorioDinamico/GerarRelatorio"] = GerarRelatorioDinamico;
             _acoes["RelatorioDinamico/RecuperarPreviewListaParaFiltroTipoLista"] = PreviaDaLista;
+            _acoes["RelatorioDinamico/GravarRelatorio"] = GravarRelatorioDinamico;
+            _acoes["RelatorioDinamico/RecuperarTiposFiltros"] = TiposDeFiltro;
+            _acoes["RelatorioDinamico/EditarTipoFiltroLista"] = EditarTipoDeFiltro;
         }
 
         /// <summary>Situação da produção guardada (a letra do lado SOAP) -&gt; o número do enum AgendaStProducao da entidade REST.</summary>
@@ -183,6 +189,31 @@ namespace Servidor
             return pRequisicao.Query.FirstOrDefault(q => q.Key.Equals(pNome, StringComparison.OrdinalIgnoreCase)).Value ?? "";
         }
 
+        /// <summary>
+        /// GET Profissional/RecuperarListaStatusClinicaCategoria?idclinica=N&amp;status=S&amp;categoria=C: os profissionais filtrados pelos campos da query, e
+        /// da categoria C: o Identificador da Categoria guardada ou a inicial da sua Descricao (M de Médico).
+        /// </summary>
+        private Resposta ProfissionaisPorCategoria(Requisicao pRequisicao)
+        {
+            string lCategoria = Query(pRequisicao, "categoria");
+            var lQuery = pRequisicao.Query.Where(q => !q.Key.Equals("categoria", StringComparison.OrdinalIgnoreCase)).ToList();
+            return Resposta.Ok(new JArray(Roteador.Filtrar(_armazem.Colecao("Profissional") ?? new JArray(), lQuery).Where(p => lCategoria == ""
+                || Valor(p, "Categoria") is JObject lDaCategoria && (Campo(lDaCategoria, "Identificador") == lCategoria || Campo(lDaCategoria, "Descricao").StartsWith(lCategoria, StringComparison.OrdinalIgnoreCase)))));
+        }
+
+        /// <summary>
+        /// GET Convenio/RecuperarListaConveniosByClinica?status=S&amp;trazerParticular=True|False&amp;idClinica=N: os convênios ligados à clínica
+        /// (dados/ConvenioClinica.json) do status pedido; o particular (Tipo "P") só com trazerParticular, seja qual for o seu status.
+        /// </summary>
+        private Resposta ConveniosDaClinica(Requisicao pRequisicao)
+        {
+            string lStatus = Query(pRequisicao, "status"), lClinica = Query(pRequisicao, "idClinica");
+            bool lParticular = Query(pRequisicao, "trazerParticular").Equals("True", StringComparison.OrdinalIgnoreCase);
+            var lLigados = Registros("ConvenioClinica").Where(l => Armazem.Texto(NoCaminho(l, "Clinica.IdClinica")) == lClinica).Select(l => Armazem.Texto(NoCaminho(l, "Convenio.IdConvenio"))).ToList();
+            return Resposta.Ok(new JArray(Registros("Convenio").Where(c => lLigados.Contains(Campo(c, "IdConvenio"))
+                && (Armazem.Igual(c, "Tipo", "P") ? lParticular : lStatus == "" || Armazem.Igual(c, "Status", lStatus)))));
+        }
+
         /// <summary>GET [api/seguranca/]Usuario/VerificarDireitoUsuario?idUsuario=N&amp;direito=&lt;dll|tipo&gt;: true quando o usuário tem esse direito (dados/UsuarioDireito.json).</summary>
         private Resposta DireitoDoUsuario(Requisicao pRequisicao)
         {
@@ -200,7 +231,8 @@ namespace Servidor
 
         /// <summary>
         /// POST Relatorio/ObterRelatorioPacientePorCID (FiltroPacientePorCIDDTO): o próprio filtro com Dados = os CIDs de pacientes (dados/PacienteCID.json)
-        /// que passam pelas situações, cidade, CIDs (ou todos), idade mínima e clínicas pedidas, em ordem de código do CID e nome.
+        /// que passam pelas situações, cidade, CIDs (ou todos), idade mínima e clínicas pedidas, em ordem de código do CID e nome; a Idade do
+        /// paciente é a de hoje.
         /// </summary>
         private Resposta PacientesPorCID(Requisicao pRequisicao)
         {
@@ -223,10 +255,11 @@ namespace Servidor
                 if (lSituacoes.Count > 0 && !lSituacoes.Contains(Campo(lPaciente, "Situacao"))) continue;
                 if (lCidade != "" && lCidade != "0" && Campo(Valor(lPaciente, "Cidade") as JObject ?? new JObject(), "IdCidade") != lCidade) continue;
                 if (!lTodosCID && !lCIDs.Contains(Campo(lLinha, "IdCid"))) continue;
-                if (lIdade > 0 && Inteiro(lPaciente, "Idade") < lIdade) continue;
+                if (lIdade > 0 && IdadeHoje(lPaciente) < lIdade) continue;
                 if (lClinicas != null && !lClinicas.Contains(Campo(lLinha, "IdClinica"))) continue;
                 var lCopia = (JObject)lPaciente.DeepClone();
                 lCopia.Remove(Armazem.NomeCampo(lCopia, "Foto") ?? "Foto");
+                lCopia[Armazem.NomeCampo(lCopia, "Idade") ?? "Idade"] = IdadeHoje(lPaciente);
                 lDados.Add(new JObject
                 {
                     ["CID"] = new JObject { ["Id"] = Inteiro(lCid, "IdCid"), ["Codigo"] = Campo(lCid, "CodCid"), ["Doenca"] = Campo(lCid, "Doenca") },
@@ -339,12 +372,18 @@ namespace Servidor
             var lFicha = new JObject { ["ClinicaNome"] = Campo(lClinica, "Nome"), ["ClinicaCodigo"] = Campo(lClinica, "CNES"), ["ClinicaEndereco"] = Campo(lClinica, "Endereco"),
                 ["ClinicaMunicipio"] = Campo(lClinica, "Municipio"), ["ClinicaUF"] = Campo(lClinica, "UF") };
             CamposDoPacienteSUS(lFicha, lPaciente);
-            DateTime? lNascimento = Data(Valor(lPaciente, "Nascimento"));
-            DateTime lHoje = DateTime.Today;
-            lFicha["PacienteIdade"] = lNascimento.HasValue
-                ? lHoje.Year - lNascimento.Value.Year - (lHoje < lNascimento.Value.Date.AddYears(lHoje.Year - lNascimento.Value.Year) ? 1 : 0)
-                : Inteiro(lPaciente, "Idade");
+            lFicha["PacienteIdade"] = IdadeHoje(lPaciente);
             return Resposta.Ok(lFicha);
+        }
+
+        /// <summary>A idade do paciente em anos completos hoje, do Nascimento (a Idade guardada envelhece: só sem ele).</summary>
+        private static int IdadeHoje(JObject pPaciente)
+        {
+            DateTime? lNascimento = Data(Valor(pPaciente, "Nascimento"));
+            DateTime lHoje = DateTime.Today;
+            return lNascimento.HasValue
+                ? lHoje.Year - lNascimento.Value.Year - (lHoje < lNascimento.Value.Date.AddYears(lHoje.Year - lNascimento.Value.Year) ? 1 : 0)
+                : Inteiro(pPaciente, "Idade");
         }
 
         /// <summary>GET RelatorioDinamico/RecuperarLista?tipoRelatorio=X: os relatórios (do grupo X, ou todos) numa coleção HAL com o link de cada um.</summary>
@@ -363,6 +402,50 @@ namespace Servidor
                 ["_links"] = new JObject { ["self"] = new JObject { ["href"] = "gemed/api/RelatorioDinamico/RecuperarLista" } },
                 ["_embedded"] = new JObject { ["relatorios"] = new JArray(lRelatorios) }
             });
+        }
+
+        /// <summary>
+        /// POST RelatorioDinamico/GravarRelatorio (o RelatorioDTO): grava o relatório; um Id guardado o altera (os campos que o DTO não traz, como
+        /// GrupoNome, ficam), sem ele é um relatório novo com o Id seguinte. Devolve o Id, que o chamador lê como int.
+        /// </summary>
+        private Resposta GravarRelatorioDinamico(Requisicao pRequisicao)
+        {
+            JObject lRelatorio = CorpoObjeto(pRequisicao);
+            if (lRelatorio == null)
+                return Resposta.Erro(400, "RelatorioDinamico/GravarRelatorio: o corpo deve ser um RelatorioDTO em JSON.");
+            JArray lColecao = _armazem.ColecaoOuNova("RelatorioDinamico");
+            JObject lGuardado = RelatorioPorId(Campo(lRelatorio, "Id"));
+            lRelatorio.Remove(Armazem.NomeCampo(lRelatorio, "Id") ?? "Id");
+            if (lGuardado == null)
+            {
+                lGuardado = new JObject { ["Id"] = Armazem.ProximoId(lColecao, "Id") };
+                lColecao.Add(lGuardado);
+            }
+            lGuardado.Merge(lRelatorio, new JsonMergeSettings { MergeArrayHandling = MergeArrayHandling.Replace });
+            return Resposta.Ok(Valor(lGuardado, "Id"));
+        }
+
+        /// <summary>GET RelatorioDinamico/RecuperarTiposFiltros: os tipos de filtro (dados/TipoFiltroRelatorioDinamico.json) numa coleção HAL.</summary>
+        private Resposta TiposDeFiltro(Requisicao pRequisicao)
+        {
+            var lTipos = Registros("TipoFiltroRelatorioDinamico");
+            return Resposta.Ok(new JObject
+            {
+                ["Type"] = "TipoFiltroRelatorioDinamico", ["Count"] = lTipos.Count,
+                ["_links"] = new JObject { ["self"] = new JObject { ["href"] = "gemed/api/RelatorioDinamico/RecuperarTiposFiltros" } },
+                ["_embedded"] = new JObject { ["tiposFiltros"] = new JArray(lTipos) }
+            });
+        }
+
+        /// <summary>POST RelatorioDinamico/EditarTipoFiltroLista (TipoFiltroRelatorioDinamico): grava Configs (os modelos de lista) no tipo de mesmo Identificador; 404 sem ele.</summary>
+        private Resposta EditarTipoDeFiltro(Requisicao pRequisicao)
+        {
+            JObject lCorpo = CorpoObjeto(pRequisicao) ?? new JObject();
+            JObject lTipo = Registros("TipoFiltroRelatorioDinamico").FirstOrDefault(t => Campo(lCorpo, "Identificador") != "" && Armazem.Igual(t, "Identificador", Campo(lCorpo, "Identificador")));
+            if (lTipo == null)
+                return Resposta.Erro(404, "Tipo de filtro não encontrado: " + Campo(lCorpo, "Identificador") + ".");
+            lTipo[Armazem.NomeCampo(lTipo, "Configs") ?? "Configs"] = Valor(lCorpo, "Configs")?.DeepClone() ?? JValue.CreateNull();
+            return Resposta.Ok(lTipo);
         }
 
         private JObject RelatorioPorId(string pId)

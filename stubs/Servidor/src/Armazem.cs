@@ -73,13 +73,17 @@ namespace Servidor
             return lPrimeiro ?? "Id" + pController;
         }
 
-        /// <summary>O valor como texto, para comparar com o que veio na query ou no caminho.</summary>
+        /// <summary>
+        /// O valor como texto, para comparar com o que veio na query ou no caminho; uma data (a de um registro gravado pelo REST, que
+        /// o Json.NET lê como data) no formato ISO das datas guardadas nos arquivos.
+        /// </summary>
         public static string Texto(JToken pValor)
         {
             if (pValor == null || pValor.Type == JTokenType.Null)
                 return "";
             if (pValor is JValue lValor)
-                return Convert.ToString(lValor.Value, CultureInfo.InvariantCulture);
+                return lValor.Value is DateTime lData ? lData.ToString("yyyy-MM-ddTHH:mm:ss.FFFFFFF", CultureInfo.InvariantCulture)
+                    : Convert.ToString(lValor.Value, CultureInfo.InvariantCulture);
             return pValor.ToString(Formatting.None);
         }
 
@@ -100,6 +104,13 @@ namespace Servidor
                     lMaior = lValor;
             }
             return lMaior + 1;
+        }
+
+        /// <summary>O IdNFiscal seguinte, uma só sequência para as notas fiscais (NotaFiscal) e as notas das NFS-e (NotaFiscalServicoEletronica.NotaFiscal).</summary>
+        public long ProximoIdNFiscal()
+        {
+            var lNotasNFSe = (Colecao("NotaFiscalServicoEletronica") ?? new JArray()).OfType<JObject>().Select(n => n[NomeCampo(n, "NotaFiscal") ?? "NotaFiscal"]).OfType<JObject>();
+            return Math.Max(ProximoId(Colecao("NotaFiscal") ?? new JArray(), "IdNFiscal"), ProximoId(new JArray(lNotasNFSe), "IdNFiscal"));
         }
     }
 }

@@ -265,7 +265,7 @@ namespace Servidor
                 return typeof(decimal);
             if (pValores.All(v => v.Type == JTokenType.Boolean))
                 return typeof(bool);
-            if (pValores.All(v => v.Type == JTokenType.String && Regex.IsMatch((string)v, @"^\d{4}-\d{2}-\d{2}(T\d{2}:\d{2}(:\d{2}(\.\d+)?)?)?$")))
+            if (pValores.All(v => v.Type == JTokenType.Date || v.Type == JTokenType.String && Regex.IsMatch((string)v, @"^\d{4}-\d{2}-\d{2}(T\d{2}:\d{2}(:\d{2}(\.\d+)?)?)?$")))
                 return typeof(DateTime);
             return typeof(string);
         }
@@ -410,7 +410,7 @@ namespace Servidor
                             lAlterados++;
                             break;
                         }
-                        long lId = Armazem.ProximoId(lColecao, lCampoId);
+                        long lId = pTabela.TableName == "NotaFiscal" && lCampoId == "IdNFiscal" ? _armazem.ProximoIdNFiscal() : Armazem.ProximoId(lColecao, lCampoId);
                         lRegistro[lCampoNoRegistro] = lId;
                         if (lColunaId != null)
                         {
