@@ -5,6 +5,10 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using Newtonsoft.Json.Linq;
+using RENSATO.Core.Http;
+using RENSATO.Core.JSON;
+using RENSATO.Entities.Gemed.Relatorio.Integracao;
 using RENSATO.UI.Windows.Relatorio.Dinamico.Controls;
 using RENSATO.UI.Windows.Relatorio.Dinamico.Forms;
 using RENSATO.UI.Windows.Relatorio.Dinamico.Services;
@@ -219,6 +223,71 @@ namespace RENSATO.UI.Windows.Relatorio.Dinamico.Tests
             Assert.Equal(2, mensagens.Count);
             Assert.Contains("IPMessageBoxForm: Filtro: Convênio é obrigatório.", mensagens[0]);
             Assert.Equal("IPMessageBoxForm: Não foram encontrados dados para exibição.", mensagens[1]);
+        }
+
+        /// <summary>A report edited and saved keeps its id; a list filter's model saved goes to the LISTA filter type.</summary>
+        [Fact]
+        public void Gestao_GravarORelatorio_EFiltroLista_SalvarOModelo()
+        {
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var sis = CriarSistema();
+            string mensagem = null;
+            var gestao = new GestaoRelatorioDinamicoControl(sis, RelatorioDinamicoService.RecuperarRelatorio(sis, 2));
+            var form = Hospedar(gestao);
+            using (var respostas = new Respostas(form, m => { mensagem = string.Join(" ", Todos(m).OfType<Label>().Select(l => l.Text)); m.Close(); return true; }))
+            {
+                Clicar(Todos(gestao).OfType<Button>().Single(b => b.Text == "Gravar"));
+                Esperar(() => respostas.Terminou);
+            }
+            form.Close();
+            Assert.Contains("Relatório salvo com sucesso!", mensagem);
+            Assert.Equal("Convênios", RelatorioDinamicoService.RecuperarRelatorio(sis, 2).Nome);
+
+            var lista = new FiltroListaControl { Sistema = sis, TipoFiltro = new TipoFiltroRelatorioDinamico { Identificador = "LISTA" } };
+            form = Hospedar(lista);
+            Todos(lista).OfType<TextEdit>().Single(t => t.Name == "editDescricao").Text = "Planos";
+            Todos(lista).OfType<TextEdit>().Single(t => t.Name == "editCampoChave").Text = "IdPlano";
+            Clicar(Todos(lista).OfType<SimpleButton>().Single(b => b.Name == "btnSalvar"));
+            form.Close();
+            object tipos = RelatorioDinamicoService.RecuperarTiposFiltros(sis).Embedded;
+            Assert.Contains("\"Descricao\":\"Planos\"", (string)((JObject)tipos)["tiposFiltros"].Single(t => (string)t["Identificador"] == "LISTA")["Configs"]);
+        }
+
+        /// <summary>A record added over REST keeps its date a date: the report shows it as it shows the stored ones.</summary>
+        [Fact]
+        public void GerarRelatorio_MostraADataDeUmRegistroGravadoPeloREST()
+        {
+            var sis = CriarSistema();
+            var gravado = HttpClientTask.CreateRequest(sis, "Paciente", "Inserir", HttpMethod.POST,
+                JSONUtil.Serialize(new { Nome = "Teodoro Datas", Nascimento = new DateTime(2001, 3, 20), Sexo = "M" }));
+            string id = (string)JObject.Parse(gravado.Result)["IdPaciente"];
+            try
+            {
+                var relatorio = RelatorioDinamicoService.GerarRelatorio(sis, new RelatorioFiltrosDTO
+                    { Id = 1, Filtros = new List<RelatorioFiltroDTO> { new RelatorioFiltroDTO { Id = 11, Valor = "Teodoro" } } }).Result;
+                Assert.Contains("Teodoro Datas | 20/03/2001 | M", System.Text.Encoding.UTF8.GetString(relatorio.Conteudo));
+            }
+            finally
+            {
+                HttpClientTask.CreateRequest(sis, "Paciente", "Excluir", HttpMethod.DELETE, id);
+            }
+        }
+
+        /// <summary>An item added by hand to a list filter's model (an ExpandoObject row) shows its key and text in the grid.</summary>
+        [Fact]
+        public void FiltroLista_ItemAdicionado_MostraSeusCamposNaGrade()
+        {
+            var lista = new FiltroListaControl();
+            var form = Hospedar(lista);
+            Func<string, TextEdit> editor = n => Todos(lista).OfType<TextEdit>().Single(t => t.Name == n);
+            editor("editCampoChave").Text = "IdPlano";
+            editor("editCampoDisplay").Text = "Nome";
+            editor("editValorChave").Text = "7";
+            editor("editValorDisplay").Text = "Plano Ouro";
+            Clicar(Todos(lista).OfType<SimpleButton>().Single(b => b.Name == "btnAdicionarItem"));
+            var tabela = Todos(lista).OfType<DataGridView>().Single();
+            Assert.Equal(new[] { "7", "Plano Ouro" }, tabela.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.FormattedValue)));
+            form.Close();
         }
     }
 }

@@ -102,7 +102,15 @@ namespace meltaNo.Tests
                 // 103: medicine 950 + material 150 = 1100 is the base of every share.
                 view.FocusedRowHandle = Array.IndexOf(ids, 103);
                 decimal perc = Convert.ToDecimal(view.GetFocusedDataRow()["PercPrincOutrosQuimio"]) == 10m ? 12m : 10m;
-                view.SetRowCellValue(view.FocusedRowHandle, "PercPrincOutrosQuimio", perc);
+                // The percentage is typed into the cell's editor and committed once, as Enter does.
+                int vezes = 0;
+                view.CellValueChanged += (s, e) => vezes += e.Column.FieldName == "PercPrincOutrosQuimio" ? 1 : 0;
+                var tabela = Achar<GridControl>(tela, "gridPrescricoesSemLoteRepasse").Controls.OfType<DataGridView>().Single();
+                tabela.CurrentCell = tabela.CurrentRow.Cells["colPercPrincOutrosQuimio"];
+                Assert.True(tabela.BeginEdit(true));
+                tabela.EditingControl.Text = perc.ToString();
+                tabela.EndEdit();
+                Assert.Equal(1, vezes);
                 view.SetRowCellValue(view.FocusedRowHandle, "ValParcOutrosQuimio", 55m);
                 DataRow row = view.GetFocusedDataRow();
                 Assert.Equal(Math.Round(1100m * perc / 100m, 2), Convert.ToDecimal(row["ValPrincOutrosQuimio"]));

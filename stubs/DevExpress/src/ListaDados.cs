@@ -64,6 +64,9 @@ namespace DevExpress.Data
                 return dr.Table.Columns.Contains(campo) ? dr[campo] : null;
             if (linha is DataRowView drv)
                 return drv.Row.Table.Columns.Contains(campo) ? drv[campo] : null;
+            // A dynamic row (ExpandoObject) holds its fields as members, not properties.
+            if (linha is IDictionary<string, object> membros)
+                return membros.TryGetValue(campo, out object membro) ? membro : null;
             object atual = linha;
             foreach (string parte in campo.Split('.'))
             {

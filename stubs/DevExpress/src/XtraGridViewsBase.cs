@@ -249,6 +249,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private object _linhaEditada;
         private DataRowView _linhaEmEdicao;
         private bool _gravandoEditor;
+        private bool _tabelaGravando;
         private bool _edicaoEmCurso;
         private string _filtro = string.Empty;
         private Func<int, bool> _filtroBusca;
@@ -910,6 +911,9 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (!Mostrando || Atualizando) return;
             DataGridView t = GridControl.Tabela;
+            // Rows cleared while the table writes its editor's value make Mono commit that editor again, or
+            // move to a cell of the cleared rows: they are shown again once the table's own event has ended.
+            if (_tabelaGravando && GridControl.IsHandleCreated) { GridControl.BeginInvoke((MethodInvoker)Reexibir); return; }
             Ligar(t);
             _exibindo = true;
             try
@@ -984,10 +988,11 @@ namespace DevExpress.XtraGrid.Views.Base
             t.CellValueNeeded += (s, e) => { if (Mostrando) e.Value = IsGroupRow(HandleDaTabela(e.RowIndex)) ? null : ValorDaCelula(HandleDaTabela(e.RowIndex), e.ColumnIndex); };
             t.CellValuePushed += (s, e) =>
             {
-                if (!Mostrando) return;
-                _gravandoEditor = true;
+                // A push inside another is the table committing the same editor again (its current cell moved).
+                if (!Mostrando || _tabelaGravando) return;
+                _gravandoEditor = _tabelaGravando = true;
                 try { GravarCelula(HandleDaTabela(e.RowIndex), e.ColumnIndex, e.Value); }
-                finally { _gravandoEditor = false; }
+                finally { _gravandoEditor = _tabelaGravando = false; }
             };
             // A click on a check cell is posted at once, as DevExpress's check editor does, so the
             // row holds the value without leaving the cell (Mono's cell does not mark itself dirty).

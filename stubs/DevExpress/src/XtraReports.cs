@@ -168,6 +168,7 @@ namespace DevExpress.XtraReports.UI
             StylePriority = new StylePriority();
             Styles = new XRControlStyles();
             Text = string.Empty;
+            Tag = string.Empty;
             Visible = true;
             Dpi = 100f;
         }
