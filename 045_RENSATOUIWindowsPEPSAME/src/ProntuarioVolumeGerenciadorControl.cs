@@ -56,7 +56,7 @@ namespace RENSATO.UI.Windows.PEP.SAME
         #region Métodos de Inicialização
         private void ConsultarDireitoUsuario(Sistema sistema)
         {
-            bool possuiDireitoGerenciamentoVolumes = DireitosManager.Verificar(sistema, COMPONENTE_GERENCIAMENTO_VOLUMES, DIREITO_GERENCIAMENTO_VOLUMES).IsSuccess;
+            bool possuiDireitoGerenciamentoVolumes = DireitosManager.Verificar(sistema, COMPONENTE_GERENCIAMENTO_VOLUMES, DIREITO_GERENCIAMENTO_VOLUMES).Value;
 
             if (possuiDireitoGerenciamentoVolumes)
                 _direitoGerenciamentoVolumes = true;

@@ -265,7 +265,17 @@ namespace Inicio
 
             // Como Sistema.ShowFormDialog: a tela é modal, e uma tela que define DialogResult se fecha.
             Form lJanela = FormDaTela(lTela);
+            // A janela e as que se abrem enquanto ela está na tela (diálogos e caixas de mensagem que ninguém descarta) são
+            // descartadas depois de fechada, da última à primeira. Deixadas ao fim do programa, vão aos finalizadores, e o
+            // Form.Dispose do Mono, chamado ali, tira o dono e refaz o layout dos controles dele com fontes já finalizadas.
+            var lAbertas = new System.Collections.Generic.List<Form>(Application.OpenForms.Cast<Form>());
+            int lAntes = lAbertas.Count;
+            lAbertas.Add(lJanela);
+            EventHandler lNovas = (s, e) => lAbertas.AddRange(Application.OpenForms.Cast<Form>().Except(lAbertas).ToList());
+            Application.Idle += lNovas;
             ImprimeRetorno(lTela, lJanela.ShowDialog());
+            Application.Idle -= lNovas;
+            lAbertas.Skip(lAntes).Reverse().ToList().ForEach(f => f.Dispose());
         }
 
         /// <summary>

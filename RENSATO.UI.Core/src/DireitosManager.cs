@@ -12,8 +12,8 @@ namespace RENSATO.UI.Core
     public static class DireitosManager
     {
         /// <summary>
-        /// OK com true quando o usuário da sessão tem o direito (objeto) pDireito no processo pProcesso;
-        /// sem o direito, ou na falha da consulta, volta como falha (Value false) com o erro.
+        /// OK com true quando o usuário da sessão tem o direito (objeto) pDireito no processo pProcesso,
+        /// OK com false quando não o tem; só a falha da consulta volta como falha, com o erro.
         /// </summary>
         public static Result<bool> Verificar(Sistema pSistema, string pProcesso, string pDireito)
         {
@@ -31,7 +31,7 @@ namespace RENSATO.UI.Core
                     return Result.Fail<bool>(request.ErrorMessage);
 
                 Newtonsoft.Json.Linq.JArray permissoes = request.ResultAs<Newtonsoft.Json.Linq.JArray>();
-                return permissoes != null && permissoes.Count > 0 ? Result.OK(true) : Result.Fail<bool>("Usuário sem o direito " + pDireito + ".");
+                return Result.OK(permissoes != null && permissoes.Count > 0);
             }
             catch (Exception ex)
             {

@@ -59,8 +59,8 @@ namespace RENSATO.UI.Windows.Domain.Relatorios.Tests
             var semVinculo = await PacientePorMedicoEConvenioDataService.ObterListaConveniosPorClinica(CriarSistema(), 999);
 
             Assert.Equal(new[] { "Dr. Ricardo Menezes", "Dra. Fernanda Rocha" }, medicos.Value.Select(p => p.Nome).ToArray());
-            // Linked to clinic 16 (ConvenioClinica): IPE and Unimed, active, and the private one (inactive) since trazerParticular is sent.
-            Assert.Equal(new[] { 5, 7, 9 }, convenios.Value.Select(c => c.IdConvenio).ToArray());
+            // Linked to clinic 16 (ConvenioClinica): IPE and Unimed, active, and the private one (inactive) since trazerParticular is sent; each by its name.
+            Assert.Equal(new[] { "5 IPE Saúde", "7 Unimed Porto Alegre", "9 Particular" }, convenios.Value.Select(c => c.IdConvenio + " " + c.Descricao).ToArray());
             Assert.Empty(semVinculo.Value);
         }
 

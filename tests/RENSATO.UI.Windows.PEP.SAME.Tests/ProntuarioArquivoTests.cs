@@ -211,13 +211,36 @@ namespace RENSATO.UI.Windows.PEP.SAME.Tests
         }
 
         [Fact]
-        public void Gerenciador_SemODireito_AvisaEDesabilitaATela()
+        public void Controle_SemODireito_EscondeMinhasSolicitacoesSemErro()
+        {
+            _servidor.Respostas["/api/seguranca/PermissaoObjetos/"] = "[]";
+            _servidor.Respostas["/ProntuarioLocalResponsavel/"] = "[{\"Id\":1,\"Nome\":\"Arquivo Central\",\"Status\":\"A\"}]";
+            ProntuarioControleControl controle = null;
+            var mensagens = FecharMensagens(() =>
+            {
+                controle = Mostrar(new ProntuarioControleControl(_servidor.CriarSistema()));
+                Application.DoEvents();
+            });
+
+            Assert.Empty(mensagens);
+            Assert.False(Campo<XtraTabPage>(controle, "tabMinhasSolicitacoes").PageVisible);
+            Assert.True(Campo<XtraTabPage>(controle, "tabSolicitacoes").PageVisible);
+        }
+
+        [Fact]
+        public void Gerenciador_SemODireitoAvisaEDesabilita_ComEleHabilita()
         {
             ProntuarioVolumeGerenciadorControl controle = null;
             var mensagens = FecharMensagens(() => controle = new ProntuarioVolumeGerenciadorControl(_servidor.CriarSistema()));
 
             Assert.Contains("Você não possui permissão para gerenciar este processo.", mensagens);
             Assert.False(Campo<XtraTabControl>(controle, "tabControlManutencaoVolumesProntuario").Enabled);
+
+            _servidor.Respostas["/api/seguranca/PermissaoObjetos/"] = "[{\"IdPermissaoObjetos\":9,\"NomeObjeto\":\"cpGerenciarVolumesProntuario\"}]";
+            mensagens = FecharMensagens(() => controle = new ProntuarioVolumeGerenciadorControl(_servidor.CriarSistema()));
+
+            Assert.Empty(mensagens);
+            Assert.True(Campo<XtraTabControl>(controle, "tabControlManutencaoVolumesProntuario").Enabled);
         }
     }
 }

@@ -177,7 +177,7 @@ namespace RENSATO.UI.Windows.PEP.SAME.Tests
             {
                 var mensagens = FecharMensagens(() => form.Show());
 
-                Assert.Contains("Usuário sem diretiro para acessar as solicitações de prontuário.", mensagens);
+                Assert.Equal(new[] { "Usuário sem diretiro para acessar as solicitações de prontuário." }, mensagens);
                 Assert.False(form.Visible);
                 Assert.Empty(_servidor.ChamadasPara("/Paciente/"));
                 Assert.Contains("nomeObjeto=cpSolicitarVolumeProntuario", _servidor.ChamadasPara("/api/seguranca/PermissaoObjetos/RecuperarPermissaoObjetosProcesso").Single().Item2);

@@ -205,6 +205,57 @@ namespace RENSATO.UI.Windows.PlanoConta.Tests
             }
         }
 
+        /// <summary>
+        /// From the start, as the README's link command: Vincular, both messages answered, closes the screen with OK. The start then
+        /// disposes the screen and the message boxes it showed: left to the finalizer at the program's end, Mono's Form.Dispose
+        /// lays out the owner's controls there, with fonts that may be finalized already (exit code 255).
+        /// </summary>
+        [Fact]
+        public void Inicio_VinculoFechaEDescartaAsJanelasQueAbriu()
+        {
+            _sistema.Parametros.pAddItem("Sistema", "PathBin", AppDomain.CurrentDomain.BaseDirectory);
+            var abertas = new List<Form>();
+            bool consultou = false, vinculou = false;
+            DateTime limite = DateTime.Now.AddSeconds(20);
+            var saida = new StringWriter();
+            TextWriter console = Console.Out;
+            Console.SetOut(saida);
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    Form topo = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                    if (topo == null) return;
+                    if (!abertas.Contains(topo)) abertas.Add(topo);
+                    if (DateTime.Now > limite) topo.Close();
+                    else if (topo.GetType().Name == "MessageBoxForm") topo.DialogResult = DialogResult.Yes;
+                    else if (topo is PlanoContaVinculo && !consultou) { consultou = true; Achar<SimpleButton>(topo, "btConsultar").PerformClick(); }
+                    else if (topo is PlanoContaVinculo && !vinculou && ((GridView)Achar<GridControl>(topo, "gControlOrigem").MainView).DataRowCount == 2)
+                    {
+                        vinculou = true;
+                        ((GridView)Achar<GridControl>(topo, "gControlOrigem").MainView).FocusedRowHandle = 1;
+                        // Outside the tick: Mono does not tick this timer again while its handler runs, and the messages are modal.
+                        topo.BeginInvoke((Action)(() => Achar<SimpleButton>(topo, "btVincular").PerformClick()));
+                    }
+                };
+                timer.Start();
+                try
+                {
+                    Assembly.Load("Inicio").GetType("Inicio.Programa").GetMethod("AbreTela", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { _sistema,
+                        "RENSATO.UI.Windows.PlanoConta.PlanoContaVinculo", new[] { "planoC={\"IdPlanoContas\":2,\"Origem\":0,\"PortadorId\":0}", "idClinica=16" } });
+                }
+                finally
+                {
+                    Console.SetOut(console);
+                }
+            }
+
+            Assert.Contains("DialogResult = OK", saida.ToString());
+            Assert.Single(Enviados("/PlanoContas/AlteraVinculo"));
+            Assert.Equal(new[] { "PlanoContaVinculo", "MessageBoxForm", "MessageBoxForm" }, abertas.Select(f => f.GetType().Name).ToArray());
+            Assert.All(abertas, f => Assert.True(f.IsDisposed, f.GetType().Name + " ficou para o finalizador"));
+        }
+
         private PlanoContaExportacao ExportacaoConsultada(out GridView view)
         {
             var exportacao = new PlanoContaExportacao(_sistema, 16, 1);

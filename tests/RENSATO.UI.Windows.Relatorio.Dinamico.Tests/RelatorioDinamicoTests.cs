@@ -289,5 +289,66 @@ namespace RENSATO.UI.Windows.Relatorio.Dinamico.Tests
             Assert.Equal(new[] { "7", "Plano Ouro" }, tabela.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.FormattedValue)));
             form.Close();
         }
+
+        /// <summary>Novo, the fields filled and an item added, Salvar: the LISTA type's Configs holds the new model with its item.</summary>
+        [Fact]
+        public void FiltroLista_Novo_SalvarGravaOModeloNosDados()
+        {
+            var sis = CriarSistema();
+            var lista = new FiltroListaControl { Sistema = sis, TipoFiltro = new TipoFiltroRelatorioDinamico { Identificador = "LISTA" } };
+            var form = Hospedar(lista);
+            Func<string, TextEdit> editor = n => Todos(lista).OfType<TextEdit>().Single(t => t.Name == n);
+            Clicar(Todos(lista).OfType<SimpleButton>().Single(b => b.Name == "btnNovo"));
+            editor("editDescricao").Text = "Planos fixos";
+            editor("editCampoChave").Text = "IdPlano";
+            editor("editCampoDisplay").Text = "Nome";
+            editor("editValorChave").Text = "7";
+            editor("editValorDisplay").Text = "Plano Ouro";
+            Clicar(Todos(lista).OfType<SimpleButton>().Single(b => b.Name == "btnAdicionarItem"));
+            Clicar(Todos(lista).OfType<SimpleButton>().Single(b => b.Name == "btnSalvar"));
+            form.Close();
+            object tipos = RelatorioDinamicoService.RecuperarTiposFiltros(sis).Embedded;
+            var dados = JObject.Parse((string)((JObject)tipos)["tiposFiltros"].Single(t => (string)t["Identificador"] == "LISTA")["Configs"])["Dados"];
+            var modelo = dados.Single(m => (string)m["Descricao"] == "Planos fixos");
+            Assert.False(string.IsNullOrEmpty((string)modelo["Identificador"]));
+            Assert.Equal("{\"IdPlano\":\"7\",\"Nome\":\"Plano Ouro\"}", modelo["Itens"].Single().ToString(Newtonsoft.Json.Formatting.None));
+        }
+
+        /// <summary>A saved model handed back as read from the type's Configs (JSON): chosen, it shows its item, and another is added.</summary>
+        [Fact]
+        public void FiltroLista_ModeloGravado_AdicionarItem()
+        {
+            var lista = new FiltroListaControl();
+            var form = Hospedar(lista);
+            lista.SetModelosAtualizaLookupEditModelos(JSONUtil.Deserialize<List<TipoFiltroModelo>>(
+                "[{\"Identificador\":\"m1\",\"Descricao\":\"Planos\",\"CampoChave\":\"IdPlano\",\"CampoDisplay\":\"Nome\",\"Itens\":[{\"IdPlano\":\"7\",\"Nome\":\"Plano Ouro\"}]}]"));
+            Todos(lista).OfType<LookUpEdit>().Single().EditValue = "m1";
+            Todos(lista).OfType<TextEdit>().Single(t => t.Name == "editValorChave").Text = "8";
+            Todos(lista).OfType<TextEdit>().Single(t => t.Name == "editValorDisplay").Text = "Plano Prata";
+            Clicar(Todos(lista).OfType<SimpleButton>().Single(b => b.Name == "btnAdicionarItem"));
+            var tabela = Todos(lista).OfType<DataGridView>().Single();
+            Assert.Equal(new[] { "7 Plano Ouro", "8 Plano Prata" }, tabela.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                .Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.FormattedValue)))));
+            form.Close();
+        }
+
+        /// <summary>Typing another key field clears the items added by hand (they were made with the old key).</summary>
+        [Fact]
+        public void FiltroLista_DigitarOCampoChave_LimpaOsItensAdicionados()
+        {
+            var lista = new FiltroListaControl();
+            var form = Hospedar(lista);
+            Func<string, TextEdit> editor = n => Todos(lista).OfType<TextEdit>().Single(t => t.Name == n);
+            editor("editCampoChave").Text = "IdPlano";
+            editor("editCampoDisplay").Text = "Nome";
+            editor("editValorChave").Text = "7";
+            editor("editValorDisplay").Text = "Plano Ouro";
+            Clicar(Todos(lista).OfType<SimpleButton>().Single(b => b.Name == "btnAdicionarItem"));
+            var grade = Todos(lista).OfType<GridControl>().Single();
+            Assert.Single((List<object>)grade.DataSource);
+            editor("editCampoChave").Text = "IdConvenio";
+            Assert.Empty((List<object>)grade.DataSource);
+            form.Close();
+        }
     }
 }

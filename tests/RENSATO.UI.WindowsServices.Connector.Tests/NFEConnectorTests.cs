@@ -66,9 +66,10 @@ namespace RENSATO.UI.WindowsServices.Connector.Tests
             Assert.Equal("Erro no método EnviarRetornar. Passo = 3", erro.InnerException.InnerException.Message);
             Assert.Equal("SelectFromCollection", erro.InnerException.InnerException.InnerException.TargetSite.Name);
 
-            // The new row gets a new id, no other invoice's: one sequence with the invoices saved over SOAP (108 and 109 in the store).
+            // The new row gets a new id, no other invoice's: one sequence with the invoices saved over SOAP (108 and 109 in the store),
+            // where the invoice is kept with its items as well (the list of the upkeep screen).
             Assert.True(conn.IdNFiscal > 0);
-            Assert.True(HttpClientTask.CreateRequest(_sis, "NotaFiscal", "Recuperar", HttpMethod.Get, conn.IdNFiscal.ToString()).HasError);
+            Assert.Contains("\"Nome\":\"Carlos Eduardo Silva\"", HttpClientTask.CreateRequest(_sis, "NotaFiscal", "Recuperar", HttpMethod.Get, conn.IdNFiscal.ToString()).Result);
             var req = HttpClientTask.CreateRequest(_sis, "NotaFiscalServicoEletronica", "RecuperaNotaFiscalServicoEletronica", HttpMethod.Get, conn.IdNFiscal.ToString());
             var nfse = JSONUtil.Deserialize<NotaFiscalServicoEletronica>(req.Result);
             Assert.Equal(conn.Numero.ToString(), nfse.IdentificacaoRps.Numero);

@@ -225,10 +225,14 @@ namespace wcGmcNotaFiscal.Tests
         [Fact]
         public void NovaNota_ComNFSeVaiPeloConectorAteAAssinaturaDoLote()
         {
+            var sis = NovoSistema("S");
             var par = new Parametros();
             par.pAddItemDados("IncluirPortador", true);
-            using (var f = new frmNovaNota(NovoSistema("S"), par))
+            using (var m = new Manutencao(sis))
+            using (var f = new frmNovaNota(sis, par))
             {
+                m.Clicar("cmdConsultarTab2");
+                int[] antes = m.Ids();
                 f.Show();
                 Application.DoEvents();
                 Campo<wcGmcUserControls.usrPortador>(f, "txtPortador").CarregaDadosPortador(7);
@@ -249,6 +253,11 @@ namespace wcGmcNotaFiscal.Tests
                 Assert.Contains("Erro ao emitir nota fiscal. Passo = 8", mensagem);
                 Assert.Contains("NFEConnector.GerarNotaFiscalServicoEletronica", mensagem);
                 Assert.Contains("X509Certificate2UI", mensagem);
+
+                // The invoice stored with its NFS-e is listed by the upkeep screen (not generated yet), where it can be resent.
+                m.Clicar("cmdConsultarTab2");
+                int nova = Assert.Single(m.Ids().Except(antes));
+                Assert.Equal("A", m.Situacao(nova));
             }
         }
 

@@ -235,7 +235,7 @@ namespace RENSATO.UI.Windows.Relatorio.Dinamico.Controls
             }
 
             TipoFiltroModelo model = this.ModeloSelecionado;
-            if (model == null) //Criar novo
+            if (model == null || !this.Modelos.Contains(model)) //Criar novo (o do Novo ainda não está em Modelos)
             {
                 model = new TipoFiltroModelo() { Identificador = Guid.NewGuid().ToString() };
                 this.Modelos.Add(model);
@@ -283,7 +283,8 @@ namespace RENSATO.UI.Windows.Relatorio.Dinamico.Controls
             this.editDescricao.EditValue = modelo.Descricao;
             this.ckMultiSelecao.Checked = modelo.MultiSelecao;
 
-            var itens = modelo.Itens;
+            // Um modelo lido do JSON (Configs) traz os itens como objetos JSON: a tela os lê como os ExpandoObject que ela cria.
+            var itens = modelo.Itens = modelo.Itens?.Select(x => x as ExpandoObject ?? JSONUtil.Deserialize<ExpandoObject>(JSONUtil.Serialize(x))).ToList<object>();
             if (itens != null)
             {
                 this._ItensArbitrarios = itens;

@@ -173,18 +173,7 @@ namespace DevExpress.XtraEditors
         [Bindable(true)]
         public virtual object EditValue
         {
-            get
-            {
-                if (Text == _textoDoValor) return _editValue;
-                // A Numeric mask gives a decimal for the typed text (null when empty), as DevExpress's does.
-                if (_properties is RepositoryItemTextEdit rt && rt.Mask.MaskType == DevExpress.XtraEditors.Mask.MaskType.Numeric)
-                {
-                    if (string.IsNullOrWhiteSpace(Text)) return null;
-                    if (decimal.TryParse(Text, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowCurrencySymbol,
-                        System.Globalization.CultureInfo.CurrentCulture, out decimal numero)) return numero;
-                }
-                return Text;
-            }
+            get { return ValorDoTexto(Text); }
             set
             {
                 if (Comparador.Iguais(value, EditValue) && (value == null) == (_editValue == null)) return;
@@ -205,6 +194,19 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        private object ValorDoTexto(string texto)
+        {
+            if (texto == _textoDoValor) return _editValue;
+            // A Numeric mask gives a decimal for the typed text (null when empty), as DevExpress's does.
+            if (_properties is RepositoryItemTextEdit rt && rt.Mask.MaskType == DevExpress.XtraEditors.Mask.MaskType.Numeric)
+            {
+                if (string.IsNullOrWhiteSpace(texto)) return null;
+                if (decimal.TryParse(texto, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowCurrencySymbol,
+                    System.Globalization.CultureInfo.CurrentCulture, out decimal numero)) return numero;
+            }
+            return texto;
+        }
+
         public object OldEditValue { get; private set; }
 
         /// <summary>Shows the value's text again (its display text may change while the value stays).</summary>
@@ -217,8 +219,26 @@ namespace DevExpress.XtraEditors
         }
         public bool IsModified { get; set; }
 
+        private string _textoAnterior = string.Empty;
+
+        /// <summary>Typing raises EditValueChanging (the value before and after the keystroke) and then EditValueChanged;
+        /// a cancel puts the text back.</summary>
         protected override void OnTextChanged(EventArgs e)
         {
+            if (!_definindo && Text != _textoAnterior)
+            {
+                var args = new ChangingEventArgs(ValorDoTexto(_textoAnterior), EditValue);
+                EditValueChanging?.Invoke(this, args);
+                _properties.RaiseEditValueChanging(this, args);
+                if (args.Cancel)
+                {
+                    _definindo = true;
+                    try { Text = _textoAnterior; SelectionStart = Text.Length; }
+                    finally { _definindo = false; }
+                    return;
+                }
+            }
+            _textoAnterior = Text;
             base.OnTextChanged(e);
             if (!_definindo)
             {

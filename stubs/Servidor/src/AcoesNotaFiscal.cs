@@ -193,7 +193,8 @@ namespace Servidor
 
         /// <summary>
         /// POST NotaFiscalServicoEletronica/Inserir (uma NFS-e nova): como a inclusão genérica (IdNFSe novo) e, sem IdNFiscal positivo, uma nota fiscal nova:
-        /// NotaFiscal.IdNFiscal seguinte (a sequência das notas fiscais) e NotaFiscal.Numero = o número do RPS. Devolve a NFS-e guardada.
+        /// NotaFiscal.IdNFiscal seguinte (a sequência das notas fiscais) e NotaFiscal.Numero = o número do RPS, guardada também com os seus itens em
+        /// NotaFiscal e NotaFiscalItem (GuardarNotaFiscal), como a nota 101 ao lado da NFS-e 1. Devolve a NFS-e guardada.
         /// </summary>
         private Resposta InserirNFSe(Requisicao pRequisicao)
         {
@@ -211,9 +212,34 @@ namespace Servidor
                 int lNumero;
                 if (int.TryParse(Armazem.Texto(NoCaminho(lNota, "IdentificacaoRps.Numero")), out lNumero))
                     GravarNoCaminho(lNota, "NotaFiscal.Numero", lNumero);
+                GuardarNotaFiscal((JObject)NoCaminho(lNota, "NotaFiscal"));
             }
             lNotas.Add(lNota);
             return Resposta.Ok(lNota);
+        }
+
+        /// <summary>As colunas de dados/NotaFiscal.json (as do dsNotaFiscal) e, depois do '=', o caminho de cada uma na NotaFiscal de uma NFS-e.</summary>
+        private static readonly string[] ll_ColunasNF = { "IdNFiscal", "IdClinica=Clinica.IdClinica", "IdPortador=Portador.IdPortador", "Numero", "Nome",
+            "Endereco=Endereco.Descricao", "EnderecoNumero=Endereco.Numero", "Complemento=Endereco.Complemento", "Bairro=Endereco.Bairro", "Cidade", "UF",
+            "CEP=Endereco.Cep", "CNPJ_CPF", "IE", "IM", "EMail=Email", "DataRegistro", "DataEmissao", "VlBruto=Imposto.VlBruto", "VlBase=Imposto.VlBase",
+            "VlIRRF=Imposto.VlIRRF", "VlCSLL=Imposto.VlCSLL", "VlBaseCOFINS=Imposto.VlBaseCOFINS", "VlCOFINS=Imposto.VlCOFINS", "VlPIS=Imposto.VlPIS",
+            "VlISSQN=Imposto.VlISSQN", "PercISSQN=Imposto.PercISSQN", "VlOutros=Imposto.VlOutros" };
+
+        /// <summary>
+        /// A NotaFiscal (entidade) de uma NFS-e nova nas coleções que o SOAP da nota fiscal lê (073): NotaFiscal com as colunas de ll_ColunasNF, Situacao e
+        /// StDistribuido pelas letras (SituacaoNotaFiscal 0 A, 2 I, 3 C; SituacaoDistribuicao 1 P, 2 L), e cada item em NotaFiscalItem com IdNFItem novo.
+        /// </summary>
+        private void GuardarNotaFiscal(JObject pNotaFiscal)
+        {
+            var lRegistro = new JObject();
+            foreach (string[] lColuna in ll_ColunasNF.Select(c => c.Split('=')))
+                lRegistro[lColuna[0]] = NoCaminho(pNotaFiscal, lColuna.Last());
+            lRegistro["Situacao"] = "A?ICT"[Inteiro(pNotaFiscal, "Situacao")].ToString();
+            lRegistro["StDistribuido"] = "?PL"[Inteiro(pNotaFiscal, "StDistribuido")].ToString();
+            _armazem.ColecaoOuNova("NotaFiscal").Add(lRegistro);
+            JArray lItens = _armazem.ColecaoOuNova("NotaFiscalItem");
+            foreach (JObject lItem in (NoCaminho(pNotaFiscal, "NotaFiscalItem") as JArray ?? new JArray()).OfType<JObject>())
+                lItens.Add(new JObject { ["IdNFItem"] = Armazem.ProximoId(lItens, "IdNFItem"), ["IdNFiscal"] = lRegistro["IdNFiscal"], ["Descricao"] = Valor(lItem, "Descricao"), ["Valor"] = Valor(lItem, "Valor") });
         }
 
         /// <summary>GET ConvenioClinica/Recupera/&lt;IdConvenio&gt;;&lt;IdClinica&gt;: as condições do convênio na clínica; 404 quando não há.</summary>

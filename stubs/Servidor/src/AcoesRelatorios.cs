@@ -203,7 +203,8 @@ namespace Servidor
 
         /// <summary>
         /// GET Convenio/RecuperarListaConveniosByClinica?status=S&amp;trazerParticular=True|False&amp;idClinica=N: os convênios ligados à clínica
-        /// (dados/ConvenioClinica.json) do status pedido; o particular (Tipo "P") só com trazerParticular, seja qual for o seu status.
+        /// (dados/ConvenioClinica.json) do status pedido; o particular (Tipo "P") só com trazerParticular, seja qual for o seu status. O nome (Nome) vai
+        /// também em Descricao, onde a entidade Convenio o lê.
         /// </summary>
         private Resposta ConveniosDaClinica(Requisicao pRequisicao)
         {
@@ -211,7 +212,8 @@ namespace Servidor
             bool lParticular = Query(pRequisicao, "trazerParticular").Equals("True", StringComparison.OrdinalIgnoreCase);
             var lLigados = Registros("ConvenioClinica").Where(l => Armazem.Texto(NoCaminho(l, "Clinica.IdClinica")) == lClinica).Select(l => Armazem.Texto(NoCaminho(l, "Convenio.IdConvenio"))).ToList();
             return Resposta.Ok(new JArray(Registros("Convenio").Where(c => lLigados.Contains(Campo(c, "IdConvenio"))
-                && (Armazem.Igual(c, "Tipo", "P") ? lParticular : lStatus == "" || Armazem.Igual(c, "Status", lStatus)))));
+                && (Armazem.Igual(c, "Tipo", "P") ? lParticular : lStatus == "" || Armazem.Igual(c, "Status", lStatus)))
+                .Select(c => new JObject(c.Properties()) { ["Descricao"] = Campo(c, "Nome") })));
         }
 
         /// <summary>GET [api/seguranca/]Usuario/VerificarDireitoUsuario?idUsuario=N&amp;direito=&lt;dll|tipo&gt;: true quando o usuário tem esse direito (dados/UsuarioDireito.json).</summary>
