@@ -273,9 +273,10 @@ namespace RENSATO.UI.Windows.Relatorio.Dinamico.Tests
             }
         }
 
-        /// <summary>An item added by hand to a list filter's model (an ExpandoObject row) shows its key and text in the grid.</summary>
+        /// <summary>An item added by hand to a list filter's model (an ExpandoObject row) shows its key and text in the grid;
+        /// typing another key field clears the items added by hand (they were made with the old key).</summary>
         [Fact]
-        public void FiltroLista_ItemAdicionado_MostraSeusCamposNaGrade()
+        public void FiltroLista_ItemAdicionado_MostraSeusCamposNaGradeEDigitarOCampoChaveLimpa()
         {
             var lista = new FiltroListaControl();
             var form = Hospedar(lista);
@@ -287,6 +288,8 @@ namespace RENSATO.UI.Windows.Relatorio.Dinamico.Tests
             Clicar(Todos(lista).OfType<SimpleButton>().Single(b => b.Name == "btnAdicionarItem"));
             var tabela = Todos(lista).OfType<DataGridView>().Single();
             Assert.Equal(new[] { "7", "Plano Ouro" }, tabela.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.FormattedValue)));
+            editor("editCampoChave").Text = "IdConvenio";
+            Assert.Empty((List<object>)Todos(lista).OfType<GridControl>().Single().DataSource);
             form.Close();
         }
 
@@ -329,25 +332,6 @@ namespace RENSATO.UI.Windows.Relatorio.Dinamico.Tests
             var tabela = Todos(lista).OfType<DataGridView>().Single();
             Assert.Equal(new[] { "7 Plano Ouro", "8 Plano Prata" }, tabela.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
                 .Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.FormattedValue)))));
-            form.Close();
-        }
-
-        /// <summary>Typing another key field clears the items added by hand (they were made with the old key).</summary>
-        [Fact]
-        public void FiltroLista_DigitarOCampoChave_LimpaOsItensAdicionados()
-        {
-            var lista = new FiltroListaControl();
-            var form = Hospedar(lista);
-            Func<string, TextEdit> editor = n => Todos(lista).OfType<TextEdit>().Single(t => t.Name == n);
-            editor("editCampoChave").Text = "IdPlano";
-            editor("editCampoDisplay").Text = "Nome";
-            editor("editValorChave").Text = "7";
-            editor("editValorDisplay").Text = "Plano Ouro";
-            Clicar(Todos(lista).OfType<SimpleButton>().Single(b => b.Name == "btnAdicionarItem"));
-            var grade = Todos(lista).OfType<GridControl>().Single();
-            Assert.Single((List<object>)grade.DataSource);
-            editor("editCampoChave").Text = "IdConvenio";
-            Assert.Empty((List<object>)grade.DataSource);
             form.Close();
         }
     }
