@@ -227,7 +227,7 @@ namespace Servidor
 
         /// <summary>
         /// A NotaFiscal (entidade) de uma NFS-e nova nas coleções que o SOAP da nota fiscal lê (073): NotaFiscal com as colunas de ll_ColunasNF, Situacao e
-        /// StDistribuido pelas letras (SituacaoNotaFiscal 0 A, 2 I, 3 C; SituacaoDistribuicao 1 P, 2 L), e cada item em NotaFiscalItem com IdNFItem novo.
+        /// StDistribuido pelas letras das enums (SituacaoNotaFiscal 0 A, 2 I, 3 C, 4 T; SituacaoDistribuicao 1 P, 2 L), e cada item em NotaFiscalItem com IdNFItem novo.
         /// </summary>
         private void GuardarNotaFiscal(JObject pNotaFiscal)
         {
