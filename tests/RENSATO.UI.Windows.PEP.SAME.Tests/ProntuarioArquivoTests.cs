@@ -211,7 +211,7 @@ namespace RENSATO.UI.Windows.PEP.SAME.Tests
         }
 
         [Fact]
-        public void Controle_SemODireito_EscondeMinhasSolicitacoesSemErro()
+        public void Controle_SemODireito_EscondeMinhasSolicitacoesSemErroEAbreNaAbaQueMostra()
         {
             _servidor.Respostas["/api/seguranca/PermissaoObjetos/"] = "[]";
             _servidor.Respostas["/ProntuarioLocalResponsavel/"] = "[{\"Id\":1,\"Nome\":\"Arquivo Central\",\"Status\":\"A\"}]";
@@ -225,6 +225,10 @@ namespace RENSATO.UI.Windows.PEP.SAME.Tests
             Assert.Empty(mensagens);
             Assert.False(Campo<XtraTabPage>(controle, "tabMinhasSolicitacoes").PageVisible);
             Assert.True(Campo<XtraTabPage>(controle, "tabSolicitacoes").PageVisible);
+            // Devoluções, shown first, stays selected when Solicitações is put back before it: the strip, the page shown and the data asked agree.
+            Assert.Same(Campo<XtraTabPage>(controle, "tabDevolucoes"), Campo<XtraTabControl>(controle, "tabControlSolicitacoes").SelectedTabPage);
+            Assert.True(Campo<XtraTabPage>(controle, "tabDevolucoes").Visible);
+            Assert.Empty(_servidor.ChamadasPara("/ProntuarioSolicitacao/RecuperarSolicitacoesDosLocaisDoUsuario"));
         }
 
         [Fact]

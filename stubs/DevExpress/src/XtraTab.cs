@@ -72,7 +72,7 @@ namespace DevExpress.XtraTab
 
         /// <summary>All the pages added, in their order, shown or hidden.</summary>
         private readonly List<XtraTabPage> _todas = new List<XtraTabPage>();
-        private bool _mexendo;
+        private bool _mexendo, _mantendo;
 
         protected override void OnControlAdded(ControlEventArgs e)
         {
@@ -104,18 +104,21 @@ namespace DevExpress.XtraTab
                 {
                     int posicao = 0;
                     foreach (var outra in _todas) { if (outra == p) break; if (TabPages.Contains(outra)) posicao++; }
+                    var selecionada = SelectedTab;
                     TabPages.Insert(posicao, p);
+                    // Mono keeps the index when a tab goes in before it: the selected page is selected again, raising no page change.
+                    if (selecionada != null && SelectedTab != selecionada) { _mantendo = true; SelectedTab = selecionada; }
                 }
                 else TabPages.Remove(p);
             }
-            finally { _mexendo = false; }
+            finally { _mexendo = _mantendo = false; }
             if (eraSelecionada && TabPages.Count > 0 && SelectedIndex != 0) SelectedIndex = 0;
         }
 
         protected override void OnSelecting(TabControlCancelEventArgs e)
         {
             base.OnSelecting(e);
-            if (e.Cancel || e.Action != TabControlAction.Selecting) return;
+            if (e.Cancel || e.Action != TabControlAction.Selecting || _mantendo) return;
             var a = new TabPageChangingEventArgs(SelectedTab as XtraTabPage, e.TabPage as XtraTabPage);
             SelectedPageChanging?.Invoke(this, a);
             e.Cancel = a.Cancel;
@@ -126,7 +129,7 @@ namespace DevExpress.XtraTab
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
-            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(_anterior as XtraTabPage, SelectedTab as XtraTabPage));
+            if (!_mantendo) SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(_anterior as XtraTabPage, SelectedTab as XtraTabPage));
             _anterior = SelectedTab;
         }
 
