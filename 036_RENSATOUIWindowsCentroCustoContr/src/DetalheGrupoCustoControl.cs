@@ -172,6 +172,7 @@ namespace RENSATO.UI.Windows.CentroCusto.Controls.GrupoCusto
                 // int. Choosing the original classification again disables Save.
                 if (this.ClassificacaoComboBox.EditValue.Equals(this.historico.HistoricoClassificacaoId))
                 {
+                    (this.ViewModel as DetalheGrupoCustoViewModel)._entidade.GrupoCustoPai = (this.ViewModel as DetalheGrupoCustoViewModel).ObterClassificacaoGrupoCustoPai(ClassificacaoComboBox.EditValue.ToString());
                     this.btnSalvar.Enabled = false;
                     return;
                 }
@@ -193,6 +194,7 @@ namespace RENSATO.UI.Windows.CentroCusto.Controls.GrupoCusto
                 // The snapshot string is compared with the selected item value ("S", "N" or "C").
                 if (this.historico.HistoricoMostraDRE.Equals(this.DREOpcoes.EditValue))
                 {
+                    (this.ViewModel as DetalheGrupoCustoViewModel)._entidade.MostraDRE = this.historico.HistoricoMostraDRE;
                     this.btnSalvar.Enabled = false;
                     return;
                 }
@@ -216,10 +218,11 @@ namespace RENSATO.UI.Windows.CentroCusto.Controls.GrupoCusto
             }
             else if (ViewModel.IsEdicao())
             {
-                // The box matches the snapshot, so nothing is written to the entity and Save is
-                // disabled.
+                // The box matches the snapshot, so the entity gets the original value back and Save
+                // is disabled.
                 if ((this.CPCheckBox.Checked == true && this.historico.HistoricoMostraCPagar.Equals("S") || (this.CPCheckBox.Checked == false) && this.historico.HistoricoMostraCPagar.Equals("N")))
                 {
+                    (this.ViewModel as DetalheGrupoCustoViewModel)._entidade.MostraCPagar = this.historico.HistoricoMostraCPagar;
                     this.btnSalvar.Enabled = false;
                     return;
                 }
@@ -243,7 +246,8 @@ namespace RENSATO.UI.Windows.CentroCusto.Controls.GrupoCusto
         private void OnDescricaoTextEditValueChanged(object sender, EventArgs e)
         {
             // An empty description never enables Save. It falls to the else branch, and the entity
-            // keeps its last non-empty description.
+            // keeps its last non-empty description. In edit mode, the original text typed again is
+            // put back in the entity.
             if (ViewModel.IsCriacao() && !string.IsNullOrEmpty(this.DescricaoTextEdit.Text))
             {
                 this.btnSalvar.Enabled = true;
@@ -257,6 +261,10 @@ namespace RENSATO.UI.Windows.CentroCusto.Controls.GrupoCusto
             }
             else
             {
+                if (ViewModel.IsEdicao() && this.historico.HistoricoDescricao.Equals(this.DescricaoTextEdit.Text))
+                {
+                    (this.ViewModel as DetalheGrupoCustoViewModel)._entidade.Descricao = this.historico.HistoricoDescricao;
+                }
                 this.btnSalvar.Enabled = false;
             }
         }
