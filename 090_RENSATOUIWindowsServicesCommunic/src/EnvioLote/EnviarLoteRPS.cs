@@ -209,7 +209,8 @@ namespace RENSATO.UI.WindowsServices.Communicator.EnvioLote
         /// <summary>
         /// Returns the path of the saved file. The file name is the RPS number, so number 123 gives
         /// &lt;assembly dir&gt;\XML\Envio\123.xml. The folder must already exist, because
-        /// XmlDocument.Save does not create it.
+        /// XmlDocument.Save does not create it. An invoice that fails validation gives an empty
+        /// string, and nothing is saved.
         /// </summary>
         public string SalvarXml(NotaFiscalServicoEletronica nfse)
         {
@@ -222,7 +223,7 @@ namespace RENSATO.UI.WindowsServices.Communicator.EnvioLote
             }
             else
             {
-                xmlDoc = "";
+                return string.Empty;
             }
 
           
