@@ -73,6 +73,10 @@ namespace RENSATO.UI.Windows.CentroCusto.Controls.GrupoCusto.Tests
                     _grupos.Add(novo);
                     return Ok(novo);
                 }
+                if (req.Metodo == "GET" && req.Url.StartsWith("/GrupoCusto/RecuperarGrupoCustoPorId?id="))
+                    return Ok(_grupos.Single(g => "/GrupoCusto/RecuperarGrupoCustoPorId?id=" + g.IdGrupoCusto == req.Url));
+                if (req.Metodo == "POST" && req.Url == "/GrupoCusto/EditarGrupoCusto")
+                    return Ok(JsonConvert.DeserializeObject<RENSATO.Entities.Gemed.Base.Entities.GrupoCusto>(req.Corpo));
                 if (req.Metodo == "PUT" && req.Url == "/GrupoCusto/EditarStatus")
                 {
                     var alterado = JsonConvert.DeserializeObject<RENSATO.Entities.Gemed.Base.Entities.GrupoCusto>(req.Corpo);
@@ -213,6 +217,43 @@ namespace RENSATO.UI.Windows.CentroCusto.Controls.GrupoCusto.Tests
 
                 Assert.Equal(new[] { "Descrição deve ser preenchida." }, _mensagens);
                 Assert.Empty(Enviados("POST"));
+            }
+        }
+
+        [Fact]
+        public void EdicaoDesfeitaESalvaAoCancelarGravaOsValoresOriginais()
+        {
+            using (var form = new Form())
+            using (var consulta = new ConsultaGrupoCustoControl(_sistema))
+            {
+                form.Controls.Add(consulta);
+                form.Show();
+                ((GridView)Achar<GridControl>(consulta, "gridControl1").MainView).FocusedRowHandle = 1;
+
+                Usuario(() => Achar<SimpleButton>(consulta, "btnEditar").PerformClick(),
+                    Passo(ComDetalhe, detalhe =>
+                    {
+                        var classificacao = Achar<LookUpEdit>(detalhe, "ClassificacaoComboBox");
+                        var dre = Achar<RadioGroup>(detalhe, "DREOpcoes");
+                        var cPagar = Achar<CheckEdit>(detalhe, "CPCheckBox");
+                        var descricao = Achar<TextEdit>(detalhe, "DescricaoTextEdit");
+                        classificacao.EditValue = 1;
+                        classificacao.EditValue = 2;
+                        dre.EditValue = "N";
+                        dre.EditValue = "S";
+                        cPagar.Checked = true;
+                        cPagar.Checked = false;
+                        descricao.Text = "ALUGUEL SEDE";
+                        descricao.Text = "ALUGUEL";
+                        Assert.False(Achar<SimpleButton>(detalhe, "btnSalvar").Enabled);
+                        Achar<SimpleButton>(detalhe, "btnCancelar").PerformClick();
+                    }),
+                    Passo(f => f.AcceptButton != null && !ComDetalhe(f) && !(f is IPMessageBoxForm), pergunta => ((Button)pergunta.AcceptButton).PerformClick()));
+
+                Assert.Equal(new[] { "Grupo de Custo alterado com sucesso." }, _mensagens);
+                var enviado = JsonConvert.DeserializeObject<RENSATO.Entities.Gemed.Base.Entities.GrupoCusto>(Enviados("POST").Single().Substring("/GrupoCusto/EditarGrupoCusto ".Length));
+                Assert.Equal(new object[] { "ALUGUEL", 2, "S", "N" },
+                    new object[] { enviado.Descricao, enviado.GrupoCustoPai.IdGrupoPai, enviado.MostraDRE, enviado.MostraCPagar });
             }
         }
 
