@@ -137,10 +137,10 @@ public class frmListaCID : Inherited_Form
         {
             chkTodos.CheckState = CheckState.Unchecked;
 
-            wcGmoCID.CID.CID csCID1 = (wcGmoCID.CID.CID)cSis.CriarWebService(typeof(wcGmoCID.CID.CID));
+            wcGmoCID.CID.CID csCID = (wcGmoCID.CID.CID)cSis.CriarWebService(typeof(wcGmoCID.CID.CID));
             // The radio value string picks clinic-only mode, and blank lookups are sent as empty
             // strings rather than null.
-            grdCID.DataSource = csCID1.Consulta(cSis.SessaoInfoGerar(),
+            grdCID.DataSource = csCID.Consulta(cSis.SessaoInfoGerar(),
                                                ((string)rdgBase.EditValue).Equals("UtilizadosPelaClinica"),
                                                pIdCID,
                                                txtDoenca.Text.TrimEnd(), txtCodCID.Text.TrimEnd(),

@@ -297,7 +297,7 @@ namespace RENSATO.UI.WindowsServices.Conector
                                     new NFe { ide = new Ide { tpAmb = TpcnTipoAmbiente.Homologacao } };
                         }
 
-                        canc.NProt = GerarNProd(NFeInicial, IdNFe);
+                        canc.NProt = GerarNProt(NFeInicial, IdNFe);
                         canc.XJust = justificativa;
 
                         // The cancellation is posted to the server before the cancellation XML is
@@ -377,7 +377,7 @@ namespace RENSATO.UI.WindowsServices.Conector
         private void SalvarCancelamento(Int32 IdNFe, string justificativa)
         {
             // Sistema.Usuario must be set, because the cancellation records which user made it.
-            var notaVar =  new NotaFiscalCancelada()
+            var notaCancelada =  new NotaFiscalCancelada()
             {
                 DataRegistro = DateTime.Now,
                 Motivo = justificativa,
@@ -386,7 +386,7 @@ namespace RENSATO.UI.WindowsServices.Conector
             };
 
             HttpClientRequest request = HttpClientTask.CreateRequest(Sistema, "NotaFiscalEletronica", "Cancelar", HttpMethod.POST,
-                JSONUtil.Serialize(notaVar));
+                JSONUtil.Serialize(notaCancelada));
 
             if (!request.HasError)
             {
@@ -402,12 +402,11 @@ namespace RENSATO.UI.WindowsServices.Conector
         /// <param name="nfe">objeto nfe</param>
         /// <param name="IdNFe">Id NFE</param>
         /// <returns>numero gerado de protocolo</returns>
-        private string GerarNProd(NFe nfe, Int32 IdNFe)
+        private string GerarNProt(NFe nfe, Int32 IdNFe)
         {
             /// - O numero do protocolo deve ser gerado da seguinte forma :
             /// - {Prefixo de Saida}{Codigo Estado}{Ano}{Codigo da Empresa - CodigoSistema / IdEmpresa}
-            string NProtSaida = string.Format($"2{nfe.ide.cUF}{DateTime.Now:yy}{IdNFe.ToString().PadLeft(10, '0')}");
-            return NProtSaida;
+            return string.Format($"2{nfe.ide.cUF}{DateTime.Now:yy}{IdNFe.ToString().PadLeft(10, '0')}");
         }
         #endregion
     }

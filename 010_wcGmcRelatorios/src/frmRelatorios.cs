@@ -28,7 +28,7 @@ public partial class frmRelatorios : Inherited_Form
             // name leaves it blank.
             splitGeral.Panel2.Controls.Clear();
 
-            Control velho = null;
+            Control controleFiltro = null;
 
             splitGeral.Panel2.Controls.Clear();
 
@@ -37,21 +37,21 @@ public partial class frmRelatorios : Inherited_Form
 
             if (gridViewRelatorio.GetDataRow(e.FocusedRowHandle)["Nome"].ToString().StartsWith("wc"))
             {
-                velho = (Control)cSis.CriarAssembly(gridViewRelatorio.GetDataRow(e.FocusedRowHandle)["Nome"].ToString(), null, true);
+                controleFiltro = (Control)cSis.CriarAssembly(gridViewRelatorio.GetDataRow(e.FocusedRowHandle)["Nome"].ToString(), null, true);
             }
             else if (gridViewRelatorio.GetDataRow(e.FocusedRowHandle)["Nome"].ToString().StartsWith("IP."))
             {
                 // "IP." names must contain a '|'; the text before it and the text after it are
                 // passed to Criar.
-                var vEx = gridViewRelatorio.GetDataRow(e.FocusedRowHandle)["Nome"].ToString().Split('|');                
-                velho = (Control)ControleReflection.Instancia.Criar(cSis, null, vEx[0], vEx[1]);                              
+                var partesNome = gridViewRelatorio.GetDataRow(e.FocusedRowHandle)["Nome"].ToString().Split('|');                
+                controleFiltro = (Control)ControleReflection.Instancia.Criar(cSis, null, partesNome[0], partesNome[1]);                              
             }
 
-            // Names starting with neither "wc" nor "IP." leave velho null.
-            if (velho != null)
+            // Names starting with neither "wc" nor "IP." leave controleFiltro null.
+            if (controleFiltro != null)
             {                               
-                splitGeral.Panel2.Controls.Add(velho);                
-                velho.Dock = System.Windows.Forms.DockStyle.Fill;               
+                splitGeral.Panel2.Controls.Add(controleFiltro);                
+                controleFiltro.Dock = System.Windows.Forms.DockStyle.Fill;               
             }            
         }
         catch (System.Exception ex)

@@ -49,7 +49,7 @@ namespace RENSATO.Adapter.Adapters
                     }
 
                     // Throws if a planilha tag lacks NomePlanilha.
-                    string nomePlanilha = planilha.Element("NomePlanilha").Value.ToString();
+                    string nomePlanilha = planilha.Element("NomePlanilha").Value;
                     var dataTableExcel = fileExcel.LerPlanilha(nomePlanilha, MontarFiltro(xFiltros));
 
                     var insumos = new List<InsumoDaldaren>();
@@ -64,7 +64,7 @@ namespace RENSATO.Adapter.Adapters
                         //Percorre cada coluna a partir do mapeamento em xml
                         foreach (var cXml in xColunas)
                         {
-                            string cExcel = cXml.Value.ToString();
+                            string cExcel = cXml.Value;
 
                             // The indexer throws if the sheet has no column named by the element's
                             // text.
@@ -73,13 +73,13 @@ namespace RENSATO.Adapter.Adapters
                                 string prop = cXml.Name.ToString();
                                 // The XML element name must match a public instance property of
                                 // InsumoDaldaren exactly; unmatched names are silently ignored.
-                                var properyInfo = insumo.GetType().GetProperty(prop, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
+                                var propertyInfo = insumo.GetType().GetProperty(prop, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
 
-                                if (properyInfo != null && properyInfo.CanWrite)
+                                if (propertyInfo != null && propertyInfo.CanWrite)
                                 {
                                     // The cell value is converted to the property's type; a cell
                                     // that cannot convert throws and aborts the whole import.
-                                    properyInfo.SetValue(insumo, Convert.ChangeType(row[cExcel], properyInfo.PropertyType), null);
+                                    propertyInfo.SetValue(insumo, Convert.ChangeType(row[cExcel], propertyInfo.PropertyType), null);
 
                                     // One item per row is added at most once, on the first field
                                     // it fills; rows whose mapped cells are all DBNull or match no
@@ -113,7 +113,7 @@ namespace RENSATO.Adapter.Adapters
                     filtros = new Dictionary<string, string>();
                     foreach (var c in colunas)
                     {
-                        filtros.Add(c.Name.ToString(), c.Value.ToString());
+                        filtros.Add(c.Name.ToString(), c.Value);
                     }
                 }
             }

@@ -230,9 +230,9 @@ namespace evteVo
             // Only one entry control may occupy Panel2 at a time, so any previous one is cleared
             // before branching.
             this.splitContainerFormasPgto.Panel2.Controls.Clear();
-            var selectedRowHandles = this.gridViewFormasPgto.GetDataRow(this.gridViewFormasPgto.FocusedRowHandle);
+            var selectedRow = this.gridViewFormasPgto.GetDataRow(this.gridViewFormasPgto.FocusedRowHandle);
 
-            var idFormaPgto = selectedRowHandles["IdFormaPgto"].ToString();
+            var idFormaPgto = selectedRow["IdFormaPgto"].ToString();
 
             if (cInstanciarComponente)
             {
@@ -312,8 +312,8 @@ namespace evteVo
                         break;
                     case coCartaoCredito:
                     case coCartaoDebito:
-                        string box = (idFormaPgto.Equals(coCartaoCredito) ? coCartaoCredito : coCartaoDebito);
-                        this.cUsrCartao = new usrCartao(this.cSis, ref this.cFluxoExtDataTable, ref this.cParametros, box, this._origem, this._valorTotal);
+                        string tipoCartao = (idFormaPgto.Equals(coCartaoCredito) ? coCartaoCredito : coCartaoDebito);
+                        this.cUsrCartao = new usrCartao(this.cSis, ref this.cFluxoExtDataTable, ref this.cParametros, tipoCartao, this._origem, this._valorTotal);
                         this.splitContainerFormasPgto.Panel2.Controls.Add(this.cUsrCartao);
                         this.cUsrCartao.Dock = DockStyle.Fill;
                         this.cUsrCartao.ConfirmouPagamento += new ConfirmouPagamentoCartaoEventHandler(cUsrCartao_ConfirmouPagamentoCartao);

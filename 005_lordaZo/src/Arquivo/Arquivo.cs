@@ -48,8 +48,7 @@ namespace lordaZo.Arquivo
         {
             using (MemoryStream ms = new MemoryStream(pArray))
             {
-                Image returnImage = Image.FromStream(ms);
-                return returnImage;
+                return Image.FromStream(ms);
             }
         }
 
@@ -87,12 +86,12 @@ namespace lordaZo.Arquivo
             //New Height  
             int destHeight = (int)(sourceHeight * nPercent);
             Bitmap b = new Bitmap(destWidth, destHeight);
-            Graphics g = Graphics.FromImage((Image)b);
+            Graphics g = Graphics.FromImage(b);
             g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
             // Draw image with new width and height  
             g.DrawImage(pImgToResize, 0, 0, destWidth, destHeight);
             g.Dispose();
-            return (Image)b;
+            return b;
         }
 
         /// <summary>

@@ -114,8 +114,8 @@ namespace wcGmcRelatorios
             // list comes back empty. Each case falls back to the clinics of the user's company.
             if(!possuiPermissaoPersonalizada)
             {
-                Portador.Portador wsRelatorios = (Portador.Portador)cSis.CriarWebService(typeof(Portador.Portador));
-                DataTable tblClinica = wsRelatorios.GetClinicaByIdEmpresa(cSis.SessaoInfoGerar(), cSis.Empresa.IdEmpresa);
+                Portador.Portador wsPortador = (Portador.Portador)cSis.CriarWebService(typeof(Portador.Portador));
+                DataTable tblClinica = wsPortador.GetClinicaByIdEmpresa(cSis.SessaoInfoGerar(), cSis.Empresa.IdEmpresa);
 
                 lkpClinica.Properties.DataSource = tblClinica;
                 // Preselects the first returned row, so this path expects the table to hold at
@@ -305,35 +305,33 @@ namespace wcGmcRelatorios
 
         public Boolean lValidarCampos()
         {
-            // Despite its name, this flag stays true while the fields are valid, and the method
-            // returns it as "valid."
-            bool erros = true;
+            bool valido = true;
             string mensagem = "";
 
             if (dateInicio.Text.Equals(""))
             {
                 mensagem = mensagem + "- O campo data início deve ser preenchido." + '\n';
-                erros = false;
+                valido = false;
             }
 
             if (dateFim.Text.Equals(""))
             {
                 mensagem = mensagem + "- O campo data fim deve ser preenchido." + '\n';
-                erros = false;
+                valido = false;
             }
 
             // An unselected lookup gives an empty string here, which counts as a missing clinic.
             if (lkpClinica.EditValue.ToString() == "")
             {
                 mensagem = mensagem + "- A clínica deve ser preenchida." + '\n';
-                erros = false;
+                valido = false;
             }
 
             // All missing fields are reported in one message, one line each.
-            if (erros == false)
+            if (valido == false)
                 MessageBox.Show(mensagem, cSis.Sistema.SistemaNomeAmigavel, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
-            return (erros);
+            return (valido);
         }
 
         private void groupData_Paint(object sender, PaintEventArgs e)
