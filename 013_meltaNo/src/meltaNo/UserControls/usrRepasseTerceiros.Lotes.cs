@@ -54,10 +54,10 @@ namespace meltaNo.UserControls
                     IdAgendaSubClassificacao = item.IdAgendaSubClassificacao;
             }
 
-            WebServiceFinanceiro.Financeiro ob = (WebServiceFinanceiro.Financeiro)_sistema.CriarWebService(typeof(WebServiceFinanceiro.Financeiro));
-            if (ob != null)
+            WebServiceFinanceiro.Financeiro ws = (WebServiceFinanceiro.Financeiro)_sistema.CriarWebService(typeof(WebServiceFinanceiro.Financeiro));
+            if (ws != null)
             {
-                DataTable dtLote = ob.CarregarLotesRepasse(_sistema.SessaoInfoGerar(), IdLoteRepasse, dataRepasseInicial,dataRepasseFinal, IdAgendaSubClassificacao);
+                DataTable dtLote = ws.CarregarLotesRepasse(_sistema.SessaoInfoGerar(), IdLoteRepasse, dataRepasseInicial,dataRepasseFinal, IdAgendaSubClassificacao);
                 if (dtLote != null)
                 {
                     gcLoteRepasse.DataSource = dtLote;
@@ -139,18 +139,17 @@ namespace meltaNo.UserControls
                     DataRow r = gcvPrescricaoRepasse.GetDataRow(i);
                     if (isRowGcvPrescricaoRepasseChecked(r))
                     {
-                        DataRow rx = gcvPrescricaoRepasse.GetDataRow(i);
                         // Only IdPrescricao is filled here. The IdLoteRepasse column of this table
                         // stays null, and the batch id travels in the "LoteRepasse" table.
                         linha = dt.NewRow();
-                        linha["IdPrescricao"] = rx["IdPrescricao"];
+                        linha["IdPrescricao"] = r["IdPrescricao"];
                         dt.Rows.Add(linha);
                         linha.AcceptChanges();
                     }
                 }
 
-                WebServiceFinanceiro.Financeiro ob = (WebServiceFinanceiro.Financeiro)_sistema.CriarWebService(typeof(WebServiceFinanceiro.Financeiro));
-                ob.VincularDesvincularPrescricaoDoLoteRepasse(_sistema.SessaoInfoGerar(), ds);
+                WebServiceFinanceiro.Financeiro ws = (WebServiceFinanceiro.Financeiro)_sistema.CriarWebService(typeof(WebServiceFinanceiro.Financeiro));
+                ws.VincularDesvincularPrescricaoDoLoteRepasse(_sistema.SessaoInfoGerar(), ds);
 
                 CarregarPrescricoesLote(Convert.ToInt32(loteRepasse["IdLoteRepasse"]));
                 AtualizarTotalRepasseLoteSelecionado(gcvLoteRepasse.FocusedRowHandle);
@@ -223,11 +222,11 @@ namespace meltaNo.UserControls
                 Int32 IdLoteRepasse = Convert.ToInt32(loteRepasse["IdLoteRepasse"]);
                 if (MessageBox.Show(String.Format("Confirma a exclusão do Lote {0:n0}?",IdLoteRepasse), this._sistema.Sistema.SistemaNomeAmigavel, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 {
-                    WebServiceFinanceiro.Financeiro ob = (WebServiceFinanceiro.Financeiro)_sistema.CriarWebService(typeof(WebServiceFinanceiro.Financeiro));
+                    WebServiceFinanceiro.Financeiro ws = (WebServiceFinanceiro.Financeiro)_sistema.CriarWebService(typeof(WebServiceFinanceiro.Financeiro));
                     // The prescription count is fetched before either check. A batch with a
                     // DataRepasse value is refused first. Otherwise a batch with any linked
                     // prescription is refused.
-                    var qtdPrescricoes = ob.QuantidadePrescricoesLote(_sistema.SessaoInfoGerar(), IdLoteRepasse);
+                    var qtdPrescricoes = ws.QuantidadePrescricoesLote(_sistema.SessaoInfoGerar(), IdLoteRepasse);
                     if (!Convert.IsDBNull(loteRepasse["DataRepasse"]))
                     {
                         MessageBox.Show("Não pode excluir o Lote pois já foi informada a Data de Repasse.", this._sistema.Sistema.SistemaNomeAmigavel, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -239,7 +238,7 @@ namespace meltaNo.UserControls
                         return;
                     }
 
-                    ob.ExcluirLoteRepasse(_sistema.SessaoInfoGerar(), IdLoteRepasse);
+                    ws.ExcluirLoteRepasse(_sistema.SessaoInfoGerar(), IdLoteRepasse);
                     PesquisarLotes();
                 }
             }
