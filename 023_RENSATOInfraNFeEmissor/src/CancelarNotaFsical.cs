@@ -274,9 +274,7 @@ namespace RENSATO.Infra.NFe.Emissor
         /// </summary>
         private string GerarXMLCancelamentoNFe(NotaFiscalCancelada notaFiscalCancelada, string xml)
         {
-            string xmlTmp = new CancelarNFe().MontarXML(notaFiscalCancelada, xml);
-
-            return xmlTmp;
+            return new CancelarNFe().MontarXML(notaFiscalCancelada, xml);
         }
 
         /// <summary>
@@ -287,12 +285,12 @@ namespace RENSATO.Infra.NFe.Emissor
         {
             try
             {
-                var binding1 = new NetNamedPipeBinding();
-                var endpoint1 = new EndpointAddress(@"net.pipe://localhost/ServicoNotaFiscal");
-                var channelFactory1 = new ChannelFactory<IServicoNotaFiscal>(binding1, endpoint1);
+                var binding = new NetNamedPipeBinding();
+                var endpoint = new EndpointAddress(@"net.pipe://localhost/ServicoNotaFiscal");
+                var channelFactory = new ChannelFactory<IServicoNotaFiscal>(binding, endpoint);
                 // A new factory and channel are made on every call. The pipe is only contacted
                 // later, at Open.
-                return channelFactory1.CreateChannel();
+                return channelFactory.CreateChannel();
             }
             catch (Exception ex)
             {

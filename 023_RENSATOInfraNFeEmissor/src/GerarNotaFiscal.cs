@@ -272,10 +272,10 @@ namespace RENSATO.Infra.NFe.Emissor
             {
                 // This opens the same local named-pipe endpoint that cancellation uses, so both
                 // depend on one service running on this machine.
-                var binding1 = new NetNamedPipeBinding();
-                var endpoint1 = new EndpointAddress(@"net.pipe://localhost/ServicoNotaFiscal");
-                var channelFactory1 = new ChannelFactory<IServicoNotaFiscal>(binding1, endpoint1);
-                return channelFactory1.CreateChannel();
+                var binding = new NetNamedPipeBinding();
+                var endpoint = new EndpointAddress(@"net.pipe://localhost/ServicoNotaFiscal");
+                var channelFactory = new ChannelFactory<IServicoNotaFiscal>(binding, endpoint);
+                return channelFactory.CreateChannel();
             }
             catch (Exception ex)
             {
