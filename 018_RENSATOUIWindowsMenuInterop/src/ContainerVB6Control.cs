@@ -71,7 +71,7 @@ namespace RENSATO.UI.Windows.Menu.Interop
             }
         }
 
-        public void FehcarFormVB6()
+        public void FecharFormVB6()
         {
             _vb6ManagerComponent.CloseForm();
         }

@@ -13,7 +13,7 @@ namespace RENSATO.UI.Windows.Menu.Interop
     public class ContainerVB6ManagerComponent : IDisposable
     {
         private dynamic _formControlClass;
-        private int _formHandler;
+        private int _formHandle;
 
         private readonly Timer _timerMensagem;
         private readonly Timer _timerActivate;
@@ -21,7 +21,7 @@ namespace RENSATO.UI.Windows.Menu.Interop
         private readonly IntPtr _controlHandle;
 
         private const int WM_ACTIVATE = 0x0006;
-        private const int WP_NOZORDER = 0x0004;
+        private const int SWP_NOZORDER = 0x0004;
 
         public string Titulo { get; private set; }
         public int Width { get; private set; }
@@ -64,8 +64,8 @@ namespace RENSATO.UI.Windows.Menu.Interop
             // This is a one-shot timer that is re-armed by CarregarFormVB6 and Resize. It re-sends
             // activation 100 ms later and applies the stored size without changing z-order.
             _timerActivate.Enabled = false;
-            SendMessage(_formHandler, WM_ACTIVATE, 1, _controlHandle.ToInt32());
-            SetWindowPos(_formHandler, 0, 0, 0, Width, Height, WP_NOZORDER);
+            SendMessage(_formHandle, WM_ACTIVATE, 1, _controlHandle.ToInt32());
+            SetWindowPos(_formHandle, 0, 0, 0, Width, Height, SWP_NOZORDER);
         }
 
         private void TimerMensagemOnTick(object sender, EventArgs e)
@@ -106,9 +106,9 @@ namespace RENSATO.UI.Windows.Menu.Interop
                 var retorno = _formControlClass.OpenForm(_vb6InteropConfig.ToString(), _vb6InteropConfig.RetornarDados,
                     _controlHandle.ToInt32());
                 // OpenForm's result is read as text and must parse to a window handle. Failure
-                // falls to the catch below, which shows a message and leaves _formHandler at 0, so
+                // falls to the catch below, which shows a message and leaves _formHandle at 0, so
                 // Resize and CloseForm do nothing.
-                if (!int.TryParse(retorno.ToString(), out _formHandler))
+                if (!int.TryParse(retorno.ToString(), out _formHandle))
                 {
                     throw new Exception("Não foi possível converter o FormHandler do VB6 para inteiro.");
                 }
@@ -116,7 +116,7 @@ namespace RENSATO.UI.Windows.Menu.Interop
                 Titulo = _formControlClass.GetWindowTitle().ToString();
                 Width = Convert.ToInt32(_formControlClass.GetWindowWidth());
                 Height = Convert.ToInt32(_formControlClass.GetWindowHeight());
-                _formControlClass.SetWindowBorderStyle(_formHandler, 0);
+                _formControlClass.SetWindowBorderStyle(_formHandle, 0);
             }
             catch (Exception erro)
             {
@@ -131,14 +131,14 @@ namespace RENSATO.UI.Windows.Menu.Interop
             {
                 // This locks painting of the hosted window while it is reparented, and passing 0
                 // unlocks it again.
-                LockWindowUpdate(_formHandler);
-                SetParent(_formHandler, _controlHandle.ToInt32());
+                LockWindowUpdate(_formHandle);
+                SetParent(_formHandle, _controlHandle.ToInt32());
                 SetForegroundWindow(_controlHandle.ToInt32());
                 LockWindowUpdate(0);
 
                 // Reparenting can leave the child inactive, so WM_ACTIVATE with wParam 1 marks it
                 // active, with the host control's handle as lParam.
-                SendMessage(_formHandler, WM_ACTIVATE, 1, _controlHandle.ToInt32());
+                SendMessage(_formHandle, WM_ACTIVATE, 1, _controlHandle.ToInt32());
                 _timerMensagem.Enabled = true;
                 _timerActivate.Enabled = true;
             }
@@ -150,7 +150,7 @@ namespace RENSATO.UI.Windows.Menu.Interop
 
         public void Resize(int width, int height)
         {
-            if(_formHandler == 0)
+            if(_formHandle == 0)
                 return;
 
             if (_formControlClass == null)
@@ -175,7 +175,7 @@ namespace RENSATO.UI.Windows.Menu.Interop
 
         public void CloseForm()
         {
-            if (_formHandler == 0)
+            if (_formHandle == 0)
                 return;
             if (_formControlClass == null)
                 return;
