@@ -102,14 +102,14 @@ public class frmLaudoImagemAssocia : Inherited_Form
         {
             cImagens.AddRange(lLaudoImagens.ImagensTemp(cSis.SessaoInfoGerar()));
 
-            var lImagems = new Dictionary<Int32, Image>();
+            var lImagens = new Dictionary<Int32, Image>();
             foreach (ImagemDoLaudo lImagemDoLaudo in this.cImagens.ToArray())
             {
-                lImagems.Add(lImagemDoLaudo.IdImagem, Arquivo.ByteArrayParaImagem(lImagemDoLaudo.Imagem));
+                lImagens.Add(lImagemDoLaudo.IdImagem, Arquivo.ByteArrayParaImagem(lImagemDoLaudo.Imagem));
             }
             // The zoom controller is keyed by IdImagem and reads the grid's IdLimagem column, so
             // both must hold the same identifier.
-            this.cControleZoom = new ControleDeZoom(this.cSis, lImagems, this.grvImagem, "IdLimagem");
+            this.cControleZoom = new ControleDeZoom(this.cSis, lImagens, this.grvImagem, "IdLimagem");
         }
 
         this.grdInfoImagem.DataSource = lLaudoImagens.ConsultaImagensTemp(cSis.SessaoInfoGerar());

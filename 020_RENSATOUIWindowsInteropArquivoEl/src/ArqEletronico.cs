@@ -9,8 +9,8 @@ namespace RENSATO.UI.Windows.Interop.ArquivoEletronico
 {
     public class ArqEletronico
     {
-        // Static: the wrapper (055) calls GerarArquivo, HasErrors and XML each on a new instance, so the
-        // file generated last is kept for the instances that follow.
+        // Static: the wrapper's DomainController.GerarArquivoTISS calls GerarArquivo, HasErrors and XML
+        // each on a new instance, so the file generated last is kept for the instances that follow.
         private static RENSATO.Entities.Gemed.Faturamento.DTO.ArquivoEletronico _arquivo;
         private Sistema _sistema;
 
@@ -93,7 +93,7 @@ namespace RENSATO.UI.Windows.Interop.ArquivoEletronico
             return (_arquivo != null ? _arquivo.Erros : "Erro Interno. Objeto de retorno '_arquivo' é nulo.");
         }
 
-        // The names the wrapper (055) calls.
+        // The names DomainController.GerarArquivoTISS calls.
         public bool HasErrors()
         {
             return !IsValid();

@@ -51,13 +51,13 @@ namespace RENSATO.UI.Windows.Interop.Carregador
             {
                 // Trim removes outer spaces only; NUL padding from unwritten memory is not
                 // trimmed.
-                var verificafull = dadosMap.Trim().Split(';');
+                var entradas = dadosMap.Trim().Split(';');
                 var controleChaves = new Dictionary<string, int>();
 
-                if (verificafull.Length > 0)
+                if (entradas.Length > 0)
                 {
                     string chave;
-                    foreach (var chaveitem in verificafull)
+                    foreach (var chaveitem in entradas)
                     {
                         var verificaChaveValor = chaveitem.Split('|');
                         if (verificaChaveValor.Length > 0)
@@ -104,13 +104,13 @@ namespace RENSATO.UI.Windows.Interop.Carregador
         /// <summary>
         /// Devolve o ponteiro da variável.
         /// </summary>
-        /// <param name="fun">Variável</param>
+        /// <param name="variavel">Variável</param>
         /// <returns>Ponteiro da variável</returns>
-        private int varPtr(object fun)
+        private int varPtr(object variavel)
         {
             // The handle is freed before the address is used, so the string is unpinned while
             // native code writes to it and the GC may move it meanwhile.
-            GCHandle gch = GCHandle.Alloc(fun, GCHandleType.Pinned);
+            GCHandle gch = GCHandle.Alloc(variavel, GCHandleType.Pinned);
             int pointer = gch.AddrOfPinnedObject().ToInt32();
             gch.Free();
             return pointer;

@@ -176,7 +176,7 @@ namespace RENSATO.UI.Windows.PEP.Encaminhamentos.UserControls
             }
 
             var parametros = new ValreNia.Sistema.Parametros();
-            var usuarios = new ValreNia.Sistema.Parametros();
+            var parametrosRetorno = new ValreNia.Sistema.Parametros();
 
             // Start and end get the same date, so the scheduler opens on the single referral day.
             // DiaDaSemana is derived from that same date.
@@ -194,7 +194,7 @@ namespace RENSATO.UI.Windows.PEP.Encaminhamentos.UserControls
             {
                 // Both lists reload only when the scheduler closes with OK. A cancelled dialog
                 // leaves the grid as it was.
-                if (_Sistema.ShowFormDialogCS("wcGmcAgenda.frmGmoAgendaDetalhe", parametros, ref usuarios) == DialogResult.OK)
+                if (_Sistema.ShowFormDialogCS("wcGmcAgenda.frmGmoAgendaDetalhe", parametros, ref parametrosRetorno) == DialogResult.OK)
                 {
                     // Set so the host can tell data changed. Nothing in this control sets it back
                     // to false.

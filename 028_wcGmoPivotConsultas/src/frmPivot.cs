@@ -410,24 +410,24 @@ namespace wcGmoPivotConsultas
 
 			//Adicionando cada campo no PivotGridField e exibindo individualmente
 
-			var pivotGridField1 = new PivotGridField("DataPrimeiraConsulta", PivotArea.ColumnArea)
+			var cMesPrimeiraConsulta = new PivotGridField("DataPrimeiraConsulta", PivotArea.ColumnArea)
 			{
 				Caption = "Mês",
 				GroupInterval = PivotGroupInterval.DateMonth,
 			};
 
-			var pivotGridField2 = new PivotGridField("DataPrimeiraConsulta", PivotArea.ColumnArea)
+			var cAnoPrimeiraConsulta = new PivotGridField("DataPrimeiraConsulta", PivotArea.ColumnArea)
 			{
 				Caption = "Ano",
 				GroupInterval = PivotGroupInterval.DateYear,
 			};
 
-			var pivotGridField4 = new PivotGridField("Nome", PivotArea.FilterArea)
+			var cNomePaciente = new PivotGridField("Nome", PivotArea.FilterArea)
 			{
 				Caption = "Paciente",
 			};
 
-			var pivotGridField6 = new PivotGridField("ProfissionalPrimeiraConsulta", PivotArea.RowArea)
+			var cProfissionalPrimeiraConsulta = new PivotGridField("ProfissionalPrimeiraConsulta", PivotArea.RowArea)
 			{
 				Caption = "Médico",
 			};
@@ -443,10 +443,10 @@ namespace wcGmoPivotConsultas
 
 			//Colocando os campos criados ack no PivotGrid
 			pivotGeral.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] {
-					pivotGridField2,
-					pivotGridField1,
-					pivotGridField4,
-					pivotGridField6,
+					cAnoPrimeiraConsulta,
+					cMesPrimeiraConsulta,
+					cNomePaciente,
+					cProfissionalPrimeiraConsulta,
 					quantidadeEncaminhamentoOncologia,
 				});
 
@@ -464,19 +464,19 @@ namespace wcGmoPivotConsultas
 
 			//Adicionando cada campo no PivotGridField e exibindo individualmente
 			
-			var pivotGridField1 = new PivotGridField ("DataHoraInicio", PivotArea.ColumnArea)
+			var cMesConsulta = new PivotGridField ("DataHoraInicio", PivotArea.ColumnArea)
 			{
 				Caption = "Mês Consulta",
 				GroupInterval = PivotGroupInterval.DateMonth,
 			};
 
-			var pivotGridField2 = new PivotGridField ("DataHoraInicio", PivotArea.ColumnArea)
+			var cAnoConsulta = new PivotGridField ("DataHoraInicio", PivotArea.ColumnArea)
 			{
 				Caption = "Ano Consulta",
 				GroupInterval = PivotGroupInterval.DateYear,
 			};
 
-			var pivotGridField3 = new PivotGridField ("TempoMinConsulta", PivotArea.FilterArea)
+			var cTempoMinConsulta = new PivotGridField ("TempoMinConsulta", PivotArea.FilterArea)
 			{
 				Caption = "Tempo Consulta (min)",
 				CellFormat =
@@ -485,46 +485,46 @@ namespace wcGmoPivotConsultas
 				},
 			};
 
-			var pivotGridField4 = new PivotGridField ("Nome", PivotArea.FilterArea)
+			var cNomePaciente = new PivotGridField ("Nome", PivotArea.FilterArea)
 			{
 				Caption = "Paciente",
 			};
 
-			var pivotGridField5 = new PivotGridField ("Consulta", PivotArea.FilterArea)
+			var cConsulta = new PivotGridField ("Consulta", PivotArea.FilterArea)
 			{
 				Caption = "Consulta",
 			};
 
-			var pivotGridField6 = new PivotGridField ("PrimeiraConsulta", PivotArea.FilterArea)
+			var cPrimeiraConsulta = new PivotGridField ("PrimeiraConsulta", PivotArea.FilterArea)
 			{
 				Caption = "1ª Consulta",
 			};
 
-			var pivotGridField7 = new PivotGridField ("ProfissionalConsulta", PivotArea.RowArea)
+			var cProfissionalConsulta = new PivotGridField ("ProfissionalConsulta", PivotArea.RowArea)
 			{
 				Caption = "Médico Consulta",
 			};
 
-			var pivotGridField8 = new PivotGridField ("MedicoEncaminhadorConsulta", PivotArea.FilterArea)
+			var cMedicoEncaminhadorConsulta = new PivotGridField ("MedicoEncaminhadorConsulta", PivotArea.FilterArea)
 			{
 				Caption = "Médico Encaminhador Consulta",
 			};
 
 			// This pair splits DataPrescricaoAposPrimeiraConsulta into month and year. They stay
 			// in the filter area until the user moves them.
-			var pivotGridField9 =  new PivotGridField("DataPrescricaoAposPrimeiraConsulta", PivotArea.FilterArea)
+			var cMesPrescricao =  new PivotGridField("DataPrescricaoAposPrimeiraConsulta", PivotArea.FilterArea)
 			{
 				Caption = "Mês Prescrição",
 				GroupInterval = PivotGroupInterval.DateMonth,
 			};
 
-			var pivotGridField10 = new PivotGridField("DataPrescricaoAposPrimeiraConsulta", PivotArea.FilterArea)
+			var cAnoPrescricao = new PivotGridField("DataPrescricaoAposPrimeiraConsulta", PivotArea.FilterArea)
 			{
 				Caption = "Ano Prescrição",
 				GroupInterval = PivotGroupInterval.DateYear,
 			};
 
-			var pivotGridField11 = new PivotGridField("QuantidadeAgenda", PivotArea.DataArea)
+			var cQuantidadeAgenda = new PivotGridField("QuantidadeAgenda", PivotArea.DataArea)
 			{
 				Caption = "Quantidade Consultas",
 				CellFormat = 
@@ -533,7 +533,7 @@ namespace wcGmoPivotConsultas
 				},
 			};
 			
-			var pivotGridField12 = new PivotGridField("QuantidadePrescricaoAposPrimeiraConsulta", PivotArea.FilterArea)
+			var cQuantidadePrescricaoAposPrimeiraConsulta = new PivotGridField("QuantidadePrescricaoAposPrimeiraConsulta", PivotArea.FilterArea)
 			{
 				Caption = "Quantidade Prescrição Encaminhada",
 				CellFormat = 
@@ -542,26 +542,26 @@ namespace wcGmoPivotConsultas
 				},
 			};
 
-			var pivotGridField13 = new PivotGridField("EspecialidadeProfissionalConsulta", PivotArea.FilterArea)
+			var cEspecialidadeProfissionalConsulta = new PivotGridField("EspecialidadeProfissionalConsulta", PivotArea.FilterArea)
 			{
 				Caption = "Especialidade Médico Consulta",
 			};
 
 			//Colocando os campos criados ack no PivotGrid
 			pivotGeral.Fields.AddRange(new DevExpress.XtraPivotGrid.PivotGridField[] {
-					pivotGridField2,
-					pivotGridField1,
-					pivotGridField3,
-					pivotGridField4,
-					pivotGridField5,
-					pivotGridField6,
-					pivotGridField7,
-					pivotGridField8,
-					pivotGridField10,
-					pivotGridField9,
-					pivotGridField11,
-					pivotGridField12,
-					pivotGridField13
+					cAnoConsulta,
+					cMesConsulta,
+					cTempoMinConsulta,
+					cNomePaciente,
+					cConsulta,
+					cPrimeiraConsulta,
+					cProfissionalConsulta,
+					cMedicoEncaminhadorConsulta,
+					cAnoPrescricao,
+					cMesPrescricao,
+					cQuantidadeAgenda,
+					cQuantidadePrescricaoAposPrimeiraConsulta,
+					cEspecialidadeProfissionalConsulta
 				});
 		}
 

@@ -293,11 +293,11 @@ namespace torroTro.Dados
                     // Rows are removed from the end until the counts match, because
                     // lUniaoDataTables requires equal row counts. For example, with 12 procedure
                     // rows and 10 date rows, indices 11 and 10 are removed.
-                    int lQuantidadeExcedente = lQuantidadeLinhasProcedimentos - 1;
+                    int lIndiceUltimaLinha = lQuantidadeLinhasProcedimentos - 1;
 
                     while (lQuantidadeLinhasProcedimentos > lQuantidadeLinhasInfoGerais)
                     {
-                        lDTProcedimentos.Rows.RemoveAt(lQuantidadeExcedente--);
+                        lDTProcedimentos.Rows.RemoveAt(lIndiceUltimaLinha--);
                         lQuantidadeLinhasProcedimentos--;
                     }
                 }
