@@ -72,19 +72,19 @@ namespace RENSATO.UI.Windows.RecursoGlosa
                 {
                     // The request never depends on x: every pass sends the same batch number, so
                     // the server is queried once per item with an identical call.
-                    HttpClientRequest request2 = loading.Show(() => HttpClientTask.CreateRequest(_sistema, "RecursoGlosa",
+                    HttpClientRequest requestGlosasCompletas = loading.Show(() => HttpClientTask.CreateRequest(_sistema, "RecursoGlosa",
                         "RecuperarListaRecGlosaCompletasRecoridasPorNumeroLote",
                         HttpMethod.HTTP_GET, httpParameter.ToString()));
-                    if (request2.HasError)
+                    if (requestGlosasCompletas.HasError)
                     {
                         IPMessageBox.Show("Erro", "Erro ao obter lote lista Glosa Completas.", IPMessageBoxIcon.ERROR,
-                            new Exception(request2.ErrorMessage));
+                            new Exception(requestGlosasCompletas.ErrorMessage));
                         // This return only leaves the current lambda; the loop goes on to the next
                         // item and the form still builds grids and chart from what was loaded.
                         return;
                     }
 
-                    var lista = JSONUtil.Deserialize<List<AutorizacaoRecGlosaCompleta>>(request2.Result);
+                    var lista = JSONUtil.Deserialize<List<AutorizacaoRecGlosaCompleta>>(requestGlosasCompletas.Result);
 
                     x.ListaAutorizacaoRecGlosaCompleta.ForEach(y =>
                     {

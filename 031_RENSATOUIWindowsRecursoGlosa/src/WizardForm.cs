@@ -174,7 +174,7 @@ namespace RENSATO.UI.Windows.RecursoGlosa
                 else if (_recursoGlosaDto.Lotes.SelectMany(x => x.AutorizacaoRecGlosas).Any(y => y.TipoRecurso == TipoRecurso.NaoCabeRecurso))
                 {
                     grpWizard.Text = "Recurso de Glosa";
-                    uc = uc = new AutorizacaoGlosaNaoCabeRecursoControl(_Sistema, _recursoGlosaDto)
+                    uc = new AutorizacaoGlosaNaoCabeRecursoControl(_Sistema, _recursoGlosaDto)
                     {
                         Dock = DockStyle.Fill
                     };
@@ -194,7 +194,7 @@ namespace RENSATO.UI.Windows.RecursoGlosa
                 else if (_recursoGlosaDto.Lotes.SelectMany(x => x.AutorizacaoRecGlosas).Any(y => y.TipoRecurso == TipoRecurso.NaoCabeRecurso))
                 {
                     grpWizard.Text = "Recurso de Glosa";
-                    uc = uc = new AutorizacaoGlosaNaoCabeRecursoControl(_Sistema, _recursoGlosaDto)
+                    uc = new AutorizacaoGlosaNaoCabeRecursoControl(_Sistema, _recursoGlosaDto)
                     {
                         Dock = DockStyle.Fill
                     };
@@ -215,7 +215,7 @@ namespace RENSATO.UI.Windows.RecursoGlosa
                 if (_recursoGlosaDto.Lotes.SelectMany(x => x.AutorizacaoRecGlosas).Any(y => y.TipoRecurso == TipoRecurso.NaoCabeRecurso))
                 {
                     grpWizard.Text = "Recurso de Glosa";
-                    uc = uc = new AutorizacaoGlosaNaoCabeRecursoControl(_Sistema, _recursoGlosaDto)
+                    uc = new AutorizacaoGlosaNaoCabeRecursoControl(_Sistema, _recursoGlosaDto)
                     {
                         Dock = DockStyle.Fill
                     };
@@ -329,7 +329,7 @@ namespace RENSATO.UI.Windows.RecursoGlosa
                 else if (_recursoGlosaDto.Lotes.SelectMany(x => x.AutorizacaoRecGlosas).Any(y => y.TipoRecurso == TipoRecurso.NaoCabeRecurso))
                 {
                     grpWizard.Text = "Recurso de Glosa";
-                    System.Windows.Forms.Control _uc = uc = new AutorizacaoGlosaNaoCabeRecursoControl(_Sistema, _recursoGlosaDto)
+                    uc = new AutorizacaoGlosaNaoCabeRecursoControl(_Sistema, _recursoGlosaDto)
                     {
                         Dock = DockStyle.Fill
                     };

@@ -68,15 +68,15 @@ namespace RENSATO.UI.Windows.RecursoGlosa.WizardControls
         public bool Finalizar()
         {
             // This is null until Load has bound the grid, and then the step cannot finish.
-            var autorizacaoes = gridAutorizacao.DataSource as List<AutorizacaoRecGlosa>;
+            var autorizacoes = gridAutorizacao.DataSource as List<AutorizacaoRecGlosa>;
 
-            if (autorizacaoes == null)
+            if (autorizacoes == null)
                 return false;
 
             // If any authorization already has remaining categories, every partial authorization
             // in all lots is validated. Otherwise each listed authorization must have at least one
             // denial code. The first failure shows its message and stops.
-            if (autorizacaoes.Any(x => x.GlosasRestantes.Count > 0))
+            if (autorizacoes.Any(x => x.GlosasRestantes.Count > 0))
             {
                 IEnumerable<AutorizacaoRecGlosa> autorizacaoCompletasGlosaParcial =
                     _recursoGlosaDto.Lotes.SelectMany(x => x.AutorizacaoRecGlosas)
@@ -101,7 +101,7 @@ namespace RENSATO.UI.Windows.RecursoGlosa.WizardControls
             {
                 foreach (
                     AutorizacaoRecGlosa autorizacaoRecGlosa in
-                        autorizacaoes.Where(
+                        autorizacoes.Where(
                             autorizacaoRecGlosa =>
                                 !autorizacaoRecGlosa.ListaAutorizacaoRecGlosaCompleta.Any()
                             )
@@ -183,9 +183,9 @@ namespace RENSATO.UI.Windows.RecursoGlosa.WizardControls
             if (autorizacaoRecGlosa == null)
                 return;
 
-            using (var glosaFormHelper = new GlosaCompletaForm(autorizacaoRecGlosa, _recursoGlosaDto.CodGlosas))
+            using (var glosaCompletaForm = new GlosaCompletaForm(autorizacaoRecGlosa, _recursoGlosaDto.CodGlosas))
             {
-                System.Windows.Forms.DialogResult result = glosaFormHelper.ShowDialog(this);
+                System.Windows.Forms.DialogResult result = glosaCompletaForm.ShowDialog(this);
                 // Cancelling returns before the refresh, so the grid is not redrawn in that case.
                 if (result == System.Windows.Forms.DialogResult.Cancel) return;
             }
@@ -195,9 +195,9 @@ namespace RENSATO.UI.Windows.RecursoGlosa.WizardControls
             // form opens.
             if (obterValorRestante(autorizacaoRecGlosa) > 0)
             {
-                using (var glosaRestanteFormHelper = new GlosaRestanteForm(obterValorRestante(autorizacaoRecGlosa), _recursoGlosaDto.GlosaCategorias, autorizacaoRecGlosa))
+                using (var glosaRestanteForm = new GlosaRestanteForm(obterValorRestante(autorizacaoRecGlosa), _recursoGlosaDto.GlosaCategorias, autorizacaoRecGlosa))
                 {
-                    System.Windows.Forms.DialogResult result = glosaRestanteFormHelper.ShowDialog(this);
+                    System.Windows.Forms.DialogResult result = glosaRestanteForm.ShowDialog(this);
 
                     if (result == System.Windows.Forms.DialogResult.Cancel) return;
 

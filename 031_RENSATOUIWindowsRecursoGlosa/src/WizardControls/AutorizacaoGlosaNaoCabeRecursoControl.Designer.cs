@@ -220,7 +220,7 @@ namespace RENSATO.UI.Windows.RecursoGlosa.WizardControls
             this.incluir_Repo.Image = ((System.Drawing.Image)(resources.GetObject("incluir_Repo.Image")));
             this.incluir_Repo.ImageAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.incluir_Repo.Name = "incluir_Repo";
-            this.incluir_Repo.Click += new System.EventHandler(this.repo_TrasnformarAutorizacaoGlosa);
+            this.incluir_Repo.Click += new System.EventHandler(this.repo_TransformarAutorizacaoGlosa);
             // 
             // colRemover
             // 

@@ -48,7 +48,7 @@ namespace RENSATO.UI.Windows.RecursoGlosa.WizardControls
             return gridAutorizacoes.DataSource is List<AutorizacaoRecGlosa>;
         }
 
-        private void repo_TrasnformarAutorizacaoGlosa(object sender, EventArgs e)
+        private void repo_TransformarAutorizacaoGlosa(object sender, EventArgs e)
         {
             var autorizacao = gridViewAutorizacao.GetFocusedRow() as AutorizacaoRecGlosa;
             if (autorizacao == null)

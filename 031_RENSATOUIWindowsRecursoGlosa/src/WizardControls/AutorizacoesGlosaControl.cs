@@ -187,15 +187,15 @@ namespace RENSATO.UI.Windows.RecursoGlosa.WizardControls
                 // partial or complete details picked in a later step start over.
                 if (lote.AutorizacaoRecGlosas.Any(x => x.Autorizacao.IdAutorizacao == autorizacao.Autorizacao.IdAutorizacao))
                 {
-                    var autorizacaoTmp = lote.AutorizacaoRecGlosas.First(x => x.Autorizacao.IdAutorizacao == autorizacao.Autorizacao.IdAutorizacao);
-                    autorizacaoTmp.TipoRecurso = autorizacao.TipoRecurso;
-                    if (autorizacaoTmp.TipoRecurso == TipoRecurso.Parcial)
+                    var autorizacaoExistente = lote.AutorizacaoRecGlosas.First(x => x.Autorizacao.IdAutorizacao == autorizacao.Autorizacao.IdAutorizacao);
+                    autorizacaoExistente.TipoRecurso = autorizacao.TipoRecurso;
+                    if (autorizacaoExistente.TipoRecurso == TipoRecurso.Parcial)
                     {
-                        autorizacaoTmp.ListaAutorizacaoRecGlosaParcial = new List<AutorizacaoRecGlosaParcial>();
+                        autorizacaoExistente.ListaAutorizacaoRecGlosaParcial = new List<AutorizacaoRecGlosaParcial>();
                     }
-                    else if (autorizacaoTmp.TipoRecurso == TipoRecurso.Completo)
+                    else if (autorizacaoExistente.TipoRecurso == TipoRecurso.Completo)
                     {
-                        autorizacaoTmp.ListaAutorizacaoRecGlosaCompleta = new List<AutorizacaoRecGlosaCompleta>();
+                        autorizacaoExistente.ListaAutorizacaoRecGlosaCompleta = new List<AutorizacaoRecGlosaCompleta>();
                     }
                 }
                 else
