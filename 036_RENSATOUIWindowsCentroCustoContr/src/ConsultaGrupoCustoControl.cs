@@ -78,7 +78,7 @@ namespace RENSATO.UI.Windows.CentroCusto.Controls.GrupoCusto
             this.gridControl1.TabIndex = 4;
             this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[1]
             {
-                (DevExpress.XtraGrid.Views.Base.BaseView) this.grupoCustoGridView
+                this.grupoCustoGridView
             });
             this.grupoCustoGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[4]
             {
@@ -128,11 +128,11 @@ namespace RENSATO.UI.Windows.CentroCusto.Controls.GrupoCusto
             this.StatusColumn.VisibleIndex = 3;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add((System.Windows.Forms.Control) this.gridControl1);
+            this.Controls.Add(this.gridControl1);
             this.MinimumSize = new System.Drawing.Size(599, 412);
             this.Name = "ConsultaGrupoCustoControl";
             this.PermiteVisualizarLogs = true;
-            this.Controls.SetChildIndex((System.Windows.Forms.Control) this.gridControl1, 0);
+            this.Controls.SetChildIndex(this.gridControl1, 0);
             ((ISupportInitialize)this.errProvider).EndInit();
             ((ISupportInitialize)this.gridControl1).EndInit();
             ((ISupportInitialize)this.grupoCustoGridView).EndInit();

@@ -37,14 +37,14 @@ namespace RENSATO.UI.Windows.CentroCusto.Controls.GrupoCusto
         public override IEnumerable<RENSATO.Entities.Gemed.Base.Entities.GrupoCusto> ObterDados(CRUDBaseFiltroStatus StatusFiltro)
         {
             string status = "";
-            string teste = StatusFiltro.ToString();
-            if (teste.Equals("Inativos"))
+            string nomeFiltro = StatusFiltro.ToString();
+            if (nomeFiltro.Equals("Inativos"))
                 status = "I";
-            else if(teste.Equals("Ativos"))
+            else if(nomeFiltro.Equals("Ativos"))
                 status = "A";
 
             HttpParameter parameters = new HttpParameter();
-            parameters.Add("status", status.ToString());
+            parameters.Add("status", status);
             var request = HttpClientTask.CreateRequest(Sistema, "GrupoCusto", "RecuperarListaGrupoCustoPorStatus", HttpMethod.Get, parameters.ToString());
             // On a failed request the user sees an error and the method returns null instead of an
             // empty list, so callers must handle null.

@@ -45,7 +45,7 @@ namespace RENSATO.UI.Windows.CentroCusto.Controls.GrupoCusto
 				return null;
 			}
 
-			listaGrupoCusto = JSONUtil.Deserialize<List<RENSATO.Entities.Gemed.Base.Entities.GrupoCusto>>((string)httpClientRequest.Result);
+			listaGrupoCusto = JSONUtil.Deserialize<List<RENSATO.Entities.Gemed.Base.Entities.GrupoCusto>>(httpClientRequest.Result);
 
 			foreach (RENSATO.Entities.Gemed.Base.Entities.GrupoCusto entidade in listaGrupoCusto)
 			{
@@ -106,7 +106,7 @@ namespace RENSATO.UI.Windows.CentroCusto.Controls.GrupoCusto
 
             // Deserialization runs before HasError is checked, so the error message box is only
             // reached if Deserialize copes with the failed request's Result.
-            RENSATO.Entities.Gemed.Base.Entities.GrupoCusto resultado = JSONUtil.Deserialize<RENSATO.Entities.Gemed.Base.Entities.GrupoCusto>((string)httpClientRequest.Result);
+            RENSATO.Entities.Gemed.Base.Entities.GrupoCusto resultado = JSONUtil.Deserialize<RENSATO.Entities.Gemed.Base.Entities.GrupoCusto>(httpClientRequest.Result);
 
             if (httpClientRequest.HasError)
             {
@@ -187,11 +187,11 @@ namespace RENSATO.UI.Windows.CentroCusto.Controls.GrupoCusto
 																				"GrupoCusto", 
 																				"EditarGrupoCusto", 
 																				HttpMethod.POST, 
-																				json.ToString());
+																				json);
 
 			// As in the status refresh, the response is deserialized before the error check, and
 			// the result is never used; only HasError decides the outcome.
-			RENSATO.Entities.Gemed.Base.Entities.GrupoCusto resultado = JSONUtil.Deserialize<RENSATO.Entities.Gemed.Base.Entities.GrupoCusto>((string)httpClientRequest.Result);
+			RENSATO.Entities.Gemed.Base.Entities.GrupoCusto resultado = JSONUtil.Deserialize<RENSATO.Entities.Gemed.Base.Entities.GrupoCusto>(httpClientRequest.Result);
 
 			if (httpClientRequest.HasError)
 			{
@@ -212,7 +212,7 @@ namespace RENSATO.UI.Windows.CentroCusto.Controls.GrupoCusto
 																				"GrupoCusto",
 																				"InserirGrupoCusto",
 																				HttpMethod.POST,
-																				json.ToString());
+																				json);
 
 			if (httpClientRequest.HasError)
 			{

@@ -65,12 +65,10 @@ namespace RENSATO.UI.Windows.Relatorio.Dinamico.Services
             }
 
             var request = IPHttpRequest.Create(url);
-            var result = await HttpHelper.GetContent<RelatorioDTO>(request
+            return await HttpHelper.GetContent<RelatorioDTO>(request
                 .ConfigurarContentType("application/json")
                 .AddHeaders(headers)
                 .PostAsync(JSONUtil.Serialize(relatorioFiltroDTO), null));
-
-            return result;
         }
         public static List<UIDataSource> RecuperarListaDataSources(Sistema sistema)
         {
@@ -149,7 +147,7 @@ namespace RENSATO.UI.Windows.Relatorio.Dinamico.Services
             if (httpResult.HasError)
                 throw new Exception(httpResult.ErrorMessage);
             var resultJArray = httpResult.ResultAs<List<JObject>>();
-            var resultExpando = resultJArray.Select(x => x.Properties().Aggregate(new ExpandoObject(), (item, p) =>
+            return resultJArray.Select(x => x.Properties().Aggregate(new ExpandoObject(), (item, p) =>
             {
                 string nameFinal = null;
                 if (p.Name.ToLower() == modelo.CampoChave.ToLower()) nameFinal = modelo.CampoChave;
@@ -158,8 +156,6 @@ namespace RENSATO.UI.Windows.Relatorio.Dinamico.Services
                     ((IDictionary<string, object>)item).Add(nameFinal, x.GetValue(p.Name).ToObject<object>());
                 return item;
             })).ToList().Cast<object>().ToList();
-
-            return resultExpando;
         }
 
         public static Result<int> GravarRelatorio(Sistema sistema, RelatorioDTO relatorio)
