@@ -344,31 +344,31 @@ namespace RENSATO.UI.Windows.Relatorio.SUS.Report
         /// </summary>
         private bool ObterDados(int idPaciente)
         {
-            var parType = new HttpParameter();
+            var parametros = new HttpParameter();
             // The keys "IdPaciente" and "IdClinica" are sent exactly as written, so renaming
             // either changes the request the service receives. Both values travel as text.
-            parType.Add("IdPaciente", idPaciente.ToString());
+            parametros.Add("IdPaciente", idPaciente.ToString());
             // The clinic id comes from the system parameters, not from the caller. This means one
             // report instance always queries the clinic held by its Sistema, whatever patient id
             // is passed.
-            parType.Add("IdClinica", _Sistema.Parametros.pGetItemDados("IdClinica").Valor.ToString());
+            parametros.Add("IdClinica", _Sistema.Parametros.pGetItemDados("IdClinica").Valor.ToString());
 
-            // HasError, ErrorMessage and Result are the only members read from the returned task.
+            // HasError, ErrorMessage and Result are the only members read from the returned request.
             // Result is read only on the success path.
-            var task = HttpClientTask.CreateRequest(_Sistema, "Relatorio", "ObterFichaDeAtendimentoAmbulatorialSUS", HttpMethod.Get, parType.ToString());
+            var request = HttpClientTask.CreateRequest(_Sistema, "Relatorio", "ObterFichaDeAtendimentoAmbulatorialSUS", HttpMethod.Get, parametros.ToString());
             // Result is deserialized only when the request reports no error. On error the user
             // gets a warning with the request's ErrorMessage as detail, and false is returned so
             // Imprimir skips the preview.
-            if (task.HasError)
+            if (request.HasError)
             {
-                IPMessageBox.Show("ATENÇÃO: Ocorreu um erro ao tentar recuperar os dados do documento.", IPMessageBoxIcon.Warning, task.ErrorMessage);
+                IPMessageBox.Show("ATENÇÃO: Ocorreu um erro ao tentar recuperar os dados do documento.", IPMessageBoxIcon.Warning, request.ErrorMessage);
                 return false;
             }
 
             // The field is overwritten before the null test. After a call that yields no data, the
             // field is null while the data source, untouched by that call, still holds the earlier
             // DTO. Code reading the field must not assume the two agree.
-            _FichaDeAtendimentoAmbulatorialDTO = JSONUtil.Deserialize<FichaDeAtendimentoAmbulatorialDTO>(task.Result);
+            _FichaDeAtendimentoAmbulatorialDTO = JSONUtil.Deserialize<FichaDeAtendimentoAmbulatorialDTO>(request.Result);
             if (_FichaDeAtendimentoAmbulatorialDTO == null)
             {
                 // A null result counts as nothing to show rather than as a failure, hence the

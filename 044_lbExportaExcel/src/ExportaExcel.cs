@@ -19,18 +19,18 @@ namespace lbExportaExcel
             {
                 try
                 {
-                    Excel.Application pasta = new Excel.Application();
-                    pasta.Application.Workbooks.Add(true);
+                    Excel.Application excelApp = new Excel.Application();
+                    excelApp.Application.Workbooks.Add(true);
 
-                    int Colunat_designacao;
+                    int coluna;
 
                     //Escreve o cabeçalho para cada coluna
-                    Colunat_designacao = 0;
+                    coluna = 0;
 
                     foreach (DataColumn col in tableExcel.Columns)
                     {
-                        Colunat_designacao = Colunat_designacao + 1;
-                        pasta.Cells[1, Colunat_designacao] = col.ColumnName;
+                        coluna = coluna + 1;
+                        excelApp.Cells[1, coluna] = col.ColumnName;
                     }
 
                     // Para cada linha da tabela escreve cada uma das células
@@ -39,19 +39,19 @@ namespace lbExportaExcel
                     foreach (DataRow line in tableExcel.Rows)
                     {
                         i += 1;
-                        Colunat_designacao = 0;
+                        coluna = 0;
                         foreach (DataColumn col in tableExcel.Columns)
                         {
-                            Colunat_designacao = Colunat_designacao + 1;
+                            coluna = coluna + 1;
                             // Row i of the table goes to sheet row i + 1 because row 1 holds the
                             // header; every value is written as text via ToString.
-                            pasta.Cells[i + 1, Colunat_designacao] = line[col.ColumnName].ToString();
+                            excelApp.Cells[i + 1, coluna] = line[col.ColumnName].ToString();
                         }
                     }
 
 
-                    pasta.Visible = true;
-                    ((Excel.Worksheet)pasta.ActiveSheet).Activate();
+                    excelApp.Visible = true;
+                    ((Excel.Worksheet)excelApp.ActiveSheet).Activate();
 
                 }
                 catch (Exception err)

@@ -133,13 +133,13 @@ namespace RENSATO.UI.Windows.PEP.SAME
 
             if (!string.IsNullOrWhiteSpace(ipTextEditPaciente.Text))
             {
-                foreach (var volume in _listaSolicitacoes)
+                foreach (var solicitacao in _listaSolicitacoes)
                 {
-                    foreach (var item in volume.Volumes)
+                    foreach (var item in solicitacao.Volumes)
                     {
                         if (nomePaciente.ToLower().Equals(item.ProntuarioVolume.NomePaciente) || item.ProntuarioVolume.NomePaciente.ToLower().Contains(nomePaciente))
                         {
-                            solicitacoes.Add(volume);
+                            solicitacoes.Add(solicitacao);
                             break;
                         }
                     }
@@ -225,7 +225,7 @@ namespace RENSATO.UI.Windows.PEP.SAME
 
             else if (e.Column == gridColumnImprimir)
             {
-                foreach (EditorButton column in (e.RepositoryItem as RepositoryItemButtonEdit).Buttons)
+                foreach (EditorButton botao in (e.RepositoryItem as RepositoryItemButtonEdit).Buttons)
                 {
                     e.RepositoryItem = _acoes.FirstOrDefault(acao => acao.Identificador.Equals(ACAO_IMPRIMIR)).IsVisible(solicitacao) ?
                     repositoryItemButtonEditImprimir :
@@ -337,9 +337,9 @@ namespace RENSATO.UI.Windows.PEP.SAME
         {
             // The detail view at relation index 0 is the volumes level under the focused request.
             // It is null when that row is not expanded.
-            var columView = gridViewSolicitacoes.GetDetailView(gridViewSolicitacoes.FocusedRowHandle, 0) as GridView;
+            var volumesView = gridViewSolicitacoes.GetDetailView(gridViewSolicitacoes.FocusedRowHandle, 0) as GridView;
 
-            var volumeSolicitacao = columView?.GetFocusedRow() as ProntuarioVolumeSolicitacaoDTO;
+            var volumeSolicitacao = volumesView?.GetFocusedRow() as ProntuarioVolumeSolicitacaoDTO;
 
             if (volumeSolicitacao == null)
             {

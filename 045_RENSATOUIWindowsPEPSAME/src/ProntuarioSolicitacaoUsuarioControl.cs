@@ -142,11 +142,11 @@ namespace RENSATO.UI.Windows.PEP.SAME
 
         private void OnTextEditValueChanged(object sender, EventArgs e)
         {
-            List<ProntuarioSolicitacaoDTO> prontuario = new List<ProntuarioSolicitacaoDTO>();
+            List<ProntuarioSolicitacaoDTO> solicitacoes = new List<ProntuarioSolicitacaoDTO>();
 
             // Searching works on the list already loaded, without calling the server, and it is
             // replaced on the next reload. An empty or blank box shows the whole list again.
-            var value = this.ipTextEditPaciente.Text.ToLower();
+            var nomePaciente = this.ipTextEditPaciente.Text.ToLower();
 
             if (!string.IsNullOrWhiteSpace(this.ipTextEditPaciente.Text))
             {
@@ -158,15 +158,15 @@ namespace RENSATO.UI.Windows.PEP.SAME
                         // name. A request is kept once, on its first matching volume, and the
                         // break stops it being added again for its other volumes. A volume whose
                         // name is null is not checked for here.
-                        if (value.ToLower().Equals(volume.ProntuarioVolume.NomePaciente) || volume.ProntuarioVolume.NomePaciente.ToLower().Contains(value))
+                        if (nomePaciente.ToLower().Equals(volume.ProntuarioVolume.NomePaciente) || volume.ProntuarioVolume.NomePaciente.ToLower().Contains(nomePaciente))
                         {
-                            prontuario.Add(item);
+                            solicitacoes.Add(item);
                             break;
                         }
                     }
                 }
 
-                gridViewSolicitacoes.GridControl.DataSource = prontuario.ToList();
+                gridViewSolicitacoes.GridControl.DataSource = solicitacoes.ToList();
             }
             else
             {

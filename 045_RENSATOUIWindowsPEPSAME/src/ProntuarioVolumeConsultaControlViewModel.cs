@@ -116,22 +116,22 @@ namespace RENSATO.UI.Windows.PEP.SAME
             var parametro = new HttpParameter
             {
                 { "idPaciente", _paciente.Id.ToString() },
-                { "status", status.ToString() }
+                { "status", status }
             };
 
-            HttpClientRequest pesquisaMotivoInterrupcaoTratamentoAcao = HttpClientTask.CreateRequest(base.Sistema,
+            HttpClientRequest request = HttpClientTask.CreateRequest(base.Sistema,
                     "ProntuarioVolume", "RecuperarListaProntuariosVolume", HttpMethod.GET, parametro.ToString());
-            if (pesquisaMotivoInterrupcaoTratamentoAcao.HasError)
+            if (request.HasError)
             {
                 IPMessageBox.Show("Ocorreu um erro ao carregar a lista de Volumes de Prontuário. Contate a Equipe de Suporte.",
-                    IPMessageBoxIcon.Error, pesquisaMotivoInterrupcaoTratamentoAcao.ErrorMessage);
+                    IPMessageBoxIcon.Error, request.ErrorMessage);
                 // On failure null is returned instead of an empty list, so callers must handle
                 // null.
                 return null;
             }
             // The service returns DTOs, which are converted to ProntuarioVolume entities for the
             // grid.
-            return JSONUtil.Deserialize<List<ProntuarioVolumeDTO>>(pesquisaMotivoInterrupcaoTratamentoAcao.Result)
+            return JSONUtil.Deserialize<List<ProntuarioVolumeDTO>>(request.Result)
                 .Select(x => x.ToProntuarioVolume())
                 .ToList();
         }

@@ -159,13 +159,13 @@ namespace RENSATO.UI.Windows.PEP.SAME
             {
                 if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    var lista2 = ProntuarioVolumeDataService.DevolverVolumes(_Sistema, form.ObterDadosDevolucao());
+                    var resultado = ProntuarioVolumeDataService.DevolverVolumes(_Sistema, form.ObterDadosDevolucao());
 
                     // The list is reloaded after both success and failure, so the grid shows what
                     // the server now holds.
-                    lista2.OnSuccess(result => { AtualizarDados(); });
+                    resultado.OnSuccess(result => { AtualizarDados(); });
 
-                    lista2.OnFailure(failedResult =>
+                    resultado.OnFailure(failedResult =>
                     {
                         IPMessageBox.Show((IResult)failedResult);
                         AtualizarDados();
