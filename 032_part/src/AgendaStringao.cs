@@ -211,7 +211,7 @@ public class AgendaStringao
     /// </summary>
     private int lGetHoraStringao(int pIndex)
     {
-        return Convert.ToInt32(5 * (pIndex + 1) / 60);
+        return 5 * (pIndex + 1) / 60;
     }
 
     /// <summary>
@@ -220,7 +220,7 @@ public class AgendaStringao
     /// </summary>
     private int lGetMinutoStringao(int pIndex)
     {
-        return Convert.ToInt32(5 * (pIndex + 1) % 60);
+        return 5 * (pIndex + 1) % 60;
     }
 
     private DateTime lGetHoraMinutoStringao(int pIndex, DateTime pData)
@@ -292,7 +292,7 @@ public class AgendaStringao
     /// Pesquisa o proximo horario LIVRE e retorna a data e hora exata do intervalo no minutagem de 5 minutos.
     /// </summary>
     /// <param name="pDataHoraInicial">Data inicial</param>
-    /// <param name="pPularPrimeiroIntervaloLivre">True para buscar os proximos intervalos, false para localizar o mais proximo ao valor passado dashTagsHistorico pDataHoraInicial</param>
+    /// <param name="pPularPrimeiroIntervaloLivre">True para buscar os proximos intervalos, false para localizar o mais proximo ao valor passado em pDataHoraInicial</param>
     /// <returns>A data a hora do intervalo, null se nao achou nenhum intervalo disponivel</returns>
     private DateTime? lGetProximoHorarioLivre(DateTime pDataHoraInicial, bool pPularPrimeiroIntervaloLivre, int? pIdPortador)
     {
@@ -389,7 +389,7 @@ public class AgendaStringao
     /// Pesquisa o horario LIVRE anterior e retorna a data e hora exata do intervalo no minutagem de 5 minutos.
     /// </summary>
     /// <param name="pDataHoraInicial">Data inicial</param>
-    /// <param name="pPularPrimeiroIntervaloLivre">True para buscar os anteriores intervalos, false para localizar o mais proximo ao valor passado dashTagsHistorico pDataHoraInicial</param>
+    /// <param name="pPularPrimeiroIntervaloLivre">True para buscar os anteriores intervalos, false para localizar o mais proximo ao valor passado em pDataHoraInicial</param>
     /// <returns>A data a hora do intervalo, null se nao achou nenhum intervalo disponivel</returns>
     private DateTime? lGetHorarioLivreAnterior(DateTime pDataHoraInicial, bool pPularPrimeiroIntervaloLivre, int? pIdPortador)
     {
