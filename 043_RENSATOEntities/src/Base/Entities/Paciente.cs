@@ -79,13 +79,13 @@ namespace RENSATO.Entities.Gemed.Base.Entities
             
         }
 
-        /// <summary>O paciente só pelo id (045: a escolha de volumes do paciente de uma prescrição).</summary>
+        /// <summary>O paciente só pelo id (PEP.SAME: a escolha de volumes do paciente de uma prescrição).</summary>
         public Paciente(int id) : this()
         {
             IdPaciente = id;
         }
 
-        /// <summary>IdPaciente com o nome que as telas do prontuário (045) leem.</summary>
+        /// <summary>IdPaciente com o nome que as telas do prontuário (PEP.SAME) leem.</summary>
         [Newtonsoft.Json.JsonIgnore]
         public int Id { get => IdPaciente; set => IdPaciente = value; }
         #region IValidate Members

@@ -4,7 +4,7 @@ namespace RENSATO.Entities.Gemed.Base.Enums
 {
     /// <summary>
     /// The TISS "caráter do atendimento" of a guide; the stored code is the member's number (1 elective, 2 urgent).
-    /// Written from its caller (100's frmCadAutorizacao).
+    /// Its caller is wcGmcAutorizacao's frmCadAutorizacao.
     /// </summary>
     public enum CaraterAtendimento
     {

@@ -4,7 +4,7 @@ namespace RENSATO.Entities.Gemed.Base.Enums
 {
     /// <summary>
     /// The TISS reason a treatment was closed ("motivo de encerramento"); the stored code is the member's number,
-    /// which 100's frmCadAutorizacao offers in a list (EnumUtils.ToList) and saves as a short.
+    /// which wcGmcAutorizacao's frmCadAutorizacao offers in a list (EnumUtils.ToList) and saves as a short.
     /// </summary>
     public enum MotivoEncerramento
     {

@@ -8,7 +8,7 @@ namespace RENSATO.Entities.Gemed.Base.Enums
     public enum Servicos
     {
          Abrasf = 1,
-         // The spelling WebService.CriarObjeto (090) uses.
+         // The spelling WebService.CriarObjeto (RENSATO.UI.WindowsServices.Communicator) uses.
          Servicos = Abrasf
     }
 }

@@ -37,7 +37,7 @@ namespace RENSATO.Entities.Gemed.Faturamento.Entities
         //MONTA O CAMINHO PARA O XML QUE SERÁ ENVIADO NO LOTE
         public ReferenciaPath Path {get;set;}
 
-        /// <summary>The grid's check column in 102's FPesquisa (notes chosen to save their XML).</summary>
+        /// <summary>The grid's check column in RENSATO.UI.Windows.NFe's FPesquisa (notes chosen to save their XML).</summary>
         public bool Marcado { get; set; }
 
         /// <summary>
