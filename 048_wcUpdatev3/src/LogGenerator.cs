@@ -33,13 +33,11 @@ namespace wcUpdate.v3
         }
 
         /// <summary>
-        /// Despite the name, the output is indented JSON of all entries, not XML.
+        /// Indented JSON of all entries.
         /// </summary>
-        private static String GetLogXML()
+        private static String GetLogJSON()
         {
-            var resultado = Newtonsoft.Json.JsonConvert.SerializeObject(_Logs, Newtonsoft.Json.Formatting.Indented);
-
-            return resultado;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(_Logs, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -68,7 +66,7 @@ namespace wcUpdate.v3
             try
             {
                 //gravando arquivo LOG JSON a cada modificacao nos dados
-                File.WriteAllText(Path.Combine(System.Windows.Forms.Application.StartupPath, NOME_ARQUIVO_LOG), GetLogXML());
+                File.WriteAllText(Path.Combine(System.Windows.Forms.Application.StartupPath, NOME_ARQUIVO_LOG), GetLogJSON());
             }
             catch (Exception e)
             {
