@@ -276,7 +276,7 @@ namespace RENSATO.UI.Windows.PEP.MarcadorOncologico
             this.btnLimpar.TabIndex = 4;
             this.btnLimpar.Text = "Limpar";
             this.btnLimpar.Visible = false;
-            this.btnLimpar.Click += new System.EventHandler(this.btnExcluir_Click);
+            this.btnLimpar.Click += new System.EventHandler(this.btnLimpar_Click);
             // 
             // gridViewPatologias
             // 

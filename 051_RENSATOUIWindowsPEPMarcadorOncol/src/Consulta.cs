@@ -162,7 +162,7 @@ namespace RENSATO.UI.Windows.PEP.MarcadorOncologico
             ChamarDetalhe(null);
         }
 
-        private void btnExcluir_Click(object sender, EventArgs e)
+        private void btnLimpar_Click(object sender, EventArgs e)
         {
             ResultadoSelecao = null;
             DialogResult = DialogResult.OK;

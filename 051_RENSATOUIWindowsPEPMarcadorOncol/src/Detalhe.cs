@@ -32,7 +32,7 @@ namespace RENSATO.UI.Windows.PEP.MarcadorOncologico
         /// Novo marcador para o CID informado; somenteLeitura mostra os dados sem permitir gravar.
         /// </summary>
         public Detalhe(Sistema sis, CID cid, bool somenteLeitura)
-            : this(sis, (RENSATO.Entities.Gemed.PEP.Entities.MarcadorOncologico)null)
+            : this(sis, null)
         {
             if (cid != null)
                 _marcador.Patologias.Add(cid);
