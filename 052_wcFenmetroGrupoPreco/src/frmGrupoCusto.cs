@@ -62,27 +62,26 @@ public partial class frmGrupoCusto : Inherited_Form
     /// </summary>
     private void lCarregaGrupoPreco()
     {
-        int linhaSelecionada;
+        int idGrupoPrecoSelecionado;
         try
         {
             Cursor = Cursors.WaitCursor;
             if (gridViewPrecoCH.RowCount == 0)
             {
                 // -1 means nothing to restore, so focus stays where the new data source puts it.
-                linhaSelecionada = -1;
+                idGrupoPrecoSelecionado = -1;
             }
             else
             {
-                linhaSelecionada = Convert.ToInt32(gridViewPrecoCH.GetDataRow(gridViewPrecoCH.FocusedRowHandle)["IdGrupoPreco"]);
+                idGrupoPrecoSelecionado = Convert.ToInt32(gridViewPrecoCH.GetDataRow(gridViewPrecoCH.FocusedRowHandle)["IdGrupoPreco"]);
             }
             wcFenmetroGrupoPreco.GrupoPreco.GrupoPreco wsGrupoPreco = (wcFenmetroGrupoPreco.GrupoPreco.GrupoPreco)cSis.CriarWebService(typeof(wcFenmetroGrupoPreco.GrupoPreco.GrupoPreco));
-            wcFenmetroGrupoPreco.GrupoPreco.dsGrupoPreco.GrupoPrecoJoinPlanoDataTable dtGrupoPreco = new wcFenmetroGrupoPreco.GrupoPreco.dsGrupoPreco.GrupoPrecoJoinPlanoDataTable();
-            dtGrupoPreco = wsGrupoPreco.GetGrupoPreco(cSis.SessaoInfoGerar());
+            wcFenmetroGrupoPreco.GrupoPreco.dsGrupoPreco.GrupoPrecoJoinPlanoDataTable dtGrupoPreco = wsGrupoPreco.GetGrupoPreco(cSis.SessaoInfoGerar());
             gridContainerPrecoCH.DataSource = dtGrupoPreco;
-            if (linhaSelecionada>-1)
+            if (idGrupoPrecoSelecionado>-1)
                 for (int i = 0; i < gridViewPrecoCH.RowCount; i++)
                 {
-                    if (Convert.ToInt32(gridViewPrecoCH.GetDataRow(i)["IdGrupoPreco"]) == linhaSelecionada)
+                    if (Convert.ToInt32(gridViewPrecoCH.GetDataRow(i)["IdGrupoPreco"]) == idGrupoPrecoSelecionado)
                     {
                         gridViewPrecoCH.FocusedRowHandle = i;
                         break;
@@ -103,8 +102,8 @@ public partial class frmGrupoCusto : Inherited_Form
         {
             Cursor = Cursors.WaitCursor;
             wcFenmetroGrupoPreco.GrupoPreco.GrupoPreco wsGrupoPreco = (wcFenmetroGrupoPreco.GrupoPreco.GrupoPreco)cSis.CriarWebService(typeof(wcFenmetroGrupoPreco.GrupoPreco.GrupoPreco));
-            wcFenmetroGrupoPreco.GrupoPreco.dsGrupoPreco.GrupoPrecoVigenciaDataTable dtGrupoPreco = wsGrupoPreco.GetGrupoPrecoVigencia(cSis.SessaoInfoGerar(), pIdGrupoPreco);
-            gridContainerVigencia.DataSource = dtGrupoPreco;
+            wcFenmetroGrupoPreco.GrupoPreco.dsGrupoPreco.GrupoPrecoVigenciaDataTable dtVigencia = wsGrupoPreco.GetGrupoPrecoVigencia(cSis.SessaoInfoGerar(), pIdGrupoPreco);
+            gridContainerVigencia.DataSource = dtVigencia;
             Cursor = Cursors.Default;
 
         }
@@ -121,8 +120,8 @@ public partial class frmGrupoCusto : Inherited_Form
         {
             Cursor = Cursors.WaitCursor;
             wcFenmetroGrupoPreco.GrupoPreco.GrupoPreco wsGrupoPreco = (wcFenmetroGrupoPreco.GrupoPreco.GrupoPreco)cSis.CriarWebService(typeof(wcFenmetroGrupoPreco.GrupoPreco.GrupoPreco));
-            wcFenmetroGrupoPreco.GrupoPreco.dsGrupoPreco.GrupoPrecoExamesJoinDataTable dtGrupoPreco = wsGrupoPreco.GetExamesByGrupoPreco(cSis.SessaoInfoGerar(), pIdGrupoPreco);
-            gridContainerExames.DataSource = dtGrupoPreco;
+            wcFenmetroGrupoPreco.GrupoPreco.dsGrupoPreco.GrupoPrecoExamesJoinDataTable dtExames = wsGrupoPreco.GetExamesByGrupoPreco(cSis.SessaoInfoGerar(), pIdGrupoPreco);
+            gridContainerExames.DataSource = dtExames;
             // No linked exams means the group applies to every exam; the caption says which case
             // holds.
             if (gridViewExames.RowCount > 0)
