@@ -112,11 +112,11 @@ namespace RENSATO.UI.Utils.WebHelper.Base
 		/// A null dictionary throws in the foreach before any request is made; duplicate keys
 		/// depend on HttpParameter.Add.
 		/// </summary>
-		public static List<T> Get(Sistema sistema, string action, Dictionary<string, string> htpptParamets)
+		public static List<T> Get(Sistema sistema, string action, Dictionary<string, string> httpParameters)
 		{
 			HttpParameter parametros = new HttpParameter();
 
-			foreach (var item in htpptParamets)
+			foreach (var item in httpParameters)
 			{
 				parametros.Add(item.Key, item.Value);
 			}
@@ -215,11 +215,11 @@ namespace RENSATO.UI.Utils.WebHelper.Base
 			return request.ResultAs<List<TResult>>();
 		}
 
-		public static List<TResult> Get<TResult>(Sistema sistema, string action, Dictionary<string, string> htpptParamets)
+		public static List<TResult> Get<TResult>(Sistema sistema, string action, Dictionary<string, string> httpParameters)
 		{
 			HttpParameter parametros = new HttpParameter();
 
-			foreach (var item in htpptParamets)
+			foreach (var item in httpParameters)
 			{
 				parametros.Add(item.Key, item.Value);
 			}
@@ -241,11 +241,11 @@ namespace RENSATO.UI.Utils.WebHelper.Base
 		/// The controller is given explicitly, yet an error message still names typeof(T).Name as
 		/// the controller.
 		/// </summary>
-		public static List<TResult> Get<TResult>(Sistema sistema, string controller, string action, Dictionary<string, string> htpptParamets)
+		public static List<TResult> Get<TResult>(Sistema sistema, string controller, string action, Dictionary<string, string> httpParameters)
 		{
 			HttpParameter parametros = new HttpParameter();
 
-			foreach (var item in htpptParamets)
+			foreach (var item in httpParameters)
 			{
 				parametros.Add(item.Key, item.Value);
 			}
