@@ -47,10 +47,9 @@ namespace cyvatra.framework.MelviZo {
 				NewObject = oClass;
 			}catch (Exception exception1) {
 				ProjectData.SetProjectError(exception1);
-				object mError = exception1;
 				// vAux names the last step reached, so the error message shows whether
 				// CreateObject or Construct failed.
-				vAux = vAux + ((Exception) mError).Message;
+				vAux = vAux + exception1.Message;
 				cSys.GenError("", "", "Erro criando o objeto (" + pClass + "): " + vAux);
 				ProjectData.ClearProjectError();
 			}

@@ -69,28 +69,25 @@ namespace cyvatra.framework.MelviZo {
 			for (vIndex = Information.LBound((Array) pBinary, 1); vIndex <= loopTo; vIndex = checked(vIndex + 1)) {
 				// Each byte value indexes the 256-entry table, so it must be in 0..255: byte 32
 				// becomes "%20" and byte 65 becomes "A".
-				vResult[vIndex] = (string) Conversions.ToString(this.cChrArray[Conversions.ToInteger(NewLateBinding.LateIndexGet(pBinary, new object[]{ vIndex }, (string[]) null))]);
+				vResult[vIndex] = Conversions.ToString(this.cChrArray[Conversions.ToInteger(NewLateBinding.LateIndexGet(pBinary, new object[]{ vIndex }, (string[]) null))]);
 			}
 			return Strings.Join(vResult, "");
 		}
 		public byte[] StringToBinary(string pString) {
-			byte[] StringToBinary = default;
 			this.CarregaCaracteresUrlEncode();
-			string[] vResult = Strings.Split((string) pString, "%", -1, Microsoft.VisualBasic.CompareMethod.Binary);
+			string[] vResult = Strings.Split(pString, "%", -1, Microsoft.VisualBasic.CompareMethod.Binary);
 			int vIndex;
-			int loopTo = Information.UBound((Array) vResult, 1);
+			int loopTo = Information.UBound(vResult, 1);
 			// Part 0 is the text before the first "%", so it is kept as it is. Each later part
 			// begins with two hex digits: "41BC" becomes "A" followed by "BC".
 			for (vIndex = 1; vIndex <= loopTo; vIndex = checked(vIndex + 1)) {
 				if (Strings.Len(vResult[vIndex]) > 0) {
-					vResult[vIndex] = (string) Conversions.ToString(Strings.Chr(Convert.ToInt32(Conversions.ToDecimal("&H" + Strings.Left(vResult[vIndex], 2))))) + Strings.Mid(vResult[vIndex], 3);
+					vResult[vIndex] = Conversions.ToString(Strings.Chr(Convert.ToInt32(Conversions.ToDecimal("&H" + Strings.Left(vResult[vIndex], 2))))) + Strings.Mid(vResult[vIndex], 3);
 				}
 			}
 			// The decoded text is encoded as UTF-16, so each character yields two bytes and the
 			// result does not mirror BinaryToString's one byte per character.
-			byte[] vABinary = Encoding.Unicode.GetBytes(Strings.Join(vResult, ""));
-			StringToBinary = vABinary;
-			return StringToBinary;
+			return Encoding.Unicode.GetBytes(Strings.Join(vResult, ""));
 		}
 		/// <summary>
 		/// Fills the table once per instance. Only digits and ASCII letters stay literal; every
@@ -105,7 +102,7 @@ namespace cyvatra.framework.MelviZo {
 			vIndex = 0;
 			do {
 				if (vIndex >= 48 & vIndex <= 57 | vIndex >= 65 & vIndex <= 90 | vIndex >= 97 & vIndex <= 122) {
-					this.cChrArray[vIndex] = (string) Conversions.ToString(Strings.Chr((int) vIndex));
+					this.cChrArray[vIndex] = Conversions.ToString(Strings.Chr(vIndex));
 				}else {
 					// Hex drops leading zeros, so values below 16 are padded: 10 becomes "%0A".
 					if (Strings.Len(Conversion.Hex(vIndex)) < 2) {

@@ -133,8 +133,7 @@ namespace cyvatra.framework.MelviZo {
 			}else {
 				this.cSys.GenError("", "", "DataSet está fechado.");
 			}
-			int ClearRows = default;
-			return ClearRows;
+			return 0;
 		}
 	}
 }

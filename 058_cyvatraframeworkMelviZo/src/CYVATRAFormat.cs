@@ -19,16 +19,16 @@ namespace cyvatra.framework.MelviZo {
 			case MelviZo.enTextFormat.coNumeric:
 				// Keeps only the integer part of the leading number: "12.7abc" becomes "12" and
 				// "abc" becomes "0".
-				FormatString = Strings.Trim(Conversion.Str((object)Conversion.Fix(Conversion.Val(pString))));
+				FormatString = Strings.Trim(Conversion.Str(Conversion.Fix(Conversion.Val(pString))));
 				break;
 			case MelviZo.enTextFormat.coUpperCase:
-				FormatString = Strings.StrConv(pString, (Microsoft.VisualBasic.VbStrConv)VB.Constants.vbUpperCase, 0);
+				FormatString = Strings.StrConv(pString, VB.Constants.vbUpperCase, 0);
 				break;
 			case MelviZo.enTextFormat.coProperCase:
 				// A space is added after each apostrophe so the word after it is capitalised
 				// ("d'agua" becomes "D'Agua"). The space is removed again after the case change.
 				FormatString = Strings.Replace(pString, "'", "' ", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
-				FormatString = Strings.StrConv(FormatString, (Microsoft.VisualBasic.VbStrConv)VB.Constants.vbProperCase, 0);
+				FormatString = Strings.StrConv(FormatString, VB.Constants.vbProperCase, 0);
 				FormatString = Strings.Replace(FormatString, "' ", "'", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
 				// Connectives are lowered only when surrounded by spaces, so they stay capitalised
 				// at the start or end of the text.
@@ -42,7 +42,7 @@ namespace cyvatra.framework.MelviZo {
 				FormatString = Strings.Replace(FormatString, " E ", " e ", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
 				break;
 			case MelviZo.enTextFormat.coLowerCase:
-				FormatString = Strings.StrConv(pString, (Microsoft.VisualBasic.VbStrConv)VB.Constants.vbLowerCase, 0);
+				FormatString = Strings.StrConv(pString, VB.Constants.vbLowerCase, 0);
 				break;
 			}
 			return FormatString;
@@ -53,7 +53,7 @@ namespace cyvatra.framework.MelviZo {
 			if (pUseCurrency == MelviZo.enTriState.coTrue) {
 				// Finds the currency symbol by formatting 1 and removing "1,00". This only works
 				// when the current culture writes a comma as the decimal separator.
-				vStrAux = Strings.Replace(Strings.Format((object)1, "Currency"), "1,00", "", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
+				vStrAux = Strings.Replace(Strings.Format(1, "Currency"), "1,00", "", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
 				vStrAux = Strings.Trim(vStrAux) + " ";
 			}else {
 				if (pUseCurrency == MelviZo.enTriState.coUser) {
@@ -62,7 +62,7 @@ namespace cyvatra.framework.MelviZo {
 			}
 			// Leading zero is always forced, so 0.5 with one decimal becomes "0,5" rather than
 			// ",5".
-			FormatValue = Strings.FormatNumber(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(pValue), (int) pDecimals, Microsoft.VisualBasic.TriState.True, pUseParensForNegative, pGroupDigits);
+			FormatValue = Strings.FormatNumber(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(pValue), pDecimals, Microsoft.VisualBasic.TriState.True, pUseParensForNegative, pGroupDigits);
 			FormatValue = Strings.Trim(FormatValue);
 			if (Operators.CompareString(Strings.Left(FormatValue, 1), "(", false) == 0) {
 				// The currency symbol goes inside the parentheses: -5 with parentheses and
@@ -76,7 +76,7 @@ namespace cyvatra.framework.MelviZo {
 		public double UnFormatValue(string pValue, MelviZo.enTriState pUseCurrency = MelviZo.enTriState.coFalse, string pCurrencySymbol = "") {
 			string vStrAux = "";
 			if (pUseCurrency == MelviZo.enTriState.coTrue) {
-				vStrAux = Strings.Replace(Strings.Format((object)1, "Currency"), "1,00", "", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
+				vStrAux = Strings.Replace(Strings.Format(1, "Currency"), "1,00", "", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
 				vStrAux = Strings.Trim(vStrAux) + " ";
 			}else {
 				if (pUseCurrency == MelviZo.enTriState.coUser) {
@@ -96,22 +96,22 @@ namespace cyvatra.framework.MelviZo {
 			string FormatBoolean = default;
 			switch(pFormat) {
 			case MelviZo.enBooleanFormat.coYesNo:
-				FormatBoolean = Conversions.ToString(Interaction.IIf(pValue, (object)"Sim", (object)"Não"));
+				FormatBoolean = Conversions.ToString(Interaction.IIf(pValue, "Sim", "Não"));
 				break;
 			case MelviZo.enBooleanFormat.coTrueFalse:
-				FormatBoolean = Conversions.ToString(Interaction.IIf(pValue, (object)"Verdadeiro", (object)"Falso"));
+				FormatBoolean = Conversions.ToString(Interaction.IIf(pValue, "Verdadeiro", "Falso"));
 				break;
 			case MelviZo.enBooleanFormat.coRightWrong:
-				FormatBoolean = Conversions.ToString(Interaction.IIf(pValue, (object)"Certo", (object)"Errado"));
+				FormatBoolean = Conversions.ToString(Interaction.IIf(pValue, "Certo", "Errado"));
 				break;
 			case MelviZo.enBooleanFormat.coOkCancel:
-				FormatBoolean = Conversions.ToString(Interaction.IIf(pValue, (object)"Ok", (object)"Cancela"));
+				FormatBoolean = Conversions.ToString(Interaction.IIf(pValue, "Ok", "Cancela"));
 				break;
 			case MelviZo.enBooleanFormat.coMaleFemale:
-				FormatBoolean = Conversions.ToString(Interaction.IIf(pValue, (object)"Masculino", (object)"Feminino"));
+				FormatBoolean = Conversions.ToString(Interaction.IIf(pValue, "Masculino", "Feminino"));
 				break;
 			case MelviZo.enBooleanFormat.coActiveInactive:
-				FormatBoolean = Conversions.ToString(Interaction.IIf(pValue, (object)"Ativo", (object)"Inativo"));
+				FormatBoolean = Conversions.ToString(Interaction.IIf(pValue, "Ativo", "Inativo"));
 				break;
 			}
 			return FormatBoolean;
@@ -120,7 +120,7 @@ namespace cyvatra.framework.MelviZo {
 			// The check is a substring search, so partial input such as "S", "ERT" or "O" also
 			// returns true. Empty input also matches, because InStr returns 1 for an empty search
 			// string.
-			if (Strings.InStr((string)"SIM|VERDADEIRO|CERTO|OK|MASCULINO", Strings.UCase(pValue), Microsoft.VisualBasic.CompareMethod.Binary) != 0) {
+			if (Strings.InStr("SIM|VERDADEIRO|CERTO|OK|MASCULINO", Strings.UCase(pValue), Microsoft.VisualBasic.CompareMethod.Binary) != 0) {
 				return true;
 			}else {
 				return false;
@@ -130,25 +130,25 @@ namespace cyvatra.framework.MelviZo {
 			object FormatDate = default;
 			switch(pFormat) {
 			case MelviZo.enDateTimeFormat.coShortTime:
-				FormatDate = Strings.Format((object)pValue, "Short Time");
+				FormatDate = Strings.Format(pValue, "Short Time");
 				break;
 			case MelviZo.enDateTimeFormat.coShortDateTime:
-				FormatDate = Strings.Format((object)pValue, "Short Date") + " " + Strings.Format((object)pValue, "Short Time");
+				FormatDate = Strings.Format(pValue, "Short Date") + " " + Strings.Format(pValue, "Short Time");
 				break;
 			case MelviZo.enDateTimeFormat.coShortDate:
-				FormatDate = Strings.Format((object)pValue, "Short Date");
+				FormatDate = Strings.Format(pValue, "Short Date");
 				break;
 			case MelviZo.enDateTimeFormat.coLongTime:
-				FormatDate = Strings.Format((object)pValue, "Long Time");
+				FormatDate = Strings.Format(pValue, "Long Time");
 				break;
 			case MelviZo.enDateTimeFormat.coLongDateTime:
-				FormatDate = Strings.Format((object)pValue, "Long Date") + ", " + Strings.Format((object)pValue, "Long Time");
+				FormatDate = Strings.Format(pValue, "Long Date") + ", " + Strings.Format(pValue, "Long Time");
 				break;
 			case MelviZo.enDateTimeFormat.coLongDate:
-				FormatDate = Strings.Format((object)pValue, "Long Date");
+				FormatDate = Strings.Format(pValue, "Long Date");
 				break;
 			case MelviZo.enDateTimeFormat.coGeneralDate:
-				FormatDate = Strings.Format((object)pValue, "General Date");
+				FormatDate = Strings.Format(pValue, "General Date");
 				break;
 			}
 			return FormatDate;
@@ -209,7 +209,7 @@ namespace cyvatra.framework.MelviZo {
 				}
 				// Format with a "#" mask treats the text as a number, so leading zeros in the
 				// value are not kept.
-				FormatMasked = Strings.Format((object)pValue, "#####-###");
+				FormatMasked = Strings.Format(pValue, "#####-###");
 				break;
 			case MelviZo.enMaskType.coFone:
 				if (Strings.Len(pValue) > 10) {
@@ -219,16 +219,16 @@ namespace cyvatra.framework.MelviZo {
 				// any length other than seven to nine, use the area-code mask with eight digits.
 				switch(Strings.Len(pValue)) {
 				case 9:
-					FormatMasked = Strings.Format((object)pValue, "(##) ###-####");
+					FormatMasked = Strings.Format(pValue, "(##) ###-####");
 					break;
 				case 8:
-					FormatMasked = Strings.Format((object)pValue, "####-####");
+					FormatMasked = Strings.Format(pValue, "####-####");
 					break;
 				case 7:
-					FormatMasked = Strings.Format((object)pValue, "###-####");
+					FormatMasked = Strings.Format(pValue, "###-####");
 					break;
 				default:
-					FormatMasked = Strings.Format((object)pValue, "(##) ####-####");
+					FormatMasked = Strings.Format(pValue, "(##) ####-####");
 					break;
 				}
 				break;
@@ -239,9 +239,9 @@ namespace cyvatra.framework.MelviZo {
 				// A CPF with one leading zero lost has 10 digits, so a shorter mask is used. The
 				// same applies to a CNPJ with 13 digits below.
 				if (Strings.Len(pValue) == 10) {
-					FormatMasked = Strings.Format((object)pValue, "##.###.###/##");
+					FormatMasked = Strings.Format(pValue, "##.###.###/##");
 				}else {
-					FormatMasked = Strings.Format((object)pValue, "###.###.###/##");
+					FormatMasked = Strings.Format(pValue, "###.###.###/##");
 				}
 				break;
 			case MelviZo.enMaskType.coCGC:
@@ -249,9 +249,9 @@ namespace cyvatra.framework.MelviZo {
 					pValue = Strings.Left(pValue, 14);
 				}
 				if (Strings.Len(pValue) == 13) {
-					FormatMasked = Strings.Format((object)pValue, "#.###.###/####-##");
+					FormatMasked = Strings.Format(pValue, "#.###.###/####-##");
 				}else {
-					FormatMasked = Strings.Format((object)pValue, "##.###.###/####-##");
+					FormatMasked = Strings.Format(pValue, "##.###.###/####-##");
 				}
 				break;
 			}

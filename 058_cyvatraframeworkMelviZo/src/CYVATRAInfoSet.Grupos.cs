@@ -24,14 +24,14 @@ namespace cyvatra.framework.MelviZo
         public int IndexOf(string pGroup)
         {
             int pos = -1;
-            string str = null;
+            string vGrupo = null;
             for (int i = 1; i <= this.cCount; i++)
             {
-                if (Operators.ConditionalCompareObjectNotEqual(str, this.cCollection[0, i], true))
+                if (Operators.ConditionalCompareObjectNotEqual(vGrupo, this.cCollection[0, i], true))
                 {
-                    str = Conversions.ToString(this.cCollection[0, i]);
+                    vGrupo = Conversions.ToString(this.cCollection[0, i]);
                     pos++;
-                    if (Operators.CompareString(str, pGroup, true) == 0)
+                    if (Operators.CompareString(vGrupo, pGroup, true) == 0)
                     {
                         return pos;
                     }
@@ -43,15 +43,15 @@ namespace cyvatra.framework.MelviZo
         /// <summary>First row of a group, by name or by position (0 first); -1 when there is none.</summary>
         private int FindGroup(ref object pKey)
         {
-            string str = null;
+            string vGrupo = null;
             int pos = -1;
             for (int i = 1; i <= this.cCount; i++)
             {
-                if (Operators.ConditionalCompareObjectNotEqual(str, this.cCollection[0, i], true))
+                if (Operators.ConditionalCompareObjectNotEqual(vGrupo, this.cCollection[0, i], true))
                 {
-                    str = Conversions.ToString(this.cCollection[0, i]);
+                    vGrupo = Conversions.ToString(this.cCollection[0, i]);
                     pos++;
-                    if (pKey is string ? Operators.CompareString(str, (string) pKey, true) == 0 : pos == Conversions.ToInteger(pKey))
+                    if (pKey is string ? Operators.CompareString(vGrupo, (string) pKey, true) == 0 : pos == Conversions.ToInteger(pKey))
                     {
                         return i;
                     }

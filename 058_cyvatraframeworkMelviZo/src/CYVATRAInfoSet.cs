@@ -148,17 +148,17 @@ namespace cyvatra.framework.MelviZo
         {
             get
             {
-                string str = null;
+                string vGrupo = null;
                 int pos = 0;
                 if (this.cCount >= 0)
                 {
-                    int num = this.cCount;
-                    for (int i = 1; i <= num; i++)
+                    int vUltimaLinha = this.cCount;
+                    for (int i = 1; i <= vUltimaLinha; i++)
                     {
                         // The first row always counts, because the running key starts as null.
-                        if (Operators.ConditionalCompareObjectNotEqual(str, RuntimeHelpers.GetObjectValue(this.cCollection[0, i]), true))
+                        if (Operators.ConditionalCompareObjectNotEqual(vGrupo, RuntimeHelpers.GetObjectValue(this.cCollection[0, i]), true))
                         {
-                            str = Conversions.ToString(this.cCollection[0, i]);
+                            vGrupo = Conversions.ToString(this.cCollection[0, i]);
                             pos++;
                         }
                     }
@@ -177,11 +177,11 @@ namespace cyvatra.framework.MelviZo
             // later changes to the caller's array do not reach this table.
             set
             {
-                int num2;
-                short num3;
+                int vUltimaLinhaLida;
+                short vColuna;
                 try
                 {
-                    num2 = Conversions.ToInteger(NewLateBinding.LateGet(value, null, "GetUpperBound", new object[] { 1 }, null, null, null));
+                    vUltimaLinhaLida = Conversions.ToInteger(NewLateBinding.LateGet(value, null, "GetUpperBound", new object[] { 1 }, null, null, null));
                     // If reading the bounds set the VB error object, the table is cleared and
                     // cCount goes to -1 before anything else is read.
                     if (Information.Err().Number != 0)
@@ -201,21 +201,21 @@ namespace cyvatra.framework.MelviZo
                 try
                 {
                     // Any other column count is rejected and the current table is kept as it was.
-                    if (Information.UBound((Array)value, 1) == 5)
+                    if (Information.UBound((Array)value, 1) == coCols)
                     {
                         this.cCollection = null;
                         // Dimension 2 keeps the source's upper bound, including header row 0.
                         this.cCollection = new object[0x6, Information.UBound((Array)value, 2) + 0x1];
-                        int num = Information.UBound((Array)value, 2);
-                        for (int i = 0; i <= num; i++)
+                        int vUltimaLinha = Information.UBound((Array)value, 2);
+                        for (int i = 0; i <= vUltimaLinha; i++)
                         {
-                            num3 = 0;
+                            vColuna = 0;
                             do
                             {
-                                this.cCollection[num3, i] = RuntimeHelpers.GetObjectValue(NewLateBinding.LateIndexGet(value, new object[] { num3, i }, null));
-                                num3 =  (short) unchecked(num3 + 1);
+                                this.cCollection[vColuna, i] = RuntimeHelpers.GetObjectValue(NewLateBinding.LateIndexGet(value, new object[] { vColuna, i }, null));
+                                vColuna =  (short) unchecked(vColuna + 1);
                             }
-                            while (num3 <= 5);
+                            while (vColuna <= coCols);
                         }
                         // cCount is set only after the copy completes, so a failure during the
                         // copy leaves it at its previous value.
@@ -294,17 +294,17 @@ namespace cyvatra.framework.MelviZo
         /// </summary>
         private int FindLastItem(int pPosIni)
         {
-            int num = pPosIni;
+            int vUltimoItem = pPosIni;
             if (this.cCount >= 0)
             {
-                string str = Conversions.ToString(this.cCollection[0, pPosIni]);
-                int num2 = Information.UBound((Array)this.cCollection, 2);
+                string vGrupo = Conversions.ToString(this.cCollection[0, pPosIni]);
+                int vUltimaLinha = Information.UBound(this.cCollection, 2);
                 int pos = pPosIni + 1;
-                while (pos <= num2)
+                while (pos <= vUltimaLinha)
                 {
                     // Keys are compared as text, so the run ends at the first different key even
                     // if that key reappears later.
-                    if (Operators.ConditionalCompareObjectNotEqual(str, this.cCollection[0, pos], true))
+                    if (Operators.ConditionalCompareObjectNotEqual(vGrupo, this.cCollection[0, pos], true))
                     {
                         break;
                     }
@@ -312,10 +312,10 @@ namespace cyvatra.framework.MelviZo
                 }
                 if (pos >= pPosIni)
                 {
-                    num = pos - 1;
+                    vUltimoItem = pos - 1;
                 }
             }
-            return num;
+            return vUltimoItem;
         }
     }
 }

@@ -146,7 +146,7 @@ namespace cyvatra.framework.MelviZo
                 }
             }
             lResult = CYVATRARegistry.RegCloseKey(regHand);
-            this.cSys.GenError("", "", "SaveKeyValue: " + Strings.Trim(Conversion.Str((object)lResult)));
+            this.cSys.GenError("", "", "SaveKeyValue: " + Strings.Trim(Conversion.Str(lResult)));
         }
 
         public object GetCYVATRAValue(CYVATRARegistry.enRegRootKey pRootKey, string pValue, object pDefault)

@@ -50,11 +50,11 @@ namespace cyvatra.framework.MelviZo
 			
 			if (intSumPrimeiroModulo == 10)
 			{
-				intSumPrimeiroModulo = (short) (0);
+				intSumPrimeiroModulo = 0;
 			}
 			if (intSumSegundoModulo == 10)
 			{
-				intSumSegundoModulo = (short) (0);
+				intSumSegundoModulo = 0;
 			}
 			
 			functionReturnValue = true;
@@ -111,11 +111,11 @@ namespace cyvatra.framework.MelviZo
 			
 			if (intSumPrimeiroModulo == 10)
 			{
-				intSumPrimeiroModulo = (short) (0);
+				intSumPrimeiroModulo = 0;
 			}
 			if (intSumSegundoModulo == 10)
 			{
-				intSumSegundoModulo = (short) (0);
+				intSumSegundoModulo = 0;
 			}
 			
 			

@@ -35,10 +35,10 @@ namespace cyvatra.framework.MelviZo
 				// UTF-16 little-endian gives two bytes per char, each mapped through the 256-entry
 				// table, so the low and high byte of every char are emitted separately.
 				byte[]  bytes = System.Text.Encoding.Unicode.GetBytes(pString);
-				string[] strTemp = new string[VB.Information.UBound((System.Array) bytes, 1) + 1];
+				string[] strTemp = new string[VB.Information.UBound(bytes, 1) + 1];
 				int i = 0;
 				int VB6LoopStart = 0;
-				int VB6LoopEnd = VB.Information.UBound((System.Array) bytes, 1);
+				int VB6LoopEnd = VB.Information.UBound(bytes, 1);
 				for (i = VB6LoopStart; ((VB6LoopStart <= VB6LoopEnd) && (i <= VB6LoopEnd)) || ((VB6LoopStart >= VB6LoopEnd) && (i >= VB6LoopEnd)); i += (int) VB.Conversion.Val((VB6LoopStart <= VB6LoopEnd) ? 1 : -1))
 				{
 					// cStrArray must hold 256 entries indexed by byte value, or this throws.
@@ -59,7 +59,7 @@ namespace cyvatra.framework.MelviZo
 			// Element 0 is text before the first "&" and is kept as is; only later parts are
 			// decoded.
 			string[] strPartes = VB.Strings.Split(pString, "&", -1, VB.CompareMethod.Binary);
-			short intUltimo = (short) (VB.Information.UBound((System.Array) strPartes, 1));
+			short intUltimo = (short) (VB.Information.UBound(strPartes, 1));
 			short intPos = 0;
 			short j = 0;
 			for (short i = 1; i <= intUltimo; i++)

@@ -333,8 +333,7 @@ namespace cyvatra.framework.MelviZo
         {
             get
             {
-                string HelpFile = Conversions.ToString(this.Registry.GetCYVATRAValue(CYVATRARegistry.enRegRootKey.HKEY_LOCAL_MACHINE, "HelpFile", ""));
-                return HelpFile;
+                return Conversions.ToString(this.Registry.GetCYVATRAValue(CYVATRARegistry.enRegRootKey.HKEY_LOCAL_MACHINE, "HelpFile", ""));
             }
         }
 
