@@ -54,13 +54,13 @@ public partial class frmBairroConsulta : Inherited_Form
         // A non-empty filter becomes a prefix pattern ("Cen" -> "Cen%"); an empty filter is sent
         // as an empty string.
         string xBairro = txtBairro.Text.Length > 0 ? txtBairro.Text + "%" : "";
-        wcFenmetroCidade.Bairro.Bairro x = (wcFenmetroCidade.Bairro.Bairro)cSis.CriarWebService(typeof(wcFenmetroCidade.Bairro.Bairro));
-        wcFenmetroCidade.Bairro.DTO y = x.Consulta(cSis.SessaoInfoGerar(), xBairro);
+        wcFenmetroCidade.Bairro.Bairro wsBairro = (wcFenmetroCidade.Bairro.Bairro)cSis.CriarWebService(typeof(wcFenmetroCidade.Bairro.Bairro));
+        wcFenmetroCidade.Bairro.DTO xDTO = wsBairro.Consulta(cSis.SessaoInfoGerar(), xBairro);
         // A service-side error surfaces as an exception with the service message, and the grid
         // keeps its previous data source.
-        if (y.DeuErro) throw new Exception(y.Mensagem);
+        if (xDTO.DeuErro) throw new Exception(xDTO.Mensagem);
         
-        this.gridConsultaBairro.DataSource = y.DataSet.Tables["Bairro"];
+        this.gridConsultaBairro.DataSource = xDTO.DataSet.Tables["Bairro"];
 
         if (this.gridViewConsultaBairro.RowCount > 0)
         {

@@ -42,7 +42,7 @@ namespace RENSATO.UI.Windows.Core.Dinamico.Controls
         {
             controle.Dock = DockStyle.Fill;
 
-            var isLabelVisivel = label == null ? 0 : 1;
+            var colunaControle = label == null ? 0 : 1;
 
             // The first control reuses the designer's single row and drops its style; later
             // controls each add a row.
@@ -64,7 +64,7 @@ namespace RENSATO.UI.Windows.Core.Dinamico.Controls
                 VerticalLayout.Controls.Add(label, 0, linha);
             }
 
-            VerticalLayout.Controls.Add(controle, isLabelVisivel, linha);
+            VerticalLayout.Controls.Add(controle, colunaControle, linha);
 
             if (label == null)
             {

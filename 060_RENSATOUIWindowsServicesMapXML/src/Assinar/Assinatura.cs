@@ -114,8 +114,6 @@ namespace RENSATO.UI.WindowsServices.MapXML.Assinar
                         }
 
 
-                        var doc2 = new XmlDocument { PreserveWhitespace = false };
-
                         xmlRetornar = doc.OuterXml;
                     }
                     catch (Exception ex)

@@ -116,10 +116,8 @@ namespace RENSATO.UI.WindowsServices.MapXML.Retorno
                 }
 
 
-                var tsNomeArquivoCancel = nomeArquivo;
                 // IdPath comes from the lookup even when the file was saved to the fallback folder
                 // instead of that path.
-                var tiIdReferencePathCancel = parametroXML.IdPath;
 
                 var NFSeCanceled = new Entities.Gemed.Base.Entities.NotaFiscalCancelada()
                 {
@@ -129,9 +127,9 @@ namespace RENSATO.UI.WindowsServices.MapXML.Retorno
                     },
                     Path = new Entities.Gemed.Base.Entities.ReferenciaPath()
                     {
-                        IdPath = tiIdReferencePathCancel
+                        IdPath = parametroXML.IdPath
                     },
-                    NomeArquivo = tsNomeArquivoCancel
+                    NomeArquivo = nomeArquivo
                 };
 
                 AtualizarNomeArqCancelado(NFSeCanceled);
@@ -241,12 +239,11 @@ namespace RENSATO.UI.WindowsServices.MapXML.Retorno
                 var tsCodigoVerificacao = doc.GetElementsByTagName("tc:CodigoVerificacao")[0].InnerText;
                 var tsDataCompetencia = Convert.ToDateTime(doc.GetElementsByTagName("tc:DataEmissao")[0].InnerText);
                 var tsNumero = Convert.ToInt32(doc.GetElementsByTagName("tc:Numero")[0].InnerText);
-                var tsNomeArquivo2 = tsNomeArquivo;
                 var tsIdPath = parametroXML.IdPath;
 
                 // The code is stored before the file is written, so a save failure still leaves
                 // the code recorded.
-                SalvarCodigoVerificacao(tsCodigoVerificacao, tsDataCompetencia, tsNumero, tsNomeArquivo2, tsIdPath);
+                SalvarCodigoVerificacao(tsCodigoVerificacao, tsDataCompetencia, tsNumero, tsNomeArquivo, tsIdPath);
 
                 try
                 {
@@ -314,26 +311,26 @@ namespace RENSATO.UI.WindowsServices.MapXML.Retorno
         /// Creates the destination folder when it is missing. Any failure is wrapped with both
         /// paths, keeping the original exception as inner.
         /// </summary>
-        private void MoverArquivo(string CaminhoArquivo, string p)
+        private void MoverArquivo(string CaminhoArquivo, string caminhoDestino)
         {
             try
             {
                 
-                var destinoArquivo = new FileInfo(p);
+                var destinoArquivo = new FileInfo(caminhoDestino);
 
                 if (System.IO.Directory.Exists(destinoArquivo.Directory.FullName))
                 {
-                    System.IO.File.Move(CaminhoArquivo, p);
+                    System.IO.File.Move(CaminhoArquivo, caminhoDestino);
                 }
                 else
                 {
                     System.IO.Directory.CreateDirectory(destinoArquivo.Directory.FullName);
-                    System.IO.File.Move(CaminhoArquivo, p);
+                    System.IO.File.Move(CaminhoArquivo, caminhoDestino);
                 }
             }
             catch (Exception exc)
             {
-                throw new Exception(string.Format("Ocorreu um erro ao Mover o arquivo da Pasta '{0}' para a pasta '{1}'", CaminhoArquivo, p), exc);
+                throw new Exception(string.Format("Ocorreu um erro ao Mover o arquivo da Pasta '{0}' para a pasta '{1}'", CaminhoArquivo, caminhoDestino), exc);
             }
 
         }
@@ -393,7 +390,7 @@ namespace RENSATO.UI.WindowsServices.MapXML.Retorno
         {
             #region Inserir StatusNFSe
 
-            var statusCancelamento = new StatusNFS()
+            var statusNFSe = new StatusNFS()
             {
                 DataHora = DateTime.Now,
                 DataHoraGravacao = DateTime.Now,
@@ -403,7 +400,7 @@ namespace RENSATO.UI.WindowsServices.MapXML.Retorno
                 Situacao = CodigoRet
             };
 
-            HttpClientTask.CreateRequest(this.sistema, "StatusNFSe", "InserirStatus", Core.Http.HttpMethod.POST, JSONUtil.Serialize(statusCancelamento));
+            HttpClientTask.CreateRequest(this.sistema, "StatusNFSe", "InserirStatus", Core.Http.HttpMethod.POST, JSONUtil.Serialize(statusNFSe));
             #endregion Inserir StatusNFSe
         }
         /// <summary>

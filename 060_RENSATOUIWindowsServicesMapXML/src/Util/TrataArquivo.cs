@@ -35,10 +35,10 @@ namespace RENSATO.UI.WindowsServices.MapXML.Util
                 nomeArquivo += strNotaNFSe;
                 // Goes negative when prefix plus id exceed 14 characters; the loop then adds no
                 // zeros and the name simply grows longer.
-                var totalCaracies = 14 - (strNotaNFSe.Length + pIdNFSe.Length);
+                var totalZeros = 14 - (strNotaNFSe.Length + pIdNFSe.Length);
 
                 if (nomeArquivo.Length <= 14)
-                    for (int i = 0; i < totalCaracies; i++)
+                    for (int i = 0; i < totalZeros; i++)
                         nomeArquivo += "0";
 
                 nomeArquivo += string.Format("{0}.xml", pIdNFSe);
