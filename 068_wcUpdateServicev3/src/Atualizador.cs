@@ -375,7 +375,7 @@ namespace wcUpdateService.v3
                 {
                     if (vFile.Name != cNomeArquivoXML)
                     {
-                        dsUpdate.UpdateVersoesRow vVersoesRow = (dsUpdate.UpdateVersoesRow)vListaArquivos.NewUpdateVersoesRow();
+                        dsUpdate.UpdateVersoesRow vVersoesRow = vListaArquivos.NewUpdateVersoesRow();
 
                         vVersoesRow.Nome = vFile.Name;
 

@@ -98,7 +98,7 @@ namespace wcUpdateService.v3
                 return lReparaSistema();
             }
 
-            if (pRequisicao.Equals("ExecutarInstalador", StringComparison.InvariantCultureIgnoreCase))
+            if (pRequisicao.Equals(UpdateConstants.EXECUTAR_INSTALADOR, StringComparison.InvariantCultureIgnoreCase))
             {
                 return ExecutarInstaladorUpdate();
             }
