@@ -157,17 +157,14 @@ namespace IpThumbs
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set 
 			{
-				EventHandler value2 = ctrlResize;
-				Panel pnl2 = _pnl;
-				if (pnl2 != null) 
+				if (_pnl != null) 
 				{
-					pnl2.Resize -= value2;
+					_pnl.Resize -= ctrlResize;
 				}
 				_pnl = value;
-				pnl2 = _pnl;
-				if (pnl2 != null) 
+				if (_pnl != null) 
 				{
-					pnl2.Resize += value2;
+					_pnl.Resize += ctrlResize;
 				}
 			}
 		}
@@ -362,10 +359,8 @@ namespace IpThumbs
 		//Descrição:Remove todas as imagems do controle
 		public bool pClearAll()
 		{
-			bool functionReturnValue = false;
 			pnl.Controls.Clear();
-			functionReturnValue = true;
-			return functionReturnValue;
+			return true;
 		}
 
 		//Descrição:Seleciona todas as imagems do controle
@@ -432,7 +427,6 @@ namespace IpThumbs
 				functionReturnValue = true;
 			} catch (Exception ex) {
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				functionReturnValue = false;
 				ProjectData.ClearProjectError();
 			}
@@ -445,24 +439,22 @@ namespace IpThumbs
 			int pL = (int)Math.Round(pLeft + pHeigth / 2.0 - 8);
 			int pT = pTop + pHeigth + 1;
 
-			CheckBox executeConfig = new CheckBox
+			CheckBox cCheck = new CheckBox
 			{
 				Location = new Point(pL, pT),
 				Name = "che" + pName,
 				Size = new Size(15, 14),
 				Text = ""
 			};
-			executeConfig.BringToFront();
-			executeConfig.UseVisualStyleBackColor = true;
-			return executeConfig;
+			cCheck.BringToFront();
+			cCheck.UseVisualStyleBackColor = true;
+			return cCheck;
 		}
 
 		//Descrição:Configura o picturebox que será utilizado para mostrar a figura
 		private PictureBox GetPictureBox(ref Image imgImage)
 		{
-			PictureBox _tempPictureBox = new PictureBox();
-
-			PictureBox pBox = _tempPictureBox;
+			PictureBox pBox = new PictureBox();
 
 			pBox.BorderStyle = BorderStyle.FixedSingle;
 			pBox.SizeMode = PictureBoxSizeMode.CenterImage;
@@ -479,12 +471,10 @@ namespace IpThumbs
 			pBox.Image = imgImage;
 			pBox.Visible = true;
 
-			pBox = null;
+			pBox.Click += SingleClicked;
+			pBox.DoubleClick += DoubleClicked;
 
-			_tempPictureBox.Click += SingleClicked;
-			_tempPictureBox.DoubleClick += DoubleClicked;
-
-			return _tempPictureBox;
+			return pBox;
 		}
 
 		//Descrição:Recebe as posições ideias entre os Paginas do controle passado
