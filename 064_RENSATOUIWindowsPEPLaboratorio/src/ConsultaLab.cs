@@ -129,7 +129,7 @@ namespace RENSATO.UI.Windows.PEP.Laboratorio
             {
                 entidade.Status = novoStatus;
 
-                HttpClientRequest req = HttpClientTask.CreateRequest(_sistema, "Laboratorio", "Alterar", HttpMethod.Post, $"{JSONUtil.Serialize(entidade)}");
+                HttpClientRequest req = HttpClientTask.CreateRequest(_sistema, "Laboratorio", "Alterar", HttpMethod.Post, JSONUtil.Serialize(entidade));
                 if (!req.HasError)
                 {
                     // The list reloads with the new status so the lab just changed stays visible

@@ -56,7 +56,6 @@ namespace RENSATO.UI.Windows.Core.Request {
                 var httpResponse = await ExecutarHttpTask(httpTask);
                 stopwatch.Stop();
                 telemetry.Duration = stopwatch.Elapsed;
-                telemetry.Duration = stopwatch.Elapsed;
                 InsightsService.TrackRequest(telemetry);
                 return httpResponse;
             }
@@ -186,7 +185,6 @@ namespace RENSATO.UI.Windows.Core.Request {
                 var stopwatch = Stopwatch.StartNew();
                 var httpResponse = await ExecutarHttpTask(httpTask);
                 stopwatch.Stop();
-                telemetry.Duration = stopwatch.Elapsed;
                 telemetry.Duration = stopwatch.Elapsed;
                 InsightsService.TrackRequest(telemetry);
                 return httpResponse;
