@@ -1201,7 +1201,7 @@ namespace wcGmoInteropWrapper
 						Carregar_clsImprimePDF();
 						break;
 					case "IP.UI.Windows.Portador.UserControls.usrUnificacaoEncaminhador":
-						usrUnificacaoEncaminhador();
+						Carregar_usrUnificacaoEncaminhador();
 						break;
 					case "IP.UI.Windows.Convenio.GrupoInsumo.usrConsultaGrupoInsumo":
 						Carregar_GrupoInsumo();
@@ -2057,7 +2057,7 @@ namespace wcGmoInteropWrapper
 			}
 		}
 
-		private void usrUnificacaoEncaminhador()
+		private void Carregar_usrUnificacaoEncaminhador()
 		{
 			try
 			{

@@ -168,8 +168,8 @@ namespace wcGmcNotaFiscal
             lConfiguraCPFCNPJ();
 
 
-            var s = (Portador.Portador)cSis.CriarWebService(typeof(Portador.Portador));
-            var dtClinica = s.GetClinica(cSis.SessaoInfoGerar(), Convert.ToInt32(cSis.Empresa.IdEmpresa));
+            var portador = (Portador.Portador)cSis.CriarWebService(typeof(Portador.Portador));
+            var dtClinica = portador.GetClinica(cSis.SessaoInfoGerar(), Convert.ToInt32(cSis.Empresa.IdEmpresa));
             // dtClinica[0] assumes GetClinica returns at least one row. An empty result throws
             // here.
             _percentuais = new clsPercentuais(dtClinica[0].PercPIS, dtClinica[0].PercCOFINS, dtClinica[0].PercCSLL);
@@ -181,8 +181,8 @@ namespace wcGmcNotaFiscal
                 _idNFiscal = Convert.ToInt32(pParametros.pGetItemDados("IdNFiscal").Valor);
                 _idNFiscalEdicao = 1;
 
-                var g = (NotaFiscal.NotaFiscal)cSis.CriarWebService(typeof(NotaFiscal.NotaFiscal));
-                DataSet lDataSetNota = g.NotaFiscalCompleto(cSis.SessaoInfoGerar(), _idNFiscal);
+                var notaFiscal = (NotaFiscal.NotaFiscal)cSis.CriarWebService(typeof(NotaFiscal.NotaFiscal));
+                DataSet lDataSetNota = notaFiscal.NotaFiscalCompleto(cSis.SessaoInfoGerar(), _idNFiscal);
 
                 // Both tables are loaded before CarregaDadosNotaFiscalEdicao and
                 // lCarregaNotaFiscalItem read them. Row [0] is assumed to exist.
@@ -204,8 +204,8 @@ namespace wcGmcNotaFiscal
                 {
                     lblTitulo.Text = "Informações da Nota Fiscal - Não Impressa";
 
-                    var m = (NotaFiscal.NotaFiscal)cSis.CriarWebService(typeof(NotaFiscal.NotaFiscal));
-                    var numero = m.GetProximoNumero(cSis.SessaoInfoGerar(),Convert.ToInt32(cSis.Parametros.pGetItemDados("IdClinica").Valor));
+                    var notaFiscalNumeracao = (NotaFiscal.NotaFiscal)cSis.CriarWebService(typeof(NotaFiscal.NotaFiscal));
+                    var numero = notaFiscalNumeracao.GetProximoNumero(cSis.SessaoInfoGerar(),Convert.ToInt32(cSis.Parametros.pGetItemDados("IdClinica").Valor));
                     lblProxNF.Text = numero.ToString();
                 }
 
@@ -307,8 +307,8 @@ namespace wcGmcNotaFiscal
                 txtVlIRRF.EditValue = "0,00";
                 txtVlISSQN.EditValue = "0,00";
 
-                var p = (NotaFiscal.NotaFiscal) cSis.CriarWebService(typeof(NotaFiscal.NotaFiscal));
-                var proximoNumero = p.GetProximoNumero(cSis.SessaoInfoGerar(), Convert.ToInt32(cSis.Parametros.pGetItemDados("IdClinica").Valor));
+                var notaFiscal = (NotaFiscal.NotaFiscal) cSis.CriarWebService(typeof(NotaFiscal.NotaFiscal));
+                var proximoNumero = notaFiscal.GetProximoNumero(cSis.SessaoInfoGerar(), Convert.ToInt32(cSis.Parametros.pGetItemDados("IdClinica").Valor));
                 lblProxNF.Text = proximoNumero.ToString();
                 _parametrosImprimir.pAddItemDados("IdClinica", cSis.Parametros.pGetItemDados("IdClinica").Valor);
             }
@@ -444,8 +444,8 @@ namespace wcGmcNotaFiscal
 
         private string GetOrigemPortador(int pIdPortador)
         {
-            var p = (Portador.Portador)cSis.CriarWebService(typeof(Portador.Portador));
-            return p.GetPortadorOrigem(cSis.SessaoInfoGerar(), pIdPortador);
+            var portador = (Portador.Portador)cSis.CriarWebService(typeof(Portador.Portador));
+            return portador.GetPortadorOrigem(cSis.SessaoInfoGerar(), pIdPortador);
         }
 
         /// <summary>

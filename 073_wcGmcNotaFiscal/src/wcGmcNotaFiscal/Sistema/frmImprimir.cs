@@ -101,8 +101,8 @@ namespace wcGmcNotaFiscal
                 {
                     // The next number is fetched per clinic, so cIdClinica must already be
                     // resolved.
-                    NotaFiscal.NotaFiscal f = (NotaFiscal.NotaFiscal)cSis.CriarWebService(typeof(NotaFiscal.NotaFiscal));
-                    cProxNF = f.GetProximoNumero(cSis.SessaoInfoGerar(), this.cIdClinica);
+                    NotaFiscal.NotaFiscal notaFiscal = (NotaFiscal.NotaFiscal)cSis.CriarWebService(typeof(NotaFiscal.NotaFiscal));
+                    cProxNF = notaFiscal.GetProximoNumero(cSis.SessaoInfoGerar(), this.cIdClinica);
 
                     // The last number used is shown as one below the next. With a next number of
                     // 120, the label shows 119.
