@@ -136,7 +136,7 @@ namespace ValreNia
                             {
                                 // The PathBin value is used as the whole configuration file path,
                                 // not as a folder to which the file name is appended.
-                                pPathConfig = ((object)cSis.Parametros.pGetItem("Sistema", "PathBin").Valor).ToString();
+                                pPathConfig = cSis.Parametros.pGetItem("Sistema", "PathBin").Valor.ToString();
                             }
 
                             Microsoft.Practices.EnterpriseLibrary.Data.DatabaseProviderFactory lFactory = new Microsoft.Practices.EnterpriseLibrary.Data.DatabaseProviderFactory(new Microsoft.Practices.EnterpriseLibrary.Common.Configuration.FileConfigurationSource(pPathConfig));

@@ -88,7 +88,7 @@ namespace ValreNia
                     /// </summary>
                     private string lBuscaDescricaoProcedimento(string pCodigo, long pIdChConvenio, long pIdAutorizacao = 0)
                     {
-                        string d;
+                        string lDescProc;
                         string oArqConfig;
                         // The default config path is next to the application executable. A
                         // "Sistema"/"PathBin" parameter, when present, replaces the whole path,
@@ -96,9 +96,9 @@ namespace ValreNia
                         oArqConfig = MyProject.Application.Info.DirectoryPath + @"\lbTISS.dll.config";
                         if (cSis.Parametros.pIndexOfKeyItem("Sistema", "PathBin") > -1)
                         {
-                            oArqConfig = ((object)(cSis.Parametros.pGetItem("Sistema", "PathBin").Valor)).ToString();
+                            oArqConfig = cSis.Parametros.pGetItem("Sistema", "PathBin").Valor.ToString();
                         }
-                        DatabaseProviderFactory factory = new DatabaseProviderFactory((IConfigurationSource)new FileConfigurationSource(oArqConfig));
+                        DatabaseProviderFactory factory = new DatabaseProviderFactory(new FileConfigurationSource(oArqConfig));
                         Database oDB = factory.Create(cSis.NomeDatabase());
 
                         DbCommand oComm;
@@ -115,11 +115,11 @@ namespace ValreNia
                             object oDescricao = oDB.ExecuteScalar(oComm);
                             if (!lIsDBNullOrEmpty(oDescricao))
                             {
-                                d = oDescricao.ToString();
+                                lDescProc = oDescricao.ToString();
                             }
                             else
                             {
-                                d = "";
+                                lDescProc = "";
                             }
                         }
                         else
@@ -133,15 +133,15 @@ namespace ValreNia
                             {
                                 if (!lIsDBNullOrEmpty(ds.Tables[0].Rows[0]["DescricaoExame"]))
                                 {
-                                    d = ds.Tables[0].Rows[0]["DescricaoExame"].ToString();
+                                    lDescProc = ds.Tables[0].Rows[0]["DescricaoExame"].ToString();
                                 }
                                 else if (!lIsDBNullOrEmpty(ds.Tables[0].Rows[0]["Descricao"]))
                                 {
-                                    d = ds.Tables[0].Rows[0]["Descricao"].ToString();
+                                    lDescProc = ds.Tables[0].Rows[0]["Descricao"].ToString();
                                 }
                                 else
                                 {
-                                    d = "";
+                                    lDescProc = "";
                                 }
                             }
                             else
@@ -154,7 +154,7 @@ namespace ValreNia
                                 object oDescricao = oDB.ExecuteScalar(oComm);
                                 if (!lIsDBNullOrEmpty(oDescricao))
                                 {
-                                    d = oDescricao.ToString();
+                                    lDescProc = oDescricao.ToString();
                                 }
                                 else if (pIdAutorizacao > 0)
                                 {
@@ -164,21 +164,21 @@ namespace ValreNia
                                     oDescricao = oDB.ExecuteScalar(oComm);
                                     if (!lIsDBNullOrEmpty(oDescricao))
                                     {
-                                        d = oDescricao.ToString();
+                                        lDescProc = oDescricao.ToString();
                                     }
                                     else
                                     {
-                                        d = "";
+                                        lDescProc = "";
                                     }
                                 }
                                 else
                                 {
-                                    d = "";
+                                    lDescProc = "";
                                 }
                             }
                         }
 
-                        return d;
+                        return lDescProc;
                     }
 
                     /// <summary>
@@ -255,15 +255,15 @@ namespace ValreNia
                     /// </summary>
                     private double lOutrasDespesasRetornaTotalPorTipoDespesa(int pTipo)
                     {
-                        double d = 0;
+                        double lValor = 0;
                         foreach (GuiaItemInsumos oIn in cInsumos)
                         {
                             if (oIn.TipoDespesa == pTipo)
                             {
-                                d = d + oIn.ValorTotal;
+                                lValor = lValor + oIn.ValorTotal;
                             }
                         }
-                        return d;
+                        return lValor;
                     }
 
                     /// <summary>
@@ -278,12 +278,12 @@ namespace ValreNia
                         DbCommand oComm = pDB.GetSqlStringCommand(lSql);
                         pDB.AddInParameter(oComm, "IdInsumo", DbType.Int64, pIdInsumo);
                         pDB.AddInParameter(oComm, "IdChConvenio", DbType.Int64, pIdChConvenio);
-                        object l = pDB.ExecuteScalar(oComm);
-                        if (l != null)
+                        object lObj = pDB.ExecuteScalar(oComm);
+                        if (lObj != null)
                         {
-                            if (!lIsDBNullOrEmpty(l))
+                            if (!lIsDBNullOrEmpty(lObj))
                             {
-                                lRetorno = Convert.ToInt32(l) > 0;
+                                lRetorno = Convert.ToInt32(lObj) > 0;
                             }
                             else
                             {
@@ -504,12 +504,12 @@ namespace ValreNia
                     {
                         get
                         {
-                            double d = default;
+                            double lValor = default;
                             foreach (GuiaItemProcedimentos oItem in cProcedimentos)
                             {
-                                d = d + oItem.ValorTotal;
+                                lValor = lValor + oItem.ValorTotal;
                             }
-                            return d;
+                            return lValor;
                         }
                     }
 
@@ -772,18 +772,18 @@ namespace ValreNia
                     {
                         get
                         {
-                            string d;
+                            string lDescricao;
                             // The description is cut to 60 characters on read; the stored value
                             // stays complete. A null description would throw here.
                             if (cDescricao.Length > 60)
                             {
-                                d = cDescricao.Substring(0, 60);
+                                lDescricao = cDescricao.Substring(0, 60);
                             }
                             else
                             {
-                                d = cDescricao;
+                                lDescricao = cDescricao;
                             }
-                            return d;
+                            return lDescricao;
                         }
                     }
 

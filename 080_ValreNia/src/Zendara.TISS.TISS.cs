@@ -62,11 +62,11 @@ Microsoft.Practices.EnterpriseLibrary.Common.Configuration.FileConfigurationSour
                         {
                             if (!(System.Convert.IsDBNull(m_drPtt["Matricula"])))
                             {
-                                matricula = (string)(m_drPtt["Matricula"].ToString());
+                                matricula = m_drPtt["Matricula"].ToString();
                             }
                             if (!(System.Convert.IsDBNull(m_drPtt["Nome"])))
                             {
-                                nome = (string)(m_drPtt["Nome"].ToString());
+                                nome = m_drPtt["Nome"].ToString();
                             }
                         }
                     }

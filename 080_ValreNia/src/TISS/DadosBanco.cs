@@ -32,7 +32,7 @@ namespace ValreNia.TISS
                     string lCaminhoDllConfig = ValreNia.TISS.My.MyProject.Application.Info.DirectoryPath + @"\lbTISS.dll.config";
 
                     if (cSis.Parametros.pIndexOfKeyItem("Sistema", "PathBin") > -1)
-                        lCaminhoDllConfig = ((object)cSis.Parametros.pGetItem("Sistema", "PathBin").Valor).ToString();
+                        lCaminhoDllConfig = cSis.Parametros.pGetItem("Sistema", "PathBin").Valor.ToString();
                     var lDB = new DatabaseProviderFactory(new Microsoft.Practices.EnterpriseLibrary.Common.Configuration.FileConfigurationSource(lCaminhoDllConfig)).Create(cSis.NomeDatabase());
                     System.Data.Common.DbCommand lCmd;
                     DataSet lDs;

@@ -145,19 +145,19 @@ namespace ValreNia.TISS
                         // Every variant of the first query receives IdAutorizacao, so it is added
                         // once after the branches instead of in each one.
                         pDB.AddInParameter(lDbCommand, "IdAutorizacao", System.Data.DbType.Int32, pIdAutorizacao);
-                        object lValor = System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(pDB.ExecuteScalar(lDbCommand));
+                        object lValor = pDB.ExecuteScalar(lDbCommand);
                         // When the first query yields null or an empty value, a second lookup by
                         // authorization and code is tried; if that is also empty the fee becomes 0
                         // instead of failing the conversion.
-                        if (TISS.DadosBanco.lIsDBNullOrEmpty(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(lValor)))
+                        if (TISS.DadosBanco.lIsDBNullOrEmpty(lValor))
                         {
                             lValor = 0;
 
                             lDbCommand = pDB.GetSqlStringCommand(My.Resources.Resources.ProcedimentosTISSValorHonorario_InsumoParticularidade);
                             pDB.AddInParameter(lDbCommand, "IdAutorizacao", System.Data.DbType.Int32, pIdAutorizacao);
                             pDB.AddInParameter(lDbCommand, "Codigo", System.Data.DbType.String, pCodigo);
-                            lValor = System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(pDB.ExecuteScalar(lDbCommand));
-                            if (TISS.DadosBanco.lIsDBNullOrEmpty(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(lValor)))
+                            lValor = pDB.ExecuteScalar(lDbCommand);
+                            if (TISS.DadosBanco.lIsDBNullOrEmpty(lValor))
                             {
                                 lValor = 0;
                             }
@@ -191,8 +191,8 @@ namespace ValreNia.TISS
                         lDbCommand = lDatabase.GetSqlStringCommand("SELECT     Insumo.Descricao FROM         TaxaHonorario INNER JOIN Insumo ON TaxaHonorario.IdInTaxa = Insumo.IdInsumo WHERE     (TaxaHonorario.Codigo = @Codigo) AND (TaxaHonorario.IdChConvenio = @IdChConvenio)");
                         lDatabase.AddInParameter(lDbCommand, "Codigo", System.Data.DbType.String, pCodigo);
                         lDatabase.AddInParameter(lDbCommand, "IdChConvenio", System.Data.DbType.Int32, pIdChConvenio);
-                        object lDescTaxa = System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(lDatabase.ExecuteScalar(lDbCommand));
-                        if (!TISS.DadosBanco.lIsDBNullOrEmpty(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(lDescTaxa)))
+                        object lDescTaxa = lDatabase.ExecuteScalar(lDbCommand);
+                        if (!TISS.DadosBanco.lIsDBNullOrEmpty(lDescTaxa))
                         {
                             lDescProc = lDescTaxa.ToString();
                         }
@@ -210,11 +210,11 @@ namespace ValreNia.TISS
                         {
                             // On the exam-table path the exam's own description wins over the
                             // general Exame.Descricao; both empty gives "".
-                            if (!TISS.DadosBanco.lIsDBNullOrEmpty(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(lDataSet.Tables[0].Rows[0]["DescricaoExame"])))
+                            if (!TISS.DadosBanco.lIsDBNullOrEmpty(lDataSet.Tables[0].Rows[0]["DescricaoExame"]))
                             {
                                 lDescProc = lDataSet.Tables[0].Rows[0]["DescricaoExame"].ToString();
                             }
-                            else if (!TISS.DadosBanco.lIsDBNullOrEmpty(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(lDataSet.Tables[0].Rows[0]["Descricao"])))
+                            else if (!TISS.DadosBanco.lIsDBNullOrEmpty(lDataSet.Tables[0].Rows[0]["Descricao"]))
                             {
                                 lDescProc = lDataSet.Tables[0].Rows[0]["Descricao"].ToString();
                             }
@@ -230,8 +230,8 @@ namespace ValreNia.TISS
                             // pIdChConvenio is a long bound as Int32; a value above Int32.MaxValue
                             // would fail when the command runs.
                             lDatabase.AddInParameter(lDbCommand, "IdConvenio", System.Data.DbType.Int32, pIdChConvenio);
-                            object lDescExame = System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(lDatabase.ExecuteScalar(lDbCommand));
-                            if (!TISS.DadosBanco.lIsDBNullOrEmpty(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(lDescExame)))
+                            object lDescExame = lDatabase.ExecuteScalar(lDbCommand);
+                            if (!TISS.DadosBanco.lIsDBNullOrEmpty(lDescExame))
                             {
                                 lDescProc = lDescExame.ToString();
                             }
@@ -240,8 +240,8 @@ namespace ValreNia.TISS
                                 lDbCommand = lDatabase.GetSqlStringCommand("SELECT     Exame.Descricao FROM         Autorizacao INNER JOIN AgendaExameConfirmada ON Autorizacao.IdAutorizacao = AgendaExameConfirmada.IdAutorizacao INNER JOIN AgendaExame ON AgendaExameConfirmada.IdAgenda = AgendaExame.IdAgenda INNER JOIN Exame ON AgendaExame.IdExame = Exame.IdExame WHERE     (Autorizacao.IdAutorizacao = @IdAutorizacao) AND (AgendaExame.Codigo = @Codigo)");
                                 lDatabase.AddInParameter(lDbCommand, "Codigo", System.Data.DbType.String, pCodigo);
                                 lDatabase.AddInParameter(lDbCommand, "IdAutorizacao", System.Data.DbType.Int32, pIdAutorizacao);
-                                object lDescExameAgenda = System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(lDatabase.ExecuteScalar(lDbCommand));
-                                if (!TISS.DadosBanco.lIsDBNullOrEmpty(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(lDescExameAgenda)))
+                                object lDescExameAgenda = lDatabase.ExecuteScalar(lDbCommand);
+                                if (!TISS.DadosBanco.lIsDBNullOrEmpty(lDescExameAgenda))
                                 {
                                     lDescProc = lDescExameAgenda.ToString();
                                 }
@@ -743,16 +743,16 @@ namespace ValreNia.TISS
                             // This overload fills the description and fee through ref parameters;
                             // both start as "" and 0 so that a lookup that finds nothing still
                             // leaves usable values.
-                            lProcedimentosBuscaValor(pIdChClinica, pIdAutorizacao, System.Convert.ToInt32(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(lDataRow["IdExame"])), lDatabase, ref lDescricaoProcedimento, ref lValorHonorario);
+                            lProcedimentosBuscaValor(pIdChClinica, pIdAutorizacao, System.Convert.ToInt32(lDataRow["IdExame"]), lDatabase, ref lDescricaoProcedimento, ref lValorHonorario);
                             // A failure building a single exam procedure is recorded with its code
                             // and the form number, and the loop goes on to the remaining rows.
                             try
                             {
-                                this.cProcedimentos.Add(new DadosBanco.GuiaItemProcedimentos(System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(lDataRow["Codigo"])), this.cConvenio.Tabela, System.Convert.ToDateTime(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(lDataRow["Data"])), System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(lDataRow["HoraIni"])), System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(lDataRow["HoraFim"])), System.Convert.ToDouble(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(lDataRow["Qtde"])), lValorHonorario, lDescricaoProcedimento));
+                                this.cProcedimentos.Add(new DadosBanco.GuiaItemProcedimentos(System.Convert.ToString(lDataRow["Codigo"]), this.cConvenio.Tabela, System.Convert.ToDateTime(lDataRow["Data"]), System.Convert.ToString(lDataRow["HoraIni"]), System.Convert.ToString(lDataRow["HoraFim"]), System.Convert.ToDouble(lDataRow["Qtde"]), lValorHonorario, lDescricaoProcedimento));
                             }
                             catch (System.Exception)
                             {
-                                this.cErros.AdicionaErro("Não foi possível adicionar o código AMB informado. Verifique se o código AMB informado na autorização corresponde está cadastrado com valor no cadastro de Taxa de Sala ou nas particularidades do convênio e se é igual ao informado na fatura. Código = " + System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(lDataRow["Codigo"])) + ", Guia = " + this.cNumero + ", Paciente = " + this.cNomePaciente);
+                                this.cErros.AdicionaErro("Não foi possível adicionar o código AMB informado. Verifique se o código AMB informado na autorização corresponde está cadastrado com valor no cadastro de Taxa de Sala ou nas particularidades do convênio e se é igual ao informado na fatura. Código = " + System.Convert.ToString(lDataRow["Codigo"]) + ", Guia = " + this.cNumero + ", Paciente = " + this.cNomePaciente);
                             }
                         }
                     }

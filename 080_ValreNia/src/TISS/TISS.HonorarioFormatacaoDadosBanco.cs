@@ -331,14 +331,14 @@ namespace ValreNia.TISS
       // checked.
       if ((cVersaoTISS ?? "") == (stVersaoTISS.v2_01_02 ?? ""))
       {
-        if (System.Convert.ToInt64(Conversion.Int(pNumero).ToString().Length) > 5)
+        if (Conversion.Int(pNumero).ToString().Length > 5)
         {
           throw new System.Exception("Tipo 'st_valorMonetario': excedeu tamanho máximo parte inteira (5 dígitos). Versão TISS: " + cVersaoTISS);
         }
       }
       else if ((cVersaoTISS ?? "") == (stVersaoTISS.v2_01_03 ?? "") || ((cVersaoTISS ?? "") == (stVersaoTISS.v2_02_01 ?? "") || ((cVersaoTISS ?? "") == (stVersaoTISS.v2_02_02 ?? "") || ((cVersaoTISS ?? "") == (stVersaoTISS.v2_02_03 ?? "")))))
       {
-        if (System.Convert.ToInt64(Conversion.Int(pNumero).ToString().Length) > 8)
+        if (Conversion.Int(pNumero).ToString().Length > 8)
         {
           throw new System.Exception("Tipo 'st_valorMonetario': excedeu tamanho máximo parte inteira (8 dígitos). Versão TISS: " + cVersaoTISS);
         }
@@ -369,7 +369,7 @@ namespace ValreNia.TISS
       string functionReturnValue = "";
       if ((cVersaoTISS ?? "") == (stVersaoTISS.v2_01_02 ?? ""))
       {
-        if (System.Convert.ToInt64(Conversion.Int(pNumero).ToString().Length) > 3)
+        if (Conversion.Int(pNumero).ToString().Length > 3)
         {
           throw new System.Exception("Tipo 'st_quantidade': excedeu tamanho máximo parte inteira (3 dígitos). Versão TISS: " + cVersaoTISS);
         }
@@ -380,7 +380,7 @@ namespace ValreNia.TISS
       }
       else if ((cVersaoTISS ?? "") == (stVersaoTISS.v2_01_03 ?? "") || (cVersaoTISS ?? "") == (stVersaoTISS.v2_02_01 ?? "") || (cVersaoTISS ?? "") == (stVersaoTISS.v2_02_02 ?? "") || (cVersaoTISS ?? "") == (stVersaoTISS.v2_02_03 ?? ""))
       {
-        if (System.Convert.ToInt64(Conversion.Int(pNumero).ToString().Length) > 8)
+        if (Conversion.Int(pNumero).ToString().Length > 8)
         {
           throw new System.Exception("Tipo 'st_quantidade': excedeu tamanho máximo parte inteira (8 dígitos). Versão TISS: " + cVersaoTISS);
         }
@@ -397,14 +397,14 @@ namespace ValreNia.TISS
       {
         // A procedure quantity may have at most 2 integer characters in v2_01_02, so 99 is the
         // largest, and 3 in the later versions. Other versions are not checked.
-        if (System.Convert.ToInt64(Conversion.Int(pNumero).ToString().Length) > 2)
+        if (Conversion.Int(pNumero).ToString().Length > 2)
         {
           throw new System.Exception("Tipo 'st_quantidadeProcedimento': excedeu tamanho máximo parte inteira (2 dígitos). Versão TISS: " + cVersaoTISS);
         }
       }
       else if ((v_semAlteracao ?? "") == (stVersaoTISS.v2_01_03 ?? "") || ((v_semAlteracao ?? "") == (stVersaoTISS.v2_02_01 ?? "") || ((v_semAlteracao ?? "") == (stVersaoTISS.v2_02_02 ?? "") || ((v_semAlteracao ?? "") == (stVersaoTISS.v2_02_03 ?? "")))))
       {
-        if (System.Convert.ToInt64(Conversion.Int(pNumero).ToString().Length) > 3)
+        if (Conversion.Int(pNumero).ToString().Length > 3)
         {
           throw new System.Exception("Tipo 'st_quantidadeProcedimento': excedeu tamanho máximo parte inteira (3 dígitos). Versão TISS: " + cVersaoTISS);
         }
@@ -422,7 +422,7 @@ namespace ValreNia.TISS
       // plain number.
       if ((v_semAlteracao ?? "") == (stVersaoTISS.v2_01_03 ?? "") || ((v_semAlteracao ?? "") == (stVersaoTISS.v2_02_01 ?? "") || ((v_semAlteracao ?? "") == (stVersaoTISS.v2_02_02 ?? "") || ((v_semAlteracao ?? "") == (stVersaoTISS.v2_02_03 ?? "")))))
       {
-        if (System.Convert.ToInt64(pNumero.ToString().Length) > 12)
+        if (pNumero.ToString().Length > 12)
         {
           throw new System.Exception("Tipo 'st_inteiro12': excedeu tamanho máximo parte inteira (12 dígitos). Versão TISS: " + cVersaoTISS);
         }
