@@ -188,13 +188,13 @@ namespace RENSATO.Infra.Reflection
         {
             // Throws if no Sistema has been stored yet, so a resolve request before the first
             // Criar or BuscarMetodoEstatico call fails inside the event.
-            List<PathBinEntidade> listpatBin = BuscaPathBin(_sistema);
+            List<PathBinEntidade> listaPathBin = BuscaPathBin(_sistema);
 
             // Only the simple name is kept, so version, culture and public key of the request are
             // ignored and any file with that name is loaded.
-            string erroReferencesTypes = new AssemblyName(args.Name).Name + ".dll"; // Cria a string com o nome do assembly onde será a precondição de realizar a busca
+            string nomeArquivoAssembly = new AssemblyName(args.Name).Name + ".dll"; // Cria a string com o nome do assembly onde será a precondição de realizar a busca
 
-            string pathComplete = retornaPathContemAssembly(erroReferencesTypes, listpatBin);
+            string pathComplete = retornaPathContemAssembly(nomeArquivoAssembly, listaPathBin);
 
             if (!String.IsNullOrWhiteSpace(pathComplete)) // Verifica se foi localizado o assembly
             {

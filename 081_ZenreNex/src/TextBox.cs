@@ -8,7 +8,7 @@ namespace ZenreNex
     {
         private System.ComponentModel.IContainer components;
 
-        private bool pValidaEmail;
+        private bool cValidaEmail;
 
         public TextBox(System.ComponentModel.IContainer Container) : this()
         {
@@ -54,11 +54,11 @@ namespace ZenreNex
         {
             get
             {
-                return this.pValidaEmail;
+                return this.cValidaEmail;
             }
             set
             {
-                this.pValidaEmail = value;
+                this.cValidaEmail = value;
             }
         }
 
@@ -88,7 +88,7 @@ namespace ZenreNex
         {
 
             // Blank or whitespace-only text is never checked, so an empty field raises no event.
-            if (this.pValidaEmail && this.Text.Trim().Length > 0)
+            if (this.cValidaEmail && this.Text.Trim().Length > 0)
             {
                 // The untrimmed text is matched, so leading or trailing spaces make an otherwise
                 // valid address fail.

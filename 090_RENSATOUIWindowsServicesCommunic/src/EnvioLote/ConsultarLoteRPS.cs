@@ -45,13 +45,13 @@ namespace RENSATO.UI.WindowsServices.Communicator.EnvioLote
                     {
                         case "H":
 
-                            var wsTesteH = new wsAbrasfHomologacao.Servicos();
+                            var wsHomologacao = new wsAbrasfHomologacao.Servicos();
                             // Connectivity is checked after the client is created but before the
                             // call. When offline, the exception below is thrown and then rewrapped
                             // by the catch of this method.
                             if (_conn.Conectado())
                             {
-                                var resultadoH = wsTesteH.ConsultarLoteRps(msg);
+                                var resultadoH = wsHomologacao.ConsultarLoteRps(msg);
                                 new TratarRetorno(_sistema, nfse).TrataRetornoLoteRps(resultadoH, TipoRetorno.ConsultaLoteRPS);
                             }
                             else
@@ -107,10 +107,10 @@ namespace RENSATO.UI.WindowsServices.Communicator.EnvioLote
                     {
                         case "H":
 
-                            var wsTesteH = new wsAbrasfHomologacao.Servicos();
+                            var wsHomologacao = new wsAbrasfHomologacao.Servicos();
                             if (_conn.Conectado())
                             {
-                                var resultadoH = wsTesteH.ConsultarSituacaoLoteRPS(msg);
+                                var resultadoH = wsHomologacao.ConsultarSituacaoLoteRPS(msg);
                                 new TratarRetorno(_sistema,  nfse).TrataRetornoLoteRps(resultadoH, TipoRetorno.ConsultaSituacaoLoteRPS);
                             }
                             else
@@ -164,10 +164,10 @@ namespace RENSATO.UI.WindowsServices.Communicator.EnvioLote
                     {
                         case "H":
 
-                            var wsTesteH = new wsAbrasfHomologacao.Servicos();
+                            var wsHomologacao = new wsAbrasfHomologacao.Servicos();
                             if (_conn.Conectado())
                             {
-                                var resultadoH = wsTesteH.ConsultarNFSePorRPS(msg);
+                                var resultadoH = wsHomologacao.ConsultarNFSePorRPS(msg);
                                 new TratarRetorno(_sistema,  nfse).TrataRetornoLoteRps(resultadoH, TipoRetorno.ConsultarNFSePorRps);
                             }
                             else
@@ -219,10 +219,10 @@ namespace RENSATO.UI.WindowsServices.Communicator.EnvioLote
                     {
                         case "H":
 
-                            var wsTesteH = new wsAbrasfHomologacao.Servicos();
+                            var wsHomologacao = new wsAbrasfHomologacao.Servicos();
                             if (_conn.Conectado())
                             {
-                                var resultadoH = wsTesteH.ConsultarSituacaoLoteRPS(msg);
+                                var resultadoH = wsHomologacao.ConsultarSituacaoLoteRPS(msg);
                                 new TratarRetorno(_sistema,  nfse).TrataRetornoLoteRps(resultadoH, TipoRetorno.ConsultaSituacaoLoteRPS);
                             }
                             else

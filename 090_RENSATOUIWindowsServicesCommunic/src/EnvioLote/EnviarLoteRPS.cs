@@ -42,14 +42,14 @@ namespace RENSATO.UI.WindowsServices.Communicator.EnvioLote
             switch (nfse.Prestador.Ambiente)
             {
                 case "H":
-                    var wsTesteH = new wsAbrasfHomologacao.Servicos();
-                    resultado = wsTesteH.RecepcionarLoteRps(msg);
+                    var wsHomologacao = new wsAbrasfHomologacao.Servicos();
+                    resultado = wsHomologacao.RecepcionarLoteRps(msg);
                     new TratarRetorno(_sistema,  nfse).TrataRetornoLoteRps(resultado, TipoRetorno.EnvioLoteRPS);
                     break;
                 case "P":
-                    var wsH = new wsAbrasfProducao.Servicos {Timeout = 60000};
+                    var wsProducao = new wsAbrasfProducao.Servicos {Timeout = 60000};
 
-                    resultado = wsH.RecepcionarLoteRps(msg);
+                    resultado = wsProducao.RecepcionarLoteRps(msg);
                     new TratarRetorno(_sistema, nfse).TrataRetornoLoteRps(resultado, TipoRetorno.EnvioLoteRPS);
                     break;
                 default:
@@ -92,14 +92,14 @@ namespace RENSATO.UI.WindowsServices.Communicator.EnvioLote
                 {
                     case "H":
                         passo = "5";
-                        var wsTesteH = new wsAbrasfHomologacao.Servicos();
-                        ret = wsTesteH.RecepcionarLoteRps(msg);
+                        var wsHomologacao = new wsAbrasfHomologacao.Servicos();
+                        ret = wsHomologacao.RecepcionarLoteRps(msg);
                         break;
                     case "P":
                         passo = "6";
-                        var wsH = new wsAbrasfProducao.Servicos { Timeout = 60000 };
+                        var wsProducao = new wsAbrasfProducao.Servicos { Timeout = 60000 };
 
-                        ret = wsH.RecepcionarLoteRps(msg);
+                        ret = wsProducao.RecepcionarLoteRps(msg);
 
                         break;
                     default:
@@ -149,14 +149,14 @@ namespace RENSATO.UI.WindowsServices.Communicator.EnvioLote
                 {
                     case "H":
                         passo = "5";
-                        var wsTesteH = new wsAbrasfHomologacao.Servicos();
-                        ret = wsTesteH.RecepcionarLoteRps(xmlDoc);
+                        var wsHomologacao = new wsAbrasfHomologacao.Servicos();
+                        ret = wsHomologacao.RecepcionarLoteRps(xmlDoc);
                         break;
                     case "P":
                         passo = "6";
-                        var wsH = new wsAbrasfProducao.Servicos { Timeout = 60000 };
+                        var wsProducao = new wsAbrasfProducao.Servicos { Timeout = 60000 };
 
-                        ret = wsH.RecepcionarLoteRps(xmlDoc);
+                        ret = wsProducao.RecepcionarLoteRps(xmlDoc);
 
                         break;
                     default:
