@@ -260,7 +260,7 @@ namespace ValreNia.Sistema
                 if (cParametros["Sistema"].ContainsKey("UrlServidor"))
                 {
                     string lUrlServidor = Conversions.ToString(cParametros["Sistema"]["UrlServidor"].Valor);
-                    var lProtocolo = (object)"https://";
+                    var lProtocolo = "https://";
                     // The test for the prefix ignores case, but Replace is case-sensitive, so the
                     // prefix is stripped only when it is written in lower case.
                     if (lUrlServidor.ToUpper().IndexOf("HTTPS://") > -1)
@@ -285,7 +285,7 @@ namespace ValreNia.Sistema
                     string lUrlOriginal = lSercvice.Url.Replace("https://", "");
                     lUrlOriginal = lUrlOriginal.Replace("http://", "");
                     int lPosPrimeiraBarra = lUrlOriginal.IndexOf("/");
-                    lSercvice.Url = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(lProtocolo, lUrlServidor), lUrlOriginal.Substring(lPosPrimeiraBarra + 1)));
+                    lSercvice.Url = lProtocolo + lUrlServidor + lUrlOriginal.Substring(lPosPrimeiraBarra + 1);
                 }
 
                 // The proxy here is read straight from HKLM on every call and does not use

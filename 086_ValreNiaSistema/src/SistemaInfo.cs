@@ -134,7 +134,7 @@ namespace ValreNia.Sistema
 			// Acao is not in the key, and Add throws on a duplicate key, so two rows with the same
 			// process and object fail. Plain concatenation also lets "ab"+"c" collide with
 			// "a"+"bc".
-			this.Add(pProcesso + pObjeto, (object)cD);
+			this.Add(pProcesso + pObjeto, cD);
 
 			return cD;
 
