@@ -205,24 +205,24 @@ public partial class Grid : UserControl
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            DataGridViewCellEventHandler obj = grdData_CellEnter;
-            DataGridViewCellEventHandler value2 = grdData_CellContentClick;
-            DataGridViewCellEventHandler value3 = grdData_CellContentDoubleClick;
+            DataGridViewCellEventHandler handlerCellEnter = grdData_CellEnter;
+            DataGridViewCellEventHandler handlerCellContentClick = grdData_CellContentClick;
+            DataGridViewCellEventHandler handlerCellContentDoubleClick = grdData_CellContentDoubleClick;
             ZenreNex.DataGridView dataGridView = _grdData;
             if (dataGridView != null)
             {
-                dataGridView.CellEnter -= obj;
-                dataGridView.CellContentClick -= value2;
-                dataGridView.CellContentDoubleClick -= value3;
+                dataGridView.CellEnter -= handlerCellEnter;
+                dataGridView.CellContentClick -= handlerCellContentClick;
+                dataGridView.CellContentDoubleClick -= handlerCellContentDoubleClick;
             }
 
             _grdData = value;
             dataGridView = _grdData;
             if (dataGridView != null)
             {
-                dataGridView.CellEnter += obj;
-                dataGridView.CellContentClick += value2;
-                dataGridView.CellContentDoubleClick += value3;
+                dataGridView.CellEnter += handlerCellEnter;
+                dataGridView.CellContentClick += handlerCellContentClick;
+                dataGridView.CellContentDoubleClick += handlerCellContentDoubleClick;
             }
         }
     }
@@ -238,18 +238,18 @@ public partial class Grid : UserControl
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            ToolStripItemClickedEventHandler value2 = ToolStrip_ItemClicked1;
+            ToolStripItemClickedEventHandler handler = ToolStrip_ItemClicked;
             ZenreNex.ToolStrip toolStrip = _ToolStrip;
             if (toolStrip != null)
             {
-                toolStrip.ItemClicked -= value2;
+                toolStrip.ItemClicked -= handler;
             }
 
             _ToolStrip = value;
             toolStrip = _ToolStrip;
             if (toolStrip != null)
             {
-                toolStrip.ItemClicked += value2;
+                toolStrip.ItemClicked += handler;
             }
         }
     }
@@ -265,18 +265,18 @@ public partial class Grid : UserControl
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = obAlterar_Click;
+            EventHandler handler = obAlterar_Click;
             ToolStripButton toolStripButton = _obAlterar;
             if (toolStripButton != null)
             {
-                toolStripButton.Click -= value2;
+                toolStripButton.Click -= handler;
             }
 
             _obAlterar = value;
             toolStripButton = _obAlterar;
             if (toolStripButton != null)
             {
-                toolStripButton.Click += value2;
+                toolStripButton.Click += handler;
             }
         }
     }
@@ -292,18 +292,18 @@ public partial class Grid : UserControl
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = obInativo_Click;
+            EventHandler handler = obInativo_Click;
             ToolStripButton toolStripButton = _obInativo;
             if (toolStripButton != null)
             {
-                toolStripButton.Click -= value2;
+                toolStripButton.Click -= handler;
             }
 
             _obInativo = value;
             toolStripButton = _obInativo;
             if (toolStripButton != null)
             {
-                toolStripButton.Click += value2;
+                toolStripButton.Click += handler;
             }
         }
     }
@@ -319,18 +319,18 @@ public partial class Grid : UserControl
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = NewToolStripButton1_Click;
+            EventHandler handler = obIncluir_Click;
             ToolStripButton toolStripButton = _obIncluir;
             if (toolStripButton != null)
             {
-                toolStripButton.Click -= value2;
+                toolStripButton.Click -= handler;
             }
 
             _obIncluir = value;
             toolStripButton = _obIncluir;
             if (toolStripButton != null)
             {
-                toolStripButton.Click += value2;
+                toolStripButton.Click += handler;
             }
         }
     }
@@ -346,18 +346,18 @@ public partial class Grid : UserControl
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = Excluir2_Click;
+            EventHandler handler = obExcluir_Click;
             ToolStripButton toolStripButton = _obExcluir;
             if (toolStripButton != null)
             {
-                toolStripButton.Click -= value2;
+                toolStripButton.Click -= handler;
             }
 
             _obExcluir = value;
             toolStripButton = _obExcluir;
             if (toolStripButton != null)
             {
-                toolStripButton.Click += value2;
+                toolStripButton.Click += handler;
             }
         }
     }
@@ -388,18 +388,18 @@ public partial class Grid : UserControl
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = PrintToolStripButton1_Click_1;
+            EventHandler handler = obImprimir_Click;
             ToolStripButton toolStripButton = _obImprimir;
             if (toolStripButton != null)
             {
-                toolStripButton.Click -= value2;
+                toolStripButton.Click -= handler;
             }
 
             _obImprimir = value;
             toolStripButton = _obImprimir;
             if (toolStripButton != null)
             {
-                toolStripButton.Click += value2;
+                toolStripButton.Click += handler;
             }
         }
     }
@@ -415,18 +415,18 @@ public partial class Grid : UserControl
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = tlRefresh_Click;
+            EventHandler handler = tlRefresh_Click;
             ToolStripButton toolStripButton = _tlRefresh;
             if (toolStripButton != null)
             {
-                toolStripButton.Click -= value2;
+                toolStripButton.Click -= handler;
             }
 
             _tlRefresh = value;
             toolStripButton = _tlRefresh;
             if (toolStripButton != null)
             {
-                toolStripButton.Click += value2;
+                toolStripButton.Click += handler;
             }
         }
     }
@@ -439,7 +439,7 @@ public partial class Grid : UserControl
 
     private bool cLandscape;
 
-    private string cRet;
+    private string cColunasImpressao;
 
     private TipoAcaoRodape cTpAcaoRodape;
 
@@ -809,7 +809,7 @@ public partial class Grid : UserControl
         frmColunasGrid frmColunas = new frmColunasGrid();
         if (frmColunas.Inicializa(grdData))
         {
-            cRet = Conversions.ToString(frmColunas.Checked);
+            cColunasImpressao = frmColunas.Checked;
             cLandscape = frmColunas.Landscape;
             rptTitulo = cabecalho.Text;
             PrintDocument printDocument = new PrintDocument();
@@ -820,17 +820,15 @@ public partial class Grid : UserControl
             {
                 printPreviewDialog.Document = printDocument;
                 printPreviewDialog.Document.DefaultPageSettings.Landscape = cLandscape;
-                PrintPreviewDialog printPreviewDialog2 = printPreviewDialog;
-                printPreviewDialog2.WindowState = FormWindowState.Maximized;
-                printPreviewDialog2.PrintPreviewControl.Zoom = 1.0;
-                printPreviewDialog2.Text = cabecalho.Text;
-                printPreviewDialog2.Refresh();
-                printPreviewDialog2.ShowDialog();
+                printPreviewDialog.WindowState = FormWindowState.Maximized;
+                printPreviewDialog.PrintPreviewControl.Zoom = 1.0;
+                printPreviewDialog.Text = cabecalho.Text;
+                printPreviewDialog.Refresh();
+                printPreviewDialog.ShowDialog();
             }
-            catch (Exception projectError)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(projectError);
-                Exception ex = projectError;
+                ProjectData.SetProjectError(ex);
                 MessageBox.Show(ex.ToString());
                 ProjectData.ClearProjectError();
             }
@@ -845,46 +843,45 @@ public partial class Grid : UserControl
 
     private void pdRelatorios_PrintPage(object sender, PrintPageEventArgs e)
     {
-        float num = 0f;
-        float num2 = 0f;
-        int num3 = 0;
+        float linhasPorPagina = 0f;
+        float topoLinha = 0f;
+        int linhasImpressas = 0;
         float left = e.MarginBounds.Left;
-        float num4 = checked(e.MarginBounds.Top + 100);
+        float topoDetalhe = checked(e.MarginBounds.Top + 100);
         float right = e.MarginBounds.Right;
         float bottom = e.MarginBounds.Bottom;
         Pen pen = new Pen(Color.Black, 1f);
-        Font font = new Font("Arial", 9f, FontStyle.Bold);
-        Font font2 = new Font("Arial", 18f, FontStyle.Bold);
-        Font font3 = new Font("Arial", 12f, FontStyle.Bold);
-        Font font4 = new Font("Arial", 8f);
-        Font font5 = new Font("Arial", 9f);
-        num3 = 0;
+        Font fonteCabecalho = new Font("Arial", 9f, FontStyle.Bold);
+        Font fonteTitulo = new Font("Arial", 12f, FontStyle.Bold);
+        Font fonteRodape = new Font("Arial", 8f);
+        Font fonteLinha = new Font("Arial", 9f);
+        linhasImpressas = 0;
         e.Graphics.DrawLine(pen, left, 160f, right, 160f);
-        e.Graphics.DrawString(rptTitulo, font3, Brushes.Black, (float)((double)(right - left) / 2.0 + (double)Strings.Len(rptTitulo) / 2.0), 120f, new StringFormat());
-        int num5 = 0;
-        int num6 = checked(grdData.Columns.Count - 1);
-        for (int i = 0; i <= num6; i = checked(i + 1))
+        e.Graphics.DrawString(rptTitulo, fonteTitulo, Brushes.Black, (float)((double)(right - left) / 2.0 + (double)Strings.Len(rptTitulo) / 2.0), 120f, new StringFormat());
+        int posicaoCabecalho = 0;
+        int ultimaColunaCabecalho = checked(grdData.Columns.Count - 1);
+        for (int i = 0; i <= ultimaColunaCabecalho; i = checked(i + 1))
         {
-            if (grdData.Columns[i].Visible && Strings.InStr(cRet, grdData.Columns[i].HeaderText + ";") > 0)
+            if (grdData.Columns[i].Visible && Strings.InStr(cColunasImpressao, grdData.Columns[i].HeaderText + ";") > 0)
             {
-                e.Graphics.DrawString(grdData.Columns[i].HeaderText, font, Brushes.Black, left + (float)num5, 170f, new StringFormat());
-                num5 = checked(num5 + grdData.Columns[i].Width);
+                e.Graphics.DrawString(grdData.Columns[i].HeaderText, fonteCabecalho, Brushes.Black, left + posicaoCabecalho, 170f, new StringFormat());
+                posicaoCabecalho = checked(posicaoCabecalho + grdData.Columns[i].Width);
             }
         }
 
         e.Graphics.DrawLine(pen, left, 190f, right, 190f);
-        num = (float)((double)e.MarginBounds.Height / (double)font5.GetHeight(e.Graphics) - 9.0);
-        while (num3 < num && LinhaTabela < grdData.Rows.Count && !grdData.Rows[LinhaTabela].IsNewRow)
+        linhasPorPagina = (float)((double)e.MarginBounds.Height / (double)fonteLinha.GetHeight(e.Graphics) - 9.0);
+        while (linhasImpressas < linhasPorPagina && LinhaTabela < grdData.Rows.Count && !grdData.Rows[LinhaTabela].IsNewRow)
         {
-            int num7 = 0;
-            num2 = (float)((double)num4 + (double)num3 * (double)font5.GetHeight(e.Graphics));
-            int num8 = checked(grdData.Columns.Count - 1);
-            for (int j = 0; j <= num8; j = checked(j + 1))
+            int posicaoColuna = 0;
+            topoLinha = (float)((double)topoDetalhe + (double)linhasImpressas * (double)fonteLinha.GetHeight(e.Graphics));
+            int ultimaColuna = checked(grdData.Columns.Count - 1);
+            for (int j = 0; j <= ultimaColuna; j = checked(j + 1))
             {
                 string s;
-                if (grdData.Columns[j].Visible && Strings.InStr(cRet, grdData.Columns[j].HeaderText + ";") > 0)
+                if (grdData.Columns[j].Visible && Strings.InStr(cColunasImpressao, grdData.Columns[j].HeaderText + ";") > 0)
                 {
-                    if (Information.IsDate(RuntimeHelpers.GetObjectValue(grdData[j, LinhaTabela].Value)))
+                    if (Information.IsDate(grdData[j, LinhaTabela].Value))
                     {
                         s = Strings.Format(Conversions.ToDate(grdData[j, LinhaTabela].Value.ToString()), "dd/MM/yyyy");
                     }
@@ -893,20 +890,20 @@ public partial class Grid : UserControl
                         s = grdData[j, LinhaTabela].Value.ToString();
                     }
 
-                    e.Graphics.DrawString(s, font5, Brushes.Black, left + (float)num7, num2, new StringFormat());
-                    num7 = checked(num7 + grdData.Columns[j].Width);
+                    e.Graphics.DrawString(s, fonteLinha, Brushes.Black, left + posicaoColuna, topoLinha, new StringFormat());
+                    posicaoColuna = checked(posicaoColuna + grdData.Columns[j].Width);
                 }
             }
 
-            num3 = checked(num3 + 1);
+            linhasImpressas = checked(linhasImpressas + 1);
             LinhaTabela += 1;
         }
 
         e.Graphics.DrawLine(pen, left, bottom, right, bottom);
-        e.Graphics.DrawString(DateTime.Now.ToString(), font4, Brushes.Black, left, bottom, new StringFormat());
-        e.Graphics.DrawString("Página: " + Conversions.ToString(PaginaAtual), font4, Brushes.Black, right - 50f, bottom, new StringFormat());
+        e.Graphics.DrawString(DateTime.Now.ToString(), fonteRodape, Brushes.Black, left, bottom, new StringFormat());
+        e.Graphics.DrawString("Página: " + Conversions.ToString(PaginaAtual), fonteRodape, Brushes.Black, right - 50f, bottom, new StringFormat());
         PaginaAtual = checked(PaginaAtual + 1);
-        if ((float)num3 > num)
+        if (linhasImpressas > linhasPorPagina)
         {
             e.HasMorePages = true;
         }
@@ -918,7 +915,7 @@ public partial class Grid : UserControl
 
     public void pAtualizaAcaoRodape()
     {
-        if (cTpAcaoRodape != 0)
+        if (cTpAcaoRodape != TipoAcaoRodape.None)
         {
             pMostraRodape = grdData.RowCount > 0;
             if (grdData.RowCount == 0)
@@ -935,25 +932,25 @@ public partial class Grid : UserControl
             case TipoAcaoRodape.Sum:
             case TipoAcaoRodape.Avg:
             {
-                double num = 0.0;
-                int num2 = checked(grdData.RowCount - 1);
-                for (int i = 0; i <= num2; i = checked(i + 1))
+                double resultado = 0.0;
+                int ultimaLinha = checked(grdData.RowCount - 1);
+                for (int i = 0; i <= ultimaLinha; i = checked(i + 1))
                 {
-                    num += Conversions.ToDouble(grdData[cColunaAcaoRodape, i].Value);
+                    resultado += Conversions.ToDouble(grdData[cColunaAcaoRodape, i].Value);
                 }
 
                 if (cTpAcaoRodape == TipoAcaoRodape.Avg)
                 {
-                    num /= grdData.RowCount;
+                    resultado /= grdData.RowCount;
                 }
 
                 if (Operators.CompareString(cFormatAcaoRodape, "", TextCompare: false) != 0)
                 {
-                    Rodape.Text = cLabelInicialRodape + " " + string.Format(cFormatAcaoRodape, num);
+                    Rodape.Text = cLabelInicialRodape + " " + string.Format(cFormatAcaoRodape, resultado);
                 }
                 else
                 {
-                    Rodape.Text = cLabelInicialRodape + " " + Conversions.ToString(num);
+                    Rodape.Text = cLabelInicialRodape + " " + Conversions.ToString(resultado);
                 }
 
                 break;
@@ -961,35 +958,35 @@ public partial class Grid : UserControl
         }
     }
 
-    private void PrintToolStripButton1_Click_1(object sender, EventArgs e)
+    private void obImprimir_Click(object sender, EventArgs e)
     {
         lSubImprimeGrid();
         if (this.pToolPrint_Click != null)
         {
-            this.pToolPrint_Click(RuntimeHelpers.GetObjectValue(sender), new IpGridViewToolStripBotoesInternosEventArgs(0, obInativo.Checked));
+            this.pToolPrint_Click(sender, new IpGridViewToolStripBotoesInternosEventArgs(0, obInativo.Checked));
         }
     }
 
-    private void NewToolStripButton1_Click(object sender, EventArgs e)
+    private void obIncluir_Click(object sender, EventArgs e)
     {
         if (this.pToolNovo_Click != null)
         {
-            this.pToolNovo_Click(RuntimeHelpers.GetObjectValue(sender), new IpGridViewToolStripBotoesInternosEventArgs(0, obInativo.Checked));
+            this.pToolNovo_Click(sender, new IpGridViewToolStripBotoesInternosEventArgs(0, obInativo.Checked));
         }
     }
 
-    private void Excluir2_Click(object sender, EventArgs e)
+    private void obExcluir_Click(object sender, EventArgs e)
     {
         if (grdData.SelectedRows.Count > 0 && Operators.CompareString(grdData.ColChave, "", TextCompare: false) != 0)
         {
             if (this.pToolExcluir_Click != null)
             {
-                this.pToolExcluir_Click(RuntimeHelpers.GetObjectValue(sender), new IpGridViewToolStripBotoesInternosEventArgs(Conversions.ToInteger(grdData.SelectedColumn(grdData.ColChave)), obInativo.Checked));
+                this.pToolExcluir_Click(sender, new IpGridViewToolStripBotoesInternosEventArgs(Conversions.ToInteger(grdData.SelectedColumn(grdData.ColChave)), obInativo.Checked));
             }
         }
         else if (this.pToolExcluir_Click != null)
         {
-            this.pToolExcluir_Click(RuntimeHelpers.GetObjectValue(sender), new IpGridViewToolStripBotoesInternosEventArgs(0, obInativo.Checked));
+            this.pToolExcluir_Click(sender, new IpGridViewToolStripBotoesInternosEventArgs(0, obInativo.Checked));
         }
     }
 
@@ -997,91 +994,91 @@ public partial class Grid : UserControl
     {
         if (this.pToolRefresh_Click != null)
         {
-            this.pToolRefresh_Click(RuntimeHelpers.GetObjectValue(sender), new IpGridViewToolStripBotoesInternosEventArgs(0, obInativo.Checked));
+            this.pToolRefresh_Click(sender, new IpGridViewToolStripBotoesInternosEventArgs(0, obInativo.Checked));
         }
     }
 
     private void grdData_CellEnter(object sender, DataGridViewCellEventArgs e)
     {
-        int iD = 0;
+        int chave = 0;
         if (grdData.SelectedRows.Count > 0 && Operators.CompareString(grdData.ColChave, "", TextCompare: false) != 0)
         {
-            iD = Conversions.ToInteger(grdData.SelectedColumn(grdData.ColChave));
+            chave = Conversions.ToInteger(grdData.SelectedColumn(grdData.ColChave));
         }
 
         if (this.pGrid_CellEnter != null)
         {
-            this.pGrid_CellEnter(RuntimeHelpers.GetObjectValue(sender), new IpGridViewCellEventArgs(e.ColumnIndex, e.RowIndex, iD));
+            this.pGrid_CellEnter(sender, new IpGridViewCellEventArgs(e.ColumnIndex, e.RowIndex, chave));
         }
     }
 
-    private void ToolStrip_ItemClicked1(object sender, ToolStripItemClickedEventArgs e)
+    private void ToolStrip_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
     {
-        int iD = 0;
+        int chave = 0;
         if (grdData.SelectedRows.Count > 0 && Operators.CompareString(grdData.ColChave, "", TextCompare: false) != 0)
         {
-            iD = Conversions.ToInteger(grdData.SelectedColumn(grdData.ColChave));
+            chave = Conversions.ToInteger(grdData.SelectedColumn(grdData.ColChave));
         }
 
         if (this.pToolButton_Click != null)
         {
-            this.pToolButton_Click(RuntimeHelpers.GetObjectValue(sender), new IpGridViewToolStripClickedEventArgs(e.ClickedItem, iD));
+            this.pToolButton_Click(sender, new IpGridViewToolStripClickedEventArgs(e.ClickedItem, chave));
         }
     }
 
     private void obInativo_Click(object sender, EventArgs e)
     {
-        int iD = 0;
+        int chave = 0;
         if (grdData.SelectedRows.Count > 0 && Operators.CompareString(grdData.ColChave, "", TextCompare: false) != 0)
         {
-            iD = Conversions.ToInteger(grdData.SelectedColumn(grdData.ColChave));
+            chave = Conversions.ToInteger(grdData.SelectedColumn(grdData.ColChave));
         }
 
         if (this.pToolInativo_Click != null)
         {
-            this.pToolInativo_Click(RuntimeHelpers.GetObjectValue(sender), new IpGridViewToolStripBotoesInternosEventArgs(iD, obInativo.CheckState != CheckState.Unchecked));
+            this.pToolInativo_Click(sender, new IpGridViewToolStripBotoesInternosEventArgs(chave, obInativo.CheckState != CheckState.Unchecked));
         }
     }
 
     private void obAlterar_Click(object sender, EventArgs e)
     {
-        int iD = 0;
+        int chave = 0;
         if (grdData.SelectedRows.Count > 0 && Operators.CompareString(grdData.ColChave, "", TextCompare: false) != 0)
         {
-            iD = Conversions.ToInteger(grdData.SelectedColumn(grdData.ColChave));
+            chave = Conversions.ToInteger(grdData.SelectedColumn(grdData.ColChave));
         }
 
         if (this.pToolAlterar_Click != null)
         {
-            this.pToolAlterar_Click(RuntimeHelpers.GetObjectValue(sender), new IpGridViewToolStripBotoesInternosEventArgs(iD, obInativo.Checked));
+            this.pToolAlterar_Click(sender, new IpGridViewToolStripBotoesInternosEventArgs(chave, obInativo.Checked));
         }
     }
 
     private void grdData_CellContentClick(object sender, DataGridViewCellEventArgs e)
     {
-        int iD = 0;
+        int chave = 0;
         if (grdData.SelectedRows.Count > 0 && Operators.CompareString(grdData.ColChave, "", TextCompare: false) != 0)
         {
-            iD = Conversions.ToInteger(grdData.SelectedColumn(grdData.ColChave));
+            chave = Conversions.ToInteger(grdData.SelectedColumn(grdData.ColChave));
         }
 
         if (this.pGrid_CellClick != null)
         {
-            this.pGrid_CellClick(RuntimeHelpers.GetObjectValue(sender), new IpGridViewCellEventArgs(e.ColumnIndex, e.RowIndex, iD));
+            this.pGrid_CellClick(sender, new IpGridViewCellEventArgs(e.ColumnIndex, e.RowIndex, chave));
         }
     }
 
     private void grdData_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
     {
-        int iD = 0;
+        int chave = 0;
         if (grdData.SelectedRows.Count > 0 && Operators.CompareString(grdData.ColChave, "", TextCompare: false) != 0)
         {
-            iD = Conversions.ToInteger(grdData.SelectedColumn(grdData.ColChave));
+            chave = Conversions.ToInteger(grdData.SelectedColumn(grdData.ColChave));
         }
 
         if (this.pGrid_CellDblClick != null)
         {
-            this.pGrid_CellDblClick(RuntimeHelpers.GetObjectValue(sender), new IpGridViewCellEventArgs(e.ColumnIndex, e.RowIndex, iD));
+            this.pGrid_CellDblClick(sender, new IpGridViewCellEventArgs(e.ColumnIndex, e.RowIndex, chave));
         }
     }
 }
