@@ -115,7 +115,7 @@ namespace ValreNia.Imagem
 
                 // The window is sized cWidth by cHeight and parented to this control's handle.
                 // Reading Handle creates that handle if it does not exist yet.
-                cCapHwnd = capCreateCaptureWindowA("WebCap", (int)0, 0, 0, this.cWidth, this.cHeight, this.Handle.ToInt32(), (int)0);
+                cCapHwnd = capCreateCaptureWindowA("WebCap", 0, 0, 0, this.cWidth, this.cHeight, this.Handle.ToInt32(), 0);
                 System.Windows.Forms.Application.DoEvents();
                 // A wParam of 0 selects driver index 0, the first installed capture driver.
                 SendMessage(cCapHwnd, WM_CAP_CONNECT, 0, 0);

@@ -116,7 +116,7 @@ namespace wcGmcEndereco
 					// This comes after setting Text for the same reason as in the setter.
 					// Otherwise the EditValueChanged reset would leave Tag as DBNull and the next
 					// Leave would reopen the dialog.
-					buttonEditBairro.Tag = (object)(lRet[lRet.pGrupoDados]["Bairro"].Valor.ToString());
+					buttonEditBairro.Tag = lRet[lRet.pGrupoDados]["Bairro"].Valor.ToString();
 				}
 				else //CANCELOU A OPERAÇÃO
 				{

@@ -53,7 +53,7 @@ namespace wcGmcAutorizacao
         {
             // The print buttons are created only when the ImprimeGuiaTISS item exists and equals
             // "S" in any case. Otherwise both button fields stay null.
-            if (cSis.Parametros.pContainsItem("Parametros", "ImprimeGuiaTISS") && ((object)cSis.Parametros.pGetItem("Parametros", "ImprimeGuiaTISS").Valor).ToString().Equals("S", StringComparison.InvariantCultureIgnoreCase))
+            if (cSis.Parametros.pContainsItem("Parametros", "ImprimeGuiaTISS") && cSis.Parametros.pGetItem("Parametros", "ImprimeGuiaTISS").Valor.ToString().Equals("S", StringComparison.InvariantCultureIgnoreCase))
             {
                 this._BotaoImprimirGuiaConsulta = new DevExpress.XtraBars.BarButtonItem(this.gridContainer1.BarManager, "Imprimir Guia TISS - Consulta");
                 this._BotaoImprimirGuiaConsulta.Name = "btnImprimirGuiaConsulta";
@@ -233,7 +233,7 @@ namespace wcGmcAutorizacao
 
             // This is the row handle, not the IdAutorizacao. After the reload it refocuses the
             // same position, which may hold a different record.
-            int id = gridViewConsulta.FocusedRowHandle;
+            int linhaFocada = gridViewConsulta.FocusedRowHandle;
             Parametros objPar = new Parametros();
             objPar.pAddItemDados("IdAutorizacao", gridViewConsulta.GetFocusedDataRow()["IdAutorizacao"]);
             objPar.pAddItemDados("IdPaciente", cIdPaciente);
@@ -247,7 +247,7 @@ namespace wcGmcAutorizacao
                 CarregarConsulta();
             }
 
-            gridViewConsulta.FocusedRowHandle = id;
+            gridViewConsulta.FocusedRowHandle = linhaFocada;
 
         }
 

@@ -23,9 +23,9 @@ namespace wcGmcAutorizacao
 			// icons.
 			barButtonGrupoPreco.Glyph = imageCollection.Images[0];
 			barButtonGrupoPreco.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
-			DevExpress.XtraBars.BarItemLink barLinkUserDefines14 = gridContainer1.ToolbarConsulta.AddItem(barButtonGrupoPreco);
+			DevExpress.XtraBars.BarItemLink barLinkGrupoPreco = gridContainer1.ToolbarConsulta.AddItem(barButtonGrupoPreco);
 			// Starts a separator so the two shortcuts sit apart from the built-in toolbar items.
-			barLinkUserDefines14.BeginGroup = true;
+			barLinkGrupoPreco.BeginGroup = true;
 			//BarButton Tabela
 			DevExpress.XtraBars.BarButtonItem barButtonTabela = new DevExpress.XtraBars.BarButtonItem(gridContainer1.BarManager, "Tabela");
 			barButtonTabela.Name = "barButtonTabela";
