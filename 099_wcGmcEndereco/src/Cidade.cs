@@ -149,32 +149,32 @@ namespace wcGmcEndereco
 		/// </summary>
         private void txtCidade_EditValueChanged(object sender, EventArgs e)
         {
-			string lCh=string.Empty;
-			// lCh records the last step reached, so the wrapped exception names where the failure
+			string lPasso=string.Empty;
+			// lPasso records the last step reached, so the wrapped exception names where the failure
 			// happened, for example "passo 3" when a CidadeChanged handler throws.
 			try
 			{
 			
-			lCh="1";
+			lPasso="1";
             // The UF is raised again from the last lookup result, if there is one. Before any
             // lookup, lRet is null and this step is skipped.
             if (lRet != null && lRet.pContainsItemDados("UF"))
             {
-				lCh="2";
+				lPasso="2";
                 ChangeUf(lRet[lRet.pGrupoDados]["UF"].Valor.ToString());
             }
 
-			lCh="3";
+			lPasso="3";
             ChangeCidade();
 
-			lCh="4";
+			lPasso="4";
             // The id is zeroed last, on every text change, including changes made by code. Any
             // text that differs from the last lookup result therefore counts as unconfirmed.
             cIdCidade = 0;
 			}
 			catch(Exception ex)
 			{
-				throw new Exception(string.Format("Erro no método txtCidade_EditValueChanged, passo {0}", lCh), ex);
+				throw new Exception(string.Format("Erro no método txtCidade_EditValueChanged, passo {0}", lPasso), ex);
 			}
         }
 

@@ -171,174 +171,174 @@ namespace CalleTia
         {
             // Records the step reached. Any failure is rethrown as "Passo: n" wrapping the
             // original exception, so the step number shows where it failed.
-            string vTexto = "";
+            string vPasso = "";
 
             try
             {
-                vTexto = "1";
+                vPasso = "1";
                 // Stored so that setting DataSource later can call this method again with the same
                 // system and process.
                 this.Sistema = pSis;
 
-                vTexto = "2";
+                vPasso = "2";
                 this.NomeProcesso = pNomeProcesso;
 
-                vTexto = "3";
+                vPasso = "3";
                 Seguranca.Seguranca vSeguranca = (Seguranca.Seguranca)cSis.CriarWebService(typeof(Seguranca.Seguranca));
                 
-                vTexto = "4";
+                vPasso = "4";
                 Seguranca.DTO vRet = vSeguranca.GetPermissaoObjetosProcesso(cSis.SessaoInfoGerar(), cSis.Usuario.IdUsuario, pNomeProcesso);
 
                 //Setta todos como inativo
-                vTexto = "5";
+                vPasso = "5";
                 // Resets to the no-permission state first. A user with no permission rows ends
                 // with every "E" item disabled.
                 for (int a = 0; a < barManager.Items.Count; a++)
                 {
-                    vTexto = "6";
+                    vPasso = "6";
                     if (barManager.Items[a] is BarButtonItem &&
                         Convert.ToString(barManager.Items[a].Tag) == "E")
                     {
-                        vTexto = "7";
+                        vPasso = "7";
                         barManager.Items[a].Enabled = false;
                     }
                 }
 
-                vTexto = "8";
+                vPasso = "8";
                 cIsEnableBotaoNovo = false;
 
-                vTexto = "9";
+                vPasso = "9";
                 cIsEnableBotaoEditar = false;
 
-                vTexto = "10";
+                vPasso = "10";
                 cIsEnableBotaoExcluir = false;
 
                 //Habilita de acordo com a permissão do usuario
-                vTexto = "11";
+                vPasso = "11";
                 // Nothing is re-enabled when no grid is attached yet, even if permissions exist.
                 // Setting DataSource after the grid is found runs this method again.
                 if (vRet.RowsAfected > 0 && cGrid != null)
                 {
-                    vTexto = "12";
+                    vPasso = "12";
                     DataSet vDs = vRet.DataSet;
 
-                    vTexto = "13";
+                    vPasso = "13";
                     for (int c = 0; c < vDs.Tables["PermissaoObjetos"].Rows.Count; ++c)
                     {
-                        vTexto = "14";
+                        vPasso = "14";
                         // Each of obIncluir, obAlterar and obExcluir enables Salvar, so any one of
                         // the three permissions allows saving. Duplicate rows only enable the same
                         // items again.
                         if (vDs.Tables["PermissaoObjetos"].Rows[c]["NomeObjeto"].ToString().Equals("obIncluir"))
                         {
-                            vTexto = "15";
+                            vPasso = "15";
                             barManager.Items["barEdicaoButtonNovo"].Enabled = true;
 
-                            vTexto = "16";
+                            vPasso = "16";
                             barManager.Items["barButtonNovo"].Enabled = true;
 
-                            vTexto = "17";
+                            vPasso = "17";
                             barManager.Items["barEdicaoButtonSalvar"].Enabled = true;
 
-                            vTexto = "18";
+                            vPasso = "18";
                             barManager.Items["barEdicaoButtonConfirmar"].Enabled = true;
 
-                            vTexto = "19";
+                            vPasso = "19";
                             barManager.Items["barEdicaoButtonCancelar"].Enabled = true;
 
-                            vTexto = "20";
+                            vPasso = "20";
                             cIsEnableBotaoNovo = true;
                         }
                         else if (vDs.Tables["PermissaoObjetos"].Rows[c]["NomeObjeto"].ToString().Equals("obAlterar"))
                         {
-                            vTexto = "21";
+                            vPasso = "21";
                             barManager.Items["barEdicaoButtonEditar"].Enabled = true;
 
-                            vTexto = "22";
+                            vPasso = "22";
                             barManager.Items["barButtonEditar"].Enabled = true;
 
-                            vTexto = "23";
+                            vPasso = "23";
                             barManager.Items["barEdicaoButtonSalvar"].Enabled = true;
 
-                            vTexto = "24";
+                            vPasso = "24";
                             barManager.Items["barEdicaoButtonConfirmar"].Enabled = true;
 
-                            vTexto = "25";
+                            vPasso = "25";
                             barManager.Items["barEdicaoButtonCancelar"].Enabled = true;
 
-                            vTexto = "26";
+                            vPasso = "26";
                             cIsEnableBotaoEditar = true;
                         }
                         else if (vDs.Tables["PermissaoObjetos"].Rows[c]["NomeObjeto"].ToString().Equals("obExcluir"))
                         {
-                            vTexto = "27";
+                            vPasso = "27";
                             barManager.Items["barEdicaoButtonExcluir"].Enabled = true;
 
-                            vTexto = "28";
+                            vPasso = "28";
                             barManager.Items["buttonExcluir"].Enabled = true;
 
-                            vTexto = "29";
+                            vPasso = "29";
                             // Restaurar follows the obExcluir permission; its click handler also
                             // checks cIsEnableBotaoExcluir.
                             barManager.Items["buttonRestaurar"].Enabled = true;
 
-                            vTexto = "30";
+                            vPasso = "30";
                             barManager.Items["barEdicaoButtonSalvar"].Enabled = true;
 
-                            vTexto = "40";
+                            vPasso = "40";
                             cIsEnableBotaoExcluir = true;
                         }
                     }
                 }
 
                 //Fazer isto aqui no grid, no caso do grid... :(
-                vTexto = "41";
+                vPasso = "41";
                 // Without the edit permission, in-place cell editing is turned off on every
                 // GridView of the grid, including detail views. It is never turned back on here.
                 if (cIsEnableBotaoEditar == false && cGrid != null)
                 {
-                    vTexto = "42";
+                    vPasso = "42";
                     foreach (BaseView baseView in cGrid.Views)
                     {
-                        vTexto = "43";
+                        vPasso = "43";
                         if (baseView is GridView)
                         {
-                            vTexto = "44";
+                            vPasso = "44";
                             GridView gridView = (GridView)baseView;
 
-                            vTexto = "45";
+                            vPasso = "45";
                             gridView.OptionsBehavior.Editable = false;
                         }
                     }
                 }
 
-                vTexto = "46";
+                vPasso = "46";
                 // Without the insert permission, the new-item row is hidden so rows cannot be
                 // appended in the grid itself.
                 if (cIsEnableBotaoNovo == false && cGrid != null)
                 {
-                    vTexto = "47";
+                    vPasso = "47";
                     foreach (BaseView baseView in cGrid.Views)
                     {
-                        vTexto = "48";
+                        vPasso = "48";
                         if (baseView is GridView)
                         {
-                            vTexto = "49";
+                            vPasso = "49";
                             GridView gridView = (GridView)baseView;
 
-                            vTexto = "50";
+                            vPasso = "50";
                             gridView.OptionsView.NewItemRowPosition = NewItemRowPosition.None;
                         }
                     }
                 }
                 
-                vTexto = "51";
+                vPasso = "51";
                 // From now on, every non-null DataSource assignment re-applies permissions.
                 cExecutedCheckPermissions = true;
             }
             catch (Exception exp)
             {
-                throw new Exception("Passo: " + vTexto, exp);
+                throw new Exception("Passo: " + vPasso, exp);
             }
         }
 

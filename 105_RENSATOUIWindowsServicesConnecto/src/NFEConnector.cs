@@ -35,14 +35,14 @@ namespace RENSATO.UI.WindowsServices.Connector
 			// Step marker that goes into the wrapping exception message, so a failure can be
 			// traced to the step that raised it.
 			string lPasso = "0";
-			bool exp = false;
+			bool lRetorno = false;
 			try
 			{
 				// With no UtilizaNFSE parameter at all, the method returns false without raising
 				// an error.
 				if (!sistema.Parametros.pContainsItem("Clinica", "UtilizaNFSE"))
 				{
-					return exp;
+					return lRetorno;
 				}
 				// Any value other than "S" aborts with an exception, so only "S" lets the invoice
 				// be generated.
@@ -158,9 +158,9 @@ namespace RENSATO.UI.WindowsServices.Connector
 				{
 					throw new Exception(req.ErrorMessage);
 				}
-				var Cidade = JSONUtil.Deserialize<Cidade>(req.Result);
+				var lCidade = JSONUtil.Deserialize<Cidade>(req.Result);
 				// An IdCidade of 0 means the name was not found in the registry.
-				if (Cidade.IdCidade == 0)
+				if (lCidade.IdCidade == 0)
 				{
 					throw new Exception(string.Format("Cidade não encontrada no cadastro. Cidade: {0}", lNotaFiscal.Cidade));
 				}
@@ -179,9 +179,9 @@ namespace RENSATO.UI.WindowsServices.Connector
 				lPasso = "90";
 				// Replaces the Clinica that carried only IdClinica with the full provider record.
 				nfse.NotaFiscal.Clinica = Prestador;
-				nfse.NotaFiscal.CidadeIBGE = Cidade.CodigoIBGE;
-				nfse.NotaFiscal.UFIBGE = Cidade.UF.IBGEUF;
-				nfse.NotaFiscal.IdCidade = Cidade.IdCidade;
+				nfse.NotaFiscal.CidadeIBGE = lCidade.CodigoIBGE;
+				nfse.NotaFiscal.UFIBGE = lCidade.UF.IBGEUF;
+				nfse.NotaFiscal.IdCidade = lCidade.IdCidade;
 				lPasso = "100";
 				// The provider is loaded again by id and replaces the one set in the initializer.
 				req = HttpClientTask.CreateRequest(sistema, "Clinica", "Recuperar", HttpMethod.Get, nfse.Prestador.IdClinica.ToString());
@@ -199,7 +199,7 @@ namespace RENSATO.UI.WindowsServices.Connector
 					lPasso = "132";
 					// The result becomes true only after the insert succeeded and its reply was
 					// read.
-					exp = !req.HasError;
+					lRetorno = !req.HasError;
 
 					lPasso = "133";
 					// The id and number come from the saved invoice returned by the server, not
@@ -232,7 +232,7 @@ namespace RENSATO.UI.WindowsServices.Connector
 				// with the step reached.
 				throw (new Exception(string.Format("Ocorreu erro em RENSATO.UI.WindowsServices.Connector.NFEConnector.GerarNotaFiscalServicoEletronica. Passo: {0}", lPasso), ex));
 			}
-			return exp;
+			return lRetorno;
 		}
 
 		private void EnviarNFSe(NotaFiscalServicoEletronica Nfse)

@@ -137,7 +137,6 @@ namespace dorreBex
 
 		public override void GetValoresFromLaudo()
 		{
-			TextEdit txt;
 			string nomeCampo;
 			string medida;
 

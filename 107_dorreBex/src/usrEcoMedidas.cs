@@ -516,7 +516,7 @@ namespace dorreBex
                 for (int i = 1; i <= CoNumeroDeMedidas; i++)
                 {
 
-                    String _cRemoveString;
+                    String _cValorLaudo;
                     String _cNomeDoCampo = CoPrefixoTextBox + i.ToString();
                     // This block runs on every loop pass. It stops only once the schedule lookup
                     // has succeeded and set _cSetouPesoAlturaIdade.
@@ -550,11 +550,11 @@ namespace dorreBex
                     //Encontra o controle
                     if (this.groupMedidasPaciente.Controls.ContainsKey(_cNomeDoCampo))
                     {
-                        _cRemoveString = this.lExtractNumbers(cLaudoEditor.GetValorParametro(this.groupMedidasPaciente.Controls[_cNomeDoCampo].Tag.ToString()));
+                        _cValorLaudo = this.lExtractNumbers(cLaudoEditor.GetValorParametro(this.groupMedidasPaciente.Controls[_cNomeDoCampo].Tag.ToString()));
 
-                        if (_cRemoveString.Trim().Length > 0)
+                        if (_cValorLaudo.Trim().Length > 0)
                         {
-                            this.groupMedidasPaciente.Controls[_cNomeDoCampo].Text = _cRemoveString;
+                            this.groupMedidasPaciente.Controls[_cNomeDoCampo].Text = _cValorLaudo;
                         }
                     }
                     else
