@@ -40,11 +40,11 @@ namespace RENSATO.Core.Autenticacao
             var retornoValidacao = JwtValidator.ValidarToken(token, _issuer, _audience, _secret, _options.ValidateLifetime);
             if (retornoValidacao.IsSuccess)
             {
-                var tokenHandler = new JwtSecurityTokenHandler().ReadJwtToken(token);
-                if (tokenHandler is null)
+                var jwtToken = new JwtSecurityTokenHandler().ReadJwtToken(token);
+                if (jwtToken is null)
                     return Result.Fail<Sistema>(System.String.Empty);
 
-                return Result.OK(ObterSistema(tokenHandler));
+                return Result.OK(ObterSistema(jwtToken));
             }
 
             // The "ExpiredToken" string must stay the same as the one JwtValidator sets, or
@@ -60,53 +60,53 @@ namespace RENSATO.Core.Autenticacao
         /// the value is not an integer. A signed token without all five claims ends in an
         /// exception, not a failed Result.
         /// </summary>
-        private Sistema ObterSistema(JwtSecurityToken tokenHandler)
+        private Sistema ObterSistema(JwtSecurityToken jwtToken)
         {
             return new Sistema()
             {
                 Usuario = new Usuario()
                 {
-                    IdUsuario = GetUserIdFromClaims(tokenHandler),
-                    Login = GetUserNameFromClaims(tokenHandler)
+                    IdUsuario = GetUserIdFromClaims(jwtToken),
+                    Login = GetUserNameFromClaims(jwtToken)
                 },
                 Empresa = new Empresa()
                 {
-                    IdEmpresa = GetIdEmpresaFromClaims(tokenHandler),
+                    IdEmpresa = GetIdEmpresaFromClaims(jwtToken),
                 },
                 Cliente = new Cliente()
                 {
-                    Nome = GetNomeClienteFromClaims(tokenHandler),
+                    Nome = GetNomeClienteFromClaims(jwtToken),
                 },
                 Sistema = new SistemaInfo()
                 {
-                    Sistema = GetTipoSistemaFromClaims(tokenHandler),
+                    Sistema = GetTipoSistemaFromClaims(jwtToken),
                 }
             };
         }
 
-        private string GetTipoSistemaFromClaims(JwtSecurityToken tokenHandler)
+        private string GetTipoSistemaFromClaims(JwtSecurityToken jwtToken)
         {
-            return tokenHandler.Claims.FirstOrDefault(x => x.Type == CustomClaimTypes.TIPO_SISTEMA).Value;
+            return jwtToken.Claims.FirstOrDefault(x => x.Type == CustomClaimTypes.TIPO_SISTEMA).Value;
         }
 
-        private string GetNomeClienteFromClaims(JwtSecurityToken tokenHandler)
+        private string GetNomeClienteFromClaims(JwtSecurityToken jwtToken)
         {
-            return tokenHandler.Claims.FirstOrDefault(x => x.Type == CustomClaimTypes.NOME_CLIENTE).Value;
+            return jwtToken.Claims.FirstOrDefault(x => x.Type == CustomClaimTypes.NOME_CLIENTE).Value;
         }
 
-        private int GetIdEmpresaFromClaims(JwtSecurityToken tokenHandler)
+        private int GetIdEmpresaFromClaims(JwtSecurityToken jwtToken)
         {
-            return int.Parse(tokenHandler.Claims.FirstOrDefault(x => x.Type == CustomClaimTypes.ID_EMPRESA).Value);
+            return int.Parse(jwtToken.Claims.FirstOrDefault(x => x.Type == CustomClaimTypes.ID_EMPRESA).Value);
         }
 
-        private string GetUserNameFromClaims(JwtSecurityToken tokenHandler)
+        private string GetUserNameFromClaims(JwtSecurityToken jwtToken)
         {
-            return tokenHandler.Claims.FirstOrDefault(x => x.Type == ClaimTypes.Name).Value;
+            return jwtToken.Claims.FirstOrDefault(x => x.Type == ClaimTypes.Name).Value;
         }
 
-        private int GetUserIdFromClaims(JwtSecurityToken tokenHandler)
+        private int GetUserIdFromClaims(JwtSecurityToken jwtToken)
         {
-            return int.Parse(tokenHandler.Claims.FirstOrDefault(x => x.Type == ClaimTypes.NameIdentifier).Value);
+            return int.Parse(jwtToken.Claims.FirstOrDefault(x => x.Type == ClaimTypes.NameIdentifier).Value);
         }
     }
 }

@@ -25,7 +25,7 @@ namespace RENSATO.Core.Autenticacao
                     ValidAudience = audience,
                     IssuerSigningKey = new SymmetricSecurityKey(Encoding.UTF8.GetBytes(secret)),
                     ClockSkew = new TimeSpan(0, 0, 10)
-                }, out var tokenDesincriptografado);
+                }, out _);
             }
             catch (SecurityTokenExpiredException)
             {
