@@ -935,7 +935,7 @@ namespace RENSATO.UI.Windows.NFe
             this.DoubleBuffered = true;
             this.Name = "FPesquisa";
             this.Size = new System.Drawing.Size(795, 482);
-            this.Load += new System.EventHandler(this.frmRPS_Load);
+            this.Load += new System.EventHandler(this.FPesquisa_Load);
             ((System.ComponentModel.ISupportInitialize)(this.cbInformacao)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDataInicial.Properties.CalendarTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDataInicial.Properties)).EndInit();

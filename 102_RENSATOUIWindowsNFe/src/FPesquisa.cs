@@ -139,7 +139,7 @@ namespace RENSATO.UI.Windows.NFe
             Pesquisar();
         }
 
-        private void frmRPS_Load(object sender, EventArgs e)
+        private void FPesquisa_Load(object sender, EventArgs e)
         {
             // The first search covers the last ten days up to today.
             txtDataInicial.DateTime = DateTime.Now.AddDays(-10);
@@ -171,7 +171,7 @@ namespace RENSATO.UI.Windows.NFe
             Tempo.Enabled = (btnAtualizar.Checked);
         }
 
-        private void ImrpimirRps(NotaFiscalServicoEletronica nfSe)
+        private void ImprimirRps(NotaFiscalServicoEletronica nfSe)
         {
             if (nfSe == null)
             {
@@ -431,7 +431,7 @@ namespace RENSATO.UI.Windows.NFe
                         IPMessageBox.Show("Atenção", "A NF-e não possui número, não sendo possível consultar a situação ou imprimir, pois ela não foi processada.", IPMessageBoxIcon.Warning);
                         break;
                     }
-                    ImrpimirRps(nfe);
+                    ImprimirRps(nfe);
                     break;
                 case "Status":
                     if (nfe == null || nfe.IdNFSe <= 0)
@@ -471,8 +471,8 @@ namespace RENSATO.UI.Windows.NFe
                 form.StartPosition = FormStartPosition.CenterScreen;
                 form.Text = "Configuração de NF-e";
                 form.Size = new System.Drawing.Size(620, 615);
-                var form2 = new usrConfigurarNFe(Sistema, _parametros) { Dock = DockStyle.Fill };
-                form.Controls.Add(form2);
+                var controleConfiguracao = new usrConfigurarNFe(Sistema, _parametros) { Dock = DockStyle.Fill };
+                form.Controls.Add(controleConfiguracao);
                 form.ShowDialog();
             }
         }

@@ -428,7 +428,7 @@ namespace RENSATO.UI.Windows.NFe
         /// </summary>
         private PastaXml GerarPastas()
         {
-            var pastas = new PastaXml
+            return new PastaXml
             {
                 Padrao = true,
                 PastaBase = txtPastaBase.Text,
@@ -436,7 +436,6 @@ namespace RENSATO.UI.Windows.NFe
                 PastaEnviados = $"{txtPastaBase.Text}\\RPS",
                 PastaRetorno = $"{txtPastaBase.Text}\\SAIDA"
             };
-            return pastas;
         }
 
         /// <summary>
