@@ -47,13 +47,13 @@ namespace RENSATO.UI.Windows.Domain.Relatorios
         /// Recupera as unidades de estoque ativas de uma clínica específica da API.
         /// </summary>
         /// <param name="sistema">Objeto do sistema que contém as configurações de conexão.</param>
-        /// <param name="idEmpresa">ID da clínica para filtrar as unidades de estoque.</param>
+        /// <param name="idClinica">ID da clínica para filtrar as unidades de estoque.</param>
         /// <returns>Resultado contendo a lista de unidades de estoque ativas ou mensagem de erro.</returns>
-        public static async Task<Result<List<UnidadeEstoque>>> ObterListaUnidadesEstoqueAtivas(Sistema sistema, int idEmpresa)
+        public static async Task<Result<List<UnidadeEstoque>>> ObterListaUnidadesEstoqueAtivas(Sistema sistema, int idClinica)
         {
             // The clinic id travels as the single GET argument; the server filters the units by
             // it, so an unknown id returns whatever the API gives for it.
-            var request = await HttpClientTask.MakeRequestAsync(sistema, "UnidadeEstoque", "RecuperarListaAtivosPorClinica", HttpMethod.GET, idEmpresa.ToString());
+            var request = await HttpClientTask.MakeRequestAsync(sistema, "UnidadeEstoque", "RecuperarListaAtivosPorClinica", HttpMethod.GET, idClinica.ToString());
 
             // Checked before deserializing, since an error response carries a message rather than
             // a list.

@@ -43,8 +43,8 @@ namespace RENSATO.Infra.Compress
                     int quantidadeTotalArquivos = archive.Entries.Count;
                     int contadorProcessados = 0;
 
-                    // The root is normalized and given a trailing separator so the prefix test on
-                    // line 54 cannot accept a sibling folder whose name merely starts with the
+                    // The root is normalized and given a trailing separator so the prefix test
+                    // below cannot accept a sibling folder whose name merely starts with the
                     // same text (e.g. "C:\out" versus "C:\out2\x").
                     string pastaDestino = Path.GetFullPath(destino.FullName);
                     if (!pastaDestino.EndsWith(Path.DirectorySeparatorChar.ToString(), StringComparison.Ordinal))
