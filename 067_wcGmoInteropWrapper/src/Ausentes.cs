@@ -1,6 +1,6 @@
 // Telas, relatórios e ações que o switch de InteropUserControl.CarregarUserControl nomeia e que estes fontes não trazem
 // (pertencem ao programa maior): cada classe é um marcador com só os membros que o chamador usa, e mostra
-// "<Classe>: tela não incluída nestes fontes.". O README as lista; nenhuma conta como tarefa.
+// "<Classe>: tela não incluída nestes fontes.". O README as lista.
 using System.Windows.Forms;
 using ValreNia.Sistema;
 

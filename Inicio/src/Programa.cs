@@ -207,7 +207,7 @@ namespace Inicio
         /// </summary>
         private static void AbreTela(Sistema pSis, string pComponente, string[] pPares)
         {
-            Parametros pParametros = MontaParametros(pPares);
+            Parametros lParametros = MontaParametros(pPares);
             string[] lPartes = pComponente.Split('.');
             string lNomeClasse = lPartes.Length == 2 ? lPartes[1] : pComponente;
             Type lTipo;
@@ -233,11 +233,11 @@ namespace Inicio
             object lTela;
             if (lPorArquivo && lTipo.GetConstructor(new[] { typeof(Sistema), typeof(Parametros) }) != null)
             {
-                lTela = pSis.CriarAssembly(pComponente, pParametros);
+                lTela = pSis.CriarAssembly(pComponente, lParametros);
             }
             else
             {
-                lTela = CriaObjeto(pSis, lTipo, pParametros, pPares);
+                lTela = CriaObjeto(pSis, lTipo, lParametros, pPares);
             }
             AssinaEventos(lTela);
             if (!(lTela is Form) && !(lTela is UserControl))
@@ -256,7 +256,7 @@ namespace Inicio
             if (lIniciar != null)
             {
                 lIniciar.Invoke(lTela, lIniciar.GetParameters().Select(p => p.ParameterType == typeof(Sistema) ? pSis
-                    : p.ParameterType == typeof(Parametros) ? pParametros
+                    : p.ParameterType == typeof(Parametros) ? lParametros
                     : ConverteArgumento(lPares[p.Name], p.ParameterType)).ToArray());
             }
 
@@ -443,10 +443,6 @@ namespace Inicio
         }
 
         /// <summary>
-        /// Cria a classe, chama o método com os argumentos convertidos e imprime o retorno e as
-        /// propriedades; onde há um cursor Ler(), chama-o até false e imprime a cada linha.
-        /// </summary>
-        /// <summary>
         /// "[nome=valor ...] Metodo arg ... [+ Metodo arg ...]": os pares preenchem o construtor; as chamadas
         /// separadas por "+" vão ao mesmo objeto, em ordem, como o hospedeiro as faz; o cursor e as
         /// propriedades vêm depois da última.
@@ -517,11 +513,11 @@ namespace Inicio
             throw lErroConversao;
         }
 
-        private static void Chama(object lObjeto, Type pTipo, System.Collections.Generic.List<Tuple<MethodInfo, object[]>> pChamadas)
+        private static void Chama(object pObjeto, Type pTipo, System.Collections.Generic.List<Tuple<MethodInfo, object[]>> pChamadas)
         {
             foreach (Tuple<MethodInfo, object[]> lChamada in pChamadas)
             {
-                object lRetorno = lChamada.Item1.Invoke(lChamada.Item1.IsStatic ? null : lObjeto, lChamada.Item2);
+                object lRetorno = lChamada.Item1.Invoke(lChamada.Item1.IsStatic ? null : pObjeto, lChamada.Item2);
                 if (lChamada.Item1.ReturnType != typeof(void))
                 {
                     ImprimeValor(lRetorno);
@@ -534,7 +530,7 @@ namespace Inicio
                 }
             }
 
-            if (lObjeto == null)
+            if (pObjeto == null)
             {
                 return;
             }
@@ -544,19 +540,19 @@ namespace Inicio
             bool lLeuLinha = false;
             if (lLer != null && lLer.ReturnType == typeof(bool))
             {
-                while ((bool)lLer.Invoke(lObjeto, null))
+                while ((bool)lLer.Invoke(pObjeto, null))
                 {
                     if (lLeuLinha)
                     {
                         Console.WriteLine();
                     }
                     lLeuLinha = true;
-                    ImprimePropriedades(lObjeto);
+                    ImprimePropriedades(pObjeto);
                 }
             }
             if (!lLeuLinha)
             {
-                ImprimePropriedades(lObjeto);
+                ImprimePropriedades(pObjeto);
             }
         }
 

@@ -19,20 +19,20 @@ namespace RENSATO.Infra.Zpl
     /// <summary>Um campo da etiqueta: posição (^FO) e dado (^FD ... ^FS).</summary>
     public abstract class LabelField
     {
-        protected int pX;
-        protected int pY;
-        protected string pDado = "";
+        protected int cX;
+        protected int cY;
+        protected string cDado = "";
 
         public LabelField SetPosition(int x, int y)
         {
-            pX = x;
-            pY = y;
+            cX = x;
+            cY = y;
             return this;
         }
 
         public LabelField SetData(string dado)
         {
-            pDado = dado;
+            cDado = dado;
             return this;
         }
 
@@ -43,25 +43,25 @@ namespace RENSATO.Infra.Zpl
     /// <summary>Código de barras; QR code: ^BQ orientação normal, modelo 2, ampliação e correção de erro.</summary>
     public class BarcodeLabelField : LabelField
     {
-        private BarcodeMagnificationEnum pAmpliacao = BarcodeMagnificationEnum.Magnification5;
-        private BarcodeTypeEnum pTipo = BarcodeTypeEnum.QRCode;
-        private ErrorCorrectionEnum pCorrecao = ErrorCorrectionEnum.StandardLeval;
+        private BarcodeMagnificationEnum cAmpliacao = BarcodeMagnificationEnum.Magnification5;
+        private BarcodeTypeEnum cTipo = BarcodeTypeEnum.QRCode;
+        private ErrorCorrectionEnum cCorrecao = ErrorCorrectionEnum.StandardLeval;
 
         public BarcodeLabelField SetBarcodeMagnification(BarcodeMagnificationEnum ampliacao)
         {
-            pAmpliacao = ampliacao;
+            cAmpliacao = ampliacao;
             return this;
         }
 
         public BarcodeLabelField SetBarcodeType(BarcodeTypeEnum tipo)
         {
-            pTipo = tipo;
+            cTipo = tipo;
             return this;
         }
 
         public BarcodeLabelField SetErrorCorrection(ErrorCorrectionEnum correcao)
         {
-            pCorrecao = correcao;
+            cCorrecao = correcao;
             return this;
         }
 
@@ -78,23 +78,23 @@ namespace RENSATO.Infra.Zpl
 
         public override string ToScript()
         {
-            char lCorrecao = (char)pCorrecao;
-            return "^FO" + pX + "," + pY
-                 + "^B" + (char)pTipo + (char)FieldOrientationEnum.Normal + ",2," + (int)pAmpliacao + "," + lCorrecao
-                 + "^FD" + lCorrecao + "A," + pDado + "^FS";
+            char lCorrecao = (char)cCorrecao;
+            return "^FO" + cX + "," + cY
+                 + "^B" + (char)cTipo + (char)FieldOrientationEnum.Normal + ",2," + (int)cAmpliacao + "," + lCorrecao
+                 + "^FD" + lCorrecao + "A," + cDado + "^FS";
         }
     }
 
     /// <summary>Texto: fonte residente (^A), bloco de texto (^FB) e formato aplicado ao dado.</summary>
     public class TextLabelField : LabelField
     {
-        private string pFonte;
-        private string pBloco;
-        private string pFormato = "{0}";
+        private string cFonte;
+        private string cBloco;
+        private string cFormato = "{0}";
 
         public TextLabelField SetFont(StandardPrinterFontsEnum fonte, FieldOrientationEnum orientacao, int altura)
         {
-            pFonte = "^A" + (char)fonte + (char)orientacao + "," + altura;
+            cFonte = "^A" + (char)fonte + (char)orientacao + "," + altura;
             return this;
         }
 
@@ -106,23 +106,23 @@ namespace RENSATO.Infra.Zpl
         /// <summary>Bloco de texto: largura em pontos, máximo de linhas, espaço entre linhas, justificação.</summary>
         public TextLabelField SetBlock(int largura, int linhas, int espacoLinhas, FieldJustificationEnum justificacao)
         {
-            pBloco = "^FB" + largura + "," + linhas + "," + espacoLinhas + "," + (char)justificacao;
+            cBloco = "^FB" + largura + "," + linhas + "," + espacoLinhas + "," + (char)justificacao;
             return this;
         }
 
         /// <summary>Formato composto em que o dado entra como {0}.</summary>
         public TextLabelField SetTextFormat(string formato)
         {
-            pFormato = formato;
+            cFormato = formato;
             return this;
         }
 
         public override string ToScript()
         {
             var lScript = new StringBuilder();
-            lScript.Append("^FO").Append(pX).Append(',').Append(pY);
-            lScript.Append(pFonte).Append(pBloco);
-            lScript.Append("^FD").Append(string.Format(pFormato, pDado)).Append("^FS");
+            lScript.Append("^FO").Append(cX).Append(',').Append(cY);
+            lScript.Append(cFonte).Append(cBloco);
+            lScript.Append("^FD").Append(string.Format(cFormato, cDado)).Append("^FS");
             return lScript.ToString();
         }
     }

@@ -8,15 +8,15 @@ namespace RENSATO.Infra.Zpl
     /// </summary>
     public class ZplLabel
     {
-        private int pX;
-        private int pY;
+        private int cX;
+        private int cY;
         private readonly List<LabelField> ls_Campos = new List<LabelField>();
 
         /// <summary>Origem da etiqueta (^LH); as posições dos campos são relativas a ela.</summary>
         public ZplLabel At(int x, int y)
         {
-            pX = x;
-            pY = y;
+            cX = x;
+            cY = y;
             return this;
         }
 
@@ -30,7 +30,7 @@ namespace RENSATO.Infra.Zpl
         {
             var lScript = new StringBuilder();
             lScript.Append("^XA\n");
-            lScript.Append("^LH").Append(pX).Append(',').Append(pY).Append('\n');
+            lScript.Append("^LH").Append(cX).Append(',').Append(cY).Append('\n');
             foreach (LabelField lCampo in ls_Campos)
             {
                 lScript.Append(lCampo.ToScript()).Append('\n');

@@ -215,8 +215,7 @@ namespace System.DirectoryServices
             }
             var mensagem = new LeitorBer(conteudo, 0, conteudo.Length);
             mensagem.LerInteiro();
-            var operacao = mensagem.LerFilho(out tag);
-            return operacao;
+            return mensagem.LerFilho(out tag);
         }
 
         private int LerTamanho()

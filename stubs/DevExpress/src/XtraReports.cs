@@ -502,7 +502,7 @@ namespace DevExpress.XtraReports.UI
         internal override string Texto(ContextoImpressao ctx)
         {
             var partes = new List<string>();
-            float total = Cells.Sum(c => (float)Math.Max(c.WidthF, 0));
+            float total = Cells.Sum(c => Math.Max(c.WidthF, 0));
             foreach (var c in Cells)
             {
                 if (!c.AntesDeImprimir()) { partes.Add(string.Empty); continue; }

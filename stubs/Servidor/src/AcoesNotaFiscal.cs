@@ -95,12 +95,12 @@ namespace Servidor
         }
 
         /// <summary>O cancelamento em NotaFiscalCancelada (no lugar do da mesma nota fiscal) e Cancelada = true na nota.</summary>
-        private Resposta GuardarCancelamento(JObject lCorpo, string lNotaFiscal, JObject lNota)
+        private Resposta GuardarCancelamento(JObject pCorpo, string pNotaFiscal, JObject pNota)
         {
             JArray lCanceladas = _armazem.ColecaoOuNova("NotaFiscalCancelada");
-            lCanceladas.OfType<JObject>().Where(c => Armazem.Texto(NoCaminho(c, "NotaFiscal.IdNFiscal")) == lNotaFiscal).ToList().ForEach(c => c.Remove());
-            lCanceladas.Add(lCorpo);
-            lNota[Armazem.NomeCampo(lNota, "Cancelada") ?? "Cancelada"] = true;
+            lCanceladas.OfType<JObject>().Where(c => Armazem.Texto(NoCaminho(c, "NotaFiscal.IdNFiscal")) == pNotaFiscal).ToList().ForEach(c => c.Remove());
+            lCanceladas.Add(pCorpo);
+            pNota[Armazem.NomeCampo(pNota, "Cancelada") ?? "Cancelada"] = true;
             return Resposta.Ok(new JValue(true));
         }
 

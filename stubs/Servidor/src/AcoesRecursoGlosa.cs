@@ -85,7 +85,7 @@ namespace Servidor
             var lLote = (JObject)pLote.DeepClone();
             lLote[Armazem.NomeCampo(lLote, "Numero") ?? "Numero"] = Numero(Campo(pLote, "Numero"));
             lLote[Armazem.NomeCampo(lLote, "Autorizacoes") ?? "Autorizacoes"] = (JArray)pAutorizacoesEnviadas?.DeepClone() ?? new JArray((Valor(pLote, "Autorizacoes") as JArray ?? new JArray())
-                .Select(a => (JToken)Registros("Autorizacao").FirstOrDefault(r => Armazem.Igual(r, "IdAutorizacao", Armazem.Texto(a)))?.DeepClone()
+                .Select(a => Registros("Autorizacao").FirstOrDefault(r => Armazem.Igual(r, "IdAutorizacao", Armazem.Texto(a)))?.DeepClone()
                     ?? new JObject { ["IdAutorizacao"] = Numero(Armazem.Texto(a)) }));
             return lLote;
         }
