@@ -546,9 +546,9 @@ namespace wcUpdate.v3
         private void ExecutarUpdateInstaller()
         {
             LogGenerator.InserirLog("frmUpdate", "ExecutarUpdateInstaller", "Informativo", "Iniciando Instalador Update", DateTime.Now);
-            // This command string is not one of the UpdateConstants values, so neither the success
-            // nor the error branches of the handler show a label for it.
-            this.cCommand = "ExecutarInstalador";
+            // The handler's branches check only InstalarAtualizacoes and RepararSistema, so neither
+            // the success nor the error branches show a label for this command.
+            this.cCommand = UpdateConstants.EXECUTAR_INSTALADOR;
             this.cAutoUpdate = new AutoUpdate(this.cCommand);
             this.cAutoUpdate.NotifyUpdateState += new AutoUpdate.NotifyUpdateStateEventHandler(this.AutoUpdate_NotifyUpdateState);
             ThreadStart lThreadStart = new ThreadStart(this.cAutoUpdate.Start);
