@@ -133,7 +133,7 @@ public class frmListaCID : Inherited_Form
 
     void Consultar(Int32[] pIdCID)
     {
-        using (Cursor aguarde = this.Cursor = Cursors.WaitCursor)
+        this.Cursor = Cursors.WaitCursor;
         {
             chkTodos.CheckState = CheckState.Unchecked;
 
@@ -218,7 +218,11 @@ public class frmListaCID : Inherited_Form
     {
         if (chkTodos.Checked
             && string.IsNullOrWhiteSpace(txtCodCID.Text)
-            && string.IsNullOrWhiteSpace(txtDoenca.Text))
+            && string.IsNullOrWhiteSpace(txtDoenca.Text)
+            && ((string)rdgBase.EditValue).Equals("TodaBaseCID10")
+            && string.IsNullOrEmpty(Convert.ToString(lkpCategoria.EditValue))
+            && string.IsNullOrEmpty(Convert.ToString(lkpCapitulo.EditValue))
+            && ((System.Data.DataTable)grdCID.DataSource).Select("Escolhido <> 'S' OR Escolhido IS NULL").Length == 0)
             return true;
         return false;
     }

@@ -102,6 +102,18 @@ namespace wcGmoCID.Tests
                 Assert.Equal(new[] { 1, 5, 6, 8, 10 }, cids.Select(r => r.Field<int>("IdCid")));
                 Assert.True(Convert.ToBoolean(frm.pParametrosRetorno.pGetItemDados("TodosCIDSelecionados").Valor));
             }
+
+            // "Todos" over the clinic's CIDs only is not every CID: the caller gets the rows, not the flag.
+            using (frmListaCID frm = Abrir(CriarSistema(), "MultiplaEscolha", true))
+            {
+                Controle<RadioGroup>(frm, "rdgBase").EditValue = "UtilizadosPelaClinica";
+                Controle<SimpleButton>(frm, "btnConsultar").PerformClick();
+                Controle<CheckEdit>(frm, "chkTodos").Checked = true;
+                Controle<SimpleButton>(frm, "btnSelecionar").PerformClick();
+
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+                Assert.False(Convert.ToBoolean(frm.pParametrosRetorno.pGetItemDados("TodosCIDSelecionados").Valor));
+            }
         }
 
         [Fact]
