@@ -111,9 +111,9 @@ public class usrCartao : UserControl, IPagamentoControl
         {
             this.txtValor.Text = cParametros.pGetItemDados("Total").Valor.ToString();
         }
-        // Resets the due date to today, replacing any "DataPgto" loaded just above, so a parameter
-        // date survives only if set again later.
-        cboData.DateTime = DateTime.Now.Date;
+        // Defaults the due date to today when no "DataPgto" parameter was loaded just above.
+        if (!cParametros.pContainsItemDados("DataPgto"))
+            cboData.DateTime = DateTime.Now.Date;
         // Any type other than "CC" is handled as debit, with a single instalment and the
         // instalment controls hidden.
         if (lTipoCartao == coCredito)

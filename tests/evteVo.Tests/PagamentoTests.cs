@@ -52,7 +52,7 @@ namespace evteVo.Tests
             _servidor.Dispose();
         }
 
-        private Pagamento Abrir(string pTotal)
+        private Pagamento Abrir(string pTotal, DateTime? pDataPgto = null)
         {
             var sis = new Sistema();
             sis.Sistema.Sistema = "CymeRia";
@@ -64,6 +64,8 @@ namespace evteVo.Tests
             par.pAddItemDados("Total", pTotal);
             par.pAddItemDados("DescPadraoIndicaProcesso", "R");
             par.pAddItemDados("IdPortador", 1);
+            if (pDataPgto != null)
+                par.pAddItemDados("DataPgto", pDataPgto.Value);
             var tela = new Pagamento(sis, par);
             tela.Show();
             Application.DoEvents();
@@ -136,6 +138,22 @@ namespace evteVo.Tests
                     linhas.Select(l => string.Join(" ", l.IdFormaPgto, l.Valor.ToString("N2"), l.Tipo, l.IdDescPadrao, l.IdCFluxo, l.IdClinica, l.IdPortador)
                         + (l.IsNull("IdBanco") ? "" : " " + l.IdBanco)));
                 Assert.Equal(DateTime.Today.AddDays(30), linhas[1].DataVencimento);
+            }
+        }
+
+        [Fact]
+        public void Cartao_VenceAPartirDaDataPgtoDoChamador()
+        {
+            using (var tela = Abrir("50,00", DateTime.Today.AddDays(10)))
+            {
+                Control cartao = Marcar(tela, "CC");
+                Campo<DevExpress.XtraEditors.LookUpEdit>(cartao, "cboBandeira").EditValue = "VIS";
+                Confirmar(cartao, "50,00");
+
+                Campo<Button>(tela, "cmdConfirmar").PerformClick();
+
+                var linhas = ((dsFluxo.FluxoExtDataTable)tela.pParametrosRetorno.pGetItemDados("FluxoExtDataTable").Valor).ToList();
+                Assert.Equal(DateTime.Today.AddDays(40), linhas.Single().DataVencimento);
             }
         }
 
