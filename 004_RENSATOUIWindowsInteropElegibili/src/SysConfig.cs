@@ -91,12 +91,12 @@ namespace RENSATO.UI.Windows.Interop.Elegibilidade
                     {
                         xIdx = 120;
                         string xDir = pRegKey.GetValue("PathBin").ToString();
-                        // A value such as "..\bin" drops the first three characters and is
-                        // appended to the assembly's CodeBase directory. CodeBase is a URI, so the
-                        // result keeps its "file:" form.
+                        // A value such as "..\bin" drops the first three characters and is joined to
+                        // the local directory of the executing assembly (CodeBase is a URI, so it is
+                        // converted to a local path first).
                         if (xDir.StartsWith(@"..\"))
                             pSis.Parametros.pAddItem("Sistema", "PathBin",
-                                Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase) + xDir.Substring(3));
+                                Path.Combine(Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath), xDir.Substring(3)));
                         else
                             pSis.Parametros.pAddItem("Sistema", "PathBin", xDir);
                     }
