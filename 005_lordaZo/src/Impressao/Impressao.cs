@@ -13,9 +13,10 @@ namespace lordaZo.Impressao
         {
             PrintingSystem ps = new PrintingSystem();
             RichTextBoxLink Link = new RichTextBoxLink();
+            Link.RichTextBox = pRichText;
+            ps.Links.Add(Link);
             // The caller's control is added to the preview form's container.
             Link.PrintingSystem.PreviewFormEx.Container.Add(pRichText);
-            ps.Links.Add(Link);
             Link.ShowPreviewDialog();
         }
 
