@@ -109,19 +109,26 @@ namespace RENSATO.UI.WindowsServices.Conector
                             HttpClientRequest request = HttpClientTask.CreateRequest(Sistema, "NotaFiscalEletronica", "SalvarNFe", HttpMethod.POST,
                                 JSONUtil.Serialize(NFe));
 
-                            // Status "E" is keyed by the invoice's cNF converted to an integer.
-                            StatusNFS NotaFiscalCompativel = new StatusNFS()
+                            if (request.HasError)
                             {
-                                IdNFSe = Convert.ToInt32(NFeInicial.ide.cNF),
-                                DataHora = DateTime.Now,
-                                DataRegistro = DateTime.Now,
-                                Situacao = "E",
-                                Mensagem = "Nota Fiscal Eletrônica emitida com sucesso",
-                                MotivoSolucao = ""
-                            };
+                                IPMessageBox.Show("Atenção", "Ocorreu um erro ao salvar as informações da NF-e.", IPMessageBoxIcon.Error, Sistema, new Exception($"{request.ErrorCode} - {request.ErrorMessage}"), true);
+                            }
+                            else
+                            {
+                                // Status "E" is keyed by the invoice's cNF converted to an integer.
+                                StatusNFS NotaFiscalCompativel = new StatusNFS()
+                                {
+                                    IdNFSe = Convert.ToInt32(NFeInicial.ide.cNF),
+                                    DataHora = DateTime.Now,
+                                    DataRegistro = DateTime.Now,
+                                    Situacao = "E",
+                                    Mensagem = "Nota Fiscal Eletrônica emitida com sucesso",
+                                    MotivoSolucao = ""
+                                };
 
-                            request = HttpClientTask.CreateRequest(Sistema, "StatusNFSe", "InserirStatus", HttpMethod.POST,
-                                JSONUtil.Serialize(NotaFiscalCompativel));
+                                request = HttpClientTask.CreateRequest(Sistema, "StatusNFSe", "InserirStatus", HttpMethod.POST,
+                                    JSONUtil.Serialize(NotaFiscalCompativel));
+                            }
                         }
                         else
                         {
@@ -300,11 +307,9 @@ namespace RENSATO.UI.WindowsServices.Conector
                         canc.NProt = GerarNProt(NFeInicial, IdNFe);
                         canc.XJust = justificativa;
 
-                        // The cancellation is posted to the server before the cancellation XML is
-                        // generated and processed. It is therefore recorded even when Processar
-                        // reports errors and no "C" status is inserted.
-                        SalvarCancelamento(IdNFe, justificativa);
-
+                        // The cancellation is posted to the server only after the cancellation XML
+                        // is generated and processed. When Processar reports errors, neither the
+                        // cancellation nor a "C" status is recorded.
                         var _doc = canc.GerarXmlCancelamento();
 
                         // The cancellation XML is written to the clinic's PastaEnvio path from the
@@ -326,6 +331,8 @@ namespace RENSATO.UI.WindowsServices.Conector
                         else
                         {
                             LogarArquivo.MostraInformacao("Enviando 'XML'", true);
+
+                            SalvarCancelamento(IdNFe, justificativa);
 
                             LogarArquivo.MostraInformacao("Nota Fiscal Eletrônica cancelada com sucesso!", true);
 

@@ -71,7 +71,7 @@ namespace RENSATO.UI.WindowsServices.Conector.Tests
             return _servidor.Chamadas.Select(c => c.Key).ToArray();
         }
 
-        /// <summary>Presses OK on the message box once it shows; returns a reader of its text.</summary>
+        /// <summary>Presses OK on the message box once it shows; returns a reader of its text, which stops the wait.</summary>
         private static Func<string> ResponderMensagem()
         {
             string texto = null;
@@ -85,7 +85,7 @@ namespace RENSATO.UI.WindowsServices.Conector.Tests
                 f.Close();
             };
             timer.Start();
-            return () => texto;
+            return () => { timer.Stop(); return texto; };
         }
 
         private static X509Certificate2 Certificado()
@@ -121,6 +121,19 @@ namespace RENSATO.UI.WindowsServices.Conector.Tests
         }
 
         [Fact]
+        public void Enviar_NFeQueOServidorRecusa_NaoGravaStatusE()
+        {
+            Configurar(2, null);
+            _servidor.Recusadas.Add("NotaFiscalEletronica/SalvarNFe");
+            var mensagem = ResponderMensagem();
+
+            new NfeConector().EnviarNotaFiscalEletronica(JSONUtil.Deserialize<NFe>(NotaNova), _sis);
+
+            Assert.StartsWith("Ocorreu um erro ao salvar as informações da NF-e.", mensagem());
+            Assert.Equal(new[] { "NotaFiscalConfiguracao/RecuperarPorClinica", "NotaFiscalEletronica/SalvarNFe" }, Acoes());
+        }
+
+        [Fact]
         public void Cancela_EmHomologacao_AssinaOPedidoGravaStatusCESalvaProcessada()
         {
             var cert = Certificado();
@@ -149,14 +162,15 @@ namespace RENSATO.UI.WindowsServices.Conector.Tests
         }
 
         [Fact]
-        public void Cancela_SemOCertificadoDaConfiguracao_NaoGravaStatusNemProcessada()
+        public void Cancela_SemOCertificadoDaConfiguracao_NaoGravaCancelamentoStatusNemProcessada()
         {
             Configurar(1, null);
-            ResponderMensagem();
+            var mensagem = ResponderMensagem();
 
             new NfeConector().CancelaNFe(_sis, 1, "Emitida em duplicidade");
 
-            Assert.Equal(new[] { "NotaFiscalEletronica/RecuperarPorId", "NotaFiscalConfiguracao/RecuperarPorClinica", "NotaFiscalEletronica/Cancelar" }, Acoes());
+            Assert.Null(mensagem());
+            Assert.Equal(new[] { "NotaFiscalEletronica/RecuperarPorId", "NotaFiscalConfiguracao/RecuperarPorClinica" }, Acoes());
             var doc = new XmlDocument();
             doc.Load(Path.Combine(_pasta, Chave + "-ped-can.xml"));
             Assert.Equal(0, doc.GetElementsByTagName("Signature").Count);

@@ -11,7 +11,8 @@ namespace RENSATO.UI.WindowsServices.Conector.Tests
     /// <summary>
     /// A small HttpListener on 127.0.0.1 for NfeConector's REST calls: the clinic's NF-e configuration
     /// (Configuracao), one stored NF-e (id 1, NFeArmazenada), and every call kept in Chamadas as
-    /// "Controller/Acao" with its body; any other read is a 404, any POST a 200.
+    /// "Controller/Acao" with its body; any other read is a 404, any POST a 200 unless its action is in
+    /// Recusadas (then a 404).
     /// </summary>
     public sealed class ServidorTeste : IDisposable
     {
@@ -21,6 +22,7 @@ namespace RENSATO.UI.WindowsServices.Conector.Tests
         public string Configuracao { get; set; }
         public string NFeArmazenada { get; set; }
         public List<KeyValuePair<string, string>> Chamadas { get; } = new List<KeyValuePair<string, string>>();
+        public HashSet<string> Recusadas { get; } = new HashSet<string>();
 
         public ServidorTeste()
         {
@@ -44,7 +46,7 @@ namespace RENSATO.UI.WindowsServices.Conector.Tests
                 string acao = partes[0] + "/" + partes[1];
                 lock (Chamadas)
                     Chamadas.Add(new KeyValuePair<string, string>(acao, corpo));
-                string resposta = ctx.Request.HttpMethod == "POST" ? "true"
+                string resposta = ctx.Request.HttpMethod == "POST" ? (Recusadas.Contains(acao) ? null : "true")
                     : acao == "NotaFiscalConfiguracao/RecuperarPorClinica" && partes[2] == "16" ? Configuracao
                     : acao == "NotaFiscalEletronica/RecuperarPorId" && partes[2] == "1" ? NFeArmazenada
                     : null;
