@@ -37,7 +37,7 @@ public class AcumulaFormaPgto
         foreach (FormaPgto cTemp in cFormas)
         {
             // The grouping and decimal separators follow the current culture.
-            cRetorno = cRetorno + cTemp.Valor.ToString("#,0.00");
+            cRetorno = cRetorno + cTemp.Valor.ToString("#,0.00") + ":";
         }
 
         return cRetorno;
