@@ -222,7 +222,7 @@ public class RelatorioProducaoVM
         if (parametros.pContainsItemDados("DataFim"))
         {
             this.DataFinal = (DateTime)parametros.pGetItemDados("DataFim").Valor;
-            this.RelatorioTitulo = this.RelatorioTitulo + " a " + ((DateTime)parametros.pGetItemDados("DataFim").Valor).ToString("dd/MM/yyyy");
+            this.RelatorioFiltro = this.RelatorioFiltro + " a " + ((DateTime)parametros.pGetItemDados("DataFim").Valor).ToString("dd/MM/yyyy");
         }
         else
         {
