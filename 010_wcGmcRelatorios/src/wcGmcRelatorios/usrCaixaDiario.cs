@@ -320,8 +320,9 @@ namespace wcGmcRelatorios
                 valido = false;
             }
 
-            // An unselected lookup gives an empty string here, which counts as a missing clinic.
-            if (lkpClinica.EditValue.ToString() == "")
+            // An unselected lookup gives an empty string and a cleared one null; both count as a
+            // missing clinic.
+            if (lkpClinica.EditValue == null || lkpClinica.EditValue.ToString() == "")
             {
                 mensagem = mensagem + "- A clínica deve ser preenchida." + '\n';
                 valido = false;
