@@ -248,6 +248,8 @@ namespace wcGmcRelatorios.Tests
                 Campo<DateEdit>(producao, "dateInicio").Text = "01/03/2025";
                 Campo<DateEdit>(producao, "dateFim").Text = "31/03/2025";
                 Campo<RadioGroup>(producao, "rdgProducaoPor").EditValue = "Profissional";
+                var profissionais = Campo<CheckedListBoxControl>(producao, "gridProfissionais");
+                profissionais.SetItemCheckState(Enumerable.Range(0, profissionais.ItemCount).Single(i => profissionais.GetItemText(i) == "Dr. Ricardo Menezes"), CheckState.Checked);
                 string analitico = null, sintetico = null;
                 using (var r = new Respostas(form, LerPreVisualizacao(t => analitico = t)))
                 {
@@ -255,6 +257,7 @@ namespace wcGmcRelatorios.Tests
                     Assert.True(r.Terminou);
                 }
                 Assert.Contains("Produção - por Profissional", analitico);
+                Assert.Contains("Filtros: Profissionais (Dr. Ricardo Menezes), Período de 01/03/2025 a 31/03/2025", analitico);
                 Assert.Contains("Profissional: Dr. Ricardo Menezes", analitico);
                 Assert.Contains("Quantidade total:", analitico);
 
@@ -270,19 +273,23 @@ namespace wcGmcRelatorios.Tests
         }
 
         [Fact]
-        public void ProducaoProfissional_SemODireitoVerTodasAsAgendasRecusa()
+        public void ProducaoProfissional_SemODireitoVerTodasAsAgendasMostraSoOProprioProfissional()
         {
             // User 2 is a professional without cpVerTodasAgendasConsulta.
             var producao = new usrProducaoProfissional(CriarSistema(2), null);
             using (Form form = Hospedar(producao))
             {
-                string mensagem = null;
-                using (var r = new Respostas(form, LerMensagem(t => mensagem = t)))
+                Campo<DateEdit>(producao, "dateInicio").Text = "01/03/2025";
+                Campo<DateEdit>(producao, "dateFim").Text = "31/03/2025";
+                Campo<RadioGroup>(producao, "rdgProducaoPor").EditValue = "Profissional";
+                string texto = null;
+                using (var r = new Respostas(form, LerPreVisualizacao(t => texto = t)))
                 {
                     Campo<SimpleButton>(producao, "btVisualizar").PerformClick();
                     Assert.True(r.Terminou);
                 }
-                Assert.Contains("não tem permissões", mensagem);
+                Assert.Contains("Filtros: Profissionais (Dra. Fernanda Rocha), Período de 01/03/2025 a 31/03/2025", texto);
+                Assert.DoesNotContain("Dr. Ricardo Menezes", texto);
             }
         }
 

@@ -147,7 +147,7 @@ namespace wcGmcRelatorios
                     }
                     else
                     {
-                        _permissao = false;
+                        _permissao = true;
                     }
                 }
                 else
@@ -423,12 +423,15 @@ namespace wcGmcRelatorios
                 if (foundRows.Length == 0)
                 {
                     // Users without the "cpVerTodasAgendasConsulta" permission get only their own
-                    // professional id, and the grid selection is ignored. If the user has no
-                    // linked professional, Rows[0] throws here.
+                    // professional id and name, and the grid selection is ignored. If the user has
+                    // no linked professional, Rows[0] throws here.
                     pParametros.pAddItemDados("IdProfissional", dtProfissional.Rows[0]["IdProfissional"].ToString());
+                    sNomeProfissionais = ", " + dtProfissional.Rows[0]["Nome"];
                 }
                 else
                 {
+                   sIdProfissionais = "";
+                   sNomeProfissionais = "";
                    // When nothing is checked, every professional is checked for a moment so their
                    // ids and names can be read through CheckedIndices, then all are unchecked
                    // again. The grid ends up unchanged.
@@ -463,9 +466,7 @@ namespace wcGmcRelatorios
                     // empty and Substring(1) throws.
                     pParametros.pAddItemDados("IdProfissional", sIdProfissionais.Substring(1));
                 }
-                // Names were added as ", " + name, so Substring(2) drops the first separator. On
-                // the restricted path no names are collected, the string stays empty and
-                // Substring(2) throws.
+                // Names were added as ", " + name, so Substring(2) drops the first separator.
                 pParametros.pAddItemDados("NomeProfissional", sNomeProfissionais.Substring(2));
 
                 // The id is taken from column 0 of each checked row, not from the grid's
