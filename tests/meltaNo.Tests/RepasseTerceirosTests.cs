@@ -224,5 +224,28 @@ namespace meltaNo.Tests
             }
             Assert.Equal(DBNull.Value, Store("LoteRepasse/Listar?IdLoteRepasse=2").Rows[0]["DataRepasse"]);
         }
+
+        [Fact]
+        public void DetalheLote_FecharSalvandoSemParceiroMantemATelaAberta()
+        {
+            using (var frm = new FrmDetalheLote(NovoSistema(), 0))
+            {
+                frm.Show();
+                Achar<ComboBox>(frm, "cboMedicoEncaminhador").SelectedIndex = 0;
+
+                // "Save the changes?" is answered Yes; the missing-partner warning that follows is closed.
+                AoAbrir("MessageBox", m =>
+                {
+                    AoAbrir("MessageBox", a => a.Close());
+                    m.DialogResult = DialogResult.Yes;
+                });
+                frm.Close();
+
+                Assert.True(frm.Visible);
+                Assert.Equal(0, Achar<ComboBox>(frm, "cboMedicoEncaminhador").SelectedIndex);
+                Achar<Button>(frm, "btnFechar").PerformClick();
+                frm.Close();
+            }
+        }
     }
 }

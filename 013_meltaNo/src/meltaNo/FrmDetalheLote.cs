@@ -304,8 +304,13 @@ namespace meltaNo
                 }
                 else if (result == System.Windows.Forms.DialogResult.Yes)
                 {                
-                    // Saving here can still stop at validation, yet the close goes on, so edits
-                    // may be lost.
+                    // Saving here can still stop at validation; the close is then cancelled so
+                    // edits are kept.
+                    if (!validarCampos())
+                    {
+                        e.Cancel = true;
+                        return;
+                    }
                     SalvarInformacoes();
                 }
             }
