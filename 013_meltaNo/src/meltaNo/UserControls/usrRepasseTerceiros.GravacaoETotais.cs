@@ -175,7 +175,7 @@ namespace meltaNo.UserControls
         private void AposSalvarDados(object sender, SalvarDataSetRepasseCompletedEventArgs args)
         {
             this.OcultarAguardeCarregando();
-            if (args.Result)
+            if (args.Error == null && args.Result)
             {
                 MessageBox.Show("As informações foram salvas com sucesso.", _sistema.Sistema.SistemaNomeAmigavel, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }

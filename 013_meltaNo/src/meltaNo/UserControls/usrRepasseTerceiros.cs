@@ -243,7 +243,7 @@ namespace meltaNo.UserControls
             }
             catch (Exception exc)
             {
-                throw exc;
+                XtraMessageBox.Show(exc.InnerException != null ? exc.InnerException.Message : exc.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
