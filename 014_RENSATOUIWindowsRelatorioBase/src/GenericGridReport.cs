@@ -155,9 +155,9 @@ namespace RENSATO.UI.Windows.Relatorio.Base
 
         if (_TamanhoColunas != null)
         {
-          // A listed width is multiplied by the printable width, so only a value of 0 or 1 gives a
-          // cell no wider than the page; a column missing from the dictionary gets width 0.
-          tamanho = _TamanhoColunas.ContainsKey(gridColumn.Name) ? _TamanhoColunas[gridColumn.Name] * _PageWidth : 0;
+          // A listed width is a percentage of the printable width; a column missing from the
+          // dictionary gets width 0.
+          tamanho = _TamanhoColunas.ContainsKey(gridColumn.Name) ? (_TamanhoColunas[gridColumn.Name] * _PageWidth) / 100 : 0;
         }
         else
         {
