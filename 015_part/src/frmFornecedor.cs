@@ -99,7 +99,7 @@ public partial class frmFornecedor : Inherited_Form {
 
 	private void txtNome_KeyDown(object sender, KeyEventArgs e) {
 		ConsultaKeyCode(e.KeyCode);
-		e.Handled = true;
+		e.Handled = e.KeyCode == Keys.Return;
 	}
 
 	private void gcFornecedor_DoubleClick(object sender, EventArgs e) {
