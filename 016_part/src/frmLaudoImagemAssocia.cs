@@ -203,9 +203,11 @@ public class frmLaudoImagemAssocia : Inherited_Form
             if (pMensagem($"Você tem certeza que deseja associar as imagens do paciente {row["NomePaciente"]}, código digitado {row["CodigoDigitado"]} com o laudo?",
                     pMessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
             {
-                // Selects every row with the focused row's typed code, so all images of that code
-                // are associated, not only the focused one.
-                DataRow[] lDatasRow = ((DataTable)grdInfoImagem.DataSource).Select($"CodigoDigitado={row["CodigoDigitado"]}");
+                // Selects every row with the focused row's patient and typed code, so all images of
+                // that patient and code are associated, not only the focused one.
+                DataRow[] lDatasRow = ((DataTable)grdInfoImagem.DataSource).Rows.Cast<DataRow>()
+                    .Where(r => Equals(r["CodigoDigitado"], row["CodigoDigitado"]) && Equals(r["NomePaciente"], row["NomePaciente"]))
+                    .ToArray();
                 for (int i = 0; i < lDatasRow.Length; i++)
                 {
                     String mMensagemErro = String.Empty;
@@ -258,7 +260,10 @@ public class frmLaudoImagemAssocia : Inherited_Form
 
     private void frmLaudoImagemAssocia_FormClosing(object sender, FormClosingEventArgs e)
     {
-        Fechar();
+        if (cControleZoom != null)
+        {
+            this.cControleZoom.Dispose();
+        }
     }
 
     protected override void Dispose(bool disposing)

@@ -100,7 +100,7 @@ namespace wcFenmetroLaudoImagem.Tests
             get { return (GridView)((GridControl)_form.Controls.Find("grdInfoImagem", true).Single()).MainView; }
         }
 
-        private void Associar(DialogResult pResposta)
+        private void Associar(DialogResult pResposta, frmLaudoImagemAssocia pForm = null)
         {
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -111,7 +111,7 @@ namespace wcFenmetroLaudoImagem.Tests
                 f.DialogResult = pResposta;
             };
             timer.Start();
-            ((Button)_form.Controls.Find("btnAssociar", true).Single()).PerformClick();
+            ((Button)(pForm ?? _form).Controls.Find("btnAssociar", true).Single()).PerformClick();
             timer.Stop();
         }
 
@@ -126,6 +126,27 @@ namespace wcFenmetroLaudoImagem.Tests
 
             Assert.Equal(new[] { "3|2|USG_0003.png", "4|2|USG_0004.png" }, _associadas);
             Assert.Equal(new[] { 1, 2 }, Enumerable.Range(0, Lista.DataRowCount).Select(h => (int)((DataRowView)Lista.GetRow(h))["IdLimagem"]).ToArray());
+        }
+
+        [Fact]
+        public void Associar_NaoLevaAsImagensDeOutroPacienteComOMesmoCodigo()
+        {
+            // João Pedro Almeida also has an image typed with Ana's code 2.
+            _temporarias.Rows.Add(5, 2, 1, 2, "João Pedro Almeida", "1.2.76.1005", "USG_0005", "png");
+            var sis = new Sistema();
+            sis.Parametros.pAddItem("Sistema", "UrlServidor", _servidor.Url);
+            var parametros = new Parametros();
+            parametros.pAddItemDados("IdAgenda", "2");
+            using (var form = new frmLaudoImagemAssocia(sis, parametros))
+            {
+                form.Show();
+                Application.DoEvents();
+                var lista = (GridView)((GridControl)form.Controls.Find("grdInfoImagem", true).Single()).MainView;
+                lista.FocusedRowHandle = Enumerable.Range(0, lista.DataRowCount).First(h => ((DataRowView)lista.GetRow(h))["IdLimagem"].Equals(3));
+                Associar(DialogResult.Yes, form);
+            }
+
+            Assert.Equal(new[] { "3|2|USG_0003.png", "4|2|USG_0004.png" }, _associadas);
         }
 
         /// <summary>The start shows the screen as the host's ShowFormDialog does: "Associar" closes it, and the start prints what it hands back.</summary>
