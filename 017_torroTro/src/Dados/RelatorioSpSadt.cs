@@ -183,9 +183,9 @@ namespace torroTro.Dados
 
                 object lDiretorio = lDtBase.ExecuteScalar(lCmd);
 
-                // The query returns '' when no setting exists. An empty path then becomes "\" and
-                // is tested with Directory.Exists.
-                if (!Convert.IsDBNull(lDiretorio) && lDiretorio != null)
+                // The query returns '' when no setting exists. An empty path returns null without
+                // searching any folder.
+                if (!Convert.IsDBNull(lDiretorio) && lDiretorio != null && lDiretorio.ToString().Trim().Length > 0)
                 {
                     string lCaminho = lDiretorio.ToString();
                     // A trailing backslash is ensured so the value is treated as a folder path.
@@ -300,6 +300,11 @@ namespace torroTro.Dados
                         lDTProcedimentos.Rows.RemoveAt(lIndiceUltimaLinha--);
                         lQuantidadeLinhasProcedimentos--;
                     }
+                }
+                while (lQuantidadeLinhasProcedimentos < lQuantidadeLinhasInfoGerais)
+                {
+                    lDTProcedimentos.Rows.Add(lDTProcedimentos.NewRow());
+                    lQuantidadeLinhasProcedimentos++;
                 }
                 return lUniaoDataTables(lDTInfoGerais, lDTProcedimentos);
             }
