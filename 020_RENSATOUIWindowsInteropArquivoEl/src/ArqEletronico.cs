@@ -239,11 +239,10 @@ namespace RENSATO.UI.Windows.Interop.ArquivoEletronico
                         string sPath = pRegKey.GetValue("PathBin").ToString();
                         // A value starting with "..\" is resolved against the folder of the
                         // running assembly, with those three characters dropped.
-                        // Path.GetDirectoryName on CodeBase works on a URI, so the resulting
-                        // string keeps that form.
+                        // The assembly's Location is a plain file path, so the result is a file path.
                         if (sPath.StartsWith(@"..\"))
                         {
-                            pSis.Parametros.pAddItem("Sistema", "PathBin", Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase) + sPath.Substring(3));
+                            pSis.Parametros.pAddItem("Sistema", "PathBin", Path.Combine(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location), sPath.Substring(3)));
                         }
                         else
                         {
