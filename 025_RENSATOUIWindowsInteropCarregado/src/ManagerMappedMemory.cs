@@ -43,7 +43,15 @@ namespace RENSATO.UI.Windows.Interop.Carregador
         {
             // The string is overwritten in place through its pinned address, so text in the map
             // must be UTF-16 to read back as chars.
-            mapeador.ReadMap(this.varPtr(this.dadosMap), this.dadosMap.Length);
+            GCHandle gch = GCHandle.Alloc(this.dadosMap, GCHandleType.Pinned);
+            try
+            {
+                mapeador.ReadMap(gch.AddrOfPinnedObject().ToInt32(), this.dadosMap.Length);
+            }
+            finally
+            {
+                gch.Free();
+            }
             
             var retorno = new Dictionary<string, string>();
 
@@ -65,10 +73,9 @@ namespace RENSATO.UI.Windows.Interop.Carregador
                             if (verificaChaveValor.Length > 1)
                             {
                                 chave = verificaChaveValor[0].Trim();
-                                // A repeated key is stored as "chave" plus one more than its
-                                // count, e.g. a second "A" becomes "chave2"; a third "A" also maps
-                                // to "chave2" and Add throws.
-                                retorno.Add(!retorno.ContainsKey(chave) ? chave : string.Format("chave{0}", controleChaves[chave] + 1), verificaChaveValor[1].Trim());
+                                // A repeated key is stored as the key plus one more than its
+                                // count, e.g. a second "A" becomes "A2".
+                                retorno.Add(!retorno.ContainsKey(chave) ? chave : string.Format("{0}{1}", chave, controleChaves[chave] + 1), verificaChaveValor[1].Trim());
                             }
                             else
                             {
