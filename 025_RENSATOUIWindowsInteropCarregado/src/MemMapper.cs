@@ -41,7 +41,7 @@ namespace RENSATO.UI.Windows.Interop.Carregador
         [DllImport("kernel32", EntryPoint = "CloseHandle")]
         public static extern int CloseHandle(int hObject);
 
-        [DllImport("kernel32", EntryPoint = "CopyMemory")]
+        [DllImport("kernel32", EntryPoint = "RtlMoveMemory")]
         public static extern void CopyMemory(int Destination, int Source, int Length);
 
         [DllImport("kernel32", EntryPoint = "CreateFileMapping")]
