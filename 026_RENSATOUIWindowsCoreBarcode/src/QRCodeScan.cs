@@ -31,8 +31,9 @@ namespace RENSATO.UI.Windows.Core.Barcode
                 // no capabilities.
                 CameraDevices.Camera.SnapshotResolution = CameraDevices.Camera.VideoCapabilities.OrderByDescending(x => x.FrameSize.Width).First();
                 // Only subscribed when a camera exists, so with no device the control shows
-                // nothing and Start/Stop will fail on the null camera.
+                // nothing and Start will fail on the null camera.
                 CameraDevices.Camera.NewFrame += Camera_NewFrame;
+                Disposed += (s, e) => CameraDevices.Camera.NewFrame -= Camera_NewFrame;
             }
         }
         #endregion
@@ -61,8 +62,11 @@ namespace RENSATO.UI.Windows.Core.Barcode
 
         private void ShowFrame(System.Drawing.Bitmap frame)
         {
-            // The previous bitmap is replaced without being disposed.
+            // The previous bitmap is disposed after being replaced.
+            System.Drawing.Image previous = pctCamera.Image;
             pctCamera.Image = frame;
+            if (previous != null)
+                previous.Dispose();
         }
 
         private void LerQRCode(System.Drawing.Bitmap frame)
@@ -73,6 +77,7 @@ namespace RENSATO.UI.Windows.Core.Barcode
 
             // Tenta realizar a leitura
             Result result = reader.decode(bitmap);
+            frame.Dispose();
 
             // Se não conseguir ler, apenas retorna.
             if (result == null)
@@ -110,7 +115,7 @@ namespace RENSATO.UI.Windows.Core.Barcode
         {
             // SignalToStop returns without waiting for the capture thread, so frames may still
             // arrive briefly.
-            if(CameraDevices.Camera.IsRunning)
+            if(CameraDevices.Camera != null && CameraDevices.Camera.IsRunning)
                 CameraDevices.Camera.SignalToStop();
         }
         #endregion
