@@ -76,6 +76,8 @@ namespace RENSATO.UI.Windows.PEP.Encaminhamentos.UserControls
 
         protected override void OnLoad(EventArgs e)
         {
+            base.OnLoad(e);
+
             // Loading waits until Iniciar has supplied the system and the filter. A control
             // created only through the designer stays empty.
             if (_Sistema != null && _Filtro != null)
