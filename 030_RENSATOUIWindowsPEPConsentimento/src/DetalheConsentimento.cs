@@ -206,10 +206,15 @@ namespace RENSATO.UI.Windows.PEP.Consentimento
                               consentimento.Paciente.IdPaciente.ToString());
 
             if (req.HasError)
+            {
                 MessageBox.Show(req.ErrorMessage, Resources.MessageBox.Caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
 
             List<DiagnosticoOncologico> listaDiagnosticoOncologico = JSONUtil.Deserialize<List<DiagnosticoOncologico>>(req.Result);
+            if (listaDiagnosticoOncologico == null)
+                return;
             StringBuilder sb = new StringBuilder();
             foreach (DiagnosticoOncologico d in listaDiagnosticoOncologico)
             {
@@ -268,9 +273,9 @@ namespace RENSATO.UI.Windows.PEP.Consentimento
 
             _selecaoMedicoConsentimento = JSONUtil.Deserialize<string>(req.Result);            
 
-            // Any value other than "N" hides the professional lookup, including null or unexpected
+            // Any value other than "S" hides the professional lookup, including null or unexpected
             // values.
-            if (_selecaoMedicoConsentimento != "N")
+            if (_selecaoMedicoConsentimento != "S")
             {
                 cboProfissional.Visible = false;
             }
@@ -428,7 +433,7 @@ namespace RENSATO.UI.Windows.PEP.Consentimento
 
                 //Verifica se a opção de Médico esta visivel e neste caso obriga
                 //o medico ser selecionado.
-                if (_selecaoMedicoConsentimento.Equals("S") && cboProfissional.GetSelectedDataRow() == null)
+                if (_selecaoMedicoConsentimento == "S" && cboProfissional.GetSelectedDataRow() == null)
                 {
                     Error.SetIconAlignment(this.cboProfissional, ErrorIconAlignment.MiddleRight);
                     Error.SetError(this.cboProfissional, "O Médico deve ser selecionado.");

@@ -19,7 +19,7 @@ namespace RENSATO.UI.Windows.PEP.Consentimento.Tests
 {
     /// <summary>
     /// DetalheConsentimento against a small HttpListener on 127.0.0.1 (the patient's record diagnoses, the
-    /// company's SelecaoMedico "N", the professionals, Inserir), and ConsentimentoV4's token replacement
+    /// company's SelecaoMedico, "S" for company 17 and "N" otherwise, the professionals, Inserir), and ConsentimentoV4's token replacement
     /// (its header's clinic from the stand-in server).
     /// </summary>
     public class ConsentimentoTests : IDisposable
@@ -50,7 +50,7 @@ namespace RENSATO.UI.Windows.PEP.Consentimento.Tests
                 if (url.Contains("RecuperarUltimosDiagnosticosOncologicosDoPaciente/1"))
                     resposta = "[{\"CID\":{\"Codigo\":\"C61\",\"Doenca\":\"Neoplasia maligna da próstata\"}},{\"CID\":null}]";
                 else if (url.Contains("SelecaoMedico"))
-                    resposta = "\"N\"";
+                    resposta = url.EndsWith("/17") ? "\"S\"" : "\"N\"";
                 else if (url.Contains("RecuperarListaProfissionaisProntuario"))
                     resposta = "[{\"IdProfissional\":1,\"Nome\":\"Dr. Ricardo\",\"NomeTratamento\":\"Dr. Ricardo\"},{\"IdProfissional\":2,\"Nome\":\"Dra. Fernanda\",\"NomeTratamento\":\"Dra. Fernanda\"}]";
                 else
@@ -70,12 +70,12 @@ namespace RENSATO.UI.Windows.PEP.Consentimento.Tests
             _listener.Close();
         }
 
-        private DetalheConsentimento Abrir(int versao)
+        private DetalheConsentimento Abrir(int versao, int idEmpresa = 16)
         {
             var sis = new Sistema();
             sis.Sistema.Sistema = "Gemed";
             sis.Cliente.Nome = "Teste";
-            sis.Empresa.IdEmpresa = 16;
+            sis.Empresa.IdEmpresa = idEmpresa;
             sis.Parametros.pAddItem("Sistema", "UrlServidor", _url);
             var cons = new ConsentimentoInformado { Paciente = new Paciente { IdPaciente = 1, Nome = "João", CPF = "52998224725", Documento = new Documento() } };
             var form = new DetalheConsentimento(sis, cons, versao, new Profissional { IdProfissional = 1, Nome = "Dr. Ricardo" });
@@ -126,7 +126,27 @@ namespace RENSATO.UI.Windows.PEP.Consentimento.Tests
                 Assert.NotEqual(DialogResult.OK, form.DialogResult);
                 var erro = Campo<DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider>(form, "Error");
                 Assert.Equal("O Protocolo deve ser informado.", erro.GetError(Campo<MemoEdit>(form, "lbProtocolos")));
-                Assert.Equal("O Profissional deve ser informado.", erro.GetError(Campo<LookUpEdit>(form, "cboProfissional")));
+                // SelecaoMedico "N": the lookup is hidden and the logged professional is used, so none is asked for.
+                Assert.Equal("", erro.GetError(Campo<LookUpEdit>(form, "cboProfissional")));
+            }
+        }
+
+        [Fact]
+        public void Com_selecao_de_medico_grava_o_profissional_escolhido()
+        {
+            // SelecaoMedico "S": the lookup is shown and the professional picked there is recorded.
+            using (var form = Abrir(1, 17))
+            {
+                Assert.True(Campo<LookUpEdit>(form, "cboProfissional").Visible);
+                Campo<MemoEdit>(form, "lbProtocolos").Text = "AC";
+                Campo<MemoEdit>(form, "lbMedicamentos").Text = "Doxorrubicina";
+                Campo<LookUpEdit>(form, "cboProfissional").EditValue = 2;
+                Gravar(form);
+
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                string gravado = Assert.Single(_gravados);
+                JObject corpo = JObject.Parse(gravado.Substring(gravado.IndexOf(' ') + 1));
+                Assert.Equal(2, (int)corpo["Profissional"]["IdProfissional"]);
             }
         }
 
