@@ -49,9 +49,10 @@ namespace RENSATO.UI.Windows.RecursoGlosa
 
         private void CarregarControle()
         {
-            // Every query replaces the whole DTO, and with it any selections already made in the
+            // Every successful query replaces the whole DTO, and with it any selections already made in the
             // wizard.
-            _recursoGlosaDto = ObterAutorizacoes();
+            RecursoGlosaDTO recursoGlosaDto = ObterAutorizacoes();
+            if (recursoGlosaDto != null) _recursoGlosaDto = recursoGlosaDto;
             if (_wizardControl != null)
             {
                 _wizardControl = null;
@@ -60,7 +61,7 @@ namespace RENSATO.UI.Windows.RecursoGlosa
 
             // A null result (failed request) and an empty list both count as nothing found, and
             // both block Next.
-            if ((_recursoGlosaDto?.AutorizacoesDiponiveis.Any()).GetValueOrDefault())
+            if ((recursoGlosaDto?.AutorizacoesDiponiveis.Any()).GetValueOrDefault())
             {
                 WizardControls.AutorizacoesGlosaControl wizardControl = new WizardControls.AutorizacoesGlosaControl(_Sistema, _recursoGlosaDto)
                 {
@@ -104,6 +105,7 @@ namespace RENSATO.UI.Windows.RecursoGlosa
                 if (response.HasError)
                 {
                     IPMessageBox.Show(MessageBox.Caption, "Erro ao consultar os dados para criar o recurso de glosa.", IPMessageBoxIcon.Error, new Exception(response.ErrorMessage));
+                    buttonConsultar.Enabled = true;
                     return null;
                 }
             }

@@ -34,6 +34,7 @@ namespace RENSATO.UI.Windows.RecursoGlosa.Tests
         private readonly Sistema _sistema;
         private readonly List<string> _mensagens = new List<string>();
         private readonly string _pasta = Path.Combine(Path.GetTempPath(), "recursoglosa-" + Guid.NewGuid().ToString("N"));
+        private int _falhasCarregar;
 
         public RecursoGlosaTests()
         {
@@ -70,6 +71,8 @@ namespace RENSATO.UI.Windows.RecursoGlosa.Tests
             switch (req.Url.Split('?')[0])
             {
                 case "/RecursoGlosa/CarregarRecursoGlosa":
+                    if (_falhasCarregar-- > 0)
+                        return Tuple.Create(500, "Servidor indisponível");
                     return Ok(new RecursoGlosaDTO
                     {
                         Convenio = new Convenio { IdConvenio = 11, Id = 11, Fantasia = "Saúde Sul" }, Clinica = new Clinica { IdClinica = 16 },
@@ -247,6 +250,22 @@ namespace RENSATO.UI.Windows.RecursoGlosa.Tests
             Assert.Equal("40", Enviados("/ArquivoEletronico/GerarArquivoEletronico").Single().Corpo);
             Assert.Equal("<mensagemTISS lote=\"40\"/>", File.ReadAllText(Path.Combine(_pasta, "00000000000000000101_40.xml")));
             Assert.Contains("Lote 101 gerado com sucesso.", _mensagens.Last());
+        }
+
+        [Fact]
+        public void WizardConsultaDeNovoDepoisDeUmaFalhaDoServidor()
+        {
+            _falhasCarregar = 1;
+            using (var wizard = new WizardForm(_sistema, new Convenio { IdConvenio = 11, Id = 11, Fantasia = "Saúde Sul" }, new Clinica { IdClinica = 16 }))
+            {
+                Usuario(() => { wizard.Show(); Esperar(() => _mensagens.Count == 2); });
+                Assert.Equal("Erro ao consultar os dados para criar o recurso de glosa.", _mensagens[0]);
+
+                Usuario(() => Campo<SimpleButton>(wizard, "buttonConsultar").PerformClick());
+
+                Assert.Single(Campo<Panel>(wizard, "panelWizard").Controls.OfType<AutorizacoesGlosaControl>());
+                Assert.Contains("idConvenio=11", Enviados("/RecursoGlosa/CarregarRecursoGlosa").Last().Url);
+            }
         }
 
         [Fact]
