@@ -65,18 +65,30 @@ namespace RENSATO.UI.Windows.CentroCusto.Controls.GrupoCusto
 
         public override void Restaurar(RENSATO.Entities.Gemed.Base.Entities.GrupoCusto entidade)
         {
+            var statusAnterior = entidade.Status;
             entidade.Status = Status.Ativo;
-            // The status is changed on the passed entity before the request is sent, and the
-            // request result is never inspected.
-            HttpClientTask.CreateRequest(Sistema, "GrupoCusto", "EditarStatus", HttpMethod.Put, JSONUtil.Serialize(entidade));
+            // The status is changed on the passed entity before the request is sent, and it is
+            // reverted if the request fails.
+            var request = HttpClientTask.CreateRequest(Sistema, "GrupoCusto", "EditarStatus", HttpMethod.Put, JSONUtil.Serialize(entidade));
+            if (request.HasError)
+            {
+                entidade.Status = statusAnterior;
+                IPMessageBox.Show("Ocorreu um erro ao restaurar o grupo de custo. Contate a Equipe de Suporte.", IPMessageBoxIcon.Error, request.ErrorMessage);
+            }
         }
 
         public override void Excluir(RENSATO.Entities.Gemed.Base.Entities.GrupoCusto entidade)
         {
+            var statusAnterior = entidade.Status;
             entidade.Status = Status.Excluido;
             // Deletion is a status change to Excluido sent through the same EditarStatus endpoint,
             // not a removal of the record.
-            HttpClientTask.CreateRequest(Sistema, "GrupoCusto", "EditarStatus", HttpMethod.Put, JSONUtil.Serialize(entidade));
+            var request = HttpClientTask.CreateRequest(Sistema, "GrupoCusto", "EditarStatus", HttpMethod.Put, JSONUtil.Serialize(entidade));
+            if (request.HasError)
+            {
+                entidade.Status = statusAnterior;
+                IPMessageBox.Show("Ocorreu um erro ao excluir o grupo de custo. Contate a Equipe de Suporte.", IPMessageBoxIcon.Error, request.ErrorMessage);
+            }
         }
 
         public override object CriarObjeto()
