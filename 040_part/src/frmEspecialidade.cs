@@ -80,10 +80,9 @@ public class frmEspecialidade : ValreNia.Sistema.Inherited_Form
     {
         bool cancelarFechamento = false;
 
-        // The prompt is skipped when no data row has focus or no table is loaded, so closing an
+        // The prompt is skipped when no table is loaded, so closing an
         // empty grid never asks anything.
-        if (gridViewEspecialidade.IsDataRow(gridViewEspecialidade.FocusedRowHandle)
-            && gridContainer1.DataSource != null)
+        if (gridContainer1.DataSource != null)
         {
             this.Cursor = Cursors.WaitCursor;
             // GetChanges returns null when no row was added, edited or deleted, so the prompt
@@ -158,6 +157,12 @@ public class frmEspecialidade : ValreNia.Sistema.Inherited_Form
 
     private void gridControlEspecialidade_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
     {
+        if (e.Button.ButtonType == NavigatorButtonType.Custom && "Gravar".Equals(e.Button.Tag))
+        {
+            e.Handled = true;
+            this.gridContainer1_ToolbarEdicaoSalvarClick(this, EventArgs.Empty);
+            return;
+        }
         if (e.Button.ButtonType == NavigatorButtonType.Remove
             && gridViewEspecialidade.IsDataRow(gridViewEspecialidade.FocusedRowHandle)
             && gridViewEspecialidade.FocusedRowHandle > -1)

@@ -14,7 +14,7 @@ namespace wcGmcProfissional.Tests
 {
     /// <summary>
     /// frmEspecialidade against a test server holding the specialties: the list shown and an edit
-    /// saved with the toolbar's Salvar.
+    /// saved with the toolbar's Salvar or the navigator's Gravar.
     /// </summary>
     public class frmEspecialidadeTests : IDisposable
     {
@@ -100,6 +100,25 @@ namespace wcGmcProfissional.Tests
                     Assert.Equal("PEDIATRIA GERAL", _guardadas.Rows.Find(2)["Descricao"]);
                 Assert.Equal(new[] { "CARDIOLOGIA", "PEDIATRIA GERAL" }, Descricoes(view));
                 Assert.Null(((DataTable)container.DataSource).GetChanges());
+            }
+        }
+
+        [Fact]
+        public void OBotaoGravarDoNavegadorSalvaAEdicaoNoServidor()
+        {
+            using (var form = new frmEspecialidade(CriarSistema(), new Parametros()))
+            {
+                form.Show();
+                Application.DoEvents();
+                var grid = (GridControl)form.Controls.Find("gridControlEspecialidade", true)[0];
+                var view = (GridView)grid.MainView;
+
+                view.FocusedRowHandle = 0;
+                view.SetRowCellValue(0, "Descricao", "CARDIOLOGIA CLINICA");
+                grid.EmbeddedNavigator.Buttons.DoClick(grid.EmbeddedNavigator.CustomButtons.Single(b => "Gravar".Equals(b.Tag)));
+
+                lock (_guardadas)
+                    Assert.Equal("CARDIOLOGIA CLINICA", _guardadas.Rows.Find(1)["Descricao"]);
             }
         }
     }
