@@ -60,8 +60,8 @@ namespace RENSATO.Interop.TabelaPreco
 
                 passo = "3";
 
-                // The cursor is not reset here, so calling Ler after a reload continues from the
-                // old position.
+                // Carregar resets the cursor, so calling Ler after a reload starts from the
+                // first version.
                 _versoes = _versoes.OrderBy(x => x.DataInicioVigencia).ToList();
 
                 passo = "4";
@@ -205,6 +205,8 @@ namespace RENSATO.Interop.TabelaPreco
                 // Replaces the whole list, so any earlier sort or filter is lost until the
                 // caller's ordering step runs again.
                 _versoes = requestVersoes.ResultAs<List<TabelaVersao>>();
+                _posicaoAtual = -1;
+                _itemAtual = null;
 
                 return true;
             }

@@ -89,6 +89,17 @@ namespace RENSATO.Interop.TabelaPreco.Tests
         }
 
         [Fact]
+        public void CarregarDeNovoNoMesmoObjetoLeDesdeAPrimeira()
+        {
+            var consulta = new ConsultaTabelaVersao();
+            Assert.True(consulta.CarregarDesc(SESSAO, "S"), consulta.MensagemErro);
+            LerTodos(consulta);
+
+            Assert.True(consulta.CarregarVigente(SESSAO, "S", new DateTime(2025, 1, 10)), consulta.MensagemErro);
+            Assert.Equal(new[] { "SIMPRO 2024.07 2024-07-01", "SIMPRO 2024.01 2024-01-05" }, LerTodos(consulta));
+        }
+
+        [Fact]
         public void TipoDesconhecidoOuTabelaNaoConfiguradaDaoErro()
         {
             var desconhecido = new ConsultaTabelaVersao();
