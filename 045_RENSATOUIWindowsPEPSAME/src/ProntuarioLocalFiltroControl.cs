@@ -29,6 +29,7 @@ namespace RENSATO.UI.Windows.PEP.SAME
                 .OnSuccess(result => { Iniciar(result.Value.Select(local => new ProntuarioLocalDTO { Id = local.IdProntuarioLocal, Nome = local.NomeProntuarioLocal }).ToList()); })
                 .OnFailure(failedResult => { });
 
+            lookUpEdit.EditValueChanged -= lookUpEdit_EditValueChanged;
             lookUpEdit.EditValueChanged += lookUpEdit_EditValueChanged;
         }
 
