@@ -30,6 +30,7 @@ namespace RENSATO.UI.Windows.PEP.SAME
         public ProntuarioSolicitacaoConsultaControl()
         {
             InitializeComponent();
+            repositoryItemButtonEditCancelar.ButtonClick += RepositoryItemButtonEditCancelar_ButtonClick;
         }
 
         /// <summary>
@@ -42,8 +43,7 @@ namespace RENSATO.UI.Windows.PEP.SAME
             _viewModel = new ProntuarioSolicitacaoConsultaViewModel(sistema);
             _viewModel.AlterarPaciente(paciente);
             AtualizarDados();
-            // Only this constructor wires the cancel click; a control built with the parameterless
-            // constructor never sends a cancellation.
+            // Each constructor wires the cancel click once.
             repositoryItemButtonEditCancelar.ButtonClick += RepositoryItemButtonEditCancelar_ButtonClick;
         }
         #endregion

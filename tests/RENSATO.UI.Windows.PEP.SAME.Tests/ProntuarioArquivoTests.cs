@@ -149,6 +149,27 @@ namespace RENSATO.UI.Windows.PEP.SAME.Tests
         }
 
         [Fact]
+        public void SolicitacoesDoPaciente_CancelarGravaASolicitacaoCancelada()
+        {
+            // As the volume manager builds it: the designer's constructor, then Iniciar and the patient.
+            _servidor.Respostas["/ProntuarioSolicitacao/RecuperarSolicitacoesDoPaciente"] = Solicitacao(1, 1);
+            _servidor.Respostas["/ProntuarioVolume/EditarProntuarioSolicitacao"] = "ECO";
+            var controle = Mostrar(new ProntuarioSolicitacaoConsultaControl());
+            controle.Iniciar(_servidor.CriarSistema());
+            controle.AlterarPaciente(new RENSATO.Entities.Gemed.Base.Entities.Paciente { Id = 1 });
+            Campo<GridView>(controle, "gridViewSolicitacao").FocusedRowHandle = 0;
+
+            var cancelar = Campo<RepositoryItemButtonEdit>(controle, "repositoryItemButtonEditCancelar");
+            var mensagens = FecharMensagens(() => typeof(RepositoryItemButtonEdit).GetMethod("RaiseButtonClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(cancelar, new object[] { null, new ButtonPressedEventArgs(cancelar.Buttons[0]) }));
+
+            Assert.Contains("A Solicitação do Volume do Prontuário foi cancelada.", mensagens);
+            var gravada = JObject.Parse(_servidor.ChamadasPara("/ProntuarioVolume/EditarProntuarioSolicitacao").Single().Item3);
+            Assert.Equal(5, (int)gravada["Id"]);
+            Assert.Equal(9, (int)gravada["Situacao"]);
+        }
+
+        [Fact]
         public void Recebimento_ConfirmaOsVolumesEntregues()
         {
             _servidor.Respostas["/ProntuarioSolicitacao/RecuperarSolicitacoesDoUsuario"] = Solicitacao(3, 2);
