@@ -43,13 +43,14 @@ namespace RENSATO.UI.Windows.PEP.SAME
             HttpParameter parameters = new HttpParameter();
             parameters.Add(@"idPaciente", _paciente.Id.ToString());
             HttpClientRequest request = HttpClientTask.CreateRequest(_sistema, @"ProntuarioSolicitacao", @"RecuperarSolicitacoesDoPaciente", HttpMethod.Get, parameters.ToString());
-            // After showing the error the method still deserializes request.Result.
+            // After showing the error the method returns an empty list.
             if (request.HasError)
             {
                 IPMessageBox.Show(
                     @"Ocorreu um erro ao carregar a lista de Volumes de Prontuário. Contate a Equipe de Suporte.",
                     IPMessageBoxIcon.Error,
                     request.ErrorMessage);
+                return new List<ProntuarioSolicitacaoDTO>();
                 
             }
             return JSONUtil.Deserialize<List<ProntuarioSolicitacaoDTO>>(request.Result).ToList();
