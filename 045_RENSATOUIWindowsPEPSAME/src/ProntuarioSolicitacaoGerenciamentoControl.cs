@@ -96,7 +96,7 @@ namespace RENSATO.UI.Windows.PEP.SAME
                 // of the panel are marshalled back through ExecutarInvoke.
                 ExecutarInvoke(() =>
                 {
-                    gridControlSolicitacoes.DataSource = dados;
+                    OnTextEditValueChanged(ipTextEditPaciente, EventArgs.Empty);
                     EsconderProgressPanel();
                 });
             });

@@ -112,6 +112,21 @@ namespace RENSATO.UI.Windows.PEP.SAME.Tests
         }
 
         [Fact]
+        public void FiltroDoPaciente_ValeTambemDepoisDeRecarregar()
+        {
+            var controle = Gerenciamento(1, 1);
+            var grade = Campo<GridControl>(controle, "gridControlSolicitacoes");
+            Campo<TextEdit>(controle, "ipTextEditPaciente").Text = "Maria";
+            Assert.Empty((System.Collections.IList)grade.DataSource);
+
+            // A reload (another status or period) keeps the patient typed.
+            grade.DataSource = null;
+            controle.AtualizarDados();
+            Assert.True(Esperar(() => grade.DataSource != null), "the list did not reload");
+            Assert.Empty((System.Collections.IList)grade.DataSource);
+        }
+
+        [Fact]
         public void Negar_SemJustificativa_AvisaENaoGrava()
         {
             var controle = Gerenciamento(1, 1);
