@@ -43,6 +43,7 @@ namespace wcUpdate.v3
         private bool cNaoExecutarSistema;
         private bool cExecutarUpdateInstaller;
         private string cCommand = "";
+        private readonly StringBuilder cRepairUserPath = new StringBuilder();
 
         private bool cAtualizarSistemas = true;
         private readonly string cExecutarSistema = string.Empty;
@@ -179,10 +180,9 @@ namespace wcUpdate.v3
             // through and starts the launch timer.
             bool lInicializaTimerAplicativo = true;
             int lIntervaloInicializaAplicacao = cINTERVALO_INICIALIZA_SISTEMA;
-            // The builder is local to each call, so only a path carried by the current
-            // notification reaches the repair finaliser. If that call starts the timer, it holds
-            // at most one path.
-            StringBuilder lRepairUserPath = new StringBuilder();
+            // The builder is shared across calls, so every path reported before the final status
+            // reaches the repair finaliser.
+            StringBuilder lRepairUserPath = this.cRepairUserPath;
 
             if (e.Command == UpdateConstants.RequisicaoProcessadaComSucesso)
             {
@@ -222,6 +222,7 @@ namespace wcUpdate.v3
                 if (e.Mensagem.ToUpper().Contains("<REPAIRUSERPATH>"))
                 {
                     LogGenerator.InserirLog("frmUpdate", "AutoUpdate_NotifyUpdateState", "Informativo", "RepararSistemaUserPath", DateTime.Now);
+                    lInicializaTimerAplicativo = false;
                     lRepairUserPath.Append(e.Mensagem.ToUpper().Replace("<REPAIRUSERPATH>", "").Replace("</REPAIRUSERPATH>", "")).Append(";");
                 }
                 else
@@ -285,10 +286,10 @@ namespace wcUpdate.v3
             {
                 this.progressBar.Invoke(this.cAlteraProgressBar,
                     new object[] { this, this.progressBar, 100 });
-                // The per-user repair installers run here, before the handler is detached and the
-                // timer starts. The repeated calls this makes back into this handler then take
-                // only the progress branch.
-                if (this.cRepararSistemas) this.lFinalizaReparacaParaUsuarioCorrente(lRepairUserPath.ToString());
+                // Unless the service reported an error, the per-user repair installers run here,
+                // before the handler is detached and the timer starts. The repeated calls this
+                // makes back into this handler then take only the progress branch.
+                if (this.cRepararSistemas && e.Command != UpdateConstants.ErroAoProcessarRequisicao && e.Command != UpdateConstants.ErroCritico) this.lFinalizaReparacaParaUsuarioCorrente(lRepairUserPath.ToString());
                 // Detaching first stops later notifications from starting a second launch timer.
                 this.cAutoUpdate.NotifyUpdateState -= new AutoUpdate.NotifyUpdateStateEventHandler(this.AutoUpdate_NotifyUpdateState);
                 this.cTimerInicializaSistema = new System.Timers.Timer(lIntervaloInicializaAplicacao);
@@ -559,11 +560,11 @@ namespace wcUpdate.v3
 
         private void lFinalizaReparacaParaUsuarioCorrente(string pRepairUserPaths)
         {
-            // Paths are collected with a trailing ';', so splitting always yields a final empty
-            // entry. That entry makes DirectoryInfo throw, and the empty catch below swallows it.
+            // Paths are collected with a trailing ';', so empty entries are skipped when splitting.
+            bool lReparoFalhou = false;
             if (pRepairUserPaths.Length > 0)
             {
-                foreach (String lReparaPath in pRepairUserPaths.Split(new char[] { ';' }))
+                foreach (String lReparaPath in pRepairUserPaths.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
                 {
                     LogGenerator.InserirLog("Atualizador", "Reparar", "Informativo", "Instalando pacotes de dependência do sistema com as credencias do usuário logado. Pasta: " + lReparaPath, DateTime.Now);
                     // Calling the notify handler directly with zero counts takes the repair branch
@@ -615,14 +616,18 @@ namespace wcUpdate.v3
                             }
                         }
                     }
-                    catch (Exception)
+                    catch (Exception lEx)
                     {
+                        lReparoFalhou = true;
+                        LogGenerator.InserirLog("Atualizador", "Reparar", "Erro", "Erro ao reparar pasta: " + lReparaPath + ". Erro: " + lEx, DateTime.Now);
                     }
                 }
             }
 
+            if (lReparoFalhou) return;
+
             // The key is opened writable and created when absent, so the stamp below is written
-            // even when no repair paths were reported or every installer failed.
+            // even when no repair paths were reported.
             RegistryKey lValreNiaRegedit = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Valrenia", true);
             if (lValreNiaRegedit == null)
                 lValreNiaRegedit = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Valrenia");

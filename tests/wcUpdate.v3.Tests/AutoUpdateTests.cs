@@ -1,5 +1,8 @@
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
+using System.Windows.Forms;
+using Microsoft.Win32;
 using syroTo;
 using Xunit;
 
@@ -56,6 +59,43 @@ namespace wcUpdate.v3.Tests
                 Assert.Equal(3, lEventos.Count);
                 Assert.StartsWith("ERROCRITICO||0|0|Provável Time-Out", lEventos[1]);
                 Assert.Equal("FECHAR||0|0|", lEventos[2]);
+            }
+        }
+
+        [Fact]
+        public void Reparo_que_o_servico_nao_conclui_nao_fica_marcado_como_feito()
+        {
+            const string cChave = @"SOFTWARE\Valrenia";
+            object lAntes = Registry.CurrentUser.OpenSubKey(cChave)?.GetValue("AutoInstallRepair");
+            // Marca em branco: o atualizador entra em reparação.
+            using (RegistryKey lChave = Registry.CurrentUser.CreateSubKey(cChave))
+                lChave.SetValue("AutoInstallRepair", "");
+            try
+            {
+                using (var lServico = new ServicoSocket("REPARAR|Todos Sistemas|1|2|Reparando", "NAOCONCLUIDO"))
+                using (var lForm = new frmUpdate(new[] { "/NOEXECUTEAFTER" }))
+                {
+                    lForm.Show();
+                    Stopwatch lRelogio = Stopwatch.StartNew();
+                    while (!lForm.IsDisposed && lRelogio.ElapsedMilliseconds < 15000)
+                        Application.DoEvents();
+
+                    Assert.Equal("REPARAR", lServico.Recebidos.Single());
+                    Assert.True(lForm.IsDisposed);
+                }
+
+                using (RegistryKey lChave = Registry.CurrentUser.OpenSubKey(cChave))
+                    Assert.Equal("", lChave.GetValue("AutoInstallRepair"));
+            }
+            finally
+            {
+                using (RegistryKey lChave = Registry.CurrentUser.CreateSubKey(cChave))
+                {
+                    if (lAntes == null)
+                        lChave.DeleteValue("AutoInstallRepair", false);
+                    else
+                        lChave.SetValue("AutoInstallRepair", lAntes);
+                }
             }
         }
     }
