@@ -55,7 +55,10 @@ namespace RegistraFM20
                     UseShellExecute = false
                 };
 
-                Process.Start(psi);
+                using(Process p = Process.Start(psi))
+                {
+                    p.WaitForExit();
+                }
             }
             catch(Exception ex)
             {
