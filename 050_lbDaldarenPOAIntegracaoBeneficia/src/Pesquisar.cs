@@ -322,11 +322,12 @@ namespace lbDaldarenPOAIntegracaoBeneficiarios
             return this.cOutput.listaBeneficiarios[this.cIndex].email.Trim();
         }
         /// <summary>
-        /// This returns only the street field, the same value as Beneficiario_Logradouro.
+        /// This returns the street, number and complement fields, non-empty parts separated by spaces.
         /// </summary>
         public string Beneficiario_EnderecoNumeroComplemento()
         {
-            return this.cOutput.listaBeneficiarios[this.cIndex].logradouro.Trim();
+            var lBeneficiario = this.cOutput.listaBeneficiarios[this.cIndex];
+            return string.Join(" ", new[] { lBeneficiario.logradouro.Trim(), lBeneficiario.numero.Trim(), lBeneficiario.complemento.Trim() }.Where(s => s.Length > 0));
         }
         public string Beneficiario_Logradouro()
         {
