@@ -88,7 +88,7 @@ namespace lbDaldarenPOAIntegracaoBeneficiarios
         }
         public int Output_QuantidadeCampos()
         {
-            return cOutput.listaDeCampos.Length;
+            return cOutput.listaDeCampos == null ? 0 : cOutput.listaDeCampos.Length;
         }
         public void Output_MoveNext()
         {

@@ -124,5 +124,18 @@ namespace lbDaldarenPOAIntegracaoBeneficiarios.Tests
             Assert.StartsWith("AtualizaCadastroBeneficiario Passo 4 - System.Exception: Codigo da Carteira deve ser informado.", mensagem);
             Assert.Single(_servidor.Pedidos);
         }
+
+        [Fact]
+        public void ValidacaoSemListaDeCamposTerminaOCursor()
+        {
+            var valida = new Validar { WebServiceAddress = _servidor.Url, Beneficiario_Nome = "ANA PAULA DA SILVA" };
+            string mensagem = null;
+
+            Assert.True(valida.ValidaCadastroBeneficiario2("CLINICA", ref mensagem));
+
+            Assert.True(valida.Output_IsCadastroOK());
+            Assert.Equal(0, valida.Output_QuantidadeCampos());
+            Assert.True(valida.Output_EOF());
+        }
     }
 }
