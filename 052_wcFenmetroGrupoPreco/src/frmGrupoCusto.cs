@@ -467,7 +467,6 @@ wcFenmetroGrupoPreco.GrupoPreco.GrupoPreco))).GetGrupoPrecoVigencia(cSis.SessaoI
     private void gridContainerPrecoCH_ToolbarEdicaoSalvarClick(object sender, EventArgs e)
     {
         lGravaPrecoCH();
-        lCarregaGrupoPreco();
     }
 
     private void gridContainerPrecoCH_ToolbarEdicaoItemExcluirClick(object sender, ToolBarConsultaSelectedRow e)
@@ -589,6 +588,8 @@ wcFenmetroGrupoPreco.GrupoPreco.GrupoPreco))).GetGrupoPrecoVigencia(cSis.SessaoI
             if (res == DialogResult.Yes)
             {
                 lGravaVigencia(true);
+                if (gridContainerVigencia.DataSource != null && gridContainerVigencia.DataSource.GetChanges() != null)
+                    e.Allow = false;
             }
         }
     }
@@ -603,12 +604,12 @@ wcFenmetroGrupoPreco.GrupoPreco.GrupoPreco))).GetGrupoPrecoVigencia(cSis.SessaoI
         {
             // Each check or uncheck is sent to the server at once and is not part of the grid
             // save. The shown TotalClinicas count moves by one to match.
-            InserirGrupoPrecoClinica(Convert.ToInt32(cblClinicas.SelectedValue), cIdGrupoPreco);
+            InserirGrupoPrecoClinica(Convert.ToInt32(cblClinicas.GetItemValue(e.Index)), cIdGrupoPreco);
             AtualizaPrecoCHSelecionado(1);
         }
         else
         {
-            DeletarGrupoPrecoClinica(Convert.ToInt32(cblClinicas.SelectedValue), cIdGrupoPreco);
+            DeletarGrupoPrecoClinica(Convert.ToInt32(cblClinicas.GetItemValue(e.Index)), cIdGrupoPreco);
             AtualizaPrecoCHSelecionado(-1);
         }
     }
@@ -760,10 +761,14 @@ wcFenmetroGrupoPreco.GrupoPreco.GrupoPreco))).GetGrupoPrecoVigencia(cSis.SessaoI
         {
             if (temVigenciasNaoSalvas)
             {
+                if (cCancelarGravacaoVigencia)
+                    e.Cancel = true;
                 lGravaVigencia(false);
             }
             if (temPrecoCHNaoSalvos)
             {
+                if (cCancelarGravacaoGrupoPreco)
+                    e.Cancel = true;
                 lGravaPrecoCH();
             }
         }

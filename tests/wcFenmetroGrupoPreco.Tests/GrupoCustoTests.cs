@@ -184,6 +184,16 @@ namespace wcFenmetroGrupoPreco.Tests
         }
 
         [Fact]
+        public void GrupoEditadoQueNaoValida_MantemAEdicaoNaTela()
+        {
+            Grupos.SetRowCellValue(Grupos.FocusedRowHandle, "Descricao", "");
+            FecharMensagens(() => Clicar("gridContainerPrecoCH", "barEdicaoButtonSalvar"));
+
+            Assert.Equal(0, _gravacoesGrupo);
+            Assert.Equal(new[] { "" }, Descricoes());
+        }
+
+        [Fact]
         public void VigenciaQueOServidorRecusaPorPeriodo_MostraOAvisoDoForm()
         {
             _recusaVigencia = "Já existe vigência para o período informado.";
