@@ -181,6 +181,23 @@ namespace RENSATO.UI.Windows.Core.CapturaImagem.Tests
         }
 
         [Fact]
+        public void SemPacienteNosParametros_AvisaEFechaATelaDeCaptura()
+        {
+            foreach (string edicao in new[] { "Gemed", "CymeRia" })
+            {
+                using (var form = new FormCapturaImagem(NovoSistema(edicao)))
+                {
+                    form.Show();
+                    Esperar(() => !form.Visible);
+                    Assert.False(form.Visible);
+                }
+            }
+
+            Assert.Equal(new[] { "Erro ao converter o registro do paciente, Favor entre em contato com o Suporte" }, _mensagens.Distinct());
+            Assert.Equal(2, _mensagens.Count);
+        }
+
+        [Fact]
         public void IPCameraControl_CapturaAImagemDaCamera()
         {
             using (var form = new Form())

@@ -46,7 +46,7 @@ namespace RENSATO.UI.Windows.Core.CapturaImagem.Control
             else
             {
                 IPMessageBox.Show("Atenção", "Erro ao converter o registro do paciente, Favor entre em contato com o Suporte", IPMessageBoxIcon.Warning);
-                ParentForm.Close();
+                this.Load += (s, e) => { if (!this.IsDisposed) this.BeginInvoke(new Action(() => ParentForm.Close())); };
             }
         }
 
@@ -102,7 +102,13 @@ namespace RENSATO.UI.Windows.Core.CapturaImagem.Control
                     // marshalled to the UI thread through Invoke; on the UI thread itself nothing
                     // is assigned.
                     if (peCamera.InvokeRequired)
-                        Invoke(new MethodInvoker(() => peCamera.Image = (Image)e.Frame.Clone()));
+                        Invoke(new MethodInvoker(() =>
+                        {
+                            Image anterior = peCamera.Image;
+                            peCamera.Image = (Image)e.Frame.Clone();
+                            if (anterior != null && anterior != _Imagem)
+                                anterior.Dispose();
+                        }));
                 }
                 catch (InvalidAsynchronousStateException)
                 {
