@@ -38,7 +38,7 @@ namespace RENSATO.UI.Windows.Core.CapturaImagem.Control
             else
             {
                 IPMessageBox.Show("Atenção", "Erro ao converter o registro do paciente, Favor entre em contato com o Suporte", IPMessageBoxIcon.Exclamation);
-                this.ParentForm.Close();
+                this.Load += (s, e) => { if (!this.IsDisposed) this.BeginInvoke(new Action(() => this.ParentForm.Close())); };
             }
         }
 
@@ -72,15 +72,14 @@ namespace RENSATO.UI.Windows.Core.CapturaImagem.Control
         {
             try
             {
-                // Each change of selection toggles the camera: a running capture is stopped,
-                // otherwise capture starts on the selected device.
+                // Each change of selection stops a running capture, then capture starts on the
+                // selected device.
                 if (wbCamera.GetVideoCaptureDevices() != null)
                 {
                     if (wbCamera.IsCapturing)
                       wbCamera.StopCapture();                    
 
-                    else
-                       wbCamera.StartCapture((WebCameraId)lkpDispositivo.GetSelectedDataRow());
+                    wbCamera.StartCapture((WebCameraId)lkpDispositivo.GetSelectedDataRow());
                 }
             }
             catch (Exception ex)
