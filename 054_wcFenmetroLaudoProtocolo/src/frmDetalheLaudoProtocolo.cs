@@ -27,9 +27,9 @@ namespace wcFenmetroLaudoProtocolo
 
                 lCarrega();
             }
-            catch 
+            catch (Exception ex)
             {
-                
+                MessageBox.Show(ex.Message);
             }
             
         }
@@ -42,8 +42,8 @@ namespace wcFenmetroLaudoProtocolo
             laudoProtocoloBindingSource.DataSource = mytTable;
 
             // Rows[0] assumes the service returned at least one row; an empty table throws here
-            // and the constructor's catch swallows it, leaving cDataProtocolo null so the default
-            // date is skipped.
+            // and the constructor's catch reports it, leaving cDataProtocolo null so the default
+            // date is skipped and the save is not sent.
             cDataProtocolo = mytTable.Rows[0]["DataProtocolo"].ToString();
         }
 
@@ -55,14 +55,19 @@ namespace wcFenmetroLaudoProtocolo
 
         private void cmdGravar_Click(object sender, EventArgs e)
         {
-            DialogResult = DialogResult.OK;
+            if (cDataProtocolo == null)
+            {
+                return;
+            }
 
             // Gravar os dados
             Laudo.Laudo myServico = (Laudo.Laudo)cSis.CriarWebService(typeof(Laudo.Laudo));
-            // The whole bound table is sent back, so edits made in the bound editors are saved as
-            // they stand.
+            // The pending edit is committed and the whole bound table is sent back, so edits made
+            // in the bound editors are saved as they stand.
+            laudoProtocoloBindingSource.EndEdit();
             myServico.UpdateLaudoProtocolo(cSis.SessaoInfoGerar(), (dsLaudo.LaudoProtocoloDataTable)laudoProtocoloBindingSource.DataSource);
 
+            DialogResult = DialogResult.OK;
             Close();
         }
 
