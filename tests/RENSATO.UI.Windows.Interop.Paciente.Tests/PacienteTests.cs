@@ -26,7 +26,8 @@ namespace RENSATO.UI.Windows.Interop.Paciente.Tests
         {
             _servidor = new ServidorTeste(req => req.Url.Contains("IdPaciente=1&")
                 ? Tuple.Create(200, TAGS)
-                : req.Url.Contains("ObterPulseiraPacienteZpl/1") ? Tuple.Create(200, "\"^XA^FDJoao^FS^XZ\"") : Tuple.Create(200, "[]"));
+                : req.Url.Contains("ObterPulseiraPacienteZpl/1") ? Tuple.Create(200, "\"^XA^FDJoao^FS^XZ\"")
+                : req.Url.Contains("ObterPulseiraPacienteZpl/") ? Tuple.Create(404, "\"Paciente não encontrado\"") : Tuple.Create(200, "[]"));
             using (var chave = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\ValreNia\" + SISTEMA))
                 chave.SetValue("UrlServidor", _servidor.Url);
             Directory.CreateDirectory(_pasta);
@@ -78,6 +79,17 @@ namespace RENSATO.UI.Windows.Interop.Paciente.Tests
             {
                 Environment.CurrentDirectory = atual;
             }
+        }
+
+        [Fact]
+        public void PulseiraDePacienteQueOServidorNaoTemNaoVaiAImpressora()
+        {
+            var etiqueta = new EtiquetaPaciente();
+
+            etiqueta.ImprimirPulseiraPaciente(SESSAO, 2);
+
+            Assert.True(etiqueta.TemErro);
+            Assert.Equal("/Paciente/ObterPulseiraPacienteZpl/2", _servidor.Recebidos.Single().Url);
         }
 
         [Fact]

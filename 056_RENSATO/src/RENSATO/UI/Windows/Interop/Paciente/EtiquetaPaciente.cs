@@ -25,12 +25,12 @@ namespace RENSATO.UI.Windows.Interop.Paciente
             
             //-- Obtém os códigos ZPL do servidor
             var response = HttpClientTask.CreateRequest(sistema, "Paciente", "ObterPulseiraPacienteZpl", HttpMethod.GET, id.ToString());
-            // An error is recorded but execution continues, so the result is still read and sent
-            // to the printer afterwards.
+            // An error is recorded and execution stops, so nothing is sent to the printer.
             if (response.HasError)
             {
                 this.TemErro = true;
                 this.MensagemErro = response.ErrorMessage;
+                return;
             }
 
             //-- Obtém os zpl do retorno
