@@ -58,6 +58,19 @@ namespace RENSATO.UI.Windows.Interop.Paciente.Tests
         }
 
         [Fact]
+        public void ConsultarDeNovoNoMesmoLeitorLeDesdeAPrimeiraTag()
+        {
+            var leitor = new TagReader();
+            Assert.True(leitor.Consultar(SESSAO, 1));
+            while (leitor.Ler()) { }
+
+            Assert.True(leitor.Consultar(SESSAO, 1));
+
+            Assert.True(leitor.Ler());
+            Assert.Equal("ONC", leitor.Sigla);
+        }
+
+        [Fact]
         public void PulseiraGravaOZplQuandoAChaveExisteEParaNoSpoolerDoWindows()
         {
             string atual = Environment.CurrentDirectory;

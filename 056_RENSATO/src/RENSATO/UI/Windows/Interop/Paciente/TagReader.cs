@@ -35,6 +35,7 @@ namespace RENSATO.UI.Windows.Interop.Paciente
         public bool Consultar(string sessao, int idPaciente)
         {
             //-- Inicia o sistema
+            this._posicaoAtual = -1;
             var sistema = new Sistema(sessao);
             // The server URL comes from the local registry settings, as in the other entry points
             // here.
