@@ -88,7 +88,7 @@ namespace cyvatra.framework.MelviZo
             hKey = 0;
             strBuffer = "";
             lValueType = 0;
-            if (RegOpenKeyEx((int) pRootKey, ref pKey, 0, 131135, ref hKey) != 0)
+            if (RegOpenKeyEx((int) pRootKey, ref pKey, 0, 131097, ref hKey) != 0)
             {
                 GetValue = RuntimeHelpers.GetObjectValue(pDefault);
                 return GetValue;
@@ -101,20 +101,20 @@ namespace cyvatra.framework.MelviZo
                 return GetValue;
             }
             
-            strBuffer = Strings.Left(strBuffer, checked(Strings.InStr(strBuffer, "\0", CompareMethod.Binary) - 1));
             GetValue = null;
             int num2 = lValueType;
             if ((num2 == 1) | (num2 == 2))
             {
+                strBuffer = Strings.Left(strBuffer, checked(Strings.InStr(strBuffer, "\0", CompareMethod.Binary) - 1));
                 GetValue = strBuffer;
             }
             else if (num2 == 4)
             {
-                int Ptr = Strings.Len(strBuffer);
+                int Ptr = lDataBufferSize;
                 string Temp = "";
                 while (Ptr >= 1)
                 {
-                    Temp = Temp + Conversion.Hex(Strings.Asc(Strings.Mid(strBuffer, Ptr, 1)));
+                    Temp = Temp + Strings.Right("0" + Conversion.Hex(Strings.Asc(Strings.Mid(strBuffer, Ptr, 1))), 2);
                     Ptr = Ptr - 1;
                 }
                 GetValue = Strings.Format("&h" + Temp, "");
