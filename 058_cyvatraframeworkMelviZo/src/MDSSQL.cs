@@ -66,7 +66,7 @@ namespace cyvatra.framework.MelviZo
                 MakeSelect += " DISTINCT ";
             MakeSelect += this.MakeColumns(ref pInfoSet, pColumnsGroup);
             MakeSelect = MakeSelect + " FROM " + pTable;
-            if (pInfoSet.IndexOf(pFilterGroup) != -1)
+            if (pInfoSet.IndexOf(pFilterGroup) != -1 && pInfoSet.Item(pFilterGroup).Count != 0)
                 MakeSelect += this.MakeWhere(ref pInfoSet, pFilterGroup, true);
             MakeSelect += this.MakeOrderBy(ref pInfoSet, pColumnsGroup, true);
             return MakeSelect;
@@ -162,7 +162,7 @@ namespace cyvatra.framework.MelviZo
                         }
                         break;
                     case MelviZo.enOperator.coIn:
-                        if (Operators.CompareString(cVarOldName, pInfoSet.Item(pFilterGroup).Item(i).Name, false) != 0)
+                        if (Operators.CompareString(cVarOldName, pInfoSet.Item(pFilterGroup).Item(i).Name, false) != 0 | cOp != MelviZo.enOperator.coIn)
                             strMakeWhere = strMakeWhere + pInfoSet.Item(pFilterGroup).Item(i).Name + " IN(" + cVarName;
                         else if (cOp == MelviZo.enOperator.coIn)
                             strMakeWhere = strMakeWhere + ", " + cVarName;
