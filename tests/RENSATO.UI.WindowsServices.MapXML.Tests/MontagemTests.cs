@@ -100,7 +100,8 @@ namespace RENSATO.UI.WindowsServices.MapXML.Tests
                 Imposto = new RENSATO.Entities.Lansavan.NFe.Entities.Imposto { ISSQN = new ISSQN { cListServ = "4.03" }, PIS = new PIS { CST = "01" }, COFINS = new COFINS { CST = "01" } } });
             nfe.Total.ICMSTot.vNF = 1234.5;
             nfe.Total.ISSQNtot.dCompet = "2026-12-01";
-            nfe.infNFe.ID = "NFe43261211222333000181550010000001011000001015";
+            nfe.protNFe.chNFe = "43261211222333000181550010000001011000001015";
+            nfe.infNFe.ID = "NFe" + nfe.protNFe.chNFe;
 
             var x = XDocument.Parse(new EnvioNFe().MontarXML(nfe));
             Assert.Equal("2", x.Descendants(Portal + "tpAmb").Single().Value);
@@ -108,7 +109,8 @@ namespace RENSATO.UI.WindowsServices.MapXML.Tests
             Assert.Equal("1", x.Descendants(Portal + "det").Single().Attribute("nItem").Value);
 
             var evento = XDocument.Parse(new CancelaRPS().MontarXMLCancelamentoNFe(nfe, 1));
-            Assert.Equal("ID" + nfe.infNFe.ID, evento.Descendants(Portal + "infEvento").Single().Attribute("Id").Value);
+            Assert.Equal("ID110111" + nfe.protNFe.chNFe + "01", evento.Descendants(Portal + "infEvento").Single().Attribute("Id").Value);
+            Assert.Equal(nfe.protNFe.chNFe, evento.Descendants(Portal + "chNFe").Single().Value);
             Assert.Equal("RS", evento.Descendants(Portal + "cOrgao").Single().Value);
             Assert.Equal("143260000012345", evento.Descendants(Portal + "nProt").Single().Value);
             Assert.Equal("Nota emitida com valor errado", evento.Descendants(Portal + "xJust").Single().Value);

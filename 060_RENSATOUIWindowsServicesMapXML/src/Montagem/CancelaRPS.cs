@@ -166,20 +166,20 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
             // Batch and sequence numbers are fixed at 1, so each call sends a single event.
             xForm.Append(@"<idLote>1</idLote>");
             xForm.Append(@"<evento xmlns=""http://www.portalfiscal.inf.br/nfe"" versao=""1.00"">");
-            xForm.AppendFormat(@"<infEvento Id=""ID{0}"">", nfe.infNFe.ID);
+            xForm.AppendFormat(@"<infEvento Id=""ID110111{0}01"">", nfe.protNFe.chNFe);
             xForm.AppendFormat(@"<cOrgao>{0}</cOrgao>", nfe.emit.enderEmit.UF); // cUF
             xForm.AppendFormat(@"<tpAmb>{0}</tpAmb>", nfe.ide.tpAmb);
             xForm.AppendFormat(@"<CNPJ>{0}</CNPJ>", nfe.emit.CNPJ);
-            xForm.AppendFormat(@"<chNFe>{0}</chNFe>", nfe.ide.nProtocolo);
-            // Local time with no UTC offset.
-            xForm.AppendFormat(@"<dhEvento>{0:yyyy-MM-dd HH:mm:ss}</dhEvento>", DateTime.Now);
+            xForm.AppendFormat(@"<chNFe>{0}</chNFe>", nfe.protNFe.chNFe);
+            // Local time with its UTC offset.
+            xForm.AppendFormat(@"<dhEvento>{0:yyyy-MM-dd'T'HH:mm:sszzz}</dhEvento>", DateTime.Now);
             xForm.AppendFormat(@"<tpEvento>110111</tpEvento>");
             xForm.AppendFormat(@"<nSeqEvento>1</nSeqEvento>");
             xForm.AppendFormat(@"<verEvento>1.00</verEvento>");
             xForm.AppendFormat(@"<detEvento versao=""1.00"">");
             xForm.AppendFormat(@"<descEvento>Cancelamento</descEvento>");
             xForm.AppendFormat(@"<nProt>{0}</nProt>", nfe.ide.nProtocolo);
-            xForm.AppendFormat(@"<xJust>{0}</xJust>", nfe.ide.xJust);
+            xForm.AppendFormat(@"<xJust>{0}</xJust>", System.Security.SecurityElement.Escape(nfe.ide.xJust));
             xForm.AppendFormat(@"</detEvento>");
             xForm.Append(@"</infEvento>");
             xForm.Append(@"<Signature xmlns=""http://www.w3.org/2000/09/xmldsig#"">");
