@@ -36,7 +36,7 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
                 new XElement(GerarNomePortal("evento"),
                     new XAttribute("versao", "1.00"),
                     new XElement(GerarNomePortal("infEvento"),
-                        new XAttribute("Id", "ID" + nfe.Element(GerarNomePortal("NFe"))?.Element(GerarNomePortal("infNFe"))?.Attribute("Id")?.Value),
+                        new XAttribute("Id", "ID" + "110111" + nfe.Element(GerarNomePortal("protNFe"))?.Element(GerarNomePortal("infProt"))?.Element(GerarNomePortal("chNFe"))?.Value + "01"),
                         new XElement(GerarNomePortal("cOrgao"), 53),
                         new XElement(GerarNomePortal("tpAmb"), nfe.Element(GerarNomePortal("protNFe"))?.Element(GerarNomePortal("infProt"))?.Element(GerarNomePortal("tpAmb"))?.Value),
                         new XElement(GerarNomePortal("CNPJ"), nfe.Element(GerarNomePortal("NFe"))?.Element(GerarNomePortal("infNFe"))?.Element(GerarNomePortal("emit"))?.Element(GerarNomePortal("CNPJ"))?.Value),
