@@ -82,6 +82,7 @@ namespace RENSATO.UI.WindowsServices.MapXML.Tests
 
             Assert.Equal("PRT-000015", x.Root.Element(x.Root.Name.Namespace + "Protocolo").Value);
             Assert.Equal("1234567", x.Descendants(Tc + "InscricaoMunicipal").Single().Value);
+            Assert.Equal("11222333000181", x.Descendants(Tc + "Cnpj").Single().Value);
         }
 
         [Fact]

@@ -43,11 +43,10 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
             xForm.Append(@"<tc:CpfCnpj>");
             // An 11-character document is written as Cpf. Any other length, 14 included, goes out
             // as Cnpj.
-            xForm.Append((nfse.NotaFiscal.CnpjCpf.Length == 11) ? @"<tc:Cpf>" + nfse.NotaFiscal.CnpjCpf + @"</tc:Cpf>" : @"<tc:Cnpj>" + nfse.NotaFiscal.CnpjCpf + @"</tc:Cnpj>");
+            xForm.Append((nfse.NotaFiscal.Clinica.Portador.CNPJ_CPF.Length == 11) ? @"<tc:Cpf>" + nfse.NotaFiscal.Clinica.Portador.CNPJ_CPF + @"</tc:Cpf>" : @"<tc:Cnpj>" + nfse.NotaFiscal.Clinica.Portador.CNPJ_CPF + @"</tc:Cnpj>");
             xForm.Append(@"</tc:CpfCnpj>");
             // The municipal registration is added only when the clinic holder's document has 14
-            // characters. The Cpf/Cnpj choice above reads the invoice document, so the two
-            // decisions depend on different fields.
+            // characters. The Cpf/Cnpj choice above reads the same holder document.
             if (nfse.NotaFiscal.Clinica.Portador.CNPJ_CPF.Length == 14)
                 xForm.Append(@"<tc:InscricaoMunicipal>" + nfse.Prestador.InscricaoMunicipal + "</tc:InscricaoMunicipal>");
             xForm.Append(@"</Prestador>");
@@ -84,7 +83,7 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
                 // reference was null if that line throws.
                 var validacao = nfse.NotaFiscal == null ? "NotaFiscal Null" : nfse.NotaFiscal.CnpjCpf == null ? "CNPJ Null" : "";
                 passo = "4 - " + validacao;
-                xForm.Append((nfse.NotaFiscal.CnpjCpf.Length == 11) ? @"<tc:Cpf>" + nfse.NotaFiscal.CnpjCpf + @"</tc:Cpf>" : @"<tc:Cnpj>" + nfse.NotaFiscal.CnpjCpf + @"</tc:Cnpj>");
+                xForm.Append((nfse.NotaFiscal.Clinica.Portador.CNPJ_CPF.Length == 11) ? @"<tc:Cpf>" + nfse.NotaFiscal.Clinica.Portador.CNPJ_CPF + @"</tc:Cpf>" : @"<tc:Cnpj>" + nfse.NotaFiscal.Clinica.Portador.CNPJ_CPF + @"</tc:Cnpj>");
                 passo = "5";
                 xForm.Append(@"</tc:CpfCnpj>");
                 passo = "6";
@@ -185,7 +184,7 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
         public string MontarXMLConsultarNfsePorRps(NotaFiscalServicoEletronica nfse)
         {
             // Same root element as MontarXMLConsultaPorRPS. Here the provider document comes from
-            // the invoice, and the registration is added for 14-character holder documents.
+            // the clinic holder, and the registration is added for 14-character holder documents.
             this.MontaTomador(nfse);
             StringBuilder xForm = new StringBuilder();
             xForm.Append(@"<?xml version=""1.0"" encoding=""utf-8""?>");
@@ -197,7 +196,7 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
             xForm.Append(@"</IdentificacaoRps>");
             xForm.Append(@"<Prestador>");
             xForm.Append(@"<tc:CpfCnpj>");
-            xForm.Append((nfse.NotaFiscal.CnpjCpf.Length == 11) ? @"<tc:Cpf>" + nfse.NotaFiscal.CnpjCpf + @"</tc:Cpf>" : @"<tc:Cnpj>" + nfse.NotaFiscal.CnpjCpf + @"</tc:Cnpj>");
+            xForm.Append((nfse.NotaFiscal.Clinica.Portador.CNPJ_CPF.Length == 11) ? @"<tc:Cpf>" + nfse.NotaFiscal.Clinica.Portador.CNPJ_CPF + @"</tc:Cpf>" : @"<tc:Cnpj>" + nfse.NotaFiscal.Clinica.Portador.CNPJ_CPF + @"</tc:Cnpj>");
             xForm.Append(@"</tc:CpfCnpj>");
             if (nfse.NotaFiscal.Clinica.Portador.CNPJ_CPF.Length == 14)
                 xForm.Append(@"<tc:InscricaoMunicipal>" + nfse.Prestador.InscricaoMunicipal + "</tc:InscricaoMunicipal>");
@@ -270,7 +269,7 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
             // The registration element is left out when the value is null, empty or whitespace.
             if (!string.IsNullOrWhiteSpace(nfse.Prestador.InscricaoMunicipal))
             {
-                xPrestador.Add(new XElement(GerarNomeElementoNFSe("IncricaoMunicipal"), nfse.Prestador.InscricaoMunicipal));
+                xPrestador.Add(new XElement(GerarNomeElementoNFSe("InscricaoMunicipal"), nfse.Prestador.InscricaoMunicipal));
             }
             return xPrestador;
         }
