@@ -325,9 +325,9 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
             yield return new XElement(GerarNomePortalFiscal("tpAmb"), (int)ide.tpAmb);
             yield return new XElement(GerarNomePortalFiscal("finNFe"), (int)ide.finNFe);
             yield return new XElement(GerarNomePortalFiscal("indFinal"), (int)ide.indFinal);
-            // The tag is written as "IndPres" with an uppercase I; XML names are case-sensitive,
-            // so it differs from the lowercase indPres the other tags' style suggests.
-            yield return new XElement(GerarNomePortalFiscal("IndPres"), (int)ide.indPres);
+            // The tag is written as "indPres" with a lowercase i; XML names are case-sensitive,
+            // so it must match the schema name exactly.
+            yield return new XElement(GerarNomePortalFiscal("indPres"), (int)ide.indPres);
             yield return new XElement(GerarNomePortalFiscal("procEmi"), (int)ide.procEmi);
             yield return new XElement(GerarNomePortalFiscal("verProc"), ide.verProc.Trim());
         }
@@ -462,8 +462,6 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
         {
             yield return new XElement(GerarNomePortalFiscal("cProd"), prod.cProd.Trim());
             yield return new XElement(GerarNomePortalFiscal("cEAN"), prod.cEAN.Trim());
-            // xPed is written untrimmed and always emitted; a null gives an empty element.
-            yield return new XElement(GerarNomePortalFiscal("xPed"), prod.xPed);
             yield return new XElement(GerarNomePortalFiscal("xProd"), prod.xProd.Trim());
             yield return new XElement(GerarNomePortalFiscal("NCM"), prod.NCM.Trim());
             yield return new XElement(GerarNomePortalFiscal("CFOP"), prod.CFOP.Trim());
@@ -485,6 +483,8 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
             }
  
             yield return new XElement(GerarNomePortalFiscal("indTot"), (int)prod.indTot);
+            // xPed is written untrimmed and always emitted; a null gives an empty element.
+            yield return new XElement(GerarNomePortalFiscal("xPed"), prod.xPed);
         }
     }
 }
