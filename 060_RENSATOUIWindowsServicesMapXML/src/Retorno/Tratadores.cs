@@ -74,8 +74,8 @@ namespace RENSATO.UI.WindowsServices.MapXML.Retorno
             #endregion Inserir StatusNFSe
 
             #region Nota Fiscal Cancelada
-            // If the status insert fails, the XML file is not saved and the cancelled file name is
-            // not recorded.
+            // If the status insert fails, the XML file is not saved, the cancelled file name is not
+            // recorded and the call throws.
             if (!httpCriarStatus.HasError)
             {
                 XmlDocument document = new XmlDocument() { XmlResolver = null };
@@ -133,6 +133,10 @@ namespace RENSATO.UI.WindowsServices.MapXML.Retorno
                 };
 
                 AtualizarNomeArqCancelado(NFSeCanceled);
+            }
+            else
+            {
+                throw new Exception("Ocorreu um erro ao gravar o status de cancelamento da Nota fiscal.");
             }
             #endregion Nota Fiscal Cancelada
         }
@@ -361,7 +365,9 @@ namespace RENSATO.UI.WindowsServices.MapXML.Retorno
             NFSe.NomeArquivoXML = NomeArquivoXML;
             NFSe.Path.IdPath = IdReferencePath;
 
-            HttpClientTask.CreateRequest(this.sistema, "NotaFiscalServicoEletronica", "InserirCodigoVerificacao", Core.Http.HttpMethod.POST, JSONUtil.Serialize(NFSe));
+            var httpCodigoVerificacao = HttpClientTask.CreateRequest(this.sistema, "NotaFiscalServicoEletronica", "InserirCodigoVerificacao", Core.Http.HttpMethod.POST, JSONUtil.Serialize(NFSe));
+            if (httpCodigoVerificacao.HasError)
+                throw new Exception("Ocorreu um erro ao gravar o código de verificação da Nota fiscal.");
         }
         private void GravaProtocolo(String xmlRetorno)
         {
