@@ -171,6 +171,8 @@ namespace RENSATO.UI.Windows.LGPD.Tests
                     form.Show();
                     Esperar(() => _mensagens.Count > 0);
                     Assert.True(form.Controls.Find("btnFechar", true).Single().Enabled);
+                    // Without the module the query controls stay off, as their handlers need the filter the module's load builds.
+                    Assert.Equal(new[] { false, false, false }, new[] { "btnConsultar", "checkedComboBoxTabelas", "buttonEditCampo" }.Select(n => form.Controls.Find(n, true).Single().Enabled));
                 }
             });
 

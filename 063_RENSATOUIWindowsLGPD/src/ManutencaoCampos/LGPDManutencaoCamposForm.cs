@@ -89,13 +89,16 @@ namespace RENSATO.UI.Windows.LGPD.ManutencaoCampos
         {
             HabilitarBotoes(false);
             var permissao = await VerificarPermissao();
-            // When the module is off the controls are re-enabled but the grid stays unloaded,
+            // When the module is off only the close button is re-enabled and the grid stays unloaded,
             // leaving only closing as a useful action.
             if (permissao == false)
             {
                 IPMessageBox.Show("Você não pode acessar este processo, " +
                 "pois o módulo LGPD não está habilitado.", IPMessageBoxIcon.Warning);
                 HabilitarBotoes(true);
+                btnConsultar.Enabled = false;
+                checkedComboBoxTabelas.Enabled = false;
+                buttonEditCampo.Enabled = false;
             }
             else
             {
@@ -222,6 +225,10 @@ namespace RENSATO.UI.Windows.LGPD.ManutencaoCampos
 
         private async System.Threading.Tasks.Task Consultar()
         {
+            if (_filtro == null)
+            {
+                return;
+            }
             HabilitarBotoes(false);
             await AtualizarDados();
             HabilitarBotoes(true);
