@@ -432,9 +432,8 @@ namespace wcGmoInteropWrapper
 			base.LostFocus += new EventHandler(InteropUserControl_LostFocus);
 			base.ControlAdded += new ControlEventHandler(InteropUserControl_ControlAdded);
 
-			// These handlers are added to process-wide events on every construction and never
-			// removed, so each instance adds another handler. One error can then show one dialog
-			// per control created.
+			// These handlers are added to process-wide events on every construction and removed
+			// again when the control is disposed.
 			AppDomain.CurrentDomain.UnhandledException += AppUnhandledExceptionHandler;
 			AppDomain.CurrentDomain.AssemblyResolve += CurrentDomainOnAssemblyResolve;
 			Application.ThreadException += AppThreadExceptionHandler;
@@ -1493,6 +1492,7 @@ namespace wcGmoInteropWrapper
 					{
 						form.ShowDialog();
 					}
+					cControl = null;
 					cUserControlCarregado = false;
 					return;
 				}
@@ -2228,10 +2228,9 @@ namespace wcGmoInteropWrapper
 		{
 			try
 			{
-				// An existing cControl is reused instead of being replaced. A second call on the
-				// same instance keeps showing the control created first, even if the host asked
-				// for another screen in between.
-				cControl = cControl != null ? cControl : new usrRelatoriosEmprestimos(cSis, new Parametros());
+				// An existing cControl is reused only when it is already this report screen. Any
+				// other control is replaced.
+				cControl = cControl is usrRelatoriosEmprestimos ? cControl : new usrRelatoriosEmprestimos(cSis, new Parametros());
 			}
 			catch (Exception e)
 			{
@@ -2437,10 +2436,9 @@ namespace wcGmoInteropWrapper
 		{
 			try
 			{
-				// When a control already exists it is cast to usrVisualizarExameImagem and
-				// initialized again with the current patient. The cast throws if the existing
-				// control is of another type, and the catch below then wraps that failure.
-				var Visualizar = cControl != null ? (usrVisualizarExameImagem)cControl : new usrVisualizarExameImagem();
+				// An existing usrVisualizarExameImagem is initialized again with the current
+				// patient. Any other control is replaced by a new viewer.
+				var Visualizar = cControl is usrVisualizarExameImagem ? (usrVisualizarExameImagem)cControl : new usrVisualizarExameImagem();
 				Visualizar.Inicializa(cSis, _idPaciente, _UtilizarThread);
 				cControl = Visualizar;
 			}
@@ -2537,10 +2535,10 @@ namespace wcGmoInteropWrapper
 
 				Control control;
 
-				// The first call builds the record screen. Later calls cast the existing control
-				// to Prontuario and reload it for the current IdPaciente, so the docked instance
+				// The record screen is built when no Prontuario is loaded. Otherwise the existing
+				// Prontuario is reloaded for the current IdPaciente, so the docked instance
 				// is refreshed in place instead of being rebuilt.
-				if (cControl == null)
+				if (!(cControl is RENSATO.UI.Windows.PEP.Principal.Prontuario))
 				{
 					passo = 1;
 					var prontuario = new RENSATO.UI.Windows.PEP.Principal.Prontuario(cSis);
@@ -2592,9 +2590,9 @@ namespace wcGmoInteropWrapper
 			try
 			{
 				// cForm is kept after its first ShowDialog and shown again on later calls. Every
-				// loader that sets cForm shares this one field, so a later call for a different
-				// screen reopens whichever form was created first.
-				if (cForm == null)
+				// loader that sets cForm shares this one field, so the kept form is reused only
+				// when it is of the requested type.
+				if (!(cForm is RENSATO.UI.Windows.ContasReceber.Principal))
 				{
 					cForm = new RENSATO.UI.Windows.ContasReceber.Principal(cSis, new Parametros());
 					cForm.WindowState = FormWindowState.Maximized;
@@ -2755,7 +2753,7 @@ namespace wcGmoInteropWrapper
 		{
 			try
 			{
-				if (cForm == null)
+				if (!(cForm is MedicamentoAltoCustoConsultaForm))
 				{
 					cForm = new MedicamentoAltoCustoConsultaForm(this.cSis);
 					cForm.StartPosition = FormStartPosition.CenterScreen;
@@ -2777,7 +2775,7 @@ namespace wcGmoInteropWrapper
 		{
 			try
 			{
-				if (cForm == null)
+				if (!(cForm is CNAEConsultaForm))
 				{
 					cForm = new CNAEConsultaForm(this.cSis);
 					cForm.StartPosition = FormStartPosition.CenterScreen;
@@ -2808,15 +2806,10 @@ namespace wcGmoInteropWrapper
 		{
 			try
 			{
-				if (cForm == null)
-				{
-					cForm = new TaxaExcecaoConsultaForm(cSis, _idConvenio, _IdChClinica);
-					cForm.ShowDialog();
-				}
-				else
-				{
-					cForm.ShowDialog();
-				}
+				// Built on every call, so the form opens for the current convenio and clinic.
+				cForm?.Dispose();
+				cForm = new TaxaExcecaoConsultaForm(cSis, _idConvenio, _IdChClinica);
+				cForm.ShowDialog();
 			}
 			catch (Exception e)
 			{
@@ -3104,6 +3097,12 @@ namespace wcGmoInteropWrapper
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing)
+			{
+				AppDomain.CurrentDomain.UnhandledException -= AppUnhandledExceptionHandler;
+				AppDomain.CurrentDomain.AssemblyResolve -= CurrentDomainOnAssemblyResolve;
+				Application.ThreadException -= AppThreadExceptionHandler;
+			}
 			if (disposing && (components != null))
 			{
 				components.Dispose();

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -52,6 +53,37 @@ namespace wcGmoInteropWrapper.Tests
                     Assert.True(erro.Message.Contains("O seguinte user control não foi encontrado: IP.UI.Windows.NaoExiste"), erro.Message);
                     Assert.False(interop.UserControlCarregado);
                 }
+            }
+        }
+
+        [Fact]
+        public void MostrarEmFormNaoVoltaATelaQueOFormularioJaFechou()
+        {
+            var abertas = new Dictionary<Form, string>();
+            using (new HostInteropTeste((u, c) => Tuple.Create(200, "application/json", "[]")))
+            using (var interop = CriarComSessao())
+            using (var timer = new Timer { Interval = 100 })
+            {
+                // The user closes each modal screen the wrapper opens, and any message box.
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+                    {
+                        if (form is GenericForm && !abertas.ContainsKey(form))
+                            abertas.Add(form, form.Controls.OfType<UserControl>().Single().GetType().Name);
+                        form.Close();
+                    }
+                };
+                timer.Start();
+                interop.MostrarEmForm = true;
+
+                interop.CarregarUserControl("IP.UI.Windows.Relatorio.Dinamico.Controls.ListaRelatoriosDinamicosControl");
+                // The host sets the session again and asks for a name the switch accepts without loading a screen.
+                interop.Sessao = HostInteropTeste.SESSAO;
+                interop.CarregarUserControl("IP.UI.Windows.Relatorio.MedicamentoControlado");
+
+                Assert.Equal(new[] { "ListaRelatoriosDinamicosControl" }, abertas.Values);
+                Assert.False(interop.UserControlCarregado);
             }
         }
 
