@@ -107,9 +107,9 @@ namespace wcGmoInteropWrapper
                         if (vPathBin.StartsWith(@"..\"))
                         {
                             // A leading "..\" is replaced by the application's folder and the rest
-                            // is appended with no separator. For example, exec "C:\App\x.exe" with
-                            // PathBin "..\bin" gives "C:\App" + "bin" = "C:\Appbin".
-                            pSis.Parametros.pAddItem("Sistema", "PathBin", System.IO.Path.GetDirectoryName(pAppExecPath) + vPathBin.Substring(3));
+                            // is joined to it as a subpath. For example, exec "C:\App\x.exe" with
+                            // PathBin "..\bin" gives "C:\App\bin".
+                            pSis.Parametros.pAddItem("Sistema", "PathBin", System.IO.Path.Combine(System.IO.Path.GetDirectoryName(pAppExecPath), vPathBin.Substring(3)));
                         }
                         else
                         {
