@@ -269,11 +269,10 @@ namespace wcUpdateService.v3
 
                 if (vRows.Length == 1)
                 {
-                    if (vRows[0]["Versao"].ToString().Length > 0)
+                    Version vVersaoVigente;
+                    Version vVersaoNova;
+                    if (vRows[0]["Versao"].ToString().Length > 0 && Version.TryParse(vRows[0]["Versao"].ToString(), out vVersaoVigente) && Version.TryParse(vRow.Versao, out vVersaoNova))
                     {
-                        Version vVersaoVigente = new Version(vRows[0]["Versao"].ToString());
-                        Version vVersaoNova = new Version(vRow.Versao);
-
                         if (vVersaoNova.CompareTo(vVersaoVigente) > 0)
                         {
                             vRows[0]["Versao"] = vRow.Versao;

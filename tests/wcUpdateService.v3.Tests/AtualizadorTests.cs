@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Reflection.Emit;
 using Microsoft.Win32;
 using wcUpdateService.v3.Update;
 using Xunit;
@@ -59,6 +61,33 @@ namespace wcUpdateService.v3.Tests
                 Assert.Equal(lData, File.GetLastWriteTimeUtc(lBaixado));
                 Assert.False(File.Exists(Path.Combine(_pathBin, "Fora.dll")));
                 Assert.Equal("velho", File.ReadAllText(Path.Combine(_pathBin, "Modulo.dll")));
+            }
+        }
+
+        /// <summary>Writes a module whose file version resource reads pVersao, as older ActiveX components carry it.</summary>
+        private static void Componente(string pArquivo, string pVersao)
+        {
+            AssemblyBuilder lMontador = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName(Path.GetFileNameWithoutExtension(pArquivo)), AssemblyBuilderAccess.Save, Path.GetDirectoryName(pArquivo));
+            lMontador.SetCustomAttribute(new CustomAttributeBuilder(typeof(AssemblyFileVersionAttribute).GetConstructor(new[] { typeof(string) }), new object[] { pVersao }));
+            lMontador.DefineDynamicModule(Path.GetFileNameWithoutExtension(pArquivo), Path.GetFileName(pArquivo));
+            lMontador.DefineVersionInfoResource();
+            lMontador.Save(Path.GetFileName(pArquivo));
+        }
+
+        [Fact]
+        public void Atualizar_baixa_mesmo_com_um_componente_de_versao_escrita_com_virgulas()
+        {
+            Componente(Path.Combine(_pathBin, "Grafico.ocx"), "1, 0, 0, 1");
+            Directory.CreateDirectory(Path.Combine(_pathBin, "Temp"));
+            File.Copy(Path.Combine(_pathBin, "Grafico.ocx"), Path.Combine(_pathBin, "Temp", "Grafico.ocx"));
+            using (var lServidor = new ServidorUpdate())
+            {
+                lServidor.Arquivos.Rows.Add("Modulo.dll", "1.0.0.1", new DateTime(2026, 3, 1, 12, 0, 0, DateTimeKind.Utc), "");
+                lServidor.Conteudos["Modulo.dll"] = new byte[] { 1, 2, 3 };
+
+                new Atualizador().Atualizar(Sistemas(lServidor.Url), _log);
+
+                Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Path.Combine(_pathBin, "Temp", "Modulo.dll")));
             }
         }
 
