@@ -140,7 +140,7 @@ namespace wcUpdateService.v3
                         string lRegAsmPath = Path.Combine(lSourcePath, "RegAsm.exe");
                         if (File.Exists(lRegAsmPath))
                         {
-                            var lProcesso = Process.Start(new ProcessStartInfo(lRegAsmPath) { Arguments = "/s \"" + pArquivo + "\" \\CodeBase", UseShellExecute = false });
+                            var lProcesso = Process.Start(new ProcessStartInfo(lRegAsmPath) { Arguments = "/s \"" + pArquivo + "\" /codebase", UseShellExecute = false });
                             lProcesso.WaitForExit(30000);
                             if (lProcesso.ExitCode != 0)
                             {
