@@ -481,6 +481,7 @@ namespace RENSATO.UI.Windows.Solicitacao
 
             // The request is moved to the new prescription in memory before the call. The server
             // receives the request already pointing at its new prescription.
+            var prescricaoAnterior = _atendimento.Prescricao;
             _atendimento.Prescricao = prescricao;
 
             // The justification and the current user's id travel with the request in one DTO.
@@ -500,7 +501,12 @@ namespace RENSATO.UI.Windows.Solicitacao
                     return global::RENSATO.Core.Http.HttpClientTask.CreateRequest(_Sistema, "SolicitacaoAtendimento", "TransferirSolicitacaoAtendimento", global::RENSATO.Core.Http.HttpMethod.Post, RENSATO.Core.JSON.JSONUtil.Serialize(transferencia));
                 });
 
-                if (retorno.HasError) { throw new Exception("Ocorreu um erro ao Transferir o Atendimento. Erro: " + retorno.ErrorMessage); }
+                if (retorno.HasError)
+                {
+                    _atendimento.Prescricao = prescricaoAnterior;
+                    RENSATO.UI.Windows.Core.Mensagem.IPMessageBox.Show("Ocorreu um erro ao Transferir o Atendimento. Erro: " + retorno.ErrorMessage, RENSATO.UI.Windows.Core.Mensagem.IPMessageBoxIcon.Exclamation);
+                    return;
+                }
 
                 var c = retorno.ResultAs<global::RENSATO.Entities.Gemed.Assistencial.SolicitacaoAtendimento>();
 
