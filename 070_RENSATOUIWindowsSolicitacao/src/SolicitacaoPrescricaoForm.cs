@@ -164,6 +164,11 @@ namespace RENSATO.UI.Windows.Solicitacao
                     // The new request is appended to the same list bound to the grid. A List
                     // raises no change notice, so RefreshDataSource is what makes the new row
                     // appear.
+                    if (_atendimentos == null)
+                    {
+                        _atendimentos = new List<SolicitacaoAtendimento>();
+                        gridPendentes.DataSource = _atendimentos;
+                    }
                     _atendimentos.Add(solicitacaoForm.Solicitacao);
                     gridPendentes.RefreshDataSource();
                 }
