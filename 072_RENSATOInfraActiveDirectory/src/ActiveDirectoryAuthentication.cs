@@ -30,6 +30,11 @@ namespace RENSATO.Infra.ActiveDirectory
                 throw new ArgumentException("Usuário deve ser passado.");
             }
 
+            if (string.IsNullOrEmpty(senha))
+            {
+                throw new ArgumentException("Senha deve ser passada.");
+            }
+
             try
             {
                 using (DirectoryEntry entry = new DirectoryEntry(path, usuario, senha))
