@@ -225,10 +225,12 @@ namespace wcGmcNotaFiscal.ModeloImpressao
 
                             // Counts printed item lines so the spacing after the list can be
                             // reduced by them.
-                            cTotalLinhaItens++;
                             if (cListaDados.Count > 0)
+                            {
+                                cTotalLinhaItens++;
                                 RawPrinterHelper.ImrpimirFrase(cListaDados.ToArray(), TipoLinha.ComQuebraLinha, 1,
                                                                cNomeImpressora, cListaColunaEsquerda.ToArray(), cListaColunaLargura.ToArray());
+                            }
                         }
                     }
 
@@ -245,13 +247,15 @@ namespace wcGmcNotaFiscal.ModeloImpressao
                         }
                     }
 
-                    // With no LinhasAposItem row the gap defaults to 10. The feed below runs even
-                    // when the loop above has already fed.
+                    // With no LinhasAposItem row the gap defaults to 10. The feed below runs only
+                    // when the loop above has not fed.
                     if (cCotalLinhaAposListaServico == 0)
+                    {
                         cCotalLinhaAposListaServico = 10;
 
-                    RawPrinterHelper.ImrpimirFrase(new string[] { }, TipoLinha.SemQuebraLinha, cCotalLinhaAposListaServico - cTotalLinhaItens,
+                        RawPrinterHelper.ImrpimirFrase(new string[] { }, TipoLinha.SemQuebraLinha, cCotalLinhaAposListaServico - cTotalLinhaItens,
                                                                cNomeImpressora, new int[] { }, new int[] { });
+                    }
 
                     cContadorLinha = 0;
                     cValoresFiltro = new StringBuilder(); ;
