@@ -140,7 +140,11 @@ namespace wcGmcNotaFiscal
                 }
                 else if (cEmiteNFiscal.Equals("N"))
                 {
-                    rdgSelecao.EditValue = "G";
+                    // When editing, the unnumbered option was removed, so manual entry is used.
+                    if (rdgSelecao.Properties.Items.Count > 2)
+                        rdgSelecao.EditValue = "G";
+                    else
+                        rdgSelecao.EditValue = "M";
                 }
             }
             else
