@@ -293,6 +293,33 @@ namespace wcGmcNotaFiscal.Tests
         }
 
         [Fact]
+        public void Manutencao_TrocarDeAbaEVoltarRefazAsAcoesDaPrimeiraConformeAPermissao()
+        {
+            // User 2 may not edit invoice numbers; user 1 is an administrator.
+            foreach (int usuario in new[] { 2, 1 })
+            {
+                var sis = NovoSistema();
+                sis.Usuario.IdUsuario = usuario;
+                using (var m = new Manutencao(sis))
+                {
+                    var acoes = Campo<RadioGroup>(m.Tela, "rdgAcaoNF").Properties.Items;
+                    string[] antes = acoes.Cast<DevExpress.XtraEditors.Controls.RadioGroupItem>().Select(i => i.Value.ToString()).ToArray();
+                    Assert.Equal(usuario == 1, antes.Contains("EditarNumero"));
+
+                    // The user clicks the second filter tab, then the first again.
+                    var abas = Campo<DevExpress.XtraTab.XtraTabControl>(m.Tela, "tcFiltros");
+                    foreach (int aba in new[] { 1, 0 })
+                    {
+                        abas.SelectedTabPageIndex = aba;
+                        typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(abas, new object[] { EventArgs.Empty });
+                    }
+
+                    Assert.Equal(antes, acoes.Cast<DevExpress.XtraEditors.Controls.RadioGroupItem>().Select(i => i.Value.ToString()).ToArray());
+                }
+            }
+        }
+
+        [Fact]
         public void Manutencao_CancelaComMotivoEDescancelaRestaurandoASituacao()
         {
             var sis = NovoSistema();

@@ -451,7 +451,12 @@ namespace wcGmcNotaFiscal
                         }
                     }
                     else
+                    {
                         dsNotaFiscal1.NotaFiscal[0].SetModified();
+                        // The items rebuilt from the grid are the ones already stored, so they
+                        // are not sent again.
+                        dsNotaFiscal1.NotaFiscalItem.AcceptChanges();
+                    }
 
                     // Any reprinted or copied note is saved with situation "A".
                     dsNotaFiscal1.NotaFiscal[0].Situacao = "A";
@@ -575,14 +580,16 @@ namespace wcGmcNotaFiscal
                     RadioGroupItem lReimprimir = new RadioGroupItem("ReimprimirProximoNumero", "Reimprimir com o próximo número (+1)");
                     RadioGroupItem lEditarNota = new RadioGroupItem("EditarNumero", "Editar Número");
 
-                    // Index 1 is the item the second tab appended, assuming EditarNumero was
-                    // removed in the constructor for lack of permission. The four first-tab
-                    // actions are then re-added after Cancelar.
-                    rdgAcaoNF.Properties.Items.RemoveAt(1);
+                    // Every item after Cancelar is removed. The first-tab actions are then
+                    // re-added after Cancelar, with EditarNumero only if it was present.
+                    bool lPodeEditar = rdgAcaoNF.Properties.Items.GetItemByValue("EditarNumero") != null;
+                    while (rdgAcaoNF.Properties.Items.Count > 1)
+                        rdgAcaoNF.Properties.Items.RemoveAt(1);
                     rdgAcaoNF.Properties.Items.Add(lCopiar);
                     rdgAcaoNF.Properties.Items.Add(lReimprimirMesmoN);
                     rdgAcaoNF.Properties.Items.Add(lReimprimir);
-                    rdgAcaoNF.Properties.Items.Add(lEditarNota);
+                    if (lPodeEditar)
+                        rdgAcaoNF.Properties.Items.Add(lEditarNota);
 
                     lLimparGrids();
                     cCont = 0;
