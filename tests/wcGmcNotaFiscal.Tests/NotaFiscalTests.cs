@@ -223,6 +223,41 @@ namespace wcGmcNotaFiscal.Tests
         }
 
         [Fact]
+        public void NovaNota_EditaNotaAbertaEGravaOItemAlteradoSemDuplicar()
+        {
+            var sis = NovoSistema();
+            // An open invoice (not printed yet) with one item, as stored.
+            var ds = UmaNota();
+            ds.NotaFiscal[0].Numero = 0;
+            ds.NotaFiscal[0].VlBaseCOFINS = 1000m;
+            var ws = (NotaFiscal.NotaFiscal)sis.CriarWebService(typeof(NotaFiscal.NotaFiscal));
+            ws.GravarNotaFiscal(sis.SessaoInfoGerar(), ref ds);
+            int id = ds.NotaFiscal[0].IdNFiscal;
+
+            var par = new Parametros();
+            par.pAddItemDados("IdNFiscal", id);
+            par.pAddItemDados("IdPortador", 7);
+            using (var f = new frmNovaNota(sis, par))
+            {
+                f.Show();
+                Application.DoEvents();
+                Campo<TextEdit>(f, "txtDescItem0").Text = "SERVICOS MEDICOS PRESTADOS EM 12/2026";
+                AoAbrir("MessageBox", m => m.DialogResult = DialogResult.OK);
+                AoAbrir("frmImprimir", i =>
+                {
+                    Campo<RadioGroup>(i, "rdgSelecao").EditValue = "M";
+                    Campo<SimpleButton>(i, "cmdOK").PerformClick();
+                });
+                Campo<SimpleButton>(f, "btnGerarNF").PerformClick();
+            }
+
+            // The item is updated in place: still one item, with the new description.
+            DataTable itens = ws.NotaFiscalCompleto(sis.SessaoInfoGerar(), id).Tables["NotaFiscalItem"];
+            Assert.Equal(new[] { "SERVICOS MEDICOS PRESTADOS EM 12/2026" }, itens.Rows.Cast<DataRow>().Select(r => r["Descricao"].ToString()).ToArray());
+            Assert.NotEqual(0, NotaNoServidor(sis, id).Numero);
+        }
+
+        [Fact]
         public void NovaNota_ComNFSeVaiPeloConectorAteAAssinaturaDoLote()
         {
             var sis = NovoSistema("S");

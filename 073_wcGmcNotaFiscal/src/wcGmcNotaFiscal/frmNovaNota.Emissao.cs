@@ -144,10 +144,10 @@ namespace wcGmcNotaFiscal
         {
             bool incluir = pInclusao;
 
-            // The item table is cleared before the loop. In edit mode, the indexed reads below
-            // therefore find no rows and always land in the catch, so every touched slot is added
-            // as a new row.
-            dsNotaFiscal1.NotaFiscalItem.Clear();
+            // The item table is cleared before the loop only when adding a new invoice. In edit
+            // mode, the loaded rows are kept so the indexed reads below can find them.
+            if (incluir)
+                dsNotaFiscal1.NotaFiscalItem.Clear();
 
             for (int i = 0; i < 9; i++)
             {
