@@ -415,13 +415,12 @@ namespace wcGmcNotaFiscal
 
             dteDataEmissao.EditValue = !dsNotaFiscal1.NotaFiscal[0].IsDataEmissaoNull() ? dsNotaFiscal1.NotaFiscal[0].DataEmissao : DateTime.Now;
 
-            // The stored VlIRRF and VlISSQN values are placed in the percentage fields, not in the
-            // value fields.
+            // The stored VlIRRF and VlISSQN values are placed in the value fields.
             if (!Convert.IsDBNull(dsNotaFiscal1.NotaFiscal[0].VlIRRF))
-                txtPercIRRF.Text = dsNotaFiscal1.NotaFiscal[0].VlIRRF.ToString();
+                txtVlIRRF.Text = dsNotaFiscal1.NotaFiscal[0].VlIRRF.ToString();
 
             if (!Convert.IsDBNull(dsNotaFiscal1.NotaFiscal[0].VlISSQN))
-                txtPercISSQN.Text = dsNotaFiscal1.NotaFiscal[0].VlISSQN.ToString();
+                txtVlISSQN.Text = dsNotaFiscal1.NotaFiscal[0].VlISSQN.ToString();
 
             if (!Convert.IsDBNull(dsNotaFiscal1.NotaFiscal[0].VlBase))
                 txtBase.Text = dsNotaFiscal1.NotaFiscal[0].VlBase.ToString();
@@ -461,10 +460,11 @@ namespace wcGmcNotaFiscal
             // run during construction while the fields are still half loaded.
             if (bloqueioCalculo == true) return;
            
-            // Must be set before any EditValue or Text is written below. It is cleared only at the
-            // end, so an exception partway through leaves calculation blocked for the rest of the
-            // form's life.
+            // Must be set before any EditValue or Text is written below. It is cleared at the
+            // end, even when an exception is thrown partway through.
             bloqueioCalculo = true;
+            try
+            {
 
             var lTotal = 0.0;
             // Only the nine fixed lines 0 to 8 are summed. A line counts only when its description
@@ -581,8 +581,11 @@ namespace wcGmcNotaFiscal
             // 10,00 and ISSQN of 3,00 gives a net of 137,00. The "n" format uses the current
             // culture's separators.
             lblVlLiquido.Text = Convert.ToDouble((Convert.ToDouble(lTotal) - Convert.ToDouble(val))).ToString("n");
-
-            bloqueioCalculo = false;
+            }
+            finally
+            {
+                bloqueioCalculo = false;
+            }
         }
 
         /// <summary>
