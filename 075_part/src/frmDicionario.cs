@@ -493,7 +493,7 @@ public class frmDicionario : Inherited_Form
         // The phrase check runs first, and a Cancel answer there keeps the form open. Answering No
         // to the dictionary prompt leaves that earlier decision unchanged.
         e.Cancel = lVerificaModificacoesDicionarioFrase();
-        if (gridContainerDicionario.DataSource != null)
+        if (!e.Cancel && gridContainerDicionario.DataSource != null)
         {
             if (((wcFenmetroDicionario.Dicionario.dsDicionario.DicionarioDataTable)gridContainerDicionario.DataSource).GetChanges() != null)
             {
@@ -689,6 +689,8 @@ public class frmDicionario : Inherited_Form
             else
                 res = MessageBox.Show("O dicionário selecionado possui " + dtDrilldown.Rows.Count.ToString() + " frases vinculadas. Tem certeza que deseja excluí-lo?", cSis.Sistema.SistemaNomeAmigavel, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
         }
+        else
+            res = MessageBox.Show("Tem certeza que deseja excluir o dicionário selecionado?", cSis.Sistema.SistemaNomeAmigavel, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
         if (res == System.Windows.Forms.DialogResult.Yes)
         {
             // The row is marked inactive and logged before the save. The log call is sent before

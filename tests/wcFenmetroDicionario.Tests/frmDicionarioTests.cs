@@ -195,6 +195,35 @@ namespace wcFenmetroDicionario.Tests
         }
 
         [Fact]
+        public void Fechar_CancelarNasFrasesMantemATelaAbertaComAsAlteracoes()
+        {
+            Abrir(1);
+            var dicionarios = (GridView)Achar<GridControl>("grdDicionario").MainView;
+            dicionarios.SetRowCellValue(1, "Descricao", "Radiografia de tórax PA e perfil");
+            Frases.SetRowCellValue(0, "Descricao", "Fígado de dimensões e ecotextura normais.");
+            Frases.UpdateCurrentRow();
+
+            // The unsaved phrases are kept (Cancel); any question after that is answered Yes.
+            var respostas = new Queue<DialogResult>(new[] { DialogResult.Cancel, DialogResult.Yes });
+            var perguntas = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().FullName.Contains("MessageBox") && x.Visible);
+                if (f == null || respostas.Count == 0) return;
+                perguntas.Add((string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f));
+                f.DialogResult = respostas.Dequeue();
+            };
+            timer.Start();
+            _form.Close();
+            timer.Stop();
+
+            Assert.Equal(new[] { "Existem frases incluídas/alteradas que ainda não foram salvas, deseja salvar essas modificações?" }, perguntas);
+            Assert.True(_form.Visible);
+            Assert.Equal("Fígado de dimensões e ecotextura normais.", Frases.GetRowCellValue(0, "Descricao"));
+        }
+
+        [Fact]
         public void MoverAbaixo_TrocaAOrdemNoServidor()
         {
             Abrir(1);
