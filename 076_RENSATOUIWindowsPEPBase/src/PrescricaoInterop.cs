@@ -55,12 +55,13 @@ namespace RENSATO.UI.Windows.PEP.Base
             {
                 this.Visible = false;
                 setEnabledControles(true);
+                _lstParentControls.Clear();
             }
 
         private void setEnabledControles(bool enabled)
         {
-            // Unlocking re-enables exactly the recorded controls. The list is never cleared, so
-            // each extra call to Bloqueia appends the same controls again.
+            // Unlocking re-enables exactly the recorded controls. The list is cleared after
+            // unlocking, so each call to Bloqueia records the controls afresh.
             _lstParentControls.ForEach(x => { x.Enabled = enabled; });
         }
 
