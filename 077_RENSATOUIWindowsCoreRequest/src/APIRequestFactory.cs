@@ -26,9 +26,11 @@ namespace RENSATO.UI.Windows.Core.Request {
                 // The telemetry Name uses controller and action only, so calls through different
                 // api segments or base URLs share a name and differ only by Url.
                 var telemetry = new RequestTrack { Id = Guid.NewGuid().ToString(), Name = controller + "\\" + action, Url = url };
-                var httpTask = MontarHttpClient().GetAsync(url).ConfigureAwait(false);
+                var httpClient = MontarHttpClient();
+                var httpTask = httpClient.GetAsync(url).ConfigureAwait(false);
                 var stopwatch = Stopwatch.StartNew();
                 var httpResponse = await ExecutarHttpTask(httpTask);
+                httpClient.Dispose();
                 stopwatch.Stop();
                 telemetry.Duration = stopwatch.Elapsed;
                 // Requests are tracked even when the response has HasError set, because HTTP and
@@ -51,9 +53,11 @@ namespace RENSATO.UI.Windows.Core.Request {
                 string url = MontarURL(URL, api, controller, action);
 
                 var telemetry = new RequestTrack { Id = Guid.NewGuid().ToString(), Name = controller + "\\" + action, Url = url };
-                var httpTask = MontarHttpClient().GetAsync(url).ConfigureAwait(false);
+                var httpClient = MontarHttpClient();
+                var httpTask = httpClient.GetAsync(url).ConfigureAwait(false);
                 var stopwatch = Stopwatch.StartNew();
                 var httpResponse = await ExecutarHttpTask(httpTask);
+                httpClient.Dispose();
                 stopwatch.Stop();
                 telemetry.Duration = stopwatch.Elapsed;
                 InsightsService.TrackRequest(telemetry);
@@ -78,6 +82,7 @@ namespace RENSATO.UI.Windows.Core.Request {
                 var httpTask = httpClient.PostAsync(url, content).ConfigureAwait(false);
                 var stopwatch = Stopwatch.StartNew();
                 var httpResponse = await ExecutarHttpTask(httpTask);
+                httpClient.Dispose();
                 stopwatch.Stop();
                 telemetry.Duration = stopwatch.Elapsed;
                 InsightsService.TrackRequest(telemetry);
@@ -100,6 +105,7 @@ namespace RENSATO.UI.Windows.Core.Request {
                 var httpTask = httpClient.PostAsync(url, content).ConfigureAwait(false);
                 var stopwatch = Stopwatch.StartNew();
                 var httpResponse = await ExecutarHttpTask(httpTask);
+                httpClient.Dispose();
                 stopwatch.Stop();
                 telemetry.Duration = stopwatch.Elapsed;
                 InsightsService.TrackRequest(telemetry);
@@ -117,9 +123,11 @@ namespace RENSATO.UI.Windows.Core.Request {
                 string url = MontarURL(URL, api, controller, action);
                 url += string.Format(@"\{0}", id);
                 var telemetry = new RequestTrack { Id = Guid.NewGuid().ToString(), Name = controller + "\\" + action, Url = url };
-                var httpTask = MontarHttpClient().GetAsync(url).ConfigureAwait(false);
+                var httpClient = MontarHttpClient();
+                var httpTask = httpClient.GetAsync(url).ConfigureAwait(false);
                 var stopwatch = Stopwatch.StartNew();
                 var httpResponse = await ExecutarHttpTask(httpTask);
+                httpClient.Dispose();
                 stopwatch.Stop();
                 telemetry.Duration = stopwatch.Elapsed;
                 InsightsService.TrackRequest(telemetry);
@@ -142,6 +150,7 @@ namespace RENSATO.UI.Windows.Core.Request {
                 var httpTask = httpClient.PostAsync(url, content).ConfigureAwait(false);
                 var stopwatch = Stopwatch.StartNew();
                 var httpResponse = await ExecutarHttpTask(httpTask);
+                httpClient.Dispose();
                 stopwatch.Stop();
                 telemetry.Duration = stopwatch.Elapsed;
                 InsightsService.TrackRequest(telemetry);
@@ -159,9 +168,11 @@ namespace RENSATO.UI.Windows.Core.Request {
                 string url = MontarURL(controller, action);
 
                 var telemetry = new RequestTrack { Id = Guid.NewGuid().ToString(), Name = controller + "\\" + action, Url = url };
-                var httpTask = MontarHttpClient().GetAsync(url).ConfigureAwait(false);
+                var httpClient = MontarHttpClient();
+                var httpTask = httpClient.GetAsync(url).ConfigureAwait(false);
                 var stopwatch = Stopwatch.StartNew();
                 var httpResponse = await ExecutarHttpTask(httpTask);
+                httpClient.Dispose();
                 stopwatch.Stop();
                 telemetry.Duration = stopwatch.Elapsed;
                 InsightsService.TrackRequest(telemetry);
@@ -181,9 +192,11 @@ namespace RENSATO.UI.Windows.Core.Request {
                 // SessionId ties this telemetry entry to the session token also sent in the
                 // headers.
                 var telemetry = new RequestTrack { Id = Guid.NewGuid().ToString(), Name = controller + "\\" + action, SessionId = sessao, Url = url };
-                var httpTask = MontarHttpClient(sessao).GetAsync(url).ConfigureAwait(false);
+                var httpClient = MontarHttpClient(sessao);
+                var httpTask = httpClient.GetAsync(url).ConfigureAwait(false);
                 var stopwatch = Stopwatch.StartNew();
                 var httpResponse = await ExecutarHttpTask(httpTask);
+                httpClient.Dispose();
                 stopwatch.Stop();
                 telemetry.Duration = stopwatch.Elapsed;
                 InsightsService.TrackRequest(telemetry);
@@ -203,9 +216,11 @@ namespace RENSATO.UI.Windows.Core.Request {
                 // ".../C/A/7".
                 url += string.Format(@"/{0}", id);
                 var telemetry = new RequestTrack { Id = Guid.NewGuid().ToString(), Name = controller + "\\" + action, SessionId = sessao, Url = url };
-                var httpTask = MontarHttpClient(sessao).GetAsync(url).ConfigureAwait(false);
+                var httpClient = MontarHttpClient(sessao);
+                var httpTask = httpClient.GetAsync(url).ConfigureAwait(false);
                 var stopwatch = Stopwatch.StartNew();
                 var httpResponse = await ExecutarHttpTask(httpTask);
+                httpClient.Dispose();
                 stopwatch.Stop();
                 telemetry.Duration = stopwatch.Elapsed;
                 InsightsService.TrackRequest(telemetry);
@@ -228,6 +243,7 @@ namespace RENSATO.UI.Windows.Core.Request {
                 var httpTask = httpClient.PostAsync(url, content).ConfigureAwait(false);
                 var stopwatch = Stopwatch.StartNew();
                 var httpResponse = await ExecutarHttpTask(httpTask);
+                httpClient.Dispose();
                 stopwatch.Stop();
                 telemetry.Duration = stopwatch.Elapsed;
                 InsightsService.TrackRequest(telemetry);
@@ -293,6 +309,7 @@ namespace RENSATO.UI.Windows.Core.Request {
             }
             // A proxy must be set on the handler at construction, so a second client is built. Its
             // headers are added again because they belonged only to the first client.
+            httpClient.Dispose();
             httpClient = new HttpClient(new HttpClientHandler { Proxy = webProxy });
             httpClient.DefaultRequestHeaders.AcceptLanguage.Clear();
             httpClient.DefaultRequestHeaders.AcceptLanguage.Add(new StringWithQualityHeaderValue("pt-br", 0.5));
