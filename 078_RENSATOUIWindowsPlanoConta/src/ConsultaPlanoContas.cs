@@ -124,8 +124,8 @@ namespace RENSATO.UI.Windows.PlanoConta
                 return;
             }
 
-            // This only replaces the backing list. The main grid is rebound from _list in
-            // bwConsulta_RunWorkerCompleted.
+            // This only replaces the backing list. The main grid is rebound from _list by the
+            // caller, or in bwConsulta_RunWorkerCompleted when run by the worker.
             _list = JSONUtil.Deserialize<List<PlanoContas>>(request.Result);
 
         }
@@ -241,6 +241,7 @@ namespace RENSATO.UI.Windows.PlanoConta
             // The list is reloaded after the server accepts the removal. If the request fails,
             // nothing is reloaded.
             CarregaPlanoContas();
+            gridcontrolPlanoContas.DataSource = _list;
         }
 
         private void btnConsultar_Click(object sender, EventArgs e)
@@ -259,6 +260,7 @@ namespace RENSATO.UI.Windows.PlanoConta
             // Without a selected row there is nothing to edit, and GetFocusedRow would not be a
             // PlanoContas.
             if (gridviewPlanoContas.SelectedRowsCount <= 0) return;
+            if (gridviewPlanoContas.IsGroupRow(gridviewPlanoContas.FocusedRowHandle)) return;
 
             var planoC = (PlanoContas)gridviewPlanoContas.GetFocusedRow();
             var form = new PlanoContaDetalhe(_sistema,planoC);
@@ -278,6 +280,7 @@ namespace RENSATO.UI.Windows.PlanoConta
             if (form.ShowDialog() == DialogResult.OK)
             {
                 CarregaPlanoContas();
+                gridcontrolPlanoContas.DataSource = _list;
             }
         }
 
@@ -347,6 +350,7 @@ namespace RENSATO.UI.Windows.PlanoConta
             lblMsgEsto.Visible = false;
             btAdicionarEstoque.Visible = false;
             CarregaPlanoContas();
+            gridcontrolPlanoContas.DataSource = _list;
         }
 
         private void btExcluirPortadorEspecial_Click(object sender, EventArgs e)

@@ -33,6 +33,7 @@ namespace RENSATO.UI.Windows.PlanoConta.Tests
         private readonly ServidorTeste _servidor;
         private readonly Sistema _sistema;
         private readonly List<string> _mensagens = new List<string>();
+        private int _portadorDaContaIpe = 5;
 
         private static PlanoContas Conta(int id, string descricao, PlanoContasOrigem origem, int portador)
         {
@@ -69,7 +70,10 @@ namespace RENSATO.UI.Windows.PlanoConta.Tests
             switch (req.Url.Split('?')[0])
             {
                 case "/PlanoContas/RecuperarLista":
-                    return Ok(new[] { Conta(1, "Convênios a Receber - IPE", PlanoContasOrigem.Padrao, 5), Conta(2, "Convênios a Receber - Unimed", PlanoContasOrigem.Padrao, 0) });
+                    return Ok(new[] { Conta(1, "Convênios a Receber - IPE", PlanoContasOrigem.Padrao, _portadorDaContaIpe), Conta(2, "Convênios a Receber - Unimed", PlanoContasOrigem.Padrao, 0) });
+                case "/PlanoContas/RemoveVinculo":
+                    _portadorDaContaIpe = 0;
+                    return Ok(true);
                 case "/PlanoContas/RecuperarListaOrigemEstoque":
                     return Ok(new PlanoContas[0]);
                 case "/Convenio/RecuperarConvenioPlanoContas":
@@ -163,6 +167,30 @@ namespace RENSATO.UI.Windows.PlanoConta.Tests
                 Assert.Equal(new[] { "Convênios a Receber - IPE", "Convênios a Receber - Unimed" }, Coluna(view, "Descricao"));
                 Assert.Equal("/PlanoContas/RecuperarLista?Status=Ativo&Id=16", Enviados("/PlanoContas/RecuperarLista?").Single().Url);
                 Assert.True(Achar<SimpleButton>(consulta, "btAdicionarEstoque").Visible);
+            }
+        }
+
+        [Fact]
+        public void ConsultaDesvincularMostraAContaSemOConvenio()
+        {
+            using (var form = new Form())
+            using (var consulta = new ConsultaPlanoContas(_sistema))
+            {
+                form.Controls.Add(consulta);
+                form.Show();
+                var view = (GridView)Achar<GridControl>(consulta, "gridcontrolPlanoContas").MainView;
+                Achar<SimpleButton>(consulta, "btnConsultar").PerformClick();
+                Esperar(() => view.DataRowCount == 2);
+
+                // "Desvincular" on the IPE account, confirmed.
+                view.FocusedRowHandle = 0;
+                var vinculo = (DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)view.Columns["PortadorDescricao"].ColumnEdit;
+                var desvincular = vinculo.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().Single(b => (string)b.Tag == "DESVINCULAR");
+                Usuario(() => vinculo.GetType().GetMethod("RaiseButtonClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(vinculo, new object[] { vinculo, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(desvincular) }));
+
+                Assert.Single(Enviados("/PlanoContas/RemoveVinculo"));
+                Assert.Equal(0, ((PlanoContas)view.GetRow(0)).PortadorId);
             }
         }
 
