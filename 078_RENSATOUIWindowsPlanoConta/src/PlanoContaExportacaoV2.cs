@@ -101,9 +101,9 @@ namespace RENSATO.UI.Windows.PlanoConta
                     retorno = false;
                 }
 
-                // Every checked row must have a portador before export; a 0 means the account is
-                // not linked.
-                if (selecionados.Any(x => x.PlanoConta.IdPortador == 0))
+                // Every checked row must have a portador before export; a null or 0 means the
+                // account is not linked.
+                if (selecionados.Any(x => (x.PlanoConta.IdPortador ?? 0) == 0))
                 {
                     MessageBox.Show(RENSATO.UI.Windows.PlanoConta.Resources.MessageBox.vincularAntesDeExportar, RENSATO.UI.Windows.PlanoConta.Resources.MessageBox.Caption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     retorno = false;
@@ -130,9 +130,8 @@ namespace RENSATO.UI.Windows.PlanoConta
             var list = new List<ExportacaoMovimento>();
             foreach (var item in selecionados)
             {
-                // Rows whose portador is null are left out of the request, while ValidaExportacao
-                // only blocks a portador of 0, so a null one passes validation and is silently
-                // skipped.
+                // Rows whose portador is null are left out of the request; ValidaExportacao
+                // already blocks a null or 0 portador before this runs.
                 if (item.PlanoConta.IdPortador != null)
                 {
                     var exportacaoMovimento = new ExportacaoMovimento
