@@ -324,6 +324,8 @@ namespace RENSATO.UI.Windows.PlanoConta
         /// </summary>
         private void bwFornecedor_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (this.TipoPortador != PlanoContasOrigem.Fornecedor)
+                return;
             ppCarregando.Visible = false;
 
             // Binding happens in the completed handler, which runs on the UI thread, so the grid
@@ -342,6 +344,8 @@ namespace RENSATO.UI.Windows.PlanoConta
         /// </summary>
         private void bwConvenio_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (this.TipoPortador != PlanoContasOrigem.Padrao)
+                return;
             ppCarregando.Visible = false;
             this.gControlOrigem.DataSource = _listConvenio;
         }
@@ -358,6 +362,8 @@ namespace RENSATO.UI.Windows.PlanoConta
         /// </summary>
         private void bwContaFluxo_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (this.TipoPortador != PlanoContasOrigem.ContasFluxo)
+                return;
             ppCarregando.Visible = false;
             this.gControlOrigem.DataSource = _listContaFluxo;
         }
