@@ -1,6 +1,7 @@
 -- Seed rows of the clinic's database (banco/schema.sql): small and consistent.
 -- Lots (080): 1 consultations, 2 SP/SADT, 3 fees, 4 SP/SADT whose guide lacks a required datum
--- (no clinical indication, a patient without card number).
+-- (no clinical indication, a patient without card number), 5 SP/SADT whose first guide's procedure has no
+-- prescription (its bill is linked to none).
 INSERT INTO Clinica (IdChClinica, IdEmpresa, Nome, Razao, CNES) VALUES (1, 16, 'Clinica Exemplo', 'Clinica Exemplo Ltda', '1234567');
 
 INSERT INTO Convenio VALUES (10, 'Saude Exemplo', '11222333000181', '123456', '0001234', '0001235', '16', '05', '05', '12',
@@ -18,7 +19,8 @@ INSERT INTO CID (IdCid, CodCid, Descricao) VALUES (1, 'C50.9', 'Neoplasia malign
 INSERT INTO Prontuario (IdPaciente, IdCid) VALUES (500, 1);
 
 INSERT INTO Lote (IdLote, Numero, Tipo, IdChConvenio, IdChClinica, TISSGeraSADT) VALUES
-  (1, '202612001', 'C', 10, 1, 'N'), (2, '202612002', 'Q', 10, 1, 'N'), (3, '202612003', 'H', 10, 1, 'N'), (4, '202612004', 'Q', 10, 1, 'N');
+  (1, '202612001', 'C', 10, 1, 'N'), (2, '202612002', 'Q', 10, 1, 'N'), (3, '202612003', 'H', 10, 1, 'N'), (4, '202612004', 'Q', 10, 1, 'N'),
+  (5, '202612005', 'Q', 10, 1, 'N');
 
 INSERT INTO Autorizacao (IdAutorizacao, IdLote, IdConvenio, IdPaciente, IdChProfissionalMed, Numero, NumeroSpSadtTISS, NrNota,
   SenhaSpSadtTISS, Data, HoraIni, HoraFim, IndicacaoClinica, TipoSaida, TipoConsulta, Codigo, Codigo1AMB, Codigo2AMB, Negociacao) VALUES
@@ -26,7 +28,9 @@ INSERT INTO Autorizacao (IdAutorizacao, IdLote, IdConvenio, IdPaciente, IdChProf
   (1002, 1, 10, 500, 101, 'G1002', NULL, NULL, NULL, '2026-12-02 10:00:00', '10:00', '10:30', NULL, '1', '2', '10101012', NULL, NULL, NULL),
   (2001, 2, 10, 500, 100, 'G2001', NULL, NULL, 'S2001', '2026-12-03 08:00:00', '08:00', '12:00', 'Quimioterapia ciclo 1', '5', NULL, NULL, NULL, NULL, NULL),
   (3001, 3, 10, 501, 100, 'G2001', 'H3001', NULL, 'S2001', '2026-12-03 08:00:00', '08:00', '12:00', NULL, '5', NULL, NULL, NULL, NULL, NULL),
-  (4001, 4, 10, 502, 100, 'G4001', NULL, NULL, NULL, '2026-12-04 08:00:00', '08:00', '10:00', NULL, '5', NULL, NULL, NULL, NULL, NULL);
+  (4001, 4, 10, 502, 100, 'G4001', NULL, NULL, NULL, '2026-12-04 08:00:00', '08:00', '10:00', NULL, '5', NULL, NULL, NULL, NULL, NULL),
+  (5001, 5, 10, 500, 100, 'G5001', NULL, NULL, NULL, '2026-12-05 08:00:00', '08:00', '12:00', 'Quimioterapia ciclo 2', '5', NULL, NULL, NULL, NULL, NULL),
+  (5002, 5, 10, 501, 100, 'G5002', NULL, NULL, NULL, '2026-12-06 08:00:00', '08:00', '12:00', 'Quimioterapia ciclo 1', '5', NULL, NULL, NULL, NULL, NULL);
 
 INSERT INTO Exame (IdExame, Descricao) VALUES (1, 'Consulta em consultorio');
 INSERT INTO TabelaExame (IdTabelaExame, IdExame, Codigo, DescricaoExame) VALUES (1, 1, '10101012', 'Consulta em consultorio');
@@ -40,10 +44,12 @@ INSERT INTO Insumo (IdInsumo, Descricao, Origem, CodBrasindiceTISS) VALUES
 INSERT INTO Apresentacao (IdInApresentacao, IdMedicamento, NomeMedicamento) VALUES (901, 1, 'Cisplatina');
 INSERT INTO TaxaHonorario (IdInTaxa, IdChConvenio, Codigo, Valor) VALUES (900, 10, '20104090', 250.00), (910, 10, '10101012', 150.00);
 
-INSERT INTO Prescricao (IdPrescricao, IdAutorizacao, Data, HoraIni, HoraFim) VALUES (1, 2001, '2026-12-03', '08:00', '12:00');
-INSERT INTO Fatura (IdFatura, IdAutorizacao, IdPrescricao) VALUES (1, 2001, 1);
+INSERT INTO Prescricao (IdPrescricao, IdAutorizacao, Data, HoraIni, HoraFim) VALUES (1, 2001, '2026-12-03', '08:00', '12:00'),
+  (5, 5002, '2026-12-06', '08:00', '12:00');
+INSERT INTO Fatura (IdFatura, IdAutorizacao, IdPrescricao) VALUES (1, 2001, 1), (5, 5001, NULL), (6, 5002, 5);
 INSERT INTO FaturaItem (IdFatura, IdInsumo, Quantidade, VlVenda, VlAcreDesc, TipoFracionamento, Dosagem) VALUES
-  (1, 900, 1, 250.00, 0, NULL, 1), (1, 901, 2, 120.50, 0, NULL, 1), (1, 902, 3, 15.00, 0, NULL, 1);
+  (1, 900, 1, 250.00, 0, NULL, 1), (1, 901, 2, 120.50, 0, NULL, 1), (1, 902, 3, 15.00, 0, NULL, 1),
+  (5, 900, 1, 250.00, 0, NULL, 1), (6, 900, 1, 250.00, 0, NULL, 1);
 INSERT INTO AutorizacaoHonorario (IdAutorizacao, Codigo, Descricao, Data, HoraIni, HoraFim, Qtde, ViaAcesso, TecnicaUtilizada, Valor, ReducaoAcrescimo) VALUES
   (3001, '31602033', 'Aplicacao de quimioterapia', '2026-12-03', '08:00', '12:00', 1, 'U', 'C', 180.00, 1.00);
 

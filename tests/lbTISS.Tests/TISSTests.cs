@@ -9,7 +9,8 @@ namespace lbTISS.Tests
 {
     /// <summary>
     /// Os trabalhos COM de ValreNia.TISS.TISS como o hospedeiro os chama, sobre os lotes de banco/dados.sql
-    /// (1 consultas, 2 SP/SADT, 3 honorários, 4 SP/SADT sem a indicação clínica).
+    /// (1 consultas, 2 SP/SADT, 3 honorários, 4 SP/SADT sem a indicação clínica, 5 SP/SADT cuja primeira guia
+    /// não tem prescrição do procedimento).
     /// </summary>
     public class TISSTests
     {
@@ -84,6 +85,17 @@ namespace lbTISS.Tests
             Assert.Contains("Indicação Clínica", lTISS.Erro);
             Assert.Contains("G4001", lTISS.Erro);
             Assert.Equal(0, Documento(lTISS.XMLString).GetElementsByTagName("guiaSP_SADT", "http://www.ans.gov.br/padroes/tiss/schemas").Count);
+        }
+
+        [Fact]
+        public void LoteComProcedimentoSemPrescricao_ErroDaGuiaEAsOutrasGuiasSeguem()
+        {
+            var lTISS = GeraLote(5);
+
+            Assert.True(lTISS.TemErro);
+            Assert.Contains("realização do procedimento", lTISS.Erro);
+            Assert.Contains("G5001", lTISS.Erro);
+            Assert.Contains("G5002", Texto(Documento(lTISS.XMLString), "numeroGuiaPrestador"));
         }
 
         [Fact]

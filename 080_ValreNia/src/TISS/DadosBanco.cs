@@ -99,8 +99,12 @@ namespace ValreNia.TISS
                                 lDB.AddInParameter(lCmd, "IdAutorizacao", DbType.Int32, pIdAutorizacao);
                                 var lDs2 = lDB.ExecuteDataSet(lCmd);
                                 // Only the first row of the per-code query is used. If it returns
-                                // no rows, the exception is thrown outside the try below and is
-                                // not turned into a guide error.
+                                // no rows, an error is recorded and this code is skipped.
+                                if (lDs2.Tables[0].Rows.Count == 0)
+                                {
+                                    cErros.AdicionaErro("Não foi possível encontrar a realização do procedimento. Código = " + lCodigo + ", Guia = " + pNumero + ", Paciente = " + cNomePaciente);
+                                    continue;
+                                }
                                 lData = System.Convert.ToDateTime(lDs2.Tables[0].Rows[0]["Data"]);
                                 lHoraIni = lDs2.Tables[0].Rows[0]["HoraIni"].ToString();
                                 lHoraFim = lDs2.Tables[0].Rows[0]["HoraFim"].ToString();
@@ -484,7 +488,7 @@ namespace ValreNia.TISS
                                         lItemAMBAgrupado.HoraFim = lHoraFim;
                                     }
                                 }
-                                else if (cConvenio.TISSAgrupaMedEspeciais && lBuscaIsMedicamentoEspecial(lDB, lIdInsumo, pIdChConvenio))
+                                else if (lInsumoOk && cConvenio.TISSAgrupaMedEspeciais && lBuscaIsMedicamentoEspecial(lDB, lIdInsumo, pIdChConvenio))
                                 {
                                     ConvenioTISSGrupo lItemAMBAgrupado3;
                                     lItemAMBAgrupado3 = null;
