@@ -10,7 +10,7 @@ namespace ValreNia.TISS
       // v2_01_03 onward. Breaking the limit only records an error; the guides are still written.
       if ((cVersaoTISS).CompareTo(stVersaoTISS.v2_01_03) >= 0 && cDadosBanco.DadosGuias.ListaGuias.Count > 100)
       {
-        cDadosBanco.Erros.AdicionaErro("Estrapolou o limite de 100 guias por lote. Versão TISS: " + cVersaoTISS);
+        cDadosBanco.DadosGuias.Erros.AdicionaErro("Estrapolou o limite de 100 guias por lote. Versão TISS: " + cVersaoTISS);
       }
 
       double vValorRealizado;

@@ -485,7 +485,7 @@ namespace ValreNia.TISS
             // writes every guide.
             if (cVersaoTISS == stVersaoTISS.v2_01_03 && cDadosBanco.DadosGuias.GuiasExame.Count > 100)
 			{
-				cDadosBanco.Erros.AdicionaErro("Estrapolou o limite de 100 guias por lote. Versão TISS: " + cVersaoTISS);
+				cDadosBanco.DadosGuias.Erros.AdicionaErro("Estrapolou o limite de 100 guias por lote. Versão TISS: " + cVersaoTISS);
 			}
 			
 			// With no guides nothing is written inside guiaFaturamento and an error is recorded

@@ -17,7 +17,7 @@ namespace ValreNia.TISS
         	if (cVersaoTISS.CompareTo(stVersaoTISS.v2_01_03) >= 0 && cDadosBanco.DadosGuias.ListaGuias.Count > 100)
         	{
         		// Inclusão de tratamento: estrapolado qtde de guias por lote
-        		cDadosBanco.Erros.AdicionaErro("Estrapolou o limite de 100 guias por lote. Versão TISS: " + cVersaoTISS);
+        		cDadosBanco.DadosGuias.Erros.AdicionaErro("Estrapolou o limite de 100 guias por lote. Versão TISS: " + cVersaoTISS);
         	}
 
         	// "Guia de SP/SADT - Seção 16.11
@@ -409,7 +409,7 @@ namespace ValreNia.TISS
         	if (cVersaoTISS.CompareTo(stVersaoTISS.v2_01_03) >= 0 && cDadosBanco.DadosGuias.ListaGuias.Count > 100)
         	{
         		// Inclusão de tratamento: estrapolado qtde de guias por lote
-        		cDadosBanco.Erros.AdicionaErro("Estrapolou o limite de 100 guias por lote. Versão TISS: " + cVersaoTISS);
+        		cDadosBanco.DadosGuias.Erros.AdicionaErro("Estrapolou o limite de 100 guias por lote. Versão TISS: " + cVersaoTISS);
         	}
 
         	// Cirando guias
