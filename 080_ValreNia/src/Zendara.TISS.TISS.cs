@@ -210,7 +210,7 @@ Microsoft.Practices.EnterpriseLibrary.Common.Configuration.FileConfigurationSour
                                     // TISSTipoNumeroGuia chooses the source of the guide number.
                                     // With "C" it is NumeroSpSadtTISS, falling back to Numero;
                                     // with "N" it is NrNota; with "P" it is Numero. Any other
-                                    // value leaves Numero untouched.
+                                    // value is reported as an error and the guide is not added.
                                     if ((cConvenio.TISSTipoNumeroGuia == "C"))
                                     {
                                         if (lIsDBNullOrEmpty(m_GuiaRow["NumeroSpSadtTISS"]))
@@ -257,6 +257,11 @@ Microsoft.Practices.EnterpriseLibrary.Common.Configuration.FileConfigurationSour
                                         {
                                             Numero = m_GuiaRow["Numero"].ToString();
                                         }
+                                    }
+                                    else
+                                    {
+                                        cErros.AdicionaErro("Tipo de Número da Guia inválido (" + cConvenio.TISSTipoNumeroGuia + ") para a Guia de código " + m_GuiaRow["IdAutorizacao"].ToString() + ".");
+                                        smenos = false;
                                     }
                                     // Padding applies only when a width is set, and it never
                                     // truncates. For example, "123" with a width of 6 becomes

@@ -140,8 +140,8 @@ namespace ValreNia.TISS
                                         // health plan's TISSTipoNumeroGuia. "C", or any
                                         // consultation batch, prefers NumeroSpSadtTISS and falls
                                         // back to Numero. "N" uses the invoice number NrNota, and
-                                        // "P" uses Numero. For any other value no column is read
-                                        // and Numero keeps its earlier value with no error raised.
+                                        // "P" uses Numero. Any other value is reported as an error
+                                        // and the form is not added.
                                         if (cConvenio.TISSTipoNumeroGuia == "C" | cLote.TipoLote == "C") // ou se for Lote de Consultas
                                         {
                                             if (lIsDBNullOrEmpty(row["NumeroSpSadtTISS"]))
@@ -196,6 +196,11 @@ namespace ValreNia.TISS
                                             }
                                             else
                                                 Numero = row["Numero"].ToString();
+                                        }
+                                        else
+                                        {
+                                            cErros.AdicionaErro("Tipo de Número da Guia inválido (" + cConvenio.TISSTipoNumeroGuia + ") para a Guia de código " + row["IdAutorizacao"].ToString() + ".");
+                                            DadosCompletos = false;
                                         }
                                     }
 
