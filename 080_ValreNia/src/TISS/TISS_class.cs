@@ -176,9 +176,8 @@ namespace ValreNia.TISS
         		if (GuiaItem.CodCid.Length > 0)
         		{
         			// Exactly 02.01.02 uses diagnosticoGuia and 02.01.03 and later use
-        			// diagnosticoAtendimento; for any earlier version no wrapper is opened and the
-        			// closing call below would end the enclosing guide element instead, breaking
-        			// the nesting.
+        			// diagnosticoAtendimento; for any earlier version no wrapper is opened, so no
+        			// wrapper is closed either.
         			if (Operators.CompareString(cVersaoTISS, stVersaoTISS.v2_01_02, false) == 0)
         			{
         				pXML.WriteStartElement(cDominioANS, "diagnosticoGuia", null);
@@ -192,7 +191,10 @@ namespace ValreNia.TISS
         			lTISS_XMLWriteElementString(pXML, "nomeTabela", "CID-10");
         			lTISS_XMLWriteElementString(pXML, "codigoDiagnostico", GuiaItem.CodCid.Trim());
         			pXML.WriteEndElement();		// CID
-        			pXML.WriteEndElement();		// diagnosticoGuia
+        			if (Operators.CompareString(cVersaoTISS, stVersaoTISS.v2_01_02, false) == 0 || cVersaoTISS.CompareTo(stVersaoTISS.v2_01_03) >= 0)
+        			{
+        				pXML.WriteEndElement();		// diagnosticoGuia
+        			}
         		}
         		lTISS_XMLWriteElementString(pXML, "tipoSaida", GuiaItem.TipoSaida.Trim());
         		// Para este cliente, se for consulta, informa o tipo de atendimento consulta
