@@ -118,13 +118,13 @@ namespace ZenreNex
             // fChecked; Indeterminate falls to fUnChecked.
             if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(sender, null, "checkstate", new object[0], null, null, null), System.Windows.Forms.CheckState.Checked, false))
             {
-                // Assigning Value runs lCheckState, which sets CheckState again; that can raise
-                // CheckedChanged once more, and it settles because the value already matches.
-                Value = this.fChecked;
+                // Only fValue is updated here; CheckState already reflects the new state and is
+                // not set again.
+                this.fValue = this.fChecked;
             }
             else
             {
-                Value = this.fUnChecked;
+                this.fValue = this.fUnChecked;
             }
         }
 
