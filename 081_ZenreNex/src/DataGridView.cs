@@ -142,13 +142,13 @@ namespace ZenreNex
             bool functionReturnValue = false;
             try
             {
-                // Every selected row adds its key, yet only one row is removed below, so unremoved
-                // selected rows still leave keys in ChavesExcluidas.
+                // Only the first selected row adds its key, matching the single row removed below.
                 foreach (System.Windows.Forms.DataGridViewRow i in base.SelectedRows)
                 {
                     // Each key is followed by a comma, so three deletions of keys 4, 7 and 9 give
                     // "4,7,9," with a trailing comma; a null cell value appends just the comma.
                     this.ChavesExcluidas.Append(i.Cells[this.cColChave].Value).Append(",");
+                    break;
                 }
                 // Throws when nothing is selected, but keys already appended in this call stay
                 // recorded.

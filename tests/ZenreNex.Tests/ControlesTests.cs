@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -75,6 +76,21 @@ namespace ZenreNex.Tests
 
             grade.RowsDeleteClear();
             Assert.Equal("", grade.RowsDeleted());
+        }
+
+        [Fact]
+        public void RowsDeleteComDuasLinhasSelecionadasGuardaSoAChaveDaRemovida()
+        {
+            var grade = Grade();
+            grade.Rows[0].Selected = true;
+            grade.Rows[2].Selected = true;
+
+            grade.RowsDelete();
+            Assert.Equal(2, grade.Rows.Count);
+            // Uma linha sai; só a chave dela fica guardada, não a da outra que segue na grade.
+            string chaves = grade.RowsDeleted();
+            Assert.True(chaves == "4," || chaves == "9,", chaves);
+            Assert.DoesNotContain(grade.Rows.Cast<DataGridViewRow>(), r => r.Cells["Id"].Value + "," == chaves);
         }
 
         [Fact]
