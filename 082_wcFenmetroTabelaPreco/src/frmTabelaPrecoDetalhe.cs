@@ -433,7 +433,7 @@ public partial class frmTabelaPrecoDetalhe : Inherited_Form
                 // The particularity lookup gets every matching insurer. The filter is then
                 // narrowed so the surcharge lookup leaves out insurers whose Tipo is 'P'.
                 repositoryItemLookUpEditConvenio.DataSource = dv.ToTable();
-                dv.RowFilter = dv.RowFilter + "AND Tipo <> 'P'";
+                dv.RowFilter = dv.RowFilter + " AND Tipo <> 'P'";
                 repositoryItemLookUpEditConvenioAcrescimo.DataSource = dv.ToTable();
 
                 lblParticularidade.Text = "Particularidades do Exame " + gridViewExame.GetFocusedRowCellValue("Descricao");
