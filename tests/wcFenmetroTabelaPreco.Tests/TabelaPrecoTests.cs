@@ -121,6 +121,23 @@ namespace wcFenmetroTabelaPreco.Tests
             }
         }
 
+        [Fact]
+        public void TabelaPrecoDetalhe_FecharComAlteracaoNaoSalvaECancelarMantemATelaAberta()
+        {
+            using (var form = new frmTabelaPrecoDetalhe(NovoSistema(), Dados("IdTabela", (short)2)))
+            {
+                form.Show();
+                Application.DoEvents();
+                Achar<TextBox>(form, "txtDescricao").Text = "AMB 92 revisada";
+
+                AoAbrir("MessageBox", f => f.Controls.OfType<Button>().Single(b => b.Text == "Cancel").PerformClick());
+                form.Close();
+
+                Assert.True(form.Visible);
+                Assert.Equal("AMB 92 revisada", Achar<TextBox>(form, "txtDescricao").Text);
+            }
+        }
+
         private static Form AbrirParticularidade(string pCodigo)
         {
             var form = new frmTabelaParticularidade(NovoSistema(), Dados("IdTabela", 1, "IdExame", 4));

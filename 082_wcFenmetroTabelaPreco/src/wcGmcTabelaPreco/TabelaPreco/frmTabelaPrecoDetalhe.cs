@@ -559,16 +559,22 @@ using wcFenmetroTabelaPreco.TabelaPreco;
 
     private void frmTabelaPrecoDetalhe_FormClosing(object sender, FormClosingEventArgs e)
     {
-      // An enabled Save button marks pending header changes; only that prompt is shown then, and
-      // its Cancel answer does not keep the form open.
+      // An enabled Save button marks pending header changes; its Cancel answer keeps the form open.
       if (this.cmdGravar.Enabled == true)
       {
-        if (this.pMensagem("Existem alterações não salvas. Deseja salvá-las?", pMessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3) == DialogResult.Yes)
+        DialogResult xResultGravar = this.pMensagem("Existem alterações não salvas. Deseja salvá-las?", pMessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3);
+        if (xResultGravar == DialogResult.Yes)
         {
           this.cmdGravar_Click(this, new System.EventArgs());
         }
+        else if (xResultGravar == DialogResult.Cancel)
+        {
+          e.Cancel = true;
+          return;
+        }
       }
-      else if (this.lVerificaSeExistemAcrescimosNaoSalvos() || this.lVerificaSeExistemParticularidadesNaoSalvas())
+
+      if (this.lVerificaSeExistemAcrescimosNaoSalvos() || this.lVerificaSeExistemParticularidadesNaoSalvas())
       {
         DialogResult xResult = this.pMensagem("Existem Particularidades e/ou Acréscimos não salvos. Deseja salvá-los?", pMessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3);
 
