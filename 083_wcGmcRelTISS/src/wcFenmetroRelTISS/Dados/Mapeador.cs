@@ -171,7 +171,7 @@ namespace wcGmcRelTISS.Dados
             // remover o valor na proc. que originou o acrescimo
             lLinha[ "Valor" ] = Convert.ToDouble( lLinha[ "Valor" ] ) - Convert.ToDouble( lRowAcrescimo[ "Valor" ] );
 
-            pProcSolicitados.Rows.Add ( lNovaLinha );
+            pProcRealizados.Rows.Add ( lNovaLinha );
           }
         }
       }
