@@ -14,8 +14,8 @@ namespace wcGmcRelTISS.Reports {
   /// </summary>
   public class RptRelOutrasDespesas : XtraReport {
     /// <summary>
-    /// Running item number shown in lblPosicao. It starts at zero and is only advanced by
-    /// detInsumos_BeforePrint, so it lives as long as this report instance.
+    /// Running item number shown in lblPosicao. It is advanced by detInsumos_BeforePrint and set
+    /// back to zero by DetailReport_BeforePrint, before the items of each guide.
     /// </summary>
     int cCounterInsumos;
 
@@ -57,9 +57,13 @@ namespace wcGmcRelTISS.Reports {
 /// </summary>
 private void detInsumos_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
       // Each printed item row pre-increments the counter, so the first row shows 1, the second 2,
-      // and so on. The count is never reset in the shown code, so printing or regenerating the
-      // same instance again continues from the last number instead of restarting at 1.
+      // and so on. The count is reset by DetailReport_BeforePrint, so each guide and each new
+      // run restarts at 1.
       lblPosicao.Text = (++cCounterInsumos).ToString();
+    }
+
+    private void DetailReport_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
+      cCounterInsumos = 0;
     }
     #endregion
 
@@ -1007,6 +1011,7 @@ private void detInsumos_BeforePrint(object sender, System.Drawing.Printing.Print
             this.DetailReport.DataSource = this.bindingSource1;
             this.DetailReport.Level = 0;
             this.DetailReport.Name = "DetailReport";
+            this.DetailReport.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.DetailReport_BeforePrint);
             // 
             // detInsumos
             // 
