@@ -34,12 +34,17 @@ namespace RENSATO.Infra.Update
 
             // ChamarUpdateView runs on a pool thread so this thread can poll for completion
             // instead of blocking on the call.
-            Task.Run(() => _central.ChamarUpdateView());
+            var tarefa = Task.Run(() => _central.ChamarUpdateView());
 
             // Polls every 100 ms with no timeout, so this never returns if the service never
-            // reports the process finished.
+            // reports the process finished; a failed ChamarUpdateView call is rethrown here.
             while (!_central.ProcessoUpdateFinalizado())
             {
+                if (tarefa.IsFaulted)
+                {
+                    tarefa.GetAwaiter().GetResult();
+                }
+
                 Thread.Sleep(100);
             }
 
