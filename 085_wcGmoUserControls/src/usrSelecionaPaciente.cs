@@ -496,10 +496,20 @@ public partial class usrSelecionaPaciente : DevExpress.XtraEditors.XtraUserContr
                     DateTime nascimento;
 
 
-                    // The date must match "dd/M/yyyy" exactly, for example "05/3/1980". Any other
-                    // text, including one with a time part, leaves the age cells as they are,
-                    // without an error.
-                    if (DateTime.TryParseExact(this.GetAtributo(PacienteCampos.Nascimento).ToString(), "dd/M/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out nascimento))
+                    // A date value is used as it is. Text must match "dd/M/yyyy" exactly, for
+                    // example "05/3/1980". Any other text, including one with a time part, leaves
+                    // the age cells as they are, without an error.
+                    object valorNascimento = this.GetAtributo(PacienteCampos.Nascimento);
+                    bool nascimentoValido = valorNascimento is DateTime;
+                    if (nascimentoValido)
+                    {
+                        nascimento = ((DateTime)valorNascimento).Date;
+                    }
+                    else
+                    {
+                        nascimentoValido = DateTime.TryParseExact(valorNascimento.ToString(), "dd/M/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out nascimento);
+                    }
+                    if (nascimentoValido)
                     {
                         wcGmoUserControls.Paciente.Paciente paciente = ((wcGmoUserControls.Paciente.Paciente)cSis.CriarWebService(typeof(wcGmoUserControls.Paciente.Paciente)));
                         paciente.IdadeAnoMesDia(nascimento, out pIdadeP, out pIdadeUnidadeP);
