@@ -51,6 +51,17 @@ namespace wcGmoUserControls.Tests
         }
 
         [Fact]
+        public void CarregaDadosPaciente_NascimentoComoDataTambemDaAIdade()
+        {
+            var controle = new usrSelecionaPaciente { SetCSis = CriarSistema() };
+
+            controle.CarregaDadosPaciente(ServidorTeste.IdPacienteNascimentoData);
+
+            Assert.Equal(40, controle.GetAtributo(usrSelecionaPaciente.PacienteCampos.Idade));
+            Assert.Equal("A", controle.GetAtributo(usrSelecionaPaciente.PacienteCampos.IdadeUnidade));
+        }
+
+        [Fact]
         public void BotaoDoPaciente_BuscaPeloNomeDigitadoEGuardaOEscolhido()
         {
             var controle = new usrSelecionaPaciente { SetCSis = CriarSistema() };
@@ -124,7 +135,7 @@ namespace wcGmoUserControls.Tests
             Assert.False(paciente.TemPacienteSelecionado);
             Assert.Equal(1, cidAvisos);
             Assert.Null(cid.Selecionado);
-            Assert.Equal("", cid.Controls[0].Text);
+            Assert.Equal("C", cid.Controls[0].Text);
         }
     
         [Fact]

@@ -15,7 +15,7 @@ namespace wcGmoUserControls.Tests
 {
     /// <summary>
     /// A small HttpListener on 127.0.0.1 answering the SOAP calls of the pickers: Paciente.asmx
-    /// ConsultaPacienteDetalhe (the patient with the id sent), IdadeAnoMesDia (the age of the date
+    /// ConsultaPacienteDetalhe (the patient with the id sent; Nascimento as text, or as a date for id 6), IdadeAnoMesDia (the age of the date
     /// sent) and GetDataNomePaciente (the patients whose name starts with the text sent), CID.asmx
     /// Consulta (the CIDs with the ids sent) and Fornecedor.asmx IdentificacaoFornecedor and
     /// PesquisaFornecedor (the suppliers whose phonetic name starts with the key sent, of the status sent).
@@ -23,6 +23,8 @@ namespace wcGmoUserControls.Tests
     public sealed class ServidorTeste : IDisposable
     {
         public const int IdPaciente = 5;
+        /// <summary>The same patient, its Nascimento column typed as a date.</summary>
+        public const int IdPacienteNascimentoData = 6;
         public const string NomePaciente = "MARIA DAS DORES FONSECA";
         public static readonly DateTime Nascimento = DateTime.Today.AddYears(-40).AddDays(-3);
 
@@ -115,9 +117,11 @@ namespace wcGmoUserControls.Tests
             var tabela = new DataTable("Paciente");
             tabela.Columns.Add("IdPaciente", typeof(int));
             tabela.Columns.Add("Nome", typeof(string));
-            tabela.Columns.Add("Nascimento", typeof(string));
+            tabela.Columns.Add("Nascimento", pId == IdPacienteNascimentoData ? typeof(DateTime) : typeof(string));
             if (pId == IdPaciente)
                 tabela.Rows.Add(IdPaciente, NomePaciente, Nascimento.ToString("dd/MM/yyyy"));
+            else if (pId == IdPacienteNascimentoData)
+                tabela.Rows.Add(IdPacienteNascimentoData, NomePaciente, Nascimento);
             var ds = new DataSet();
             ds.Tables.Add(tabela);
             var dto = new wcGmoUserControls.Paciente.DTO { DataSet = ds, RowsAfected = tabela.Rows.Count };

@@ -165,14 +165,14 @@ namespace wcGmoUserControls
         private void TrataSelecao(System.Data.DataRow[] pSelecionados)
         {
             // The flag keeps the handler for the text change made by SetaNomeCID from clearing the
-            // new selection. Note that EditValueChanged and CIDSelecionado fire before cDRCID and
+            // new selection. Note that EditValueChanged and CIDSelecionado fire after cDRCID and
             // the text are updated.
             cEstaPesquisando = true;
             this.TemCIDSelecionado = true;
-            this.OnCIDEditValueChanged();
-            this.OnCIDSelecionado();
             cDRCID = pSelecionados;
             SetaNomeCID();
+            this.OnCIDEditValueChanged();
+            this.OnCIDSelecionado();
             cEstaPesquisando = false;
         }
 
@@ -185,15 +185,19 @@ namespace wcGmoUserControls
 
         private void btnCID_EditValueChanged(object sender, EventArgs e)
         {
-            // A user edit clears every selected CID and the text, firing CIDDeselecionado only if
-            // something was selected.
+            // A user edit clears every selected CID, and the text if a CID was selected, firing
+            // CIDDeselecionado only if something was selected.
             if (!cEstaPesquisando)
             {
+                bool tinhaSelecao = this.TemCIDSelecionado;
                 this.OnCIDEditValueChanged();
                 OnCIDDeselecionado();
                 this.TemCIDSelecionado = false;
                 cDRCID = null;
-                SetaNomeCID();
+                if (tinhaSelecao)
+                {
+                    SetaNomeCID();
+                }
             }
         }
 

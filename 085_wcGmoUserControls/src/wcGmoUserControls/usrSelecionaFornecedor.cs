@@ -94,15 +94,15 @@ namespace wcGmoUserControls
                 {
                     if ((fFornecedor.pParametrosRetorno != null))
                     {
-                        // The event fires before the flag and row are set, so handlers still see
-                        // the previous supplier in Selecionado.
-                        OnFornecedorSelecionado();
                         // Set before SetaNomeFornecedor changes the text, so the edit handler does
                         // not deselect the row just chosen.
                         cEstaPesquisando = true;
                         cTemFornecedorSelecionado = true;
                         cDRFornecedor = (DataRow)fFornecedor.pParametrosRetorno.pGetItemDados("Fornecedor").Valor;
                         SetaNomeFornecedor();
+                        // The event fires after the flag, row and text are set, so handlers see
+                        // the new supplier in Selecionado.
+                        OnFornecedorSelecionado();
                     }
                 }
                 // Reset on every path out of the dialog, including cancel.
@@ -120,17 +120,21 @@ namespace wcGmoUserControls
         }
 
         /// <summary>
-        /// Any user edit clears the supplier and the text, firing FornecedorDeselecionado only when
-        /// one was selected.
+        /// Any user edit clears the supplier, and the text if one was selected, firing
+        /// FornecedorDeselecionado only when one was selected.
         /// </summary>
         private void btnFornecedor_EditValueChanged(object sender, EventArgs e)
         {
             if (!cEstaPesquisando)
             {
+                bool tinhaSelecao = cTemFornecedorSelecionado;
                 OnFornecedorDeselecionado();
                 cTemFornecedorSelecionado = false;
                 cDRFornecedor = null;
-                SetaNomeFornecedor();
+                if (tinhaSelecao)
+                {
+                    SetaNomeFornecedor();
+                }
             }
         }
 
