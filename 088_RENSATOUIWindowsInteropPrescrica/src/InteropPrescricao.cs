@@ -74,11 +74,11 @@ namespace RENSATO.UI.Windows.Interop.Prescricao
                 parametros = parametros.Replace("@NomePaciente", nomePaciente);
                 parametros = parametros.Replace("@IdChConvenio", idConvenio.ToString());
                 parametros = parametros.Replace("@ConvenioFantasia", convenioFantasia);
-                // The numbers are formatted with the current culture here, so the decimal
-                // separator follows the machine settings, for example "1,75" or "1.75".
-                parametros = parametros.Replace("@Altura", altura.ToString());
-                parametros = parametros.Replace("@Peso", peso.ToString());
-                parametros = parametros.Replace("@SC", sc.ToString());
+                // Invariant culture always gives a dot as the decimal separator, for example 1.75,
+                // whatever the machine culture is.
+                parametros = parametros.Replace("@Altura", altura.ToString(CultureInfo.InvariantCulture));
+                parametros = parametros.Replace("@Peso", peso.ToString(CultureInfo.InvariantCulture));
+                parametros = parametros.Replace("@SC", sc.ToString(CultureInfo.InvariantCulture));
                 var eventArgs = new InteropEventArgs
                     {
                         Parametros = parametros,
@@ -91,9 +91,9 @@ namespace RENSATO.UI.Windows.Interop.Prescricao
                 eventArgs.Vb6InteropConfig.Parametros.AddDados("PacienteNome", nomePaciente);
                 eventArgs.Vb6InteropConfig.Parametros.AddDados("IdChConvenio", idConvenio.ToString());
                 eventArgs.Vb6InteropConfig.Parametros.AddDados("ConvenioFantasia", convenioFantasia);
-                eventArgs.Vb6InteropConfig.Parametros.AddDados("Altura", altura.ToString());
-                eventArgs.Vb6InteropConfig.Parametros.AddDados("Peso", peso.ToString());
-                eventArgs.Vb6InteropConfig.Parametros.AddDados("SC", sc.ToString());
+                eventArgs.Vb6InteropConfig.Parametros.AddDados("Altura", altura.ToString(CultureInfo.InvariantCulture));
+                eventArgs.Vb6InteropConfig.Parametros.AddDados("Peso", peso.ToString(CultureInfo.InvariantCulture));
+                eventArgs.Vb6InteropConfig.Parametros.AddDados("SC", sc.ToString(CultureInfo.InvariantCulture));
                 this.ChamarInterop(this, eventArgs);
             }
         }

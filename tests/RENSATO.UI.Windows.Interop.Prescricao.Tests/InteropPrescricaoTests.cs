@@ -58,6 +58,25 @@ namespace RENSATO.UI.Windows.Interop.Prescricao.Tests
             Assert.Equal(4711, InteropPrescricao.ObterIdPrescricaoDosParametrosDaChamadaDoInterop(recebido.Parametros));
         }
 
+        [Fact]
+        public void Alterar_prescricao_entrega_altura_peso_e_sc_com_ponto_tambem_em_pt_BR()
+        {
+            InteropEventArgs recebido = null;
+            var cultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
+            try
+            {
+                CriarInterop(e => recebido = e).AlterarPrescricao(4711, 2, "Ana", 7, "Unimed", 1.65, 58.2, 1.64);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultura;
+            }
+
+            Assert.Contains(";Altura|1.65;Peso|58.2;SC|1.64", recebido.Parametros);
+            Assert.EndsWith(";Altura|1.65;Peso|58.2;SC|1.64", recebido.Vb6InteropConfig.Parametros.ToString());
+        }
+
         [Theory]
         [InlineData("IdPaciente|2;Peso|70")]                           // sem a marca
         [InlineData("ImprimirPrescricao;IdPaciente|2;IdPrescricao|4711,4712")] // valor que não é um número
