@@ -58,6 +58,7 @@ namespace RENSATO.UI.Windows.Interop.FolhaGasto
                     // The list is only assigned on OK; if the dialog is cancelled, Ler has no list
                     // to read.
                     _insumos = form.InsumosEscolhidosComQuantidade;
+                    _posicaoAtual = -1;
 
                     return true;
                 }

@@ -44,5 +44,28 @@ namespace RENSATO.UI.Windows.Interop.FolhaGasto.Tests
             Assert.Equal(2m, leitor.Quantidade);
             Assert.False(leitor.Ler());
         }
+
+        [Fact]
+        public void SegundaConsulta_LerComecaPeloPrimeiroItemEscolhido()
+        {
+            var leitor = new ConsultarInsumosReader();
+            Action<int> consultar = linha =>
+            {
+                using (AoAbrir(f => f is ConsultaMedicamentoApresentacao, f =>
+                {
+                    Controle<DataGridView>(f).Rows[linha].Cells[0].Value = true;
+                    Botao(f, "OK").PerformClick();
+                }))
+                    Assert.True(leitor.Consultar(SESSAO, 5));
+            };
+
+            consultar(0);
+            while (leitor.Ler()) { }
+            consultar(2);
+
+            Assert.True(leitor.Ler());
+            Assert.Equal(610, leitor.IdInsumo);
+            Assert.False(leitor.Ler());
+        }
     }
 }
