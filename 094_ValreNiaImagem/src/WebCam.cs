@@ -189,6 +189,7 @@ namespace ValreNia.Imagem
                     // WebCamCapture. The same args object is reused for every frame, each time
                     // with a new image.
                     cWebCamEventArgs.WebCamImage = cTempImg.GetThumbnailImage(cWidth, cHeight, null, IntPtr.Zero);
+                    cTempImg.Dispose();
                     ImageCaptured(this, cWebCamEventArgs);
 
                 }
