@@ -189,6 +189,11 @@ namespace ValreNia.Imagem
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && cWebCam != null)
+            {
+                cWebCam.ImageCaptured -= new WebCam.WebCamEventHandler(WebCam_ImageCaptured);
+                cWebCam.Stop();
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
