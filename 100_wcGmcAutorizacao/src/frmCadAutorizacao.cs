@@ -303,7 +303,8 @@ public class frmCadAutorizacao : Inherited_Form
         // only after the insurer is known; for an existing guide they are left as saved on the
         // guide.
         lCarregaDadosPacienteConvenio();
-        cboTpSaida.EditValue = 5;
+        if (this.cIdAutorizacao == 0 || this.cRow.IsTipoSaidaNull())
+            cboTpSaida.EditValue = 5;
         this.lValidarCampos(ValidarCom.PintarCampos);
     }
 
@@ -344,6 +345,7 @@ public class frmCadAutorizacao : Inherited_Form
         try
         {
             Cursor = Cursors.WaitCursor;
+            bool tCarregandoAnterior = this.cCarregando;
             this.cCarregando = true;
             // No insurer selected is sent as id 0.
             int? tIdConvenio = this.cboConvenio.EditValue == null ? 0 : int.Parse(this.cboConvenio.EditValue.ToString());
@@ -373,7 +375,7 @@ public class frmCadAutorizacao : Inherited_Form
                 this.cCarregou = false;
                 Cursor = Cursors.Default;
             }
-            this.cCarregando = false;
+            this.cCarregando = tCarregandoAnterior;
         }
         catch (Exception ex)
         {

@@ -157,6 +157,34 @@ namespace wcGmcAutorizacao.Tests
         }
 
         [Fact]
+        public void Editar_GravaAGuiaAntigaSemTrocarACarteiraAtualDoPaciente()
+        {
+            // Guide 15 (patient 4, Vida Plena) keeps the card of its day; the patient has a newer card since.
+            Sistema sis = NovoSistema();
+            var par = new Parametros();
+            par.pAddItemDados("IdAutorizacao", 15);
+            List<string> mensagens;
+            using (var cadastro = new frmCadAutorizacao(sis, par))
+            {
+                cadastro.Show();
+                Application.DoEvents();
+                mensagens = Responder(() => Campo<BarButtonItem>(cadastro, "barButtonGravar").PerformClick());
+                Assert.Equal(DialogResult.OK, cadastro.DialogResult);
+            }
+
+            Assert.DoesNotContain(mensagens, m => m.Contains("Dados do Convênio atualizados"));
+            // A new guide for the patient on that insurer still brings the newer card.
+            var nova = new Parametros();
+            nova.pAddItemDados("IdPaciente", 4);
+            nova.pAddItemDados("IdConvenio", 12);
+            using (var cadastro = new frmCadAutorizacao(sis, nova))
+            {
+                Assert.Equal("0770000012340001", Campo<TextEdit>(cadastro, "txtMatricula").Text);
+                Assert.Equal(new DateTime(2026, 6, 30), Campo<DateEdit>(cadastro, "dtValidadeCarteira").DateTime);
+            }
+        }
+
+        [Fact]
         public void ImprimirGuiaTISS_VisualizaASpSadtPela083EHabilitaAConsultaSoParaGuiasDeConsulta()
         {
             using (var consulta = new Consulta(NovoSistema(pImprimeGuiaTISS: true), 1))

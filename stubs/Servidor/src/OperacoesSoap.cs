@@ -428,7 +428,13 @@ namespace Servidor
                     {
                         JObject lExistente = PorId(lColecao, lCampoId, TextoDe(lLinha[lCampoId, DataRowVersion.Original]), pTabela.TableName);
                         foreach (JProperty lCampo in Registro(lLinha, DataRowVersion.Current, lExemplo).Properties())
-                            lExistente[Armazem.NomeCampo(lExistente, lCampo.Name) ?? lCampo.Name] = lCampo.Value;
+                        {
+                            // Um nulo num campo que o registro não tem o deixa ausente, como estava.
+                            string lNome = Armazem.NomeCampo(lExistente, lCampo.Name);
+                            if (lNome == null && lCampo.Value.Type == JTokenType.Null)
+                                continue;
+                            lExistente[lNome ?? lCampo.Name] = lCampo.Value;
+                        }
                         lAlterados++;
                         break;
                     }
