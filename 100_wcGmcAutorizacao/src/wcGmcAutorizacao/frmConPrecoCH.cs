@@ -108,6 +108,10 @@ namespace wcGmcAutorizacao
             // Clears the grid so prices from the previous insurer never stay on screen under a new
             // one.
             gridControlConsulta.DataSource = null;
+            if (sender == cboConvenio)
+            {
+                cboPlano.EditValue = null;
+            }
             if (cboConvenio.EditValue != null)
             {
                 lCarregaPlanos(Convert.ToInt32(cboConvenio.EditValue));
