@@ -79,6 +79,13 @@ namespace RENSATO.UI.Windows.NFe
             {
                 MessageBox.Show(string.Format("Ocorreu um erro ao buscar as NFS-e, contate a equipe de suporte. {0} Erro: {1}", Environment.NewLine, ex.Message));
             }
+            finally
+            {
+                btnAtualizar.Enabled = true;
+                btnPesquisar.Enabled = true;
+                btnCancelar.Enabled = true;
+                btnSalvarXML.Enabled = true;
+            }
         }
 
         private NotaFiscalFiltro MontarFiltro()
@@ -205,6 +212,10 @@ namespace RENSATO.UI.Windows.NFe
             }
 
             var configuracao = BuscaConfiguracaoClinica();
+            if (configuracao == null)
+            {
+                return;
+            }
             // The XML is requested by file name built from the note number, while DownloadXml and
             // btnSalvarXML request by IdNotaFiscal.
             var nomeArquivo = string.Format("NFS_{0}.xml", nfSe.NotaFiscal.Numero);
@@ -479,6 +490,10 @@ namespace RENSATO.UI.Windows.NFe
 
         private void btnCancelar_Click(object sender, EventArgs e)
         {
+            if (!TemLinhaSelecionada)
+            {
+                return;
+            }
             if (MessageBox.Show(@"Você tem certeza que quer cancelar essa NF-e?", @"Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
                 // Acts on the first selected row only.
@@ -534,11 +549,13 @@ namespace RENSATO.UI.Windows.NFe
                         // of each is used.
                         if (codVerificao.Count > 0 && numeroNfSe.Count > 0 && dataCompetencia.Count > 0)
                         {
-                            // The year is stripped as text wherever it occurs, not only as a
-                            // prefix, and leading zeros are then trimmed. Example: in 2024,
+                            // The emission year is stripped only when it is the prefix, and
+                            // leading zeros are then trimmed. Example: for a note issued in 2024,
                             // "202400000123" becomes "123". The result must parse as an int for
                             // the following Convert.ToInt32.
-                            var numNotaFiscal = numeroNfSe[0].InnerText.Replace(DateTime.Now.Year.ToString(), "").TrimStart(new[] { '0' });
+                            var numeroTexto = numeroNfSe[0].InnerText;
+                            var anoEmissao = Convert.ToDateTime(dataCompetencia[0].InnerText).Year.ToString();
+                            var numNotaFiscal = (numeroTexto.StartsWith(anoEmissao, StringComparison.Ordinal) ? numeroTexto.Substring(anoEmissao.Length) : numeroTexto).TrimStart(new[] { '0' });
                             nfse.CodigoVerificacao = codVerificao[0].InnerText;
                             nfse.DataCompetencia = Convert.ToDateTime(dataCompetencia[0].InnerText);
                             nfse.NomeArquivoXML = string.Format("NFS_{0}.xml", numNotaFiscal);
@@ -775,7 +792,7 @@ namespace RENSATO.UI.Windows.NFe
                 FileName = nfse.NomeArquivoXML,
                 DefaultExt = ".xml",
                 Filter = @"Documento XML (.xml)|*.xml",
-                CheckFileExists = true,
+                CheckFileExists = false,
                 CheckPathExists = true,
                 OverwritePrompt = true,
                 RestoreDirectory = true,

@@ -189,9 +189,10 @@ namespace RENSATO.UI.Windows.NFe.Tests
             _servidor.Respostas["NotaFiscalServicoEletronica/RecuperaNotaFiscalServicoEletronica/6"] = Nota6;
             _servidor.Respostas["NotaFiscalServicoEletronica/InserirCodigoVerificacao"] = "true";
             _servidor.Respostas["StatusNFSe/InserirStatus"] = "true";
-            int ano = DateTime.Now.Year;
+            // A note issued last year, read after the new year: its number starts with the year of issue.
+            int ano = DateTime.Now.Year - 1;
             File.WriteAllText(Path.Combine(retorno, "NFS_20.xml"), "<CompNfse><InfNfse><Numero>" + ano + "00004520</Numero><CodigoVerificacao>AB12-CD34</CodigoVerificacao>"
-                + "<DataEmissao>2026-12-10T09:05:00</DataEmissao></InfNfse></CompNfse>");
+                + "<DataEmissao>" + ano + "-12-30T09:05:00</DataEmissao></InfNfse></CompNfse>");
             File.WriteAllText(Path.Combine(retorno, "NFS_21.err"), "<Erro><Codigo>E160</Codigo><Mensagem>CNPJ do tomador inválido</Mensagem></Erro>");
             var tela = AbrirPesquisa();
 
