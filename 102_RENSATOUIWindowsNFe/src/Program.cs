@@ -180,11 +180,10 @@ namespace RENSATO.UI.Windows.NFe
                         string pathbin = pRegKey.GetValue("PathBin").ToString();
                         if (pathbin.StartsWith(@"..\"))
                         {
-                            // A value starting with "..\" is resolved against the folder of
-                            // pAppExecPath: the first three characters are dropped and the rest is
-                            // appended as is, so "..\bin" with exec path C:\App\tool.exe gives
-                            // "C:\Appbin", with no separator added.
-                            pSis.Parametros.pAddItem("Sistema", "PathBin", System.IO.Path.GetDirectoryName(pAppExecPath) + pathbin.Substring(3));
+                            // A leading "..\" is replaced by the folder of pAppExecPath and the rest
+                            // is joined to it, so "..\bin" with exec path C:\App\tool.exe gives
+                            // "C:\App\bin".
+                            pSis.Parametros.pAddItem("Sistema", "PathBin", System.IO.Path.Combine(System.IO.Path.GetDirectoryName(pAppExecPath), pathbin.Substring(3)));
                         }
                         else
                         {
