@@ -71,6 +71,12 @@ namespace RENSATO.UI.Windows.NFe
                 var provedor = new RENSATO.Infra.NFe.Certificado.CertificadoDigital(certDigital).GetInfoProvider(certDigital.Provedor);
                 passo = 2;
 
+                var idClinica = BuscaIdClinica();
+                if (idClinica == 0)
+                {
+                    return;
+                }
+
                 // Empty or non-numeric dates, antecedence days or range values make the Convert
                 // calls throw, which is reported with passo 2.
                 var config = new NotaFiscalConfiguracao
@@ -89,7 +95,7 @@ namespace RENSATO.UI.Windows.NFe
                         Provedor = cbProvedores.EditValue.ToString(),
                         TipoProvedor = Convert.ToInt32(provedor.Type)
                     },
-                    Clinica = new RENSATO.Entities.Gemed.Base.Entities.Clinica { IdClinica = BuscaIdClinica() },
+                    Clinica = new RENSATO.Entities.Gemed.Base.Entities.Clinica { IdClinica = idClinica },
                     IntervaloDe = Convert.ToInt32(txtDe.Text),
                     IntervaloAte = Convert.ToInt32(txtAte.Text),
                     Uf = new RENSATO.Entities.Gemed.Base.Entities.UF { Uf = ((RENSATO.Entities.Gemed.Base.Entities.UF)lueEstado.GetSelectedDataRow()).Uf },
@@ -193,7 +199,7 @@ namespace RENSATO.UI.Windows.NFe
                 {
                     RENSATO.UI.Windows.Core.Mensagem.IPMessageBox.Show(RENSATO.UI.Windows.Core.Resources.MessageBox.Caption, "Erro na consulta da clínica: " + request.ErrorMessage, RENSATO.UI.Windows.Core.Mensagem.IPMessageBoxIcon.Error);
                     // 0 is not cached, so the next call tries the request again, and a save in
-                    // progress stores IdClinica 0.
+                    // progress stops without storing.
                     return 0;
                 }
                 else

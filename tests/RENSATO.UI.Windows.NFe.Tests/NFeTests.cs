@@ -145,6 +145,19 @@ namespace RENSATO.UI.Windows.NFe.Tests
             Assert.Contains(_mensagens, m => m.StartsWith("CymeRia"));
         }
 
+        [Fact]
+        public void Configurar_ClinicaQueOServidorNaoAcha_NaoSalva()
+        {
+            _servidor.Respostas["NotaFiscalConfiguracao/Salvar"] = "true";
+            _sis.Parametros.pRemoveItemDados("IdClinica");
+            var tela = Preencher("1", "500");
+
+            Chamar(tela, "btnSalvar_Click", null, EventArgs.Empty);
+
+            Assert.Single(Chamadas("Clinica/RecuperarPorEmpresa"));
+            Assert.Empty(Chamadas("NotaFiscalConfiguracao/Salvar"));
+        }
+
         private const string Nota5 = @"{""IdNFSe"":5,""IdentificacaoRps"":{""Numero"":""20""},""CodigoVerificacao"":null,
             ""NotaFiscal"":{""IdNFiscal"":105,""Numero"":0,""Nome"":""Ana Paula da Silva"",""CNPJ_CPF"":""12345678909"",""Situacao"":2}}";
         // No Situacao: a new invoice as NFEConnector saves it.
