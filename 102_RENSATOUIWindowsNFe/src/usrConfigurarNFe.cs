@@ -319,7 +319,7 @@ namespace RENSATO.UI.Windows.NFe
                 // the authorizer text. A page whose markup changes can shift which row matches.
                 var nodes = web.Load(url).DocumentNode.SelectNodes("//table[@class='tabelaListagemDados']//tr");
 
-                var nodeSefaz = nodes.FirstOrDefault(x => x.InnerHtml.Contains(this.txtAutorizador.Text));
+                var nodeSefaz = nodes?.FirstOrDefault(x => x.InnerHtml.Contains(this.txtAutorizador.Text));
 
                 // When no row matches, the group stays visible and keeps the icons and text from
                 // the previous refresh.
@@ -331,19 +331,19 @@ namespace RENSATO.UI.Windows.NFe
                 // These positions are fixed child indexes of the row. HtmlAgilityPack counts
                 // whitespace text nodes among ChildNodes, so the indexes depend on the exact
                 // markup of the page and not only on the column order.
-                this.peRecepcao = RetornaImagemServico(nodeSefaz.ChildNodes[2].OuterHtml);
-                this.peRetornoRecepcao = RetornaImagemServico(nodeSefaz.ChildNodes[3].OuterHtml);
-                this.peInutilizacao = RetornaImagemServico(nodeSefaz.ChildNodes[4].OuterHtml);
-                this.peConsultaProtocolo = RetornaImagemServico(nodeSefaz.ChildNodes[5].OuterHtml);
-                this.peStatusServico = RetornaImagemServico(nodeSefaz.ChildNodes[6].OuterHtml);
+                AplicaImagemServico(this.peRecepcao, nodeSefaz.ChildNodes[2].OuterHtml);
+                AplicaImagemServico(this.peRetornoRecepcao, nodeSefaz.ChildNodes[3].OuterHtml);
+                AplicaImagemServico(this.peInutilizacao, nodeSefaz.ChildNodes[4].OuterHtml);
+                AplicaImagemServico(this.peConsultaProtocolo, nodeSefaz.ChildNodes[5].OuterHtml);
+                AplicaImagemServico(this.peStatusServico, nodeSefaz.ChildNodes[6].OuterHtml);
                 // Only the exact cell text "NI" counts as not informed. Any other content goes
                 // into the sentence as is, for example "2" becomes "O tempo estimado de resposta é
                 // de 2 minuto(s)".
                 this.txtTempoMedio.Text = nodeSefaz.ChildNodes[7].InnerHtml.Equals("NI") ? "Não Informado" : $"O tempo estimado de resposta é de {nodeSefaz.ChildNodes[7].InnerHtml} minuto(s)";
-                this.peConsultaCadastro = RetornaImagemServico(nodeSefaz.ChildNodes[8].OuterHtml);
-                this.peRecepcaoEvento = RetornaImagemServico(nodeSefaz.ChildNodes[9].OuterHtml);
-                this.peAutorizacao = RetornaImagemServico(nodeSefaz.ChildNodes[10].OuterHtml);
-                this.peRetornoAutorizacao = RetornaImagemServico(nodeSefaz.ChildNodes[11].OuterHtml);
+                AplicaImagemServico(this.peConsultaCadastro, nodeSefaz.ChildNodes[8].OuterHtml);
+                AplicaImagemServico(this.peRecepcaoEvento, nodeSefaz.ChildNodes[9].OuterHtml);
+                AplicaImagemServico(this.peAutorizacao, nodeSefaz.ChildNodes[10].OuterHtml);
+                AplicaImagemServico(this.peRetornoAutorizacao, nodeSefaz.ChildNodes[11].OuterHtml);
 
                 // The group caption icon follows the service status column, the same cell used for
                 // peStatusServico. A second PictureEdit is built only to take its Image.
@@ -389,6 +389,14 @@ namespace RENSATO.UI.Windows.NFe
             retorno.ShowToolTips = true;
 
             return retorno;
+        }
+
+        private static void AplicaImagemServico(PictureEdit destino, string pNode)
+        {
+            var origem = RetornaImagemServico(pNode);
+            destino.Image = origem.Image;
+            destino.ToolTip = origem.ToolTip;
+            destino.ShowToolTips = true;
         }
 
         private void VerificaStatusInternet()
