@@ -1195,6 +1195,8 @@ namespace CalleTia
                 if (vChaveValor != null)
                 {
                     GridView vGridView = lGetGridView();
+                    if (vGridView == null)
+                        return;
 
                     // The saved key is converted to the column's type so that, for example, a
                     // string "5" still matches an Int32 key column. Int32.MinValue means no match,
