@@ -100,16 +100,15 @@ namespace dorreBex
 				IntervaloPeso5 = Convert.ToDouble(vTab[4].Valor);
 			}
 
-			// No group is chosen until a weight is typed and a unit is selected.
-			if (txtCampo2.Text.Length == 0)
+			// No group is chosen until a numeric weight is typed and a unit is selected.
+			double valPeso;
+			if (!Double.TryParse(txtCampo2.Text, out valPeso))
 				return;
 
 			if (rdgPeso.EditValue == null)
 				return;
 
-			usrEcoMedidas1.Componente = "usrEcoCongenito";
-
-			double valPeso = Convert.ToDouble(txtCampo2.Text);
+			usrEcoMedidas1.Componente = cComponente;
 
 			// A weight in grams always selects Congenito1, whatever the number. Otherwise each
 			// upper limit is inclusive. With the defaults, 30 kg is above 22.9 and at most 34.2,
@@ -198,11 +197,12 @@ namespace dorreBex
 
 		private void txtPeso_EditValueChanged(object sender, EventArgs e)
 		{
-			if (txtCampo2.Text.Length == 0)
+			double vPeso;
+			if (!Double.TryParse(txtCampo2.Text, out vPeso))
 				return;
 
 			// Peso is set before the reload so the new group uses the current weight.
-			usrEcoMedidas1.Peso = Convert.ToDouble(txtCampo2.Text);
+			usrEcoMedidas1.Peso = vPeso;
 			usrEcoMedidas1.CarregouMedidasNormais = false;
 			CarregaMedidasNormais();
 		}

@@ -168,5 +168,21 @@ namespace dorreBex.Tests
             Assert.Equal("1,6 a 2,4", _editor.GetValorParametro("WdMedEcoDANormal"));
             Assert.Equal("30", _editor.GetValorParametro("WdPPeso"));
         }
+
+        [Fact]
+        public void Congenito_ComponenteDadoPedeAsReferenciasDele()
+        {
+            _editor.AlteraParametro("WdPIdade", "9");
+            _editor.AlteraParametro("WdPAltura", "130");
+            _editor.AlteraParametro("WdPPeso", "30");
+            LaudoComDiametros();
+            var painel = new usrEcoCongenito();
+            painel.TabControlChange += () => { };
+            painel.InicializaUsrControl(Sistema(), Parametros("Componente", "usrEcoCongenitoBi"));
+
+            Aplicar(painel, painel.GetValoresFromLaudo);
+
+            Assert.Equal("usrEcoCongenitoBi/Congenito4", _grupos[_grupos.Count - 1]);
+        }
     }
 }
