@@ -1743,10 +1743,14 @@ namespace dorreBex
         }
         /// <summary>
         /// Height goes through decimal before int, so a fractional height is rounded to a whole
-        /// number of cm. Empty weight, height or mass text makes Convert throw a FormatException.
+        /// number of cm. Empty weight, height or mass text leaves the index as it is.
         /// </summary>
         private void lAtribuiIndiceMassa()
         {
+            if (String.IsNullOrWhiteSpace(this.txtMedida11.Text) || String.IsNullOrWhiteSpace(this.txtPeso.Text) || String.IsNullOrWhiteSpace(this.txtAltura.Text))
+            {
+                return;
+            }
             txtMedida12.Text = this.lCalculaIndiceMassa(
                                                    Convert.ToDouble(this.txtMedida11.Text),
                                                    this.lCalculaSupCorporal(Convert.ToDouble(this.txtPeso.Text), Convert.ToInt32(Convert.ToDecimal(this.txtAltura.Text))));
