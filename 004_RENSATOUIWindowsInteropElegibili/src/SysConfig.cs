@@ -29,49 +29,49 @@ namespace RENSATO.UI.Windows.Interop.Elegibilidade
         {
             if (pRegKey != null)
             {
-                // xIdx records the last step reached so the wrapped exception shows where it
+                // xPasso records the last step reached so the wrapped exception shows where it
                 // failed, e.g. "Passo: 30" means the client subkey lookup.
-                int xIdx = 0;
+                int xPasso = 0;
                 try
                 {
-                    xIdx = 10;
+                    xPasso = 10;
                     if (pRegKey.GetValue("Clientes") != null) //Se o sistema tiver Clientes, entra na pasta do cliente atual!
                     {
-                        xIdx = 20;
+                        xPasso = 20;
                         // When a Clientes value exists the client name must already be known,
                         // because it picks the subkey to read.
                         if (pSis.Cliente.Nome.Length == 0)
                             throw new Exception(string.Format("Não foi informado o nome do cliente para se conectar na sessão. Clientes existentes: {0}", pRegKey.GetValue("Clientes")));
-                        xIdx = 30;
+                        xPasso = 30;
                         pRegKey = Registry.LocalMachine.OpenSubKey(string.Format(@"SOFTWARE\ValreNia\{0}\{1}", pSis.Sistema.Sistema, pSis.Cliente.Nome));
                         if (pRegKey == null)
                             throw new Exception(string.Format("Não foram encontradas as configurações do sistema {0}, cliente {1}", pSis.Sistema.Sistema, pSis.Cliente.Nome));
                     }
-                    xIdx = 40;
+                    xPasso = 40;
                     if (pRegKey.GetValue("SistemaNome") != null) //parâmetro antigo
                         pSis.Sistema.SistemaNomeAmigavel = pRegKey.GetValue("SistemaNome").ToString();
-                    xIdx = 50;
+                    xPasso = 50;
                     if (pRegKey.GetValue("SistemaDescricao") != null)//parâmetro antigo
                         pSis.Sistema.SistemaDescricao = pRegKey.GetValue("SistemaDescricao").ToString();
 
-                    xIdx = 60;
+                    xPasso = 60;
                     if (pRegKey.GetValue("UrlServidor") != null)
                     {
-                        xIdx = 70;
+                        xPasso = 70;
                         if (pSis.Parametros.pContainsItem("Sistema", "UrlServidor"))
                             pSis.Parametros.pGetItem("Sistema", "UrlServidor").Valor = pRegKey.GetValue("UrlServidor").ToString();
                         else
                             pSis.Parametros.pAddItem("Sistema", "UrlServidor", pRegKey.GetValue("UrlServidor").ToString());
                     }
 
-                    xIdx = 80;
+                    xPasso = 80;
                     if (pRegKey.GetValue("Cliente") != null)
                     {
-                        xIdx = 90;
+                        xPasso = 90;
                         /*Se não tiver informado o cliente, verifica se existe a chave 'Cliente' informada no SOFTWARE/ValreNia*/
                         if (pRegKey.GetValue("Cliente").ToString() == "")
                         {
-                            xIdx = 100;
+                            xPasso = 100;
                             RegistryKey xChaveIP = Registry.LocalMachine.OpenSubKey(@"Software\ValreNia");
 
                             if (xChaveIP != null && xChaveIP.GetValue("Cliente") != null)
@@ -86,10 +86,10 @@ namespace RENSATO.UI.Windows.Interop.Elegibilidade
                             pSis.Cliente.Nome = pRegKey.GetValue("Cliente").ToString();
                     }
 
-                    xIdx = 110; //parâmetro antigo
+                    xPasso = 110; //parâmetro antigo
                     if (pRegKey.GetValue("PathBin") != null)
                     {
-                        xIdx = 120;
+                        xPasso = 120;
                         string xDir = pRegKey.GetValue("PathBin").ToString();
                         // A value such as "..\bin" drops the first three characters and is joined to
                         // the local directory of the executing assembly (CodeBase is a URI, so it is
@@ -107,7 +107,7 @@ namespace RENSATO.UI.Windows.Interop.Elegibilidade
                 {
                     // Every failure inside the try, including the exceptions thrown above, is
                     // rewrapped once with the step number and the full inner text.
-                    throw (new Exception(string.Format("Erro no lMontaParametrosSistema. Passo: {0}, Erro: {1}", xIdx, ex.ToString())));
+                    throw (new Exception(string.Format("Erro no lMontaParametrosSistema. Passo: {0}, Erro: {1}", xPasso, ex.ToString())));
                 }
             }
             else
