@@ -116,7 +116,7 @@ namespace RENSATO.UI.WindowsServices.Conector
                             else
                             {
                                 // Status "E" is keyed by the invoice's cNF converted to an integer.
-                                StatusNFS NotaFiscalCompativel = new StatusNFS()
+                                StatusNFS status = new StatusNFS()
                                 {
                                     IdNFSe = Convert.ToInt32(NFeInicial.ide.cNF),
                                     DataHora = DateTime.Now,
@@ -127,7 +127,7 @@ namespace RENSATO.UI.WindowsServices.Conector
                                 };
 
                                 request = HttpClientTask.CreateRequest(Sistema, "StatusNFSe", "InserirStatus", HttpMethod.POST,
-                                    JSONUtil.Serialize(NotaFiscalCompativel));
+                                    JSONUtil.Serialize(status));
                             }
                         }
                         else
@@ -178,7 +178,7 @@ namespace RENSATO.UI.WindowsServices.Conector
             }
 
             // Status "I" is keyed by the invoice's cNF converted to an integer.
-            StatusNFS NotaFiscalCompativel = new StatusNFS()
+            StatusNFS status = new StatusNFS()
             {
                 IdNFSe = Convert.ToInt32(nfe.ide.cNF),
                 DataHora = DateTime.Now,
@@ -189,7 +189,7 @@ namespace RENSATO.UI.WindowsServices.Conector
             };
 
             request = HttpClientTask.CreateRequest(Sistema, "StatusNFSe", "InserirStatus", HttpMethod.POST,
-                JSONUtil.Serialize(NotaFiscalCompativel));
+                JSONUtil.Serialize(status));
         }
 
         private void SalvaHomologacao(NFe nfe)
