@@ -136,13 +136,13 @@ namespace meltaNo.UserControls
                 // checked, the table goes to the service empty.
                 for (Int32 i = 0; i < gcvPrescricaoRepasse.DataRowCount; i++)
                 {
-                    DataRow r = gcvPrescricaoRepasse.GetDataRow(i);
-                    if (isRowGcvPrescricaoRepasseChecked(r))
+                    DataRow rowPrescricao = gcvPrescricaoRepasse.GetDataRow(i);
+                    if (isRowGcvPrescricaoRepasseChecked(rowPrescricao))
                     {
                         // Only IdPrescricao is filled here. The IdLoteRepasse column of this table
                         // stays null, and the batch id travels in the "LoteRepasse" table.
                         linha = dt.NewRow();
-                        linha["IdPrescricao"] = r["IdPrescricao"];
+                        linha["IdPrescricao"] = rowPrescricao["IdPrescricao"];
                         dt.Rows.Add(linha);
                         linha.AcceptChanges();
                     }
