@@ -38,12 +38,12 @@ namespace torroTro.Dados
                     lRetorno.Columns.Add(string.Format("Data{0}", lIndice), typeof(DateTime));
                 // For an id that passed the check above, GetProcedimentos either returns a table
                 // or throws for an unsupported type.
-                DataTable lDTTemp = GetProcedimentos(pSessao, pIdAutorizacao);
+                DataTable lDTProcedimentos = GetProcedimentos(pSessao, pIdAutorizacao);
                 object[] lItemArray = new object[coQuantidadeDiasPrazoDupla];
                 // At most 10 dates are copied, and any extra procedure rows are ignored. Missing
                 // positions stay null, so the single output row always has Data1..Data10.
-                for (int i = 0; i < lDTTemp.Rows.Count && i < coQuantidadeDiasPrazoDupla; i++)
-                    lItemArray[i] = lDTTemp.Rows[i]["Data"];
+                for (int i = 0; i < lDTProcedimentos.Rows.Count && i < coQuantidadeDiasPrazoDupla; i++)
+                    lItemArray[i] = lDTProcedimentos.Rows[i]["Data"];
 
                 lRetorno.Rows.Add(lItemArray);
             }
