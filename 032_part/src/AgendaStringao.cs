@@ -238,7 +238,7 @@ public class AgendaStringao
 
         // usado # por causa de numeros como 1 e 11
         string iVetor = "#" + pDTPortadorHorario.Rows[0]["IdPortador"] + "#";
-        int iAux0 = Convert.ToInt32(pDTPortadorHorario.Rows[0]["IdPortador"]), iAux1;
+        int iIdAnterior = Convert.ToInt32(pDTPortadorHorario.Rows[0]["IdPortador"]), iIdPortador;
 
         string[] iArray;
         int[] iRet;
@@ -247,12 +247,12 @@ public class AgendaStringao
         // catches an id that reappears after other ids.
         for (int i = 1; i < pDTPortadorHorario.Rows.Count; i++)
         {
-            iAux1 = Convert.ToInt32(pDTPortadorHorario.Rows[i]["IdPortador"]);
-            if (iAux0 != iAux1)
+            iIdPortador = Convert.ToInt32(pDTPortadorHorario.Rows[i]["IdPortador"]);
+            if (iIdAnterior != iIdPortador)
             {
-                iAux0 = iAux1;
-                if (!iVetor.Contains("#" + iAux1.ToString() + "#"))
-                    iVetor = iVetor + iAux1 + "#";
+                iIdAnterior = iIdPortador;
+                if (!iVetor.Contains("#" + iIdPortador.ToString() + "#"))
+                    iVetor = iVetor + iIdPortador + "#";
             }
         }
 
@@ -271,17 +271,17 @@ public class AgendaStringao
     /// </summary>
     private DateTime? lGetDataVigenciaAtual(ref DataRow[] pDRHorarios, DateTime pData)
     {
-        DateTime? iRet = null, iAux1;
+        DateTime? iRet = null, iDataVigencia;
 
         for (int i = 0; i < pDRHorarios.Length; i++)
         {
-            iAux1 = Convert.ToDateTime(pDRHorarios[i]["DataVigencia"]);
-            if (iAux1.Value.Date <= pData.Date)
+            iDataVigencia = Convert.ToDateTime(pDRHorarios[i]["DataVigencia"]);
+            if (iDataVigencia.Value.Date <= pData.Date)
             {
                 if (!iRet.HasValue)
-                    iRet = iAux1;
-                else if (iRet.Value < iAux1)
-                    iRet = iAux1;
+                    iRet = iDataVigencia;
+                else if (iRet.Value < iDataVigencia)
+                    iRet = iDataVigencia;
             }
         }
 
