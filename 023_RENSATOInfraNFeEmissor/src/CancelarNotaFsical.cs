@@ -287,10 +287,9 @@ namespace RENSATO.Infra.NFe.Emissor
             {
                 var binding = new NetNamedPipeBinding();
                 var endpoint = new EndpointAddress(@"net.pipe://localhost/ServicoNotaFiscal");
-                var channelFactory = new ChannelFactory<IServicoNotaFiscal>(binding, endpoint);
                 // A new factory and channel are made on every call. The pipe is only contacted
                 // later, at Open.
-                return channelFactory.CreateChannel();
+                return new ChannelFactory<IServicoNotaFiscal>(binding, endpoint).CreateChannel();
             }
             catch (Exception ex)
             {

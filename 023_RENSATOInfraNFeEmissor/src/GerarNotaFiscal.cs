@@ -274,8 +274,7 @@ namespace RENSATO.Infra.NFe.Emissor
                 // depend on one service running on this machine.
                 var binding = new NetNamedPipeBinding();
                 var endpoint = new EndpointAddress(@"net.pipe://localhost/ServicoNotaFiscal");
-                var channelFactory = new ChannelFactory<IServicoNotaFiscal>(binding, endpoint);
-                return channelFactory.CreateChannel();
+                return new ChannelFactory<IServicoNotaFiscal>(binding, endpoint).CreateChannel();
             }
             catch (Exception ex)
             {
