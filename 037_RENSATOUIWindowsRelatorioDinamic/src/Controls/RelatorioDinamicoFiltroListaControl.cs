@@ -60,8 +60,7 @@ namespace RENSATO.UI.Windows.Relatorio.Dinamico.Controls
             var dicionario = item as IDictionary<string, object>;
             if (dicionario == null || campo == null)
                 return item;
-            var par = dicionario.FirstOrDefault(p => string.Equals(p.Key, campo, StringComparison.OrdinalIgnoreCase));
-            return par.Value;
+            return dicionario.FirstOrDefault(p => string.Equals(p.Key, campo, StringComparison.OrdinalIgnoreCase)).Value;
         }
 
         /// <summary>Um item da lista: o objeto de origem, mostrado pelo seu CampoDisplay.</summary>
