@@ -254,8 +254,7 @@ namespace RENSATO.UI.Windows.PEP.SAME
 
                 if (IsEnvioPendente(solicitacao))
                 {
-                    DateTime dataSolicitacao = solicitacao.DataHoraSolicitacao;
-                    int result = DateTime.Compare(data, dataSolicitacao);
+                    int result = DateTime.Compare(data, solicitacao.DataHoraSolicitacao);
 
                     if (result > 0)
                     {
@@ -277,8 +276,7 @@ namespace RENSATO.UI.Windows.PEP.SAME
 
                 if (IsDevolucaoPendente(solicitacao))
                 {
-                    DateTime dataHoraDevolucao = (DateTime)solicitacao.DataHoraDevolucao;
-                    int result = DateTime.Compare(data, dataHoraDevolucao);
+                    int result = DateTime.Compare(data, (DateTime)solicitacao.DataHoraDevolucao);
 
                     if (result > 0)
                     {
