@@ -282,13 +282,13 @@ namespace RENSATO.UI.Windows.Solicitacao
                         // it and the form stays open.
                         if (retorno.HasError) { throw new Exception("Ocorreu um erro ao iniciar o Atendimento. Erro: " + retorno.ErrorMessage); }
 
-                        var c = retorno.ResultAs<global::RENSATO.Entities.Gemed.Assistencial.SolicitacaoAtendimento>();
+                        var solicitacao = retorno.ResultAs<global::RENSATO.Entities.Gemed.Assistencial.SolicitacaoAtendimento>();
 
                         // When the server returns validation errors, they are shown, and the form
                         // still closes with OK.
-                        if (!c.IsValid())
+                        if (!solicitacao.IsValid())
                         {
-                            MessageBox.Show(c.Errors.ToStringLines(), "Valrenia Gemed", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            MessageBox.Show(solicitacao.Errors.ToStringLines(), "Valrenia Gemed", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         else
                         {
@@ -327,11 +327,11 @@ namespace RENSATO.UI.Windows.Solicitacao
                         });
                         if (retorno.HasError) { throw new Exception("Ocorreu um erro ao Finalizar o Atendimento. Erro: " + retorno.ErrorMessage); }
 
-                        var c = retorno.ResultAs<global::RENSATO.Entities.Gemed.Assistencial.SolicitacaoAtendimento>();
+                        var solicitacao = retorno.ResultAs<global::RENSATO.Entities.Gemed.Assistencial.SolicitacaoAtendimento>();
 
-                        if (!c.IsValid())
+                        if (!solicitacao.IsValid())
                         {
-                            MessageBox.Show(c.Errors.ToStringLines(), "Valrenia Gemed", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            MessageBox.Show(solicitacao.Errors.ToStringLines(), "Valrenia Gemed", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         else
                         {
@@ -369,11 +369,11 @@ namespace RENSATO.UI.Windows.Solicitacao
 
                         if (retorno.HasError) { throw new Exception("Ocorreu um erro ao alterar os horários do Atendimento. Erro: " + retorno.ErrorMessage); }
 
-                        var c = retorno.ResultAs<global::RENSATO.Entities.Gemed.Assistencial.SolicitacaoAtendimento>();
+                        var solicitacao = retorno.ResultAs<global::RENSATO.Entities.Gemed.Assistencial.SolicitacaoAtendimento>();
 
-                        if (!c.IsValid())
+                        if (!solicitacao.IsValid())
                         {
-                            MessageBox.Show(c.Errors.ToStringLines(), "Valrenia Gemed", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            MessageBox.Show(solicitacao.Errors.ToStringLines(), "Valrenia Gemed", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         else
                         {
@@ -508,11 +508,11 @@ namespace RENSATO.UI.Windows.Solicitacao
                     return;
                 }
 
-                var c = retorno.ResultAs<global::RENSATO.Entities.Gemed.Assistencial.SolicitacaoAtendimento>();
+                var solicitacao = retorno.ResultAs<global::RENSATO.Entities.Gemed.Assistencial.SolicitacaoAtendimento>();
 
-                if (!c.IsValid())
+                if (!solicitacao.IsValid())
                 {
-                    MessageBox.Show(c.Errors.ToStringLines(), "Valrenia Gemed", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(solicitacao.Errors.ToStringLines(), "Valrenia Gemed", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                 else
                 {
@@ -588,11 +588,11 @@ namespace RENSATO.UI.Windows.Solicitacao
 
                     if (retorno.HasError) { throw new Exception("Ocorreu um erro ao Finalizar o Atendimento. Erro: " + retorno.ErrorMessage); }
 
-                    var c = retorno.ResultAs<global::RENSATO.Entities.Gemed.Assistencial.SolicitacaoAtendimento>();
+                    var solicitacao = retorno.ResultAs<global::RENSATO.Entities.Gemed.Assistencial.SolicitacaoAtendimento>();
 
-                    if (!c.IsValid())
+                    if (!solicitacao.IsValid())
                     {
-                        MessageBox.Show(c.Errors.ToStringLines(), "Valrenia Gemed", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(solicitacao.Errors.ToStringLines(), "Valrenia Gemed", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
