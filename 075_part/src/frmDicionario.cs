@@ -237,14 +237,14 @@ public class frmDicionario : Inherited_Form
                                     Tabela = "DicionarioFrase",
                                     DataHora = System.DateTime.Now,
                                     TipoLog = RENSATO.Entities.Seguranca.Enum.TipoLog.Geral,
-                                    Complemento = string.Format("{0} {1}. {2}", wcFenmetroDicionario.Mensagens.FraseFoiAlterada, cSis.Usuario.NomeCompleto, (object)rowDicionarioFrase["Descricao"]),
+                                    Complemento = string.Format("{0} {1}. {2}", wcFenmetroDicionario.Mensagens.FraseFoiAlterada, cSis.Usuario.NomeCompleto, rowDicionarioFrase["Descricao"]),
                                     Chave = IdFrase
                                 }));
                             }
                         });
                     
                     // pra dar refresh nos mnemonicos das frases
-                    lCarregaDicionarioFrase(gridViewDicionario.GetDataRow((Int32)SelectedRows[0]));
+                    lCarregaDicionarioFrase(gridViewDicionario.GetDataRow(SelectedRows[0]));
                 }
                 this.Cursor = Cursors.Default;
             }
