@@ -347,7 +347,7 @@ public partial class frmConPrecoRegra : Inherited_Form
           wcGmcTabelaPreco.PrecoExame.PrecoExame lPrecoExame = (wcGmcTabelaPreco.PrecoExame.PrecoExame)cSis.CriarWebService(typeof(wcGmcTabelaPreco.PrecoExame.PrecoExame));
          
          // Each call asks for a new session value from SessaoInfoGerar instead of using cSessao.
-         gridContainerPrecosERegras.DataSource = (DataTable)lPrecoExame.BuscaPrecoExameByIdConvenio(cSis.SessaoInfoGerar(), mIdConvenios.ToArray(), 0, Convert.ToInt32(cSis.Parametros.pGetItem("Clinica", "IdClinica").Valor));
+         gridContainerPrecosERegras.DataSource = lPrecoExame.BuscaPrecoExameByIdConvenio(cSis.SessaoInfoGerar(), mIdConvenios.ToArray(), 0, Convert.ToInt32(cSis.Parametros.pGetItem("Clinica", "IdClinica").Valor));
 
           this.Cursor = Cursors.Default;
       }
