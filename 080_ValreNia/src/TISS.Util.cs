@@ -66,8 +66,8 @@ namespace ValreNia
                     int lTamanho = oVetorHashMD5.Length * 2 + (int)Math.Round(oVetorHashMD5.Length / 8d);
                     StringBuilder oSB = new StringBuilder(lTamanho);
                     {
-                        var withBlock = oVetorHashMD5.Length - 1;
-                        for (int i = 0; i <= withBlock; i++)
+                        var lUltimoIndice = oVetorHashMD5.Length - 1;
+                        for (int i = 0; i <= lUltimoIndice; i++)
                         {
                             // Converting one byte at a time avoids the dashes BitConverter puts
                             // between bytes; for example the byte 0x0A becomes "0A".

@@ -170,13 +170,13 @@ namespace ValreNia.TISS
 
       // Dates follow the version. The v2_01_02 and v2_02_0x versions use "yyyy-MM-dd", v2_01_03
       // uses "dd/MM/yyyy", and any other version throws.
-      string v_semAlteracao = cVersaoTISS;
+      string lVersao = cVersaoTISS;
 
-      if ((v_semAlteracao ?? "") == (stVersaoTISS.v2_01_02 ?? "") || ((v_semAlteracao ?? "") == (stVersaoTISS.v2_02_01 ?? "") || ((v_semAlteracao ?? "") == (stVersaoTISS.v2_02_02 ?? "") || ((v_semAlteracao ?? "") == (stVersaoTISS.v2_02_03 ?? "")))))
+      if ((lVersao ?? "") == (stVersaoTISS.v2_01_02 ?? "") || ((lVersao ?? "") == (stVersaoTISS.v2_02_01 ?? "") || ((lVersao ?? "") == (stVersaoTISS.v2_02_02 ?? "") || ((lVersao ?? "") == (stVersaoTISS.v2_02_03 ?? "")))))
       {
         functionReturnValue = pData.ToString("yyyy-MM-dd");
       }
-      else if ((v_semAlteracao ?? "") == (stVersaoTISS.v2_01_03 ?? ""))
+      else if ((lVersao ?? "") == (stVersaoTISS.v2_01_03 ?? ""))
       {
         functionReturnValue = pData.ToString("dd/MM/yyyy");
       }
@@ -195,15 +195,15 @@ namespace ValreNia.TISS
 
       // Seconds are always "00" and "Z" is appended as a literal. The local time is not converted
       // to UTC. In v2_01_03 the parts are joined with "H", as in "dd/MM/yyyyHHH:mm".
-      string v_semAlteracao = cVersaoTISS;
+      string lVersao = cVersaoTISS;
 
-      if ((v_semAlteracao ?? "") == (stVersaoTISS.v2_01_02 ?? "") || ((v_semAlteracao ?? "") == (stVersaoTISS.v2_02_01 ?? "") || ((v_semAlteracao ?? "") == (stVersaoTISS.v2_02_02 ?? "") || ((v_semAlteracao ?? "") == (stVersaoTISS.v2_02_03 ?? "")))))
+      if ((lVersao ?? "") == (stVersaoTISS.v2_01_02 ?? "") || ((lVersao ?? "") == (stVersaoTISS.v2_02_01 ?? "") || ((lVersao ?? "") == (stVersaoTISS.v2_02_02 ?? "") || ((lVersao ?? "") == (stVersaoTISS.v2_02_03 ?? "")))))
       {
         //ISO8601
         //YYYY-MM-DD’T’HH:mm:ss’Z’
         functionReturnValue = pData.ToString("yyyy-MM-dd") + "T" + pData.ToString("HH:mm") + ":00Z";
       }
-      else if ((v_semAlteracao ?? "") == (stVersaoTISS.v2_01_03 ?? ""))
+      else if ((lVersao ?? "") == (stVersaoTISS.v2_01_03 ?? ""))
       {
         functionReturnValue = pData.ToString("dd/MM/yyyy") + "H" + pData.ToString("HH:mm");
       }
@@ -220,14 +220,14 @@ namespace ValreNia.TISS
 
       // Minutes are the finest precision kept: 14:35:59 becomes "14:35:00" in the ISO versions and
       // "14:35" in v2_01_03.
-      string v_semAlteracao = cVersaoTISS;
+      string lVersao = cVersaoTISS;
 
-      if ((v_semAlteracao ?? "") == (stVersaoTISS.v2_01_02 ?? "") || ((v_semAlteracao ?? "") == (stVersaoTISS.v2_02_01 ?? "") || ((v_semAlteracao ?? "") == (stVersaoTISS.v2_02_02 ?? "") || ((v_semAlteracao ?? "") == (stVersaoTISS.v2_02_03 ?? "")))))
+      if ((lVersao ?? "") == (stVersaoTISS.v2_01_02 ?? "") || ((lVersao ?? "") == (stVersaoTISS.v2_02_01 ?? "") || ((lVersao ?? "") == (stVersaoTISS.v2_02_02 ?? "") || ((lVersao ?? "") == (stVersaoTISS.v2_02_03 ?? "")))))
       {
         //HH:mm:ss
         functionReturnValue = pHora.ToString("HH:mm") + ":00";
       }
-      else if ((v_semAlteracao ?? "") == (stVersaoTISS.v2_01_03 ?? ""))
+      else if ((lVersao ?? "") == (stVersaoTISS.v2_01_03 ?? ""))
       {
         //HH:mm
         functionReturnValue = pHora.ToString("HH:mm");
@@ -391,9 +391,9 @@ namespace ValreNia.TISS
 
     private string lTISSFormata_st_quantidadeProcedimento(double pNumero)
     {
-      string v_semAlteracao = cVersaoTISS;
+      string lVersao = cVersaoTISS;
 
-      if ((v_semAlteracao ?? "") == (stVersaoTISS.v2_01_02 ?? ""))
+      if ((lVersao ?? "") == (stVersaoTISS.v2_01_02 ?? ""))
       {
         // A procedure quantity may have at most 2 integer characters in v2_01_02, so 99 is the
         // largest, and 3 in the later versions. Other versions are not checked.
@@ -402,7 +402,7 @@ namespace ValreNia.TISS
           throw new System.Exception("Tipo 'st_quantidadeProcedimento': excedeu tamanho máximo parte inteira (2 dígitos). Versão TISS: " + cVersaoTISS);
         }
       }
-      else if ((v_semAlteracao ?? "") == (stVersaoTISS.v2_01_03 ?? "") || ((v_semAlteracao ?? "") == (stVersaoTISS.v2_02_01 ?? "") || ((v_semAlteracao ?? "") == (stVersaoTISS.v2_02_02 ?? "") || ((v_semAlteracao ?? "") == (stVersaoTISS.v2_02_03 ?? "")))))
+      else if ((lVersao ?? "") == (stVersaoTISS.v2_01_03 ?? "") || ((lVersao ?? "") == (stVersaoTISS.v2_02_01 ?? "") || ((lVersao ?? "") == (stVersaoTISS.v2_02_02 ?? "") || ((lVersao ?? "") == (stVersaoTISS.v2_02_03 ?? "")))))
       {
         if (Conversion.Int(pNumero).ToString().Length > 3)
         {
@@ -416,11 +416,11 @@ namespace ValreNia.TISS
 
     private string lTISSFormata_st_inteiro12(int pNumero)
     {
-      string v_semAlteracao = cVersaoTISS;
+      string lVersao = cVersaoTISS;
 
       // Only versions from v2_01_03 onward apply the 12-character limit. v2_01_02 returns the
       // plain number.
-      if ((v_semAlteracao ?? "") == (stVersaoTISS.v2_01_03 ?? "") || ((v_semAlteracao ?? "") == (stVersaoTISS.v2_02_01 ?? "") || ((v_semAlteracao ?? "") == (stVersaoTISS.v2_02_02 ?? "") || ((v_semAlteracao ?? "") == (stVersaoTISS.v2_02_03 ?? "")))))
+      if ((lVersao ?? "") == (stVersaoTISS.v2_01_03 ?? "") || ((lVersao ?? "") == (stVersaoTISS.v2_02_01 ?? "") || ((lVersao ?? "") == (stVersaoTISS.v2_02_02 ?? "") || ((lVersao ?? "") == (stVersaoTISS.v2_02_03 ?? "")))))
       {
         if (pNumero.ToString().Length > 12)
         {
