@@ -44,17 +44,17 @@ namespace ValreNia.Sistema
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.ResolveEventHandler obj = cCurDomain_AssemblyResolve;
-                AppDomain objVal = _cCurDomain;
-                if (objVal != null)
+                System.ResolveEventHandler lTratador = cCurDomain_AssemblyResolve;
+                AppDomain lDominio = _cCurDomain;
+                if (lDominio != null)
                 {
-                    objVal.AssemblyResolve -= obj;
+                    lDominio.AssemblyResolve -= lTratador;
                 }
                 _cCurDomain = value;
-                objVal = _cCurDomain;
-                if (objVal != null)
+                lDominio = _cCurDomain;
+                if (lDominio != null)
                 {
-                    objVal.AssemblyResolve += obj;
+                    lDominio.AssemblyResolve += lTratador;
                 }
             }
         }
@@ -330,8 +330,7 @@ namespace ValreNia.Sistema
         /// </summary>
         public string ObterValorRegistroWindows(string Chave, string Item, string ValorPadrao)
         {
-            string lRetorno = Conversions.ToString(MyProject.Computer.Registry.GetValue(Chave, Item, ValorPadrao));
-            return lRetorno;
+            return Conversions.ToString(MyProject.Computer.Registry.GetValue(Chave, Item, ValorPadrao));
         }
 
         /// <summary>
@@ -1474,12 +1473,11 @@ namespace ValreNia.Sistema
                 tempCnpj = cnpj.Substring(0, 12);
                 soma = 0;
                 {
-                    var withBlock = tempCnpj;
                     // First check digit: the twelve base digits weighted 5,4,3,2,9,8,7,6,5,4,3,2,
                     // modulo 11, where a remainder below 2 gives 0 and otherwise 11 minus the
                     // remainder.
                     for (int i = 0; i <= 11; i++)
-                        soma += int.Parse(withBlock[i].ToString()) * multiplicador1[i];
+                        soma += int.Parse(tempCnpj[i].ToString()) * multiplicador1[i];
                 }
                 resto = soma % 11;
                 if (resto < 2)
@@ -1495,11 +1493,10 @@ namespace ValreNia.Sistema
                 tempCnpj = tempCnpj + digito;
                 soma = 0;
                 {
-                    var withBlock1 = tempCnpj;
                     // The second digit uses the computed first digit, not the typed one, with
                     // weights 6 down to 2 and then 9 down to 2.
                     for (int i = 0; i <= 12; i++)
-                        soma += int.Parse(withBlock1[i].ToString()) * multiplicador2[i];
+                        soma += int.Parse(tempCnpj[i].ToString()) * multiplicador2[i];
                 }
                 resto = soma % 11;
                 if (resto < 2)

@@ -129,14 +129,14 @@ namespace ValreNia.Sistema
 		private cItem pAdd(string pProcesso, string pObjeto, string pAcao, bool pValor)
 		{
 
-			cItem cD = new cItem(pProcesso, pObjeto, pAcao, pValor);
+			cItem cDireito = new cItem(pProcesso, pObjeto, pAcao, pValor);
 
 			// Acao is not in the key, and Add throws on a duplicate key, so two rows with the same
 			// process and object fail. Plain concatenation also lets "ab"+"c" collide with
 			// "a"+"bc".
-			this.Add(pProcesso + pObjeto, cD);
+			this.Add(pProcesso + pObjeto, cDireito);
 
-			return cD;
+			return cDireito;
 
 		}
 
