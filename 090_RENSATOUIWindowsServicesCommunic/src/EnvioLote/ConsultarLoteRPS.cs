@@ -264,9 +264,9 @@ namespace RENSATO.UI.WindowsServices.Communicator.EnvioLote
         /// </summary>
         public void ConsultarArquivo(string xml)
         {
-            var teste = new wsAbrasfHomologacao.Servicos();
+            var wsHomologacao = new wsAbrasfHomologacao.Servicos();
             var tratarRetorno = new TratarRetorno(_sistema, new NotaFiscalServicoEletronica());
-            var resultado = teste.ConsultaSituacaoLoteRPS(xml);
+            var resultado = wsHomologacao.ConsultaSituacaoLoteRPS(xml);
             tratarRetorno.TrataRetornoLoteRps(resultado, TipoRetorno.ConsultaSituacaoLoteRPS);
         }
         /// <summary>
