@@ -22,9 +22,9 @@ namespace ValreNia.Imagem
         /// <summary>
         /// Overwritten by lDefaultConfig in the constructor, so the constants above are what apply.
         /// </summary>
-        private int cCaptureWidth = 640;
-        private int cCaptureHeight = 480;
-        private int cTimeToCapture_milliseconds = 25;
+        private int cCaptureWidth = coDefaultCaptureWidth;
+        private int cCaptureHeight = coDefaultCaptureHeight;
+        private int cTimeToCapture_milliseconds = coDefaultTimeToCapture_milliseconds;
 
         /// <summary>
         /// Retorna a última imagem capturada antes de chamar o CaptureImage ou SaveImage
