@@ -1788,8 +1788,7 @@ namespace dorreBex
             }
             // The result can be negative when the systolic value is larger than the diastolic one.
             // It is not clamped.
-            string FracaoConvertida = string.Format("{0:n0}", ((pVVED - pVVES) / pVVED * 100));
-            return FracaoConvertida;
+            return string.Format("{0:n0}", ((pVVED - pVVES) / pVVED * 100));
 
         }
 
@@ -1801,15 +1800,13 @@ namespace dorreBex
         string lCalculaVolumeVEDS(double pVEDS)
         {
             //Teicholtz
-            string VolumeConvertido = string.Format("{0:n1}", (
+            return string.Format("{0:n1}", (
 
 
                                                                 (7 * Math.Pow(pVEDS * 10, 3) / (2.4 + pVEDS)) / 1000
 
                                                                 ));
 
-
-            return VolumeConvertido;
         }
 
         /// <summary>
@@ -1823,8 +1820,7 @@ namespace dorreBex
             {
                 return "0";
             }
-            string FracaoConvertida = string.Format("{0:n0}", ((pVED - pVES) / pVED * 100));
-            return FracaoConvertida;
+            return string.Format("{0:n0}", ((pVED - pVES) / pVED * 100));
         }
 
         /// <summary>
@@ -1834,10 +1830,8 @@ namespace dorreBex
         /// </summary>
         string lCalculaMassaVentricular(double pDD, double pPPos, double pSInt)
         {
-            string MVentricularConvertido = string.Format("{0:n1}",
+            return string.Format("{0:n1}",
                                                                 (1.04 * (Math.Pow(pDD + pPPos + pSInt, 3) - Math.Pow(pDD, 3))) - 13.6);
-
-            return MVentricularConvertido;
         }
 
         /// <summary>
@@ -1850,10 +1844,8 @@ namespace dorreBex
             {
                 return "0";
             }
-            string IndiceMassaConvertido = string.Format("{0:n1}",
+            return string.Format("{0:n1}",
                                                            (pMVentricular / pSupCorp));
-
-            return IndiceMassaConvertido;
         }
 
         /// <summary>

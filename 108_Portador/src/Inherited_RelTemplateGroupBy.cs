@@ -68,10 +68,8 @@ public class Inherited_RelTemplateGroupBy : DevExpress.XtraReports.UI.XtraReport
 
     private wcGmcRelTemplate.Portador.dsPortador.EmpresaPortadorDataTable lCarregaDadosClinica(int pIdClinica)
     {
-        wcGmcRelTemplate.Portador.dsPortador.EmpresaPortadorDataTable lretorno;
         wcGmcRelTemplate.Portador.Portador lPortador = (wcGmcRelTemplate.Portador.Portador)cSis.CriarWebService(typeof(wcGmcRelTemplate.Portador.Portador));
-        lretorno = lPortador.GetPortadorAndEnderecoByIdPortador(cSis.SessaoInfoGerar(),pIdClinica);
-        return lretorno;
+        return lPortador.GetPortadorAndEnderecoByIdPortador(cSis.SessaoInfoGerar(),pIdClinica);
 
     }
 
