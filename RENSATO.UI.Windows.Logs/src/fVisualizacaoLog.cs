@@ -48,16 +48,14 @@ namespace RENSATO.UI.Windows.Logs
 
         private void lCarregaLogs()
         {
-            string vQuery = cChave > 0 ? "?Chave=" + cChave : "";
-            HttpClientRequest vRet = HttpClientTask.CreateRequestSeguranca(cSis, lControlador(cTabela), "RecuperarLista", HttpMethod.GET, vQuery);
+            HttpClientRequest vRet = HttpClientTask.CreateRequestSeguranca(cSis, lControlador(cTabela), "RecuperarLista", HttpMethod.GET, cChave > 0 ? "?Chave=" + cChave : "");
             if (vRet.HasError)
             {
                 lblTitulo.Text = string.Format("{0} - Erro ao carregar os logs: {1}", this.Text, vRet.ErrorMessage);
                 return;
             }
 
-            List<Log> vLogs = vRet.ResultAs<List<Log>>() ?? new List<Log>();
-            grdLogs.DataSource = vLogs
+            grdLogs.DataSource = (vRet.ResultAs<List<Log>>() ?? new List<Log>())
                 .OrderByDescending(l => l.DataHora)
                 .Select(l => new
                 {

@@ -11,8 +11,7 @@ namespace RENSATO.Core.Util
         {
             get
             {
-                UriBuilder uri = new UriBuilder(System.Reflection.Assembly.GetExecutingAssembly().CodeBase);
-                return System.IO.Path.GetDirectoryName(Uri.UnescapeDataString(uri.Path));
+                return System.IO.Path.GetDirectoryName(Uri.UnescapeDataString(new UriBuilder(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).Path));
             }
         }
     }

@@ -11,8 +11,7 @@ namespace RENSATO.Core.Util
         {
             if (valor == null || valor is DBNull)
                 return padrao;
-            Type tipo = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
-            return (T)Convert.ChangeType(valor, tipo);
+            return (T)Convert.ChangeType(valor, Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T));
         }
     }
 }
