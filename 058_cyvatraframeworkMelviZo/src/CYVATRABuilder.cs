@@ -35,7 +35,7 @@ namespace cyvatra.framework.MelviZo {
 						// copied back below if the component changed them.
 						object[] Args = { vSession.Session, pClassType };
 						bool[] CopyBackExec = { true, true };
-						NewLateBinding.LateCall(oClass, (Type) null, "Construct", Args, (string[]) null, (Type[]) null, CopyBackExec, true);
+						NewLateBinding.LateCall(oClass, null, "Construct", Args, null, null, CopyBackExec, true);
 						if (CopyBackExec[0]) {
 							vSession.Session = (string) Conversions.ChangeType(RuntimeHelpers.GetObjectValue(Args[0]), typeof(string));
 						}

@@ -69,7 +69,7 @@ namespace cyvatra.framework.MelviZo {
 			for (vIndex = Information.LBound((Array) pBinary, 1); vIndex <= loopTo; vIndex = checked(vIndex + 1)) {
 				// Each byte value indexes the 256-entry table, so it must be in 0..255: byte 32
 				// becomes "%20" and byte 65 becomes "A".
-				vResult[vIndex] = Conversions.ToString(this.cChrArray[Conversions.ToInteger(NewLateBinding.LateIndexGet(pBinary, new object[]{ vIndex }, (string[]) null))]);
+				vResult[vIndex] = Conversions.ToString(this.cChrArray[Conversions.ToInteger(NewLateBinding.LateIndexGet(pBinary, new object[]{ vIndex }, null))]);
 			}
 			return Strings.Join(vResult, "");
 		}
@@ -112,7 +112,7 @@ namespace cyvatra.framework.MelviZo {
 					}
 				}
 				checked {
-					vIndex = (short) (unchecked(vIndex) + unchecked((short) 1));
+					vIndex = (short) (unchecked(vIndex) + 1);
 				}
 			} while (!(vIndex > 255));
 			this.cChrCarregados = true;

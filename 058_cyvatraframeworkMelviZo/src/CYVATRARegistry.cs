@@ -102,13 +102,12 @@ namespace cyvatra.framework.MelviZo
             }
             
             GetValue = null;
-            int num2 = lValueType;
-            if ((num2 == 1) | (num2 == 2))
+            if ((lValueType == 1) | (lValueType == 2))
             {
                 strBuffer = Strings.Left(strBuffer, checked(Strings.InStr(strBuffer, "\0", CompareMethod.Binary) - 1));
                 GetValue = strBuffer;
             }
-            else if (num2 == 4)
+            else if (lValueType == 4)
             {
                 int Ptr = lDataBufferSize;
                 string Temp = "";

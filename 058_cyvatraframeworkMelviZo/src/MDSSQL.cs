@@ -196,9 +196,9 @@ namespace cyvatra.framework.MelviZo
         public string MakeColumns(ref CYVATRAInfoSet pInfoSet, string pCollumnsGroup)
         {
             string strMakeColumns = null;
-            short num = checked((short)(pInfoSet.Item(pCollumnsGroup).Count - 1));
+            short Index = checked((short)(pInfoSet.Item(pCollumnsGroup).Count - 1));
             short i = 0;
-            while (i <= num)
+            while (i <= Index)
             {
                 string strColumnName = Conversions.ToString(pInfoSet.Item(pCollumnsGroup).Item(i).Value);
                 if (i != 0)
