@@ -12,25 +12,25 @@ namespace RegistraFM20
             // fixed paths below follow the Windows drive.
             string drive = Path.GetPathRoot(Environment.SystemDirectory);
 
-            FileInfo dll1 = new FileInfo(drive + @"Program Files (x86)\Microsoft Office\root\VFS\SystemX86\FM20.DLL");
-            FileInfo dll2 = new FileInfo(drive + @"WINDOWS\System32\FM20.DLL");
-            FileInfo dll3 = new FileInfo(drive + @"Windows\SysWOW64\FM20.DLL");
+            FileInfo dllOffice = new FileInfo(drive + @"Program Files (x86)\Microsoft Office\root\VFS\SystemX86\FM20.DLL");
+            FileInfo dllSystem32 = new FileInfo(drive + @"WINDOWS\System32\FM20.DLL");
+            FileInfo dllSysWOW64 = new FileInfo(drive + @"Windows\SysWOW64\FM20.DLL");
 
             try
             {
                 // The order sets priority: only the first file found is registered, even if the
                 // others exist.
-                if(File.Exists(dll1.FullName))
+                if(File.Exists(dllOffice.FullName))
                 {
-                    RegistraDll(dll1);
+                    RegistraDll(dllOffice);
                 }
-                else if(File.Exists(dll2.FullName))
+                else if(File.Exists(dllSystem32.FullName))
                 {
-                    RegistraDll(dll2);
+                    RegistraDll(dllSystem32);
                 }
-                else if(File.Exists(dll3.FullName))
+                else if(File.Exists(dllSysWOW64.FullName))
                 {
-                    RegistraDll(dll3);
+                    RegistraDll(dllSysWOW64);
                 }
             }
             catch(Exception ex)
