@@ -47,9 +47,9 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
             // Every comma in the whole document becomes a period, not only those in amounts. This
             // includes commas in names, addresses and the service description.
             var xml = GerarVersao200(nfse).ToString().Replace(',', '.');
-            var r = XDocument.Parse(xml);
+            var documento = XDocument.Parse(xml);
             var sw = new StringWriter();
-            r.Save(sw, SaveOptions.None);
+            documento.Save(sw, SaveOptions.None);
 
             // StringWriter is UTF-16, so the saved declaration says utf-16. It is rewritten so the
             // returned text declares utf-8.
@@ -388,8 +388,7 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
                 // take the name "SHA1").
                 bytes = rsa.SignHash(RGBHash, System.Security.Cryptography.CryptoConfig.MapNameToOID("SHA1"));
 
-            string encodedBytes = Convert.ToBase64String(bytes);
-            return encodedBytes;
+            return Convert.ToBase64String(bytes);
         }
 
         private string AssinaturaXML(StringBuilder sb, string tagAssinatura, string tagAtributoId, X509Certificate2 certificado)
