@@ -61,9 +61,9 @@ namespace wcFenmetroCidade
             // from the constructor the form is never created, and after an edit the exception
             // reaches the calling handler.
             if (lDTO.DeuErro) throw new Exception(lDTO.Mensagem);
-            // The cast needs the returned DataSet to hold a table named "UF". The edit and delete
+            // The returned DataSet must hold a table named "UF". The edit and delete
             // handlers read the "UF" column of the bound rows as the key.
-            gridContainerConsulta.DataSource = (System.Data.DataTable) lDTO.DataSet.Tables["UF"];
+            gridContainerConsulta.DataSource = lDTO.DataSet.Tables["UF"];
             // Permissions are checked after DataSource is set, on every reload, so the toolbar
             // state follows the freshly loaded data.
             gridContainerConsulta.ChecarPermissoes(cSis, "wcFenmetroCidade.frmUFConsulta");
