@@ -1796,8 +1796,7 @@ namespace wcGmoInteropWrapper
 				return;
 			}
 
-			var teste = new PrescricaoGeralControl { Dock = DockStyle.Fill };
-			var control = teste;
+			var control = new PrescricaoGeralControl { Dock = DockStyle.Fill };
 
 			// An id of 0 is passed as null, which opens the control for a new prescription rather
 			// than looking up prescription 0.
@@ -2552,7 +2551,7 @@ namespace wcGmoInteropWrapper
 				else
 				{
 					passo = 5;
-					control = (Control) this.cControl;
+					control = this.cControl;
 
 					passo = 6;
 					((RENSATO.UI.Windows.PEP.Principal.Prontuario) control).RecarregarTelaVb6(this._idPaciente);
