@@ -44,9 +44,9 @@ namespace RENSATO.UI.Windows.Core.CapturaImagem.Control
 
         private void WebCamControl_Load(object sender, EventArgs e)
         {
-            var lis = new List<WebCameraId>(wbCamera.GetVideoCaptureDevices()); 
+            var dispositivos = new List<WebCameraId>(wbCamera.GetVideoCaptureDevices()); 
 
-            if (lis.Any())
+            if (dispositivos.Any())
            {
                 lkpDispositivo.Properties.DataSource = 
                     new List<WebCameraId>(wbCamera.GetVideoCaptureDevices());
