@@ -91,7 +91,6 @@ namespace IpGridView.Tests
             var grade = GradeComValores();
             var campos = BindingFlags.Instance | BindingFlags.NonPublic;
             typeof(Grid).GetField("cColunasImpressao", campos).SetValue(grade, "Id;Valor;");
-            var desenhadas = new System.Collections.Generic.List<string>();
             using (var bitmap = new System.Drawing.Bitmap(850, 1100))
             using (var graphics = System.Drawing.Graphics.FromImage(bitmap))
             {

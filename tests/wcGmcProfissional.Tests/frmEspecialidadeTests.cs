@@ -99,7 +99,7 @@ namespace wcGmcProfissional.Tests
                 lock (_guardadas)
                     Assert.Equal("PEDIATRIA GERAL", _guardadas.Rows.Find(2)["Descricao"]);
                 Assert.Equal(new[] { "CARDIOLOGIA", "PEDIATRIA GERAL" }, Descricoes(view));
-                Assert.Null(((DataTable)container.DataSource).GetChanges());
+                Assert.Null(container.DataSource.GetChanges());
             }
         }
 
