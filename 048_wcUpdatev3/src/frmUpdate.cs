@@ -43,6 +43,8 @@ namespace wcUpdate.v3
         private bool cNaoExecutarSistema;
         private bool cExecutarUpdateInstaller;
         private string cCommand = "";
+        // Kept across notifications, so every repair path reported before the final status reaches
+        // the repair finaliser.
         private readonly StringBuilder cRepairUserPath = new StringBuilder();
 
         private bool cAtualizarSistemas = true;
@@ -180,9 +182,6 @@ namespace wcUpdate.v3
             // through and starts the launch timer.
             bool lInicializaTimerAplicativo = true;
             int lIntervaloInicializaAplicacao = cINTERVALO_INICIALIZA_SISTEMA;
-            // The builder is shared across calls, so every path reported before the final status
-            // reaches the repair finaliser.
-            StringBuilder lRepairUserPath = this.cRepairUserPath;
 
             if (e.Command == UpdateConstants.RequisicaoProcessadaComSucesso)
             {
@@ -223,7 +222,7 @@ namespace wcUpdate.v3
                 {
                     LogGenerator.InserirLog("frmUpdate", "AutoUpdate_NotifyUpdateState", "Informativo", "RepararSistemaUserPath", DateTime.Now);
                     lInicializaTimerAplicativo = false;
-                    lRepairUserPath.Append(e.Mensagem.ToUpper().Replace("<REPAIRUSERPATH>", "").Replace("</REPAIRUSERPATH>", "")).Append(";");
+                    this.cRepairUserPath.Append(e.Mensagem.ToUpper().Replace("<REPAIRUSERPATH>", "").Replace("</REPAIRUSERPATH>", "")).Append(";");
                 }
                 else
                 {
@@ -289,7 +288,7 @@ namespace wcUpdate.v3
                 // Unless the service reported an error, the per-user repair installers run here,
                 // before the handler is detached and the timer starts. The repeated calls this
                 // makes back into this handler then take only the progress branch.
-                if (this.cRepararSistemas && e.Command != UpdateConstants.ErroAoProcessarRequisicao && e.Command != UpdateConstants.ErroCritico) this.lFinalizaReparacaParaUsuarioCorrente(lRepairUserPath.ToString());
+                if (this.cRepararSistemas && e.Command != UpdateConstants.ErroAoProcessarRequisicao && e.Command != UpdateConstants.ErroCritico) this.lFinalizaReparacaParaUsuarioCorrente(this.cRepairUserPath.ToString());
                 // Detaching first stops later notifications from starting a second launch timer.
                 this.cAutoUpdate.NotifyUpdateState -= new AutoUpdate.NotifyUpdateStateEventHandler(this.AutoUpdate_NotifyUpdateState);
                 this.cTimerInicializaSistema = new System.Timers.Timer(lIntervaloInicializaAplicacao);

@@ -150,8 +150,8 @@ namespace dorreBex.Tests
             Assert.Equal("88 a 224", _editor.GetValorParametro("WdMedEcoMVENormal"));
         }
 
-        [Fact]
-        public void Congenito_OPesoEscolheOGrupoPelasFaixasDoServidor()
+        /// <summary>The congenital panel of a 9-year-old, 130 cm, 30 kg, with the report's diameters, loaded from the report.</summary>
+        private void CongenitoDe30Kg(Parametros pParametros)
         {
             _editor.AlteraParametro("WdPIdade", "9");
             _editor.AlteraParametro("WdPAltura", "130");
@@ -159,9 +159,14 @@ namespace dorreBex.Tests
             LaudoComDiametros();
             var painel = new usrEcoCongenito();
             painel.TabControlChange += () => { };
-            painel.InicializaUsrControl(Sistema(), Parametros());
-
+            painel.InicializaUsrControl(Sistema(), pParametros);
             Aplicar(painel, painel.GetValoresFromLaudo);
+        }
+
+        [Fact]
+        public void Congenito_OPesoEscolheOGrupoPelasFaixasDoServidor()
+        {
+            CongenitoDe30Kg(Parametros());
 
             // 30 kg is above the server's 27,5 and at most 40: the fourth group (the defaults would give the third).
             Assert.Equal("usrEcoCongenito/Congenito4", _grupos[_grupos.Count - 1]);
@@ -172,15 +177,7 @@ namespace dorreBex.Tests
         [Fact]
         public void Congenito_ComponenteDadoPedeAsReferenciasDele()
         {
-            _editor.AlteraParametro("WdPIdade", "9");
-            _editor.AlteraParametro("WdPAltura", "130");
-            _editor.AlteraParametro("WdPPeso", "30");
-            LaudoComDiametros();
-            var painel = new usrEcoCongenito();
-            painel.TabControlChange += () => { };
-            painel.InicializaUsrControl(Sistema(), Parametros("Componente", "usrEcoCongenitoBi"));
-
-            Aplicar(painel, painel.GetValoresFromLaudo);
+            CongenitoDe30Kg(Parametros("Componente", "usrEcoCongenitoBi"));
 
             Assert.Equal("usrEcoCongenitoBi/Congenito4", _grupos[_grupos.Count - 1]);
         }
