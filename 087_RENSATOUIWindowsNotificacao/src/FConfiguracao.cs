@@ -3,6 +3,8 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraWaitForm;
+using RENSATO.Core.Http;
+using RENSATO.Core.JSON;
 using RENSATO.UI.Windows.Core.Forms;
 using RENSATO.UI.Windows.Notificacao.UserControls;
 using System;
@@ -22,9 +24,13 @@ namespace RENSATO.UI.Windows.Notificacao
         private Thread _threadEmail;
         private Thread _threadMonitoramento;
 
-        private static bool VerificaPermissao()
+        private bool VerificaPermissao()
         {
-            return true;
+            HttpParameter query = new HttpParameter();
+            query.Add("idUsuario", _Sistema.Usuario.IdUsuario.ToString());
+            query.Add("direito", "RENSATO.UI.Windows.Notificacao.dll|RENSATO.UI.Windows.Notificacao.FConfiguracao");
+            HttpClientRequest request = HttpClientTask.CreateRequestSeguranca(_Sistema, "Usuario", "VerificarDireitoUsuario", HttpMethod.GET, query.ToString());
+            return !request.HasError && JSONUtil.Deserialize<bool>(request.Result);
         }
 
         public FConfiguracao(ValreNia.Sistema.Sistema sistema, ValreNia.Sistema.Parametros parametros) : base(sistema)
