@@ -9,9 +9,7 @@ namespace RENSATO.UI.Windows.Interop.ArquivoEletronico
 {
     public class ArqEletronico
     {
-        // Static: the wrapper's DomainController.GerarArquivoTISS calls GerarArquivo, HasErrors and XML
-        // each on a new instance, so the file generated last is kept for the instances that follow.
-        private static RENSATO.Entities.Gemed.Faturamento.DTO.ArquivoEletronico _arquivo;
+        private RENSATO.Entities.Gemed.Faturamento.DTO.ArquivoEletronico _arquivo;
         private Sistema _sistema;
 
         #region GerarArquivo

@@ -71,6 +71,9 @@ namespace RENSATO.UI.Windows.Interop.Wrapper
     {
         #region Métodos
 
+        // The instance the last ExecutaMetodoComParametros ran on; ExecutaMetodoComRetorno reads the
+        // state it left (the generated file) from it.
+        private object _typeInstance;
 
         private System.Type CriaTipoMetodo(string assemblyCompletePath, string typeName, string methodName, out MethodInfo method)
         {
@@ -193,7 +196,7 @@ namespace RENSATO.UI.Windows.Interop.Wrapper
 
                 passo = "5";
                 //Instancia a tipo
-                var typeInstance = System.Activator.CreateInstance(selectedAssemblyType);
+                var typeInstance = _typeInstance = System.Activator.CreateInstance(selectedAssemblyType);
                 passo = "6";
                 //Executa o método selecionado no Tipo com os parametros informados.
                 methodToExecute.Invoke(typeInstance, methodToExecuteParametersInfo.Length != 0 ? parameters : null);
@@ -219,7 +222,7 @@ namespace RENSATO.UI.Windows.Interop.Wrapper
 
                 passo = "2";
                 //Instancia a tipo
-                var typeInstance = System.Activator.CreateInstance(selectedAssemblyType);
+                var typeInstance = _typeInstance != null && _typeInstance.GetType() == selectedAssemblyType ? _typeInstance : System.Activator.CreateInstance(selectedAssemblyType);
                 passo = "3";
                 //Executa o método selecionado no Tipo e retorna o resultado.
                 return methodToExecute.Invoke(typeInstance, null);

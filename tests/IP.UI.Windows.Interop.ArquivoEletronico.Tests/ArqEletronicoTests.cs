@@ -89,6 +89,24 @@ namespace IP.UI.Windows.Interop.ArquivoEletronico.Tests
         }
 
         [Fact]
+        public void GerarArquivoTISSLeOErroEOXMLDaInstanciaQueGerouOArquivo()
+        {
+            // A target that keeps the generated file in an instance field, as a class ordinarily does.
+            string lPasta = Path.Combine(_pasta, "alvo") + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(lPasta);
+            var lOpcoes = new System.CodeDom.Compiler.CompilerParameters { OutputAssembly = lPasta + "IP.UI.Windows.Interop.ArquivoEletronico.dll" };
+            var lCompilado = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(lOpcoes, @"namespace RENSATO.UI.Windows.Interop.ArquivoEletronico {
+                public class ArqEletronico { string _xml;
+                    public void GerarArquivo(string sessao, int idLote) { _xml = ""<lote>"" + idLote + ""</lote>""; }
+                    public bool HasErrors() { return _xml == null; }
+                    public string Errors() { return ""nenhum arquivo gerado""; }
+                    public string XML() { return _xml; } } }");
+            Assert.False(lCompilado.Errors.HasErrors);
+
+            Assert.Equal("XML|<lote>5</lote>", new InteropWrapper().GerarArquivoTISS(lPasta, SESSAO, 5));
+        }
+
+        [Fact]
         public void FalhaDoServidorViraExcecaoComASuaMensagem()
         {
             var ex = Assert.Throws<Exception>(() => new ArqEletronico().GerarArquivo(SESSAO, 9));
