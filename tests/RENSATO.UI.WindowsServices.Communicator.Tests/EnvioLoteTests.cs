@@ -83,5 +83,14 @@ namespace RENSATO.UI.WindowsServices.Communicator.Tests
             Assert.Equal("", lote.EnviarRetornar("<EnviarLoteRpsEnvio>", "H"));
             Assert.Equal("", lote.EnviarRetornar(new EnvioRPS().MontarXmlEnvio(Nota(1), false, 1), "X"));
         }
+
+        [Fact]
+        public void CriarObjeto_CadaAmbienteTemOSeuCliente()
+        {
+            var fabrica = new Core.WebService();
+
+            Assert.IsType<wsAbrasfHomologacao.Servicos>(fabrica.CriarObjeto(Entities.Gemed.Base.Enums.Servicos.Servicos, Entities.Gemed.Base.Enums.Ambiente.Homologacao));
+            Assert.IsType<wsAbrasfProducao.Servicos>(fabrica.CriarObjeto(Entities.Gemed.Base.Enums.Servicos.Servicos, Entities.Gemed.Base.Enums.Ambiente.Producao));
+        }
     }
 }

@@ -23,7 +23,7 @@ namespace RENSATO.UI.WindowsServices.Communicator.Core
                 }
                 else if(ambiente == Ambiente.Producao)
                 {
-                    servicoWebObj = new wsAbrasfHomologacao.Servicos();
+                    servicoWebObj = new wsAbrasfProducao.Servicos();
                 }
                 else if(ambiente == Ambiente.Teste)
                 {
