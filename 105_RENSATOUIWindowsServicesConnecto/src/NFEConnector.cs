@@ -260,7 +260,7 @@ namespace RENSATO.UI.WindowsServices.Connector
 				if (!string.IsNullOrWhiteSpace(lResposta))
 				{
 					var tratarRetorno = new RENSATO.UI.WindowsServices.MapXML.Retorno.TratarRetorno(this.sistema, lNFSe); 
-					tratarRetorno.TrataRetornoLoteRps(lResposta, RENSATO.UI.WindowsServices.MapXML.Model.TipoRetorno.LoteCancelamento);
+					tratarRetorno.TrataRetornoLoteRps(lResposta, RENSATO.UI.WindowsServices.MapXML.Model.TipoRetorno.EnvioLoteRPS);
 				}
 			}
 			catch (Exception ex)
