@@ -78,12 +78,11 @@ namespace RENSATO.Infra.NFe.Emissor
             }
         }
         /// <summary>
-        /// Despite the name, this builds the goods NF-e cancellation. Both lookups must succeed:
-        /// nota supplies the file number and nfe supplies the XML content.
+        /// Despite the name, this builds the goods NF-e cancellation. The NF-e supplies both the
+        /// XML content and the file number (its nNF).
         /// </summary>
         private void GerarNotaFiscalEletronica(int idNFiscal, int pTipoCancelamento, NotaFiscalConfiguracao clinica)
         {
-            NotaFiscalServicoEletronica nota = RecuperarNfse(idNFiscal);
             RENSATO.Entities.Gemed.NFe.Entities.NFe nfe = RecuperarNFe(idNFiscal);
 
             // Every comma in the built XML becomes a period, so decimal values written with a
@@ -92,8 +91,8 @@ namespace RENSATO.Infra.NFe.Emissor
             XDocument xDoc = XDocument.Parse(xml);
             // The file name is "CNF_", the current year and the number padded to 11 digits, with
             // no extension. For example, number 123 in 2024 gives CNF_202400000000123. This
-            // differs from the NFS-e name, which ends in ".xml". nota is not null-checked here.
-            xDoc.Save(Path.Combine(BuscarPastaEnvio(clinica), String.Format("CNF_{0}{1}", DateTime.Now.Year, nota.NotaFiscal.Numero.ToString().PadLeft(11, '0'))));
+            // differs from the NFS-e name, which ends in ".xml".
+            xDoc.Save(Path.Combine(BuscarPastaEnvio(clinica), String.Format("CNF_{0}{1}", DateTime.Now.Year, nfe.ide.nNF.ToString().PadLeft(11, '0'))));
         }
 
         /// <summary>

@@ -37,6 +37,15 @@ namespace IP.Infra.NFe.Emissor.Tests
                 return JObject.Parse(lCliente.DownloadString(cServidor + pCaminho));
         }
 
+        private static JToken Enviar(string pCaminho, JObject pCorpo)
+        {
+            using (var lCliente = new WebClient { Encoding = Encoding.UTF8 })
+            {
+                lCliente.Headers[HttpRequestHeader.ContentType] = "application/json";
+                return JToken.Parse(lCliente.UploadString(cServidor + pCaminho, pCorpo.ToString()));
+            }
+        }
+
         [Fact]
         public void Gerar_reserva_o_numero_da_RPS_na_nota_e_para_no_canal_do_servico()
         {
@@ -79,6 +88,36 @@ namespace IP.Infra.NFe.Emissor.Tests
                         lChave.DeleteValue("PastaEntrada", false);
                 else
                     Registry.CurrentUser.DeleteSubKeyTree(cChave, false);
+                Directory.Delete(lPasta, true);
+            }
+        }
+
+        [Fact]
+        public void Cancelar_NFe_grava_o_evento_com_o_numero_da_propria_NFe()
+        {
+            string lPasta = Path.Combine(Path.GetTempPath(), "cnf-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(lPasta);
+            // A company that issues goods NF-e (TipoNf 1), taken out of the store at the end.
+            JToken lConfiguracao = Enviar("NotaFiscalConfiguracao/Inserir", new JObject
+            {
+                ["IdEmpresa"] = 9023, ["TipoNf"] = 1, ["Clinica"] = new JObject { ["IdClinica"] = 9023 },
+                ["PastasXml"] = new JObject { ["PastaEnvio"] = lPasta }
+            });
+            try
+            {
+                var lSistema = NovoSistema();
+                lSistema.Empresa.IdEmpresa = 9023;
+
+                new CancelarNotaFsical().Cancelar(3, lSistema, 1);
+
+                // NF-e 3 is number 4513; the store has no NFS-e of invoice 3.
+                XDocument lXml = XDocument.Load(Path.Combine(lPasta, "CNF_" + DateTime.Now.Year + "00000004513"));
+                XNamespace ns = "http://www.portalfiscal.inf.br/nfe";
+                Assert.Equal("43261211222333000181550010000045131000246807", (string)lXml.Root.Element(ns + "evento").Element(ns + "infEvento").Element(ns + "chNFe"));
+            }
+            finally
+            {
+                Enviar("NotaFiscalConfiguracao/Excluir/" + lConfiguracao["IdNotaFiscalConfiguracao"], new JObject());
                 Directory.Delete(lPasta, true);
             }
         }
