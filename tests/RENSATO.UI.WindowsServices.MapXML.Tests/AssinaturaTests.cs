@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
-using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Xml;
-using System.Text;
 using System.Xml;
 using RENSATO.UI.WindowsServices.MapXML.Assinar;
 using RENSATO.UI.WindowsServices.MapXML.Montagem;
@@ -61,15 +59,13 @@ namespace RENSATO.UI.WindowsServices.MapXML.Tests
         }
 
         [Fact]
-        public void AssinarRPS_AssinaOTextoComOSegundoCertificadoDoRepositorio()
+        public void AssinarRPS_PedeOCertificadoAoUsuario_NaoPegaUmDoRepositorioPelaPosicao()
         {
-            var segundo = Certificados()[1];
+            Certificados();
 
-            string assinatura = new EnvioRPS().AssinarRPS("000000000000151U00000000015");
-
-            var hash = new SHA1Managed().ComputeHash(Encoding.ASCII.GetBytes("000000000000151U00000000015"));
-            var rsa = (RSACryptoServiceProvider)segundo.PublicKey.Key;
-            Assert.True(rsa.VerifyHash(hash, CryptoConfig.MapNameToOID("SHA1"), Convert.FromBase64String(assinatura)));
+            // The user's choice comes first (X509Certificate2UI, Windows' dialog, which Mono does not implement).
+            var erro = Assert.Throws<NotImplementedException>(() => new EnvioRPS().AssinarRPS("000000000000151U00000000015"));
+            Assert.Contains("X509Certificate2UI", erro.StackTrace);
         }
     }
 }

@@ -34,7 +34,7 @@ namespace RENSATO.UI.WindowsServices.MapXML.Tests
             Assert.Equal("11222333000181", x.Descendants(Abrasf + "Prestador").Single().Element(Abrasf + "Cnpj").Value);
             Assert.Equal("12345678909", x.Descendants(Abrasf + "Cpf").Single().Value);
             Assert.Equal("250.00", x.Descendants(Abrasf + "ValorServicos").Single().Value);
-            Assert.Equal("1", x.Descendants(Abrasf + "IssRetido").Single().Value);
+            Assert.Equal("2", x.Descendants(Abrasf + "IssRetido").Single().Value);
             Assert.Equal("4314902", x.Descendants(Abrasf + "Servico").Single().Element(Abrasf + "CodigoMunicipio").Value);
             Assert.StartsWith("Consulta cardiológica - R$ 150.00", x.Descendants(Abrasf + "Discriminacao").Single().Value);
         }
@@ -57,6 +57,15 @@ namespace RENSATO.UI.WindowsServices.MapXML.Tests
             Assert.Equal("1", x.Descendants(Tc + "IssRetido").Single().Value);
             Assert.Equal("5.00", x.Descendants(Tc + "ValorIssRetido").Single().Value);
             Assert.Equal(antes + 1, System.IO.Directory.GetFiles(pasta, "NFSeE*.xml").Length);
+        }
+
+        [Fact]
+        public void EnvioRPS_V1_IssNaoRetidoNaoSaiDoValorLiquido()
+        {
+            var x = XDocument.Parse(new EnvioRPS().MontarXmlEnvio(Notas.Nfse(), false, 1));
+
+            Assert.Equal("2", x.Descendants(Tc + "IssRetido").Single().Value);
+            Assert.Equal("250.00", x.Descendants(Tc + "ValorLiquidoNfse").Single().Value);
         }
 
         [Fact]

@@ -183,16 +183,17 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
                 sb.AppendFormat("<ValorIr>{0}</ValorIr>", nfse.NotaFiscal.Imposto.VlIRRF.ToString("0.00").Replace(",", "."));
             if (nfse.NotaFiscal.Imposto.VlCSLL > 0)
                 sb.AppendFormat("<ValorCsll>{0}</ValorCsll>", nfse.NotaFiscal.Imposto.VlCSLL.ToString("0.00").Replace(",", "."));
-            // 1 marks ISS as withheld and 2 as not withheld. Any positive ISS amount counts as
-            // withheld in this layout.
-            sb.AppendFormat("<IssRetido>{0}</IssRetido>", nfse.NotaFiscal.Imposto.VlISSQN > 0 ? 1 : 2);
+            // 1 marks ISS as withheld and 2 as not withheld. A positive ISS amount counts as
+            // withheld in this layout unless RetemISSQN is "N".
+            sb.AppendFormat("<IssRetido>{0}</IssRetido>", nfse.NotaFiscal.Imposto.VlISSQN > 0 && nfse.NotaFiscal.Imposto.RetemISSQN != "N" ? 1 : 2);
             if (nfse.NotaFiscal.Imposto.VlISSQN > 0)
             {
                 // Unlike the neighbouring amounts, this one is written unformatted. Its decimal
                 // separator therefore depends on the current culture until MontarXmlEnvioV2 swaps
                 // commas for periods.
                 sb.AppendFormat("<ValorIss>{0}</ValorIss>", nfse.NotaFiscal.Imposto.VlISSQN);
-                sb.AppendFormat("<ValorIssRetido>{0}</ValorIssRetido>", nfse.NotaFiscal.Imposto.VlISSQN.ToString("0.00").Replace(",", "."));
+                if (nfse.NotaFiscal.Imposto.RetemISSQN != "N")
+                    sb.AppendFormat("<ValorIssRetido>{0}</ValorIssRetido>", nfse.NotaFiscal.Imposto.VlISSQN.ToString("0.00").Replace(",", "."));
             }
             if (nfse.NotaFiscal.Imposto.VlOutros > 0)
                 sb.AppendFormat("<OutrasRetencoes>{0}</OutrasRetencoes>", nfse.NotaFiscal.Imposto.VlOutros.ToString("0.00").Replace(",", "."));
@@ -370,11 +371,10 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
 
         public string AssinarRPS(string sAssinatura)
         {
-            var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
-            store.Open(OpenFlags.ReadOnly);
-            // This always uses the second certificate in the current user's personal store, not
-            // one picked by the user.
-            X509Certificate2 certificado = store.Certificates[1];
+            // The user picks the certificate, as for the signed batch.
+            X509Certificate2 certificado = RecuperaCertificado();
+            if (certificado == null)
+                throw new Exception("Não foi selecionando nenhum certficado, ou um certificado inválido.");
             var encoding = new ASCIIEncoding();
 
             var sha1 = new System.Security.Cryptography.SHA1CryptoServiceProvider();

@@ -20,12 +20,13 @@ namespace RENSATO.Entities.Gemed.Base.Entities
         public decimal VlLiquido
         {
             // Net value is the gross minus every withheld tax and VlOutros; VlBase and
-            // VlBaseCOFINS take no part. Gross 1000 with IRRF 15 and ISSQN 50 gives 935.
-            get { return this.VlBruto - this.VlIRRF - this.VlCSLL - this.VlCOFINS - this.VlPIS - this.VlISSQN - this.VlOutros; }
+            // VlBaseCOFINS take no part. Gross 1000 with IRRF 15 and ISSQN 50 gives 935, or 950
+            // when RetemISSQN is "N" (ISSQN not withheld).
+            get { return this.VlBruto - this.VlIRRF - this.VlCSLL - this.VlCOFINS - this.VlPIS - (this.RetemISSQN == "N" ? 0 : this.VlISSQN) - this.VlOutros; }
         }
 
         /// <summary>
-        /// Kept as text and not read by VlLiquido, so ISSQN is subtracted whatever this holds.
+        /// Kept as text: "S" when the ISSQN is withheld, "N" when it is not.
         /// </summary>
         public string RetemISSQN { get; set; }
     }
