@@ -111,30 +111,20 @@ namespace RENSATO.UI.WindowsServices.MapXML.Tests
         }
 
         [Fact]
-        public void ConsultarNfsePorRps_ComCodigoDeVerificacao_GravaOCodigoEOXmlDoCliente()
+        public void ConsultarNfsePorRps_ComCodigoDeVerificacao_GravaOCodigoEOXmlNaPastaDoIdPath()
         {
             const string xml = "<ConsultarNfseRpsResposta xmlns:tc=\"http://www.issnetonline.com.br/webserviceabrasf/vsd/tipos_complexos.xsd\">" +
                 "<tc:Nfse><tc:InfNfse><tc:Numero>93</tc:Numero><tc:CodigoVerificacao> AB12-CD34 </tc:CodigoVerificacao>" +
                 "<tc:DataEmissao>2026-12-01T10:07:00</tc:DataEmissao></tc:InfNfse></tc:Nfse></ConsultarNfseRpsResposta>";
-            // Under Mono the drive path is a folder beside the working directory, which the
-            // installation holds (Mono maps the file's path, not the folder it creates).
-            string pastaCliente = Path.Combine("C:", "IP.Net.v3", "_Arquivos", "NFSe", _sistema.Cliente.Nome);
-            Directory.CreateDirectory(pastaCliente);
-            try
-            {
-                new TratarRetorno(_sistema, Notas.Nfse()).TrataRetornoLoteRps(xml, TipoRetorno.ConsultarNFSePorRps);
 
-                var nfse = Corpo("POST /NotaFiscalServicoEletronica/InserirCodigoVerificacao");
-                Assert.Equal("AB12-CD34", (string)nfse["CodigoVerificacao"]);
-                Assert.Equal(93, (int)nfse["NotaFiscal"]["Numero"]);
-                Assert.Equal("NFSEI0000000001", (string)nfse["NomeArquivoXML"]);
-                Assert.Equal(7, (int)nfse["Path"]["IdPath"]);
-                Assert.True(File.Exists(Path.Combine(pastaCliente, "NFSEI0000000001")));
-            }
-            finally
-            {
-                File.Delete(Path.Combine(pastaCliente, "NFSEI0000000001"));
-            }
+            new TratarRetorno(_sistema, Notas.Nfse()).TrataRetornoLoteRps(xml, TipoRetorno.ConsultarNFSePorRps);
+
+            var nfse = Corpo("POST /NotaFiscalServicoEletronica/InserirCodigoVerificacao");
+            Assert.Equal("AB12-CD34", (string)nfse["CodigoVerificacao"]);
+            Assert.Equal(93, (int)nfse["NotaFiscal"]["Numero"]);
+            Assert.Equal("NFSEI0000000001", (string)nfse["NomeArquivoXML"]);
+            Assert.Equal(7, (int)nfse["Path"]["IdPath"]);
+            Assert.True(File.Exists(Path.Combine(_pasta, "NFSEI0000000001")));
         }
 
         [Fact]

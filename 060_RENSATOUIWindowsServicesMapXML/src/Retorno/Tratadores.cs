@@ -251,7 +251,7 @@ namespace RENSATO.UI.WindowsServices.MapXML.Retorno
 
                 try
                 {
-                    SalvaArquivos(xmlRetorno); 
+                    SalvaArquivos(xmlRetorno, parametroXML.Path); 
                 }
                 catch(Exception err)
                 {
@@ -271,18 +271,19 @@ namespace RENSATO.UI.WindowsServices.MapXML.Retorno
             }
         }
 
-        private void SalvaArquivos(String xmlSalvar)
+        private void SalvaArquivos(String xmlSalvar, String pPasta)
         {
             if (!string.IsNullOrWhiteSpace(xmlSalvar))
             {
                 var nomeArquivo = TrataArquivo.GerarNomeArquivo(NFSe.IdNFSe, TipoRetorno.RecepcionarLoteRps);
                 var caminhoArquivo = string.Format("{0}\\XML\\Recebido\\{1}\\{2}", Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), sistema.Cliente.Nome, nomeArquivo);
-                var caminhoPasta = string.Format(@"C:\IP.Net.v3\_Arquivos\NFSe\{0}", sistema.Cliente.Nome);
+                // The folder of the ReferenciaPath whose IdPath is recorded with the code; the fixed
+                // client folder only when the lookup gave none.
+                var caminhoPasta = string.IsNullOrWhiteSpace(pPasta) ? string.Format(@"C:\IP.Net.v3\_Arquivos\NFSe\{0}", sistema.Cliente.Nome) : pPasta;
                 try
                 {
                     
-                         // Overrides the path built above, so files always go to the fixed client
-                         // folder.
+                         // Overrides the path built above, so files go to that folder.
                          caminhoArquivo = string.Format("{0}\\{1}", caminhoPasta, nomeArquivo);
 
                         if (Directory.Exists(caminhoPasta))
