@@ -95,7 +95,7 @@ namespace RENSATO.UI.Windows.RecursoGlosa.Tests
                         IdLote = 40, Numero = 101,
                         AutorizacaoRecGlosas =
                         {
-                            new AutorizacaoRecGlosa { ListaAutorizacaoRecGlosaCompleta = { new AutorizacaoRecGlosaCompleta { IdAutoGlosaCompleta = 7, Valor = 10m, TISSCodGlosa = new TISSCodGlosa { Descricao = "Carteira inválida" } } } },
+                            new AutorizacaoRecGlosa { ListaAutorizacaoRecGlosaCompleta = { new AutorizacaoRecGlosaCompleta { IdAutoGlosaCompleta = 7, Valor = 10m, Justificativa = "Carteira válida na data", TISSCodGlosa = new TISSCodGlosa { Descricao = "Carteira inválida" } } } },
                             new AutorizacaoRecGlosa { ListaAutorizacaoRecGlosaParcial = { parcial } }
                         }
                     });
@@ -253,6 +253,26 @@ namespace RENSATO.UI.Windows.RecursoGlosa.Tests
         }
 
         [Fact]
+        public void WizardMostraOCodigoIncluidoQuandoADistribuicaoDoRestanteECancelada()
+        {
+            using (var wizard = AbrirWizard())
+            {
+                var lista = Campo<Panel>(wizard, "panelWizard").Controls.OfType<AutorizacoesGlosaControl>().Single();
+                Campo<GridView>(lista, "gridViewAutorizacao").SetRowCellValue(0, lista.colTipoGlosa, "C");
+                Campo<SimpleButton>(wizard, "btnProximo").PerformClick();
+                var completo = Campo<Panel>(wizard, "panelWizard").Controls.OfType<AutorizacaoGlosaCompletoControl>().Single();
+                Application.DoEvents();
+
+                Usuario(() => Clicar(Campo<RepositoryItem>(completo, "repoIncluir"), Campo<GridControl>(completo, "gridAutorizacao")),
+                    janela => { if (janela is GlosaRestanteForm) Campo<SimpleButton>(janela, "btnCancelar").PerformClick(); else PreencherGlosa(janela); });
+
+                var codigos = (GridView)Campo<GridView>(completo, "gridViewAutorizacao").GetDetailView(0, 0);
+                Assert.Equal(1, codigos.RowCount);
+                Assert.Equal("1702", codigos.GetRowCellDisplayText(0, "TISSCodGlosa.CodGlosa"));
+            }
+        }
+
+        [Fact]
         public void WizardConsultaDeNovoDepoisDeUmaFalhaDoServidor()
         {
             _falhasCarregar = 1;
@@ -287,6 +307,7 @@ namespace RENSATO.UI.Windows.RecursoGlosa.Tests
             {
                 var completas = (List<AutorizacaoRecGlosaCompleta>)Campo<GridControl>(analise, "gridGlosasCompletas").DataSource;
                 Assert.Equal(120m, completas.Single().Valor);
+                Assert.Equal("Carteira válida na data", Campo<GridView>(analise, "gridView1").GetRowCellDisplayText(0, Campo<DevExpress.XtraGrid.Columns.GridColumn>(analise, "colJustificativa")));
                 Assert.Single((List<AutorizacaoRecGlosaParcial>)Campo<GridControl>(analise, "gridGlosasParciais").DataSource);
                 Assert.EndsWith("?numero=101", Enviados("/RecursoGlosa/RecuperarListaRecGlosaCompletasRecoridasPorNumeroLote").First().Url);
             }

@@ -197,10 +197,8 @@ namespace RENSATO.UI.Windows.RecursoGlosa.WizardControls
             {
                 using (var glosaRestanteForm = new GlosaRestanteForm(obterValorRestante(autorizacaoRecGlosa), _recursoGlosaDto.GlosaCategorias, autorizacaoRecGlosa))
                 {
-                    System.Windows.Forms.DialogResult result = glosaRestanteForm.ShowDialog(this);
-
-                    if (result == System.Windows.Forms.DialogResult.Cancel) return;
-
+                    // Cancelling the split keeps the code just added, so the grid is refreshed either way.
+                    glosaRestanteForm.ShowDialog(this);
                 }
             }
 
