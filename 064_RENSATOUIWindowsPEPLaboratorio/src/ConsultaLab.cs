@@ -120,13 +120,14 @@ namespace RENSATO.UI.Windows.PEP.Laboratorio
 
         /// <summary>
         /// Does nothing for a null entity or an empty status. The entity is changed in memory
-        /// before the request is sent, so its Status already holds the new value even if the
-        /// request fails.
+        /// before the request is sent and changed back if the request fails. Returns true only
+        /// when the new status was saved.
         /// </summary>
-        private void alteraStatus(RENSATO.Entities.Gemed.PEP.Entities.Laboratorio entidade, string novoStatus)
+        private bool alteraStatus(RENSATO.Entities.Gemed.PEP.Entities.Laboratorio entidade, string novoStatus)
         {
             if ((entidade != null) && (!string.IsNullOrEmpty(novoStatus)))
             {
+                string statusAnterior = entidade.Status;
                 entidade.Status = novoStatus;
 
                 HttpClientRequest req = HttpClientTask.CreateRequest(_sistema, "Laboratorio", "Alterar", HttpMethod.Post, JSONUtil.Serialize(entidade));
@@ -138,10 +139,15 @@ namespace RENSATO.UI.Windows.PEP.Laboratorio
                     int indexOf = this.getIndicePorNomeLab(entidade.Nome, 0, gridViewLabs.RowCount - 1);
                     if (indexOf > -1)
                         gridViewLabs.FocusedRowHandle = indexOf;
+                    return true;
                 }
                 else
+                {
+                    entidade.Status = statusAnterior;
                     MessageBox.Show($"Não foi possível alterar o status do laboratório. Entre em contato com a equipe de suporte; detalhes {req.ErrorMessage}", RENSATO.UI.Windows.PEP.Laboratorio.Resources.MessageBox.Caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
+            return false;
         }
 
         /// <summary>
@@ -179,8 +185,8 @@ namespace RENSATO.UI.Windows.PEP.Laboratorio
         }
 
         /// <summary>
-        /// Returns false when no row is focused or when the user declines to reactivate an inactive
-        /// lab. Resultado is set only when true is returned.
+        /// Returns false when no row is focused, when the user declines to reactivate an inactive
+        /// lab or when the reactivation fails. Resultado is set only when true is returned.
         /// </summary>
         private bool processaSelecaoLab()
         {
@@ -194,7 +200,7 @@ namespace RENSATO.UI.Windows.PEP.Laboratorio
                 if (entity.Status.Equals("I"))
                 {
                     if (MessageBox.Show($"O laboratório {entity.Nome} está inativo, portanto não pode ser selecionado. Deseja restaurá-lo para confirmar a seleção?", RENSATO.UI.Windows.PEP.Laboratorio.Resources.MessageBox.Caption, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                        this.alteraStatus(entity, "A");
+                        result = this.alteraStatus(entity, "A");
                     else
                         result = false;
                 }

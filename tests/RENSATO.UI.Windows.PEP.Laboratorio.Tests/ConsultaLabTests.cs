@@ -32,6 +32,7 @@ namespace RENSATO.UI.Windows.PEP.Laboratorio.Tests
             new Lab { IdLaboratorio = 3, Nome = "Alfa Patologia", Status = "I" }
         };
         private readonly List<string> _pedidos = new List<string>();
+        private bool _falharAlterar;
 
         public ConsultaLabTests()
         {
@@ -57,6 +58,11 @@ namespace RENSATO.UI.Windows.PEP.Laboratorio.Tests
                     _pedidos.Add(ctx.Request.HttpMethod + " " + ctx.Request.RawUrl);
                     if (ctx.Request.RawUrl.Contains("GetListaStatus"))
                         resposta = JSONUtil.Serialize(_labs.Where(x => x.Status == ctx.Request.QueryString["status"]).OrderBy(x => x.Nome, StringComparer.Create(new CultureInfo("pt-BR"), false)).ToList());
+                    else if (_falharAlterar && ctx.Request.RawUrl.EndsWith("Alterar"))
+                    {
+                        ctx.Response.StatusCode = 500;
+                        resposta = "Falha ao gravar";
+                    }
                     else
                     {
                         Lab lab = JSONUtil.Deserialize<Lab>(corpo);
@@ -163,6 +169,35 @@ namespace RENSATO.UI.Windows.PEP.Laboratorio.Tests
 
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.Equal(2, form.Resultado.IdLaboratorio);
+            }
+        }
+
+        [Fact]
+        public void ModoSelecao_FalhaAoRestaurarNaoRetornaOLaboratorioInativo()
+        {
+            _falharAlterar = true;
+            var par = new Parametros();
+            par.pAddItemDados("RetornaDados", true);
+            using (ConsultaLab form = AbrirConsulta(par))
+            {
+                Clicar(form, "cmdFiltroStatus");
+                // The user agrees to restore the lab and closes the messages that follow.
+                var timer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    Form caixa = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
+                    if (caixa != null)
+                        caixa.DialogResult = DialogResult.Yes;
+                };
+                timer.Start();
+
+                Clicar(form, "cmdSelecionar");
+                timer.Stop();
+
+                Assert.Contains("POST /Laboratorio/Alterar", _pedidos);
+                Assert.NotEqual(DialogResult.OK, form.DialogResult);
+                Assert.Null(form.Resultado);
+                Assert.Equal("I", ((Lab)Grade(form).GetRow(0)).Status);
             }
         }
     }
