@@ -122,8 +122,8 @@ namespace RENSATO.UI.Windows.PEP.SAME
         /// <summary>
         /// Client-side patient filter. The match ignores case, and a name that contains the typed
         /// text also counts. A request is kept if any of its volumes matches, and the break stops
-        /// the same request being added twice. Empty or whitespace-only text restores the full
-        /// list.
+        /// the same request being added twice; a volume with no patient name never matches. Empty
+        /// or whitespace-only text restores the full list.
         /// </summary>
         private void OnTextEditValueChanged(object sender, EventArgs e)
         {
@@ -137,7 +137,7 @@ namespace RENSATO.UI.Windows.PEP.SAME
                 {
                     foreach (var item in solicitacao.Volumes)
                     {
-                        if (nomePaciente.ToLower().Equals(item.ProntuarioVolume.NomePaciente) || item.ProntuarioVolume.NomePaciente.ToLower().Contains(nomePaciente))
+                        if (nomePaciente.ToLower().Equals(item.ProntuarioVolume.NomePaciente) || (item.ProntuarioVolume.NomePaciente ?? string.Empty).ToLower().Contains(nomePaciente))
                         {
                             solicitacoes.Add(solicitacao);
                             break;

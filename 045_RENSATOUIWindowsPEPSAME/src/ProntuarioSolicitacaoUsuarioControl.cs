@@ -33,6 +33,7 @@ namespace RENSATO.UI.Windows.PEP.SAME
         }
 
         public ProntuarioSolicitacaoUsuarioControl(Sistema sistema)
+            : base(sistema)
         {
             InitializeComponent();
 
@@ -44,6 +45,7 @@ namespace RENSATO.UI.Windows.PEP.SAME
 
             CarregarCheckedComboBoxSituacoes();
 
+            _iniciando = false;
         }
 
         public override void Iniciar(ValreNia.Sistema.Sistema sistema)
@@ -62,8 +64,8 @@ namespace RENSATO.UI.Windows.PEP.SAME
         public async Task AtualizarDadosAsync()
         {
             // Filter events can fire while the designer constructor and Iniciar are still setting
-            // up the filters. Only Iniciar clears this flag, so a control built with the Sistema
-            // constructor alone never loads data.
+            // up the filters. Iniciar and the Sistema constructor clear this flag once the filters
+            // are set.
             if (_iniciando)
             {
                 return;
@@ -157,8 +159,8 @@ namespace RENSATO.UI.Windows.PEP.SAME
                         // Matches when the lowered search text appears anywhere in the patient
                         // name. A request is kept once, on its first matching volume, and the
                         // break stops it being added again for its other volumes. A volume whose
-                        // name is null is not checked for here.
-                        if (nomePaciente.ToLower().Equals(volume.ProntuarioVolume.NomePaciente) || volume.ProntuarioVolume.NomePaciente.ToLower().Contains(nomePaciente))
+                        // name is null never matches.
+                        if (nomePaciente.ToLower().Equals(volume.ProntuarioVolume.NomePaciente) || (volume.ProntuarioVolume.NomePaciente ?? string.Empty).ToLower().Contains(nomePaciente))
                         {
                             solicitacoes.Add(item);
                             break;

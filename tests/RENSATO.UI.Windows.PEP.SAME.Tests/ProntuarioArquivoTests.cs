@@ -210,6 +210,42 @@ namespace RENSATO.UI.Windows.PEP.SAME.Tests
         }
 
         [Fact]
+        public void MinhasSolicitacoes_CriadoComOSistema_CarregaAoAtualizar()
+        {
+            _servidor.Respostas["/ProntuarioSolicitacao/RecuperarSolicitacoesDoUsuario"] = Solicitacao(2, 1);
+            var controle = Mostrar(new ProntuarioSolicitacaoUsuarioControl(_servidor.CriarSistema()));
+            controle.AtualizarDadosAsync();
+            var grade = Campo<GridControl>(controle, "gridControlSolicitacoesUsuario");
+
+            Assert.True(Esperar(() => grade.DataSource != null), "the list did not load");
+            Assert.Single((System.Collections.IList)grade.DataSource);
+        }
+
+        [Fact]
+        public void BuscaPorPaciente_VolumeSemNome_NaoFalhaEAchaPelosOutros()
+        {
+            // Volume 1 comes without the patient's name; volume 2 of the same request has it.
+            string lSemNome = Solicitacao(2, 1).Replace(VOLUME_1, VOLUME_1.Replace("\"NomePaciente\":\"João Pedro Almeida\",", ""));
+            _servidor.Respostas["/ProntuarioSolicitacao/RecuperarSolicitacoesDoUsuario"] = lSemNome;
+            var usuario = Mostrar(new ProntuarioSolicitacaoUsuarioControl());
+            usuario.Iniciar(_servidor.CriarSistema());
+            usuario.AtualizarDadosAsync();
+            var gradeUsuario = Campo<GridControl>(usuario, "gridControlSolicitacoesUsuario");
+            Esperar(() => gradeUsuario.DataSource != null);
+            Campo<TextEdit>(usuario, "ipTextEditPaciente").Text = "joão";
+            Assert.Single((System.Collections.IList)gradeUsuario.DataSource);
+
+            var gerenciamento = Gerenciamento(1, 1);
+            var grade = Campo<GridControl>(gerenciamento, "gridControlSolicitacoes");
+            _servidor.Respostas["/ProntuarioSolicitacao/RecuperarSolicitacoesDosLocaisDoUsuario"] = lSemNome;
+            grade.DataSource = null;
+            gerenciamento.AtualizarDados();
+            Esperar(() => grade.DataSource != null);
+            Campo<TextEdit>(gerenciamento, "ipTextEditPaciente").Text = "joão";
+            Assert.Single((System.Collections.IList)grade.DataSource);
+        }
+
+        [Fact]
         public void Devolucao_DevolveOsVolumesEmprestadosDoLocal()
         {
             _servidor.Respostas["/ProntuarioLocalResponsavel/"] = "[{\"Id\":1,\"Nome\":\"Arquivo Central\",\"Status\":\"A\"}]";
