@@ -194,10 +194,9 @@ public partial class frmConPrecoRegra : Inherited_Form
               // The sort only applies to this DataView, and the view is not what gets exported, so
               // the spreadsheet keeps the table's row order.
               view.Sort = "descricaoconvenio desc";
-              // view.Table is the grid's own bound DataTable, not a copy, so the reordering,
-              // removals and renames below change the data behind the on-screen grid;
-              // CarregaExame() at the end reloads it from the service.
-              DataTable lTempTable = view.Table;
+              // A copy of the grid's bound DataTable, so the reordering, removals and renames
+              // below leave the data behind the on-screen grid as it is.
+              DataTable lTempTable = view.Table.Copy();
 
               // Ordinals 0 to 9 give the spreadsheet its column order; columns not listed, such as
               // valoracrescimo, follow after them.
@@ -212,9 +211,9 @@ public partial class frmConPrecoRegra : Inherited_Form
               lTempTable.Columns["vlchvigente"].SetOrdinal(8);
               lTempTable.Columns["valor"].SetOrdinal(9);
 
-              // These ID columns are dropped so they do not appear in the spreadsheet; the reload
-              // after export brings them back for the configure buttons, which read IdTabela,
-              // IdExame and IdGrupoPreco from the focused row.
+              // These ID columns are dropped so they do not appear in the spreadsheet; the grid
+              // keeps them for the configure buttons, which read IdTabela, IdExame and
+              // IdGrupoPreco from the focused row.
               lTempTable.Columns.Remove("IdExame");
               lTempTable.Columns.Remove("IdConvenio");
               lTempTable.Columns.Remove("IdPlano");

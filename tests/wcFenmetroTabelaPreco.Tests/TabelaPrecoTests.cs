@@ -235,9 +235,12 @@ namespace wcFenmetroTabelaPreco.Tests
                 Assert.Equal(357.00m, pleno["valor"]);
                 Assert.Equal(35.00m, pleno["valoracrescimo"]);
 
+                // With no agreement ticked the grid keeps its rows and nothing reloads them after the export.
+                Achar<CheckedComboBoxEdit>(form, "chCboConvenio").SetEditValue("");
                 AoAbrir("DialogForm", f => SalvarComo(f, arquivo));
                 AoAbrir("MessageBox", f => f.Close());
                 Achar<GridContainer>(form, "gridContainerPrecosERegras").BarManager.Items["barButtonExportaExcel"].PerformClick();
+                Assert.Equal(1, Convert.ToInt32(pleno["IdExame"]));
             }
             // The export names an .xls file; the stand-in writes the grid's rows there as a workbook (first row: the captions).
             using (var pasta = new ClosedXML.Excel.XLWorkbook(new MemoryStream(File.ReadAllBytes(arquivo))))
