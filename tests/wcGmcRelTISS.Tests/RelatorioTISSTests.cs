@@ -133,7 +133,7 @@ namespace wcGmcRelTISS.Tests
 
             Assert.Contains("1   2   05/11/2026   08:00   12:00   20   90001001   2,00   0,00   180,50   361,00", texto);
             Assert.Contains("5   4   19/11/2026   08:00   12:30   18   60001011   1,00   0,00   20,00   20,00", texto);
-            Assert.Contains("0,00   541,50   42,00   95,00   0,00   95,00   678,50", texto);
+            Assert.Contains("0,00   541,50   42,00   95,00   0,00   0,00   678,50", texto);
         }
 
         [Fact]

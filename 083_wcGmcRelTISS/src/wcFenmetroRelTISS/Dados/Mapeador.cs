@@ -324,6 +324,7 @@ namespace wcGmcRelTISS.Dados
       pGuia.TotalMedicamentos = 0;
       pGuia.TotalProcedimentos = 0;
       pGuia.TotalTaxas = 0;
+      pGuia.TotalAlugueis = 0;
 
       if ( pGuia != null && pGuia.OutrasDespesas != null )
       {

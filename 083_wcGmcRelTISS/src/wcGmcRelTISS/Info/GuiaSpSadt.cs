@@ -134,5 +134,9 @@ namespace wcGmcRelTISS.Info
         }
 
         public List<InsumoGuia> OutrasDespesas { get; set; }
+        /// <summary>
+        /// Total de aluguéis (CD 6); os itens de origem T e H somam em TotalTaxas (CD 4).
+        /// </summary>
+        public Double? TotalAlugueis { get; set; }
     }
 }

@@ -741,7 +741,7 @@ private void detInsumos_BeforePrint(object sender, System.Drawing.Printing.Print
             this.Text27.Borders = DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom | DevExpress.XtraPrinting.BorderSide.Left;
             this.Text27.CanGrow = false;
             this.Text27.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "TotalTaxas", "{0:#,0.00}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "TotalAlugueis", "{0:#,0.00}")});
             this.Text27.Font = new System.Drawing.Font("Arial", 9F);
             this.Text27.ForeColor = System.Drawing.Color.Black;
             this.Text27.LocationFloat = new DevExpress.Utils.PointFloat(813.0004F, 16F);
