@@ -66,8 +66,9 @@ namespace ixraVo.Data.Tests
             Data.IncluiFiltro(lSql, "IdExame IN (" + Data.MontaFiltroComInt(new[] { 1, 2, 3 }) + ")");
             Data.IncluiFiltro(lSql, "Descricao IS NOT NULL");
             Data.IncluiOrdenacao(lSql, "Descricao");
+            Data.IncluiOrdenacao(lSql, "IdExame");
 
-            Assert.Equal("SELECT * FROM Exame WHERE IdExame IN (1,2,3) AND Descricao IS NOT NULL ORDER BY Descricao", lSql.ToString());
+            Assert.Equal("SELECT * FROM Exame WHERE IdExame IN (1,2,3) AND Descricao IS NOT NULL ORDER BY Descricao , IdExame", lSql.ToString());
             Assert.Throws<ArgumentException>(() => Data.IncluiFiltro(lSql, ""));
         }
 

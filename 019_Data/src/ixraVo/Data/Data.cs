@@ -149,7 +149,7 @@ namespace ixraVo.Data
 
 		public static void IncluiOrdenacao(StringBuilder pSql, string pCampos)
 		{
-			IncluiValorNoSql(pSql, "ORDER BY", "", pCampos);
+			IncluiValorNoSql(pSql, "ORDER BY", ",", pCampos);
 		}
 
 		private static void IncluiValorNoSql(StringBuilder pSql, string pClausula, string pComplemento, string pValores)
