@@ -108,8 +108,8 @@ namespace RENSATO.Interop.TabelaPreco
         }
 
         /// <summary>
-        /// Keeps only versions whose start date is strictly before data, newest first, so the first
-        /// Ler yields the version in force; a version starting exactly on data is excluded.
+        /// Keeps only versions whose start date is on or before data, newest first, so the first
+        /// Ler yields the version in force; a version starting exactly on data is included.
         /// </summary>
         public bool CarregarVigente(string sessao, string tipo, DateTime data)
         {
@@ -130,7 +130,7 @@ namespace RENSATO.Interop.TabelaPreco
                 passo = "3";
 
                 _versoes = _versoes
-                    .Where(x => x.DataInicioVigencia < data)
+                    .Where(x => x.DataInicioVigencia <= data)
                     .OrderByDescending(x => x.DataInicioVigencia)
                     .ToList();
 

@@ -75,17 +75,17 @@ namespace RENSATO.Interop.TabelaPreco.Tests
         }
 
         [Fact]
-        public void DescLeDaMaisNovaEVigenteSoAsIniciadasAntesDaData()
+        public void DescLeDaMaisNovaEVigenteSoAsIniciadasAteAData()
         {
             var desc = new ConsultaTabelaVersao();
             Assert.True(desc.CarregarDesc(SESSAO, "S"), desc.MensagemErro);
             Assert.Equal(new[] { "SIMPRO 2025.01 2025-01-10", "SIMPRO 2024.07 2024-07-01", "SIMPRO 2024.01 2024-01-05" },
                 LerTodos(desc));
 
-            // A version starting on the date itself is not yet in force.
+            // A version starting on the date itself is already in force.
             var vigente = new ConsultaTabelaVersao();
             Assert.True(vigente.CarregarVigente(SESSAO, "S", new DateTime(2025, 1, 10)), vigente.MensagemErro);
-            Assert.Equal(new[] { "SIMPRO 2024.07 2024-07-01", "SIMPRO 2024.01 2024-01-05" }, LerTodos(vigente));
+            Assert.Equal(new[] { "SIMPRO 2025.01 2025-01-10", "SIMPRO 2024.07 2024-07-01", "SIMPRO 2024.01 2024-01-05" }, LerTodos(vigente));
         }
 
         [Fact]
@@ -95,7 +95,7 @@ namespace RENSATO.Interop.TabelaPreco.Tests
             Assert.True(consulta.CarregarDesc(SESSAO, "S"), consulta.MensagemErro);
             LerTodos(consulta);
 
-            Assert.True(consulta.CarregarVigente(SESSAO, "S", new DateTime(2025, 1, 10)), consulta.MensagemErro);
+            Assert.True(consulta.CarregarVigente(SESSAO, "S", new DateTime(2025, 1, 9)), consulta.MensagemErro);
             Assert.Equal(new[] { "SIMPRO 2024.07 2024-07-01", "SIMPRO 2024.01 2024-01-05" }, LerTodos(consulta));
         }
 
