@@ -144,7 +144,8 @@ namespace wcGmoUserControls.Tests
             var controle = new usrSelecionaFornecedor { Sistema = CriarSistema() };
             var edit = (ButtonEdit)controle.Controls[0];
             int selecionados = 0, desselecionados = 0;
-            controle.FornecedorSelecionado += () => selecionados++;
+            DataRow noAviso = null;
+            controle.FornecedorSelecionado += () => { selecionados++; noAviso = controle.Selecionado; };
             controle.FornecedorDeselecionado += () => desselecionados++;
             // The dialog is modal: a timer picks the second supplier in it the way a double click does.
             var timer = new Timer { Interval = 100 };
@@ -165,6 +166,7 @@ namespace wcGmoUserControls.Tests
             Assert.Equal(1, selecionados);
             Assert.True(controle.TemFornecedorSelecionado);
             Assert.Equal(2, controle.Selecionado["IdChFornecedor"]);
+            Assert.Same(controle.Selecionado, noAviso);
             Assert.Equal("Sousa Materiais Médicos", edit.Text);
 
             edit.Text = "X";
