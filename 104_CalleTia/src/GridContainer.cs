@@ -344,8 +344,8 @@ namespace CalleTia
 
         /// <summary>
         /// The grid's double click stands in for a toolbar button. In selection mode it raises the
-        /// Selecionar event with null arguments, not the focused row. Otherwise it acts as Editar,
-        /// but only when that button is visible and editing is permitted.
+        /// Selecionar event with the focused row, or with null when no data row is focused. Otherwise
+        /// it acts as Editar, but only when that button is visible and editing is permitted.
         /// </summary>
         private void cGrid_DoubleClick(object sender, System.EventArgs e)
         {
@@ -353,8 +353,9 @@ namespace CalleTia
             //que no click do botão Selecionar, porque neste caso com Doubleclick está desbloqueado para selecionar
             if (this.buttonSelecionar.Visibility == BarItemVisibility.Always)
             {
+                DataRow vRow = lGetSelectedDataRow();
                 if (this.ToolbarConsultaItemSelecionarClick != null)
-                    this.ToolbarConsultaItemSelecionarClick(this, null);
+                    this.ToolbarConsultaItemSelecionarClick(this, vRow != null ? new ToolBarConsultaSelectedRow(vRow) : null);
             }
             else
                 //se não tem botão editar não faz sentido o evento ser disparado quando o grid não estiver em modo de edição...

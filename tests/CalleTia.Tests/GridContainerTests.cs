@@ -120,5 +120,21 @@ namespace CalleTia.Tests
             Assert.NotNull(vRecebida);
             Assert.Equal("Pediatria", vRecebida["Nome"]);
         }
+
+        [Fact]
+        public void ModoSelecionar_DuploCliqueEnviaALinhaFocada()
+        {
+            DataRow vRecebida = null;
+            cContainer.ToolbarConsultaItemSelecionarClick += (s, e) => vRecebida = e.SelectedRow;
+            cContainer.ToolbarConsultaItemSelecionarVisibility = BarItemVisibility.Always;
+            cContainer.DataSource = Tabela(1, "Cardiologia", "A", 2, "Pediatria", "A");
+            FocarId(2);
+
+            typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(cGrid, new object[] { EventArgs.Empty });
+
+            Assert.NotNull(vRecebida);
+            Assert.Equal("Pediatria", vRecebida["Nome"]);
+        }
     }
 }
