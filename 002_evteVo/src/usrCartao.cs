@@ -214,7 +214,8 @@ public class usrCartao : UserControl, IPagamentoControl
     {
         // Returns true when the new payment would push the paid sum above the total, which blocks
         // the entry. Paying exactly the remaining amount is allowed. With a total of 0 (the
-        // default) any positive value is rejected.
+        // default) any positive value is rejected, so Validar skips it for the PacienteConta
+        // origin, which has no total.
         return valorPagamento + valorTotalPago > total;
     }
 
@@ -252,7 +253,7 @@ public class usrCartao : UserControl, IPagamentoControl
             lValidou = false;
         }
 
-        if (this.OnPermitirNovoPagamento(_ValorTotal, _ValorPago, valorPagamento))
+        if (_origem != enOrigem.PacienteConta && this.OnPermitirNovoPagamento(_ValorTotal, _ValorPago, valorPagamento))
         {
             lValidou = false;
             Err.SetError(txtValor, "o valor informado somado ao pago não pode ser superior ao valor total.");

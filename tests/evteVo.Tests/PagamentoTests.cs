@@ -52,7 +52,7 @@ namespace evteVo.Tests
             _servidor.Dispose();
         }
 
-        private Pagamento Abrir(string pTotal, DateTime? pDataPgto = null)
+        private Pagamento Abrir(string pTotal, DateTime? pDataPgto = null, string pOrigem = "Recepcao")
         {
             var sis = new Sistema();
             sis.Sistema.Sistema = "CymeRia";
@@ -60,7 +60,7 @@ namespace evteVo.Tests
             sis.Parametros.pAddItem("Sistema", "UrlServidor", _servidor.Url);
             sis.Parametros.pAddItemDados("IdClinica", 16);
             var par = new Parametros();
-            par.pAddItemDados("Origem", "Recepcao");
+            par.pAddItemDados("Origem", pOrigem);
             par.pAddItemDados("Total", pTotal);
             par.pAddItemDados("DescPadraoIndicaProcesso", "R");
             par.pAddItemDados("IdPortador", 1);
@@ -154,6 +154,19 @@ namespace evteVo.Tests
 
                 var linhas = ((dsFluxo.FluxoExtDataTable)tela.pParametrosRetorno.pGetItemDados("FluxoExtDataTable").Valor).ToList();
                 Assert.Equal(DateTime.Today.AddDays(40), linhas.Single().DataVencimento);
+            }
+        }
+
+        [Fact]
+        public void Cartao_NaContaDoPacienteLancaOValorInformado()
+        {
+            using (var tela = Abrir("0", pOrigem: "PacienteConta"))
+            {
+                Control cartao = Marcar(tela, "CC");
+                Campo<DevExpress.XtraEditors.LookUpEdit>(cartao, "cboBandeira").EditValue = "VIS";
+                Confirmar(cartao, "80,00");
+
+                Assert.Equal(80m, Campo<dsFluxo.FluxoExtDataTable>(tela, "cFluxoExtDataTable").Single().Valor);
             }
         }
 
