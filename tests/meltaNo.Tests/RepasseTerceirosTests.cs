@@ -179,6 +179,24 @@ namespace meltaNo.Tests
         }
 
         [Fact]
+        public void Lotes_TotaisDeCadaPrescricaoSeguemALinhaOrdenada()
+        {
+            using (var tela = AbrirRepasse())
+            {
+                Achar<TabControl>(tela, "tabControl1").SelectedIndex = 1;
+                Achar<Button>(tela, "btnFiltrarLotes").PerformClick();
+                GridView lotes = Grade(tela, "gcLoteRepasse");
+                lotes.FocusedRowHandle = Array.IndexOf(Ids(lotes, "IdLoteRepasse"), 1);
+
+                // Batch 1 holds 201 (200.00 / 80.00) and 202 (60.00 / 25.00); the grid sorts by the partners' total.
+                GridView prescricoes = Grade(tela, "gcPrescricaoRepasse");
+                Assert.Equal(new[] { 202, 201 }, Ids(prescricoes, "IdPrescricao"));
+                Assert.Equal(new[] { 60m, 200m }, new[] { 0, 1 }.Select(h => Convert.ToDecimal(prescricoes.GetRowCellValue(h, prescricoes.Columns["ValRepasseFenledor"]))));
+                Assert.Equal(new[] { 25m, 80m }, new[] { 0, 1 }.Select(h => Convert.ToDecimal(prescricoes.GetRowCellValue(h, prescricoes.Columns["ValRepasseParceiro"]))));
+            }
+        }
+
+        [Fact]
         public void Lotes_LoteComPrescricaoNaoEExcluido()
         {
             using (var tela = AbrirRepasse())

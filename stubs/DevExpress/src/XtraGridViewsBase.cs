@@ -368,7 +368,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     foreach (var c in ordem)
                     {
-                        int r = Comparar(ListaDados.Valor(_lista[a], c.FieldName), ListaDados.Valor(_lista[b], c.FieldName));
+                        int r = Comparar(ValorParaOrdenar(a, c), ValorParaOrdenar(b, c));
                         if (r != 0) return c.SortOrder == ColumnSortOrder.Descending ? -r : r;
                     }
                     return a.CompareTo(b);
@@ -389,6 +389,16 @@ namespace DevExpress.XtraGrid.Views.Base
             // A new data source gives the focus to a new row even when its handle is the same, as DevExpress tells.
             if (novaFonte && nova == focoAntes && IsDataRow(nova)) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(GridControl.InvalidRowHandle, nova));
             if (antes != _linhas.Count) RowCountChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>A row's value in a sorted column; an unbound column's comes from CustomUnboundColumnData, as DevExpress sorts it.</summary>
+        private object ValorParaOrdenar(int indice, GridColumn column)
+        {
+            object valor = ListaDados.Valor(_lista[indice], column.FieldName);
+            if (column.UnboundType == UnboundColumnType.Bound || CustomUnboundColumnData == null) return valor;
+            var e = new CustomColumnDataEventArgs(column, indice, _lista[indice], valor, true);
+            CustomUnboundColumnData(this, e);
+            return e.Value;
         }
 
         private int IndiceDe(object linha)

@@ -490,7 +490,7 @@ namespace meltaNo.UserControls
         /// <summary>
         /// Retorna o valor de repasse totalizado para a prescrição indicada pelo índice
         /// </summary>
-        /// <param name="gridRowIndex">Índice da linha do Grid GcvPrescricaoRepasse </param>
+        /// <param name="gridRowIndex">Índice da linha na fonte de dados do Grid GcvPrescricaoRepasse </param>
         /// <param name="tipo">Forma de calculo de total a ser retorna, entre  repasse principal 
         /// ou do medico parceiro</param>
         /// <returns>valor de repasse totalizado para a prescrição indicada pelo índice</returns>
@@ -499,7 +499,7 @@ namespace meltaNo.UserControls
             // Fenledor sums every ValPrinc* column of the row and Parceiros sums every ValParc*
             // column. Worked example: ValPrincPatenQuimio 120 and ValPrincOutrosQuimio 30 give a
             // Fenledor total of 150. A null row gives 0.
-            DataRow rowPrescricao = gcvPrescricaoRepasse.GetDataRow(gridRowIndex);
+            DataRow rowPrescricao = ((DataView)gcvPrescricaoRepasse.DataSource)[gridRowIndex].Row;
             double total = 0;
 
             if (rowPrescricao != null)
