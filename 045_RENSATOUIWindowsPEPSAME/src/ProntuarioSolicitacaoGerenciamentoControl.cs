@@ -99,7 +99,11 @@ namespace RENSATO.UI.Windows.PEP.SAME
                     OnTextEditValueChanged(ipTextEditPaciente, EventArgs.Empty);
                     EsconderProgressPanel();
                 });
-            });
+            }).ContinueWith(t => ExecutarInvoke(() =>
+            {
+                IPMessageBox.Show("Ocorreu um erro ao carregar a lista de Solicitações de Prontuário. Contate a Equipe de Suporte.", IPMessageBoxIcon.Error, t.Exception.GetBaseException());
+                EsconderProgressPanel();
+            }), TaskContinuationOptions.OnlyOnFaulted);
         }
 
         private void CarregarCheckedComboBoxSituacoes()

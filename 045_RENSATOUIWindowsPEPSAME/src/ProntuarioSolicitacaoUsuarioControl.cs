@@ -90,6 +90,10 @@ namespace RENSATO.UI.Windows.PEP.SAME
                 gridControlSolicitacoesUsuario.DataSource = null;
                 gridControlSolicitacoesUsuario.DataSource = _listaSolicitacoes;
             }
+            catch (Exception ex)
+            {
+                IPMessageBox.Show("Ocorreu um erro ao carregar a lista de Solicitações de Prontuário. Contate a Equipe de Suporte.", IPMessageBoxIcon.Error, ex);
+            }
             finally
             {
                 // Esconde o ProgressPanel

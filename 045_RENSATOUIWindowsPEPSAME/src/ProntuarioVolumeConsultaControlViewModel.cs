@@ -111,8 +111,8 @@ namespace RENSATO.UI.Windows.PEP.SAME
             if (_paciente == null)
                 return new List<ProntuarioVolume>();
 
-            // Any filter other than Inativos, including a filter for all, is sent as active.
-            var status = StatusFiltro.ToString().Equals("Inativos") ? RENSATO.Core.Util.Constantes.Status.INATIVO : RENSATO.Core.Util.Constantes.Status.ATIVO;
+            // Inativos is sent as inactive and Ativos as active; the filter for all sends no status.
+            var status = StatusFiltro.ToString().Equals("Inativos") ? RENSATO.Core.Util.Constantes.Status.INATIVO : StatusFiltro.ToString().Equals("Ativos") ? RENSATO.Core.Util.Constantes.Status.ATIVO : null;
             var parametro = new HttpParameter
             {
                 { "idPaciente", _paciente.Id.ToString() },

@@ -222,6 +222,49 @@ namespace RENSATO.UI.Windows.PEP.SAME.Tests
         }
 
         [Fact]
+        public void MinhasSolicitacoes_RespostaInvalidaAoRecarregar_AvisaOErro()
+        {
+            _servidor.Respostas["/ProntuarioSolicitacao/RecuperarSolicitacoesDoUsuario"] = Solicitacao(2, 1);
+            var controle = Mostrar(new ProntuarioSolicitacaoUsuarioControl(_servidor.CriarSistema()));
+            var grade = Campo<GridControl>(controle, "gridControlSolicitacoesUsuario");
+            controle.AtualizarDadosAsync();
+            Esperar(() => grade.DataSource != null);
+
+            _servidor.Respostas["/ProntuarioSolicitacao/RecuperarSolicitacoesDoUsuario"] = "<html>Serviço indisponível</html>";
+            System.Threading.Tasks.Task recarga = null;
+            var mensagens = FecharMensagens(() => { recarga = controle.AtualizarDadosAsync(); Esperar(() => recarga.IsCompleted); });
+
+            Assert.False(recarga.IsFaulted);
+            Assert.Contains("Ocorreu um erro ao carregar a lista de Solicitações de Prontuário. Contate a Equipe de Suporte.", mensagens);
+            Assert.Single((System.Collections.IList)grade.DataSource);
+        }
+
+        [Fact]
+        public void Solicitacoes_RespostaInvalidaAoRecarregar_AvisaEEscondeOProgresso()
+        {
+            var controle = Gerenciamento(1, 1);
+            _servidor.Respostas["/ProntuarioSolicitacao/RecuperarSolicitacoesDosLocaisDoUsuario"] = "<html>Serviço indisponível</html>";
+            var progresso = Campo<Control>(controle, "progressPanel");
+
+            var mensagens = FecharMensagens(() => { controle.AtualizarDados(); Esperar(() => !progresso.Visible); });
+
+            Assert.Contains("Ocorreu um erro ao carregar a lista de Solicitações de Prontuário. Contate a Equipe de Suporte.", mensagens);
+            Assert.False(progresso.Visible);
+        }
+
+        [Fact]
+        public void VolumesDoPaciente_FiltroDeTodos_NaoPedeSoOsAtivos()
+        {
+            var viewModel = new ProntuarioVolumeConsultaControlViewModel(_servidor.CriarSistema(), new RENSATO.Entities.Gemed.Base.Entities.Paciente { IdPaciente = 1 });
+
+            viewModel.ObterDados(RENSATO.Entities.Gemed.Base.Enums.CRUDBaseFiltroStatus.Todos);
+
+            string consulta = _servidor.ChamadasPara("/ProntuarioVolume/RecuperarListaProntuariosVolume").Single().Item2;
+            Assert.Contains("idPaciente=1", consulta);
+            Assert.DoesNotContain("status=", consulta);
+        }
+
+        [Fact]
         public void BuscaPorPaciente_VolumeSemNome_NaoFalhaEAchaPelosOutros()
         {
             // Volume 1 comes without the patient's name; volume 2 of the same request has it.
