@@ -258,6 +258,69 @@ namespace wcGmcNotaFiscal.Tests
         }
 
         [Fact]
+        public void NovaNota_EditaNotaSemImpostosGravados()
+        {
+            var sis = NovoSistema();
+            // An open invoice stored without withholdings or fees: those columns are null.
+            var ds = UmaNota();
+            ds.NotaFiscal[0].Numero = 0;
+            foreach (string lColuna in new[] { "VlIRRF", "VlCSLL", "VlCOFINS", "VlPIS", "VlISSQN", "VlOutros" })
+                ds.NotaFiscal[0][lColuna] = DBNull.Value;
+            var ws = (NotaFiscal.NotaFiscal)sis.CriarWebService(typeof(NotaFiscal.NotaFiscal));
+            ws.GravarNotaFiscal(sis.SessaoInfoGerar(), ref ds);
+
+            var par = new Parametros();
+            par.pAddItemDados("IdNFiscal", ds.NotaFiscal[0].IdNFiscal);
+            par.pAddItemDados("IdPortador", 7);
+            using (var f = new frmNovaNota(sis, par))
+            {
+                f.Show();
+                Application.DoEvents();
+                Assert.Equal("Informações da Nota Fiscal - Não Impressa", Campo<Label>(f, "lblTitulo").Text);
+                Assert.Equal("SERVICOS MEDICOS", Campo<TextEdit>(f, "txtDescItem0").Text);
+                Assert.Equal("1.000,00", Campo<LabelControl>(f, "lblVlBruto").Text);
+            }
+        }
+
+        [Fact]
+        public void NovaNota_TrocarParaPortadorAbaixoDoLimiteSemRetencaoTiraOAvisoEABaseCofins()
+        {
+            var sis = NovoSistema();
+            // IPE Saúde was invoiced 4.000,00 this month, with nothing withheld.
+            var ds = UmaNota();
+            var n = ds.NotaFiscal[0];
+            n.IdPortador = 5;
+            n.Nome = "IPE Saúde";
+            n.CNPJ_CPF = "92829100000143";
+            n.Numero = 0;
+            n.DataRegistro = DateTime.Now;
+            n.VlBruto = n.VlBase = 4000m;
+            n.VlIRRF = n.VlCSLL = n.VlCOFINS = n.VlPIS = 0m;
+            ((NotaFiscal.NotaFiscal)sis.CriarWebService(typeof(NotaFiscal.NotaFiscal))).GravarNotaFiscal(sis.SessaoInfoGerar(), ref ds);
+
+            var par = new Parametros();
+            par.pAddItemDados("IncluirPortador", true);
+            using (var f = new frmNovaNota(sis, par))
+            {
+                f.Show();
+                Application.DoEvents();
+                Campo<TextEdit>(f, "txtDescItem0").Text = "SERVICOS MEDICOS PRESTADOS EM 12/2026";
+                Campo<TextEdit>(f, "txtVlItem0").Text = "2000,00";
+                var portador = Campo<wcGmcUserControls.usrPortador>(f, "txtPortador");
+
+                // With this invoice IPE's month goes over 5.000,00: the notice shows and the COFINS base is the month's total.
+                portador.CarregaDadosPortador(5);
+                Assert.True(Campo<PictureEdit>(f, "iInfRetencao").Visible);
+                Assert.True(Convert.ToDecimal(Campo<TextEdit>(f, "txtVlBaseCofins").Text) > 5000m);
+
+                // The user picks a payer with nothing invoiced this month: under 5.000,00, no notice and no COFINS base.
+                portador.CarregaDadosPortador(9);
+                Assert.False(Campo<PictureEdit>(f, "iInfRetencao").Visible);
+                Assert.Equal(0m, Convert.ToDecimal(Campo<TextEdit>(f, "txtVlBaseCofins").Text));
+            }
+        }
+
+        [Fact]
         public void NovaNota_ComNFSeVaiPeloConectorAteAAssinaturaDoLote()
         {
             var sis = NovoSistema("S");

@@ -241,6 +241,11 @@ namespace wcGmcNotaFiscal
                         cheBaseNota.Checked = false;
                         txtVlBaseCofins.Text = (_impostosAcumulados.VlBase + Convert.ToDecimal(lblVlLiquido.Text)).ToString("0.00");
                     }
+                    else
+                    {
+                        iInfRetencao.Visible = false;
+                        txtVlBaseCofins.Text = "0.00";
+                    }
                 }
             }
         }

@@ -416,28 +416,28 @@ namespace wcGmcNotaFiscal
             dteDataEmissao.EditValue = !dsNotaFiscal1.NotaFiscal[0].IsDataEmissaoNull() ? dsNotaFiscal1.NotaFiscal[0].DataEmissao : DateTime.Now;
 
             // The stored VlIRRF and VlISSQN values are placed in the value fields.
-            if (!Convert.IsDBNull(dsNotaFiscal1.NotaFiscal[0].VlIRRF))
+            if (!dsNotaFiscal1.NotaFiscal[0].IsVlIRRFNull())
                 txtVlIRRF.Text = dsNotaFiscal1.NotaFiscal[0].VlIRRF.ToString();
 
-            if (!Convert.IsDBNull(dsNotaFiscal1.NotaFiscal[0].VlISSQN))
+            if (!dsNotaFiscal1.NotaFiscal[0].IsVlISSQNNull())
                 txtVlISSQN.Text = dsNotaFiscal1.NotaFiscal[0].VlISSQN.ToString();
 
-            if (!Convert.IsDBNull(dsNotaFiscal1.NotaFiscal[0].VlBase))
+            if (!dsNotaFiscal1.NotaFiscal[0].IsVlBaseNull())
                 txtBase.Text = dsNotaFiscal1.NotaFiscal[0].VlBase.ToString();
 
-            if (!Convert.IsDBNull(dsNotaFiscal1.NotaFiscal[0].VlCOFINS))
+            if (!dsNotaFiscal1.NotaFiscal[0].IsVlCOFINSNull())
                 txtVlCofins.Text = dsNotaFiscal1.NotaFiscal[0].VlCOFINS.ToString();
 
-            if (!Convert.IsDBNull(dsNotaFiscal1.NotaFiscal[0].VlCSLL))
+            if (!dsNotaFiscal1.NotaFiscal[0].IsVlCSLLNull())
                 txtVlCSLL.Text = dsNotaFiscal1.NotaFiscal[0].VlCSLL.ToString();
 
-            if (!Convert.IsDBNull(dsNotaFiscal1.NotaFiscal[0].VlPIS))
+            if (!dsNotaFiscal1.NotaFiscal[0].IsVlPISNull())
                 txtVlPiss.Text = dsNotaFiscal1.NotaFiscal[0].VlPIS.ToString();
 
-            if (!Convert.IsDBNull(dsNotaFiscal1.NotaFiscal[0].VlBaseCOFINS))
+            if (!dsNotaFiscal1.NotaFiscal[0].IsVlBaseCOFINSNull())
                 txtVlBaseCofins.Text = dsNotaFiscal1.NotaFiscal[0].VlBaseCOFINS.ToString();
 
-            if (!Convert.IsDBNull(dsNotaFiscal1.NotaFiscal[0].VlOutros))
+            if (!dsNotaFiscal1.NotaFiscal[0].IsVlOutrosNull())
                 txtTaxas.Text = dsNotaFiscal1.NotaFiscal[0].VlOutros.ToString();
         }
 
