@@ -36,7 +36,52 @@ namespace RENSATO.UI.WindowsServices.MapXML.Tests
             Assert.Equal("250.00", x.Descendants(Abrasf + "ValorServicos").Single().Value);
             Assert.Equal("2", x.Descendants(Abrasf + "IssRetido").Single().Value);
             Assert.Equal("4314902", x.Descendants(Abrasf + "Servico").Single().Element(Abrasf + "CodigoMunicipio").Value);
-            Assert.StartsWith("Consulta cardiológica - R$ 150.00", x.Descendants(Abrasf + "Discriminacao").Single().Value);
+            Assert.StartsWith("Consulta cardiológica - R$ 150,00", x.Descendants(Abrasf + "Discriminacao").Single().Value);
+        }
+
+        [Fact]
+        public void EnvioRPS_V2_MantemAsVirgulasDoNomeEDoEndereco()
+        {
+            var nfse = Notas.Nfse();
+            nfse.NotaFiscal.Nome = "Silva, Souza e Cia";
+            nfse.NotaFiscal.Endereco.Descricao = "Rua dos Andradas, bloco B";
+
+            var x = XDocument.Parse(new EnvioRPS().MontarXmlEnvioV2(nfse));
+
+            Assert.Equal("Silva, Souza e Cia", x.Descendants(Abrasf + "RazaoSocial").Single().Value);
+            Assert.Equal("Rua dos Andradas, bloco B", x.Descendants(Abrasf + "Tomador").Single().Element(Abrasf + "Endereco").Element(Abrasf + "Endereco").Value);
+        }
+
+        [Fact]
+        public void EnvioRPS_Versao2_EscreveOIssEAAliquotaComPonto()
+        {
+            var x = XDocument.Parse(new EnvioRPS().MontarXmlEnvio(Notas.Nfse(), false, 2));
+
+            Assert.Equal("5.00", x.Descendants(Abrasf + "ValorIss").Single().Value);
+            Assert.Equal("2.0000", x.Descendants(Abrasf + "Aliquota").Single().Value);
+        }
+
+        [Fact]
+        public void EnvioRPS_V1_IssRetidoDeMilOuMaisSemSeparadorDeMilhar()
+        {
+            var nfse = Notas.Nfse();
+            nfse.NotaFiscal.Imposto.RetemISSQN = "S";
+            nfse.NotaFiscal.Imposto.VlISSQN = 1234.5m;
+
+            var x = XDocument.Parse(new EnvioRPS().MontarXmlEnvio(nfse, false, 1));
+
+            Assert.Equal("1234.50", x.Descendants(Tc + "ValorIssRetido").Single().Value);
+        }
+
+        [Fact]
+        public void EnvioRPS_V1_EnviaOInssRetido()
+        {
+            var nfse = Notas.Nfse();
+            nfse.NotaFiscal.Imposto.VlINSS = 27.5m;
+
+            var x = XDocument.Parse(new EnvioRPS().MontarXmlEnvio(nfse, false, 1));
+
+            Assert.Equal("27.50", x.Descendants(Tc + "ValorInss").Single().Value);
         }
 
         [Fact]
@@ -79,6 +124,17 @@ namespace RENSATO.UI.WindowsServices.MapXML.Tests
             Assert.Equal("2", inf.Element(Abrasf + "CodigoCancelamento").Value);
             Assert.Equal("202600000000093", inf.Descendants(Abrasf + "Numero").Single().Value);
             Assert.Equal("111222333000181" .Substring(1) + "1234567" + "202600000000093", inf.Attribute("Id").Value);
+        }
+
+        [Fact]
+        public void CancelaRPS_V200_NumeroDaNotaTemOAnoDaEmissao()
+        {
+            var nfse = Notas.Nfse();
+            nfse.NotaFiscal.DataEmissao = new DateTime(2020, 11, 20);
+
+            var x = XDocument.Parse(new CancelaRPS().MontarXMLCancelamentoV200(nfse, 2));
+
+            Assert.Equal("202000000000093", x.Descendants(Abrasf + "Numero").Single().Value);
         }
 
         [Fact]

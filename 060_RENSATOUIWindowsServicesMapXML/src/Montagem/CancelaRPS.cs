@@ -134,11 +134,10 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
             //Pedido
             xForm.Append(@"<Pedido xmlns=""http://www.abrasf.org.br/nfse.xsd"">");
             // The Id is document + registration + NFS-e number. For example, "12345678000199" +
-            // "123" + "<year>00000000093" for invoice 93.
+            // "123" + "<year of issue>00000000093" for invoice 93.
             xForm.AppendFormat(@"<InfPedidoCancelamento Id=""pedidoCancelamento_{0}"">", GerarPedidoCancelamento(nfse.NotaFiscal.Clinica.Portador.CNPJ_CPF, nfse.Prestador.InscricaoMunicipal, this.MontarNumeroNFSe(nfse)));
             xForm.Append(@"<IdentificacaoNfse>");
-            // Numero repeats the number used in the Id, and MontarNumeroNFSe reads the clock on
-            // each call.
+            // Numero repeats the number used in the Id.
             xForm.AppendFormat(@"<Numero>{0}</Numero>", this.MontarNumeroNFSe(nfse));
             xForm.AppendFormat(@"<Cnpj>{0}</Cnpj>", nfse.NotaFiscal.Clinica.Portador.CNPJ_CPF);
             xForm.AppendFormat(@"<InscricaoMunicipal>{0}</InscricaoMunicipal>", nfse.Prestador.InscricaoMunicipal);
@@ -197,10 +196,10 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
 
         private string MontarNumeroNFSe(NotaFiscalServicoEletronica nfse)
         {
-            // The current year followed by the invoice number padded to 11 digits. Invoice 93
+            // The year of issue followed by the invoice number padded to 11 digits. Invoice 93
             // gives "<year>00000000093", 15 characters, and numbers longer than 11 digits are not
             // cut.
-            return string.Format("{0}{1}", DateTime.Now.Year, nfse.NotaFiscal.Numero.ToString().PadLeft(11, '0'));
+            return string.Format("{0}{1}", nfse.NotaFiscal.DataEmissao.Value.Year, nfse.NotaFiscal.Numero.ToString().PadLeft(11, '0'));
         }
 
 

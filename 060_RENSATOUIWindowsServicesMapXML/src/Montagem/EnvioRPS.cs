@@ -44,9 +44,7 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
         /// </summary>
         public string MontarXmlEnvioV2(NotaFiscalServicoEletronica nfse)
         {
-            // Every comma in the whole document becomes a period, not only those in amounts. This
-            // includes commas in names, addresses and the service description.
-            var xml = GerarVersao200(nfse).ToString().Replace(',', '.');
+            var xml = GerarVersao200(nfse).ToString();
             var documento = XDocument.Parse(xml);
             var sw = new StringWriter();
             documento.Save(sw, SaveOptions.None);
@@ -188,10 +186,7 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
             sb.AppendFormat("<IssRetido>{0}</IssRetido>", nfse.NotaFiscal.Imposto.VlISSQN > 0 && nfse.NotaFiscal.Imposto.RetemISSQN != "N" ? 1 : 2);
             if (nfse.NotaFiscal.Imposto.VlISSQN > 0)
             {
-                // Unlike the neighbouring amounts, this one is written unformatted. Its decimal
-                // separator therefore depends on the current culture until MontarXmlEnvioV2 swaps
-                // commas for periods.
-                sb.AppendFormat("<ValorIss>{0}</ValorIss>", nfse.NotaFiscal.Imposto.VlISSQN);
+                sb.AppendFormat("<ValorIss>{0}</ValorIss>", nfse.NotaFiscal.Imposto.VlISSQN.ToString("0.00").Replace(",", "."));
                 if (nfse.NotaFiscal.Imposto.RetemISSQN != "N")
                     sb.AppendFormat("<ValorIssRetido>{0}</ValorIssRetido>", nfse.NotaFiscal.Imposto.VlISSQN.ToString("0.00").Replace(",", "."));
             }
@@ -200,8 +195,8 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
             sb.AppendFormat("<BaseCalculo>{0}</BaseCalculo>", nfse.NotaFiscal.Imposto.VlLiquido.ToString("0.00").Replace(",", "."));
             // The rate is derived from the two amounts rather than read from a stored percentage.
             // For example, ISS 50 on a gross of 1000 gives 50 / 1000 * 100 = 5, written with four
-            // decimals. The "n4" format follows the current culture.
-            sb.Append(string.Format("<Aliquota>{0:n4}</Aliquota>", Math.Round((nfse.NotaFiscal.Imposto.VlISSQN / nfse.NotaFiscal.Imposto.VlBruto) * 100, 4)));
+            // decimals. The "n4" format uses the invariant culture, so the separator is a period.
+            sb.Append(string.Format(CultureInfo.InvariantCulture, "<Aliquota>{0:n4}</Aliquota>", Math.Round((nfse.NotaFiscal.Imposto.VlISSQN / nfse.NotaFiscal.Imposto.VlBruto) * 100, 4)));
             sb.AppendFormat("<ValorLiquidoNfse>{0:#.##}</ValorLiquidoNfse>", nfse.NotaFiscal.Imposto.VlLiquido.ToString("0.00").Replace(",", "."));
             sb.AppendFormat("<DescontoCondicionado>{0:#.##}</DescontoCondicionado>", nfse.NotaFiscal.Imposto.VlDesconto.ToString("0.00").Replace(",", "."));
             return sb.ToString();
@@ -501,7 +496,7 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
             sb.Append(("<tc:ValorServicos>" + nfse.NotaFiscal.Imposto.VlBruto.ToString("0.00").Replace(",", ".") + "</tc:ValorServicos>").Trim());
             sb.Append(("<tc:ValorPis>" + nfse.NotaFiscal.Imposto.VlPIS.ToString("0.00").Replace(",", ".") + "</tc:ValorPis>").Trim());
             sb.Append(("<tc:ValorCofins>" + nfse.NotaFiscal.Imposto.VlCOFINS.ToString("0.00").Replace(",", ".") + "</tc:ValorCofins>").Trim());
-            sb.Append(string.Format("<tc:ValorInss>{0}</tc:ValorInss>", 0).Trim());
+            sb.Append(("<tc:ValorInss>" + nfse.NotaFiscal.Imposto.VlINSS.ToString("0.00").Replace(",", ".") + "</tc:ValorInss>").Trim());
             sb.Append(("<tc:ValorIr>" + nfse.NotaFiscal.Imposto.VlIRRF.ToString("0.00").Replace(",", ".") + "</tc:ValorIr>").Trim());
             sb.Append(("<tc:ValorCsll>" + nfse.NotaFiscal.Imposto.VlCSLL.ToString("0.00").Replace(",", ".") + "</tc:ValorCsll>").Trim());
             sb.Append(RetornaISSQN(nfse));
@@ -545,7 +540,7 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
                 sb.Append("<tc:IssRetido>2</tc:IssRetido>");
                 sb.Append("<tc:ValorIss>" +
                           CalculaISSQN(nfse.NotaFiscal.Imposto.VlBruto,
-                                       nfse.NotaFiscal.Clinica.AliquotaIss).ToString("n2").
+                                       nfse.NotaFiscal.Clinica.AliquotaIss).ToString("0.00").
                               Replace(",", ".") + "</tc:ValorIss>");
 
                 sb.Append(("<tc:Aliquota>" +
@@ -568,14 +563,14 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
                                 ? nfse.NotaFiscal.Imposto.PercISSQN.ToString("n2").Replace(",", ".")
                                 : "0") + "</tc:Aliquota>").Trim());
 
-                // The "n2" format adds group separators in some cultures. For example, 1234.5 can
-                // become "1.234,50" and, after the comma swap, "1.234.50".
+                // The "0.00" format has no group separators, so 1234.5 becomes "1234.50" after the
+                // comma swap.
                 sb.Append(("<tc:ValorIssRetido>" +
                            (nfse.NotaFiscal.Imposto.VlISSQN != 0
                                 ? nfse.NotaFiscal.Imposto.VlISSQN
                                 : CalculaISSQN(nfse.NotaFiscal.Imposto.VlBruto,
                                                nfse.NotaFiscal.Clinica.AliquotaIss))
-                               .ToString("n2").Replace(",", ".") + "</tc:ValorIssRetido>").Trim());
+                               .ToString("0.00").Replace(",", ".") + "</tc:ValorIssRetido>").Trim());
             }
             else
             {
@@ -584,7 +579,7 @@ namespace RENSATO.UI.WindowsServices.MapXML.Montagem
                 sb.Append("<tc:ValorIss>" +
                           CalculaISSQN(nfse.NotaFiscal.Imposto.VlBruto, nfse.
                               NotaFiscal.Clinica.AliquotaIss).
-                              ToString("n2").Replace(",", ".") + "</tc:ValorIss>");
+                              ToString("0.00").Replace(",", ".") + "</tc:ValorIss>");
 
                 sb.Append(("<tc:Aliquota>" +
                            (nfse.NotaFiscal.Imposto.PercISSQN != 0
