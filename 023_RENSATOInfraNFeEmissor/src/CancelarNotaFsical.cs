@@ -85,9 +85,8 @@ namespace RENSATO.Infra.NFe.Emissor
         {
             RENSATO.Entities.Gemed.NFe.Entities.NFe nfe = RecuperarNFe(idNFiscal);
 
-            // Every comma in the built XML becomes a period, so decimal values written with a
-            // comma separator come out as, say, 10.50. Commas inside text fields are replaced too.
-            string xml = new CancelaRPS().MontarXMLCancelamentoNFe(nfe, pTipoCancelamento).Replace(',', '.');
+            // The event carries no amounts, so the justification (xJust) keeps its commas.
+            string xml = new CancelaRPS().MontarXMLCancelamentoNFe(nfe, pTipoCancelamento);
             XDocument xDoc = XDocument.Parse(xml);
             // The file name is "CNF_", the current year and the number padded to 11 digits, with
             // no extension. For example, number 123 in 2024 gives CNF_202400000000123. This
@@ -124,7 +123,7 @@ namespace RENSATO.Infra.NFe.Emissor
                 throw new Exception(String.Format("Não foi possível localizar a nota fiscal. IdNFiscal = {0}", idNFiscal));
             }
 
-            // The same comma-to-period replacement as the NF-e path, applied before parsing. The
+            // Every comma becomes a period before parsing; this XML holds only numbers and codes. The
             // parse also rejects XML that is not well formed before anything is written.
             string xml = new CancelaRPS().MontarXMLCancelamentoV200(nota, pTipoCancelamento).Replace(',', '.');
             XDocument xDoc = XDocument.Parse(xml);

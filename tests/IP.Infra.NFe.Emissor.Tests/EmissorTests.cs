@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Xml.Linq;
@@ -114,6 +115,8 @@ namespace IP.Infra.NFe.Emissor.Tests
                 XDocument lXml = XDocument.Load(Path.Combine(lPasta, "CNF_" + DateTime.Now.Year + "00000004513"));
                 XNamespace ns = "http://www.portalfiscal.inf.br/nfe";
                 Assert.Equal("43261211222333000181550010000045131000246807", (string)lXml.Root.Element(ns + "evento").Element(ns + "infEvento").Element(ns + "chNFe"));
+                // The reason goes as written, its comma included.
+                Assert.Equal("Itens faturados em duplicidade, conforme pedido do cliente", (string)lXml.Descendants(ns + "xJust").Single());
             }
             finally
             {
