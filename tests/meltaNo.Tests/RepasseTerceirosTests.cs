@@ -127,6 +127,25 @@ namespace meltaNo.Tests
         }
 
         [Fact]
+        public void SemLote_SubtotalConferidoSomaAsColunasPeloNome()
+        {
+            using (var tela = AbrirRepasse())
+            {
+                GridView view = Grade(tela, "gridPrescricoesSemLoteRepasse");
+                // The table lists the key, the patient, the date and the check first; the grid keeps its own column order.
+                var tabela = (DataTable)Achar<GridControl>(tela, "gridPrescricoesSemLoteRepasse").DataSource;
+                string[] primeiras = { "IdPrescricao", "NomePaciente", "DataPrescricao", "Conferido" };
+                for (int i = 0; i < primeiras.Length; i++)
+                    tabela.Columns[primeiras[i]].SetOrdinal(i);
+
+                // 101 (150.00 / 60.00) stays checked; 102 is unchecked.
+                view.SetRowCellValue(Array.IndexOf(Ids(view, "IdPrescricao"), 102), "Conferido", "N");
+                Assert.Equal(string.Format("{0:n2}", 150m), Achar<Label>(tela, "lblTotalFenledor").Text);
+                Assert.Equal(string.Format("{0:n2}", 60m), Achar<Label>(tela, "lblTotalParceiros").Text);
+            }
+        }
+
+        [Fact]
         public void Lotes_CriaVinculaDuasPrescricoesDesvinculaEExclui()
         {
             using (var tela = AbrirRepasse())

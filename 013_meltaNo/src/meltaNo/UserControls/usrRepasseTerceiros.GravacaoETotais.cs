@@ -401,11 +401,11 @@ namespace meltaNo.UserControls
                         {
                             if (defaultView.Columns[j].FieldName.StartsWith("ValPrinc"))
                             {
-                                total += Convert.ToDouble(rw[j]);
+                                total += Convert.ToDouble(rw[defaultView.Columns[j].FieldName]);
                             }
                             else if (defaultView.Columns[j].FieldName.StartsWith("ValParc"))
                             {
-                                totalParceiro += Convert.ToDouble(rw[j]);
+                                totalParceiro += Convert.ToDouble(rw[defaultView.Columns[j].FieldName]);
                             }
                         }
                     }
