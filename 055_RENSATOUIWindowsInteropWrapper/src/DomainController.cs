@@ -25,11 +25,11 @@ namespace RENSATO.UI.Windows.Interop.Wrapper
         {
             var path = System.IO.Path.Combine(_caminhoArquivos, new AssemblyName(args.Name).Name + ".dll");
 
-            // Throwing instead of returning null makes a failed resolve report the exact path that
-            // was tried.
+            // Null when the folder has no such file, so the runtime goes on to other handlers and
+            // its own failure (an optional assembly is then simply not loaded).
             if (!System.IO.File.Exists(path))
             {
-                throw new System.Exception(string.Format("Não foi possível localizar o arquivo {0}.", path));
+                return null;
             }
 
 

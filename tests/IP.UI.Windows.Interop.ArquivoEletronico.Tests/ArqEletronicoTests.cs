@@ -89,6 +89,16 @@ namespace IP.UI.Windows.Interop.ArquivoEletronico.Tests
         }
 
         [Fact]
+        public void GerarArquivoTISSDeixaUmAssemblyAusenteSerProcuradoComoDeCostume()
+        {
+            string lPasta = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+            Assert.Equal("XML|<lote>7</lote>", new InteropWrapper().GerarArquivoTISS(lPasta, SESSAO, 7));
+
+            // An optional assembly that the folder does not hold is reported as not found, as without the wrapper.
+            Assert.Throws<FileNotFoundException>(() => System.Reflection.Assembly.Load("ArquivoEletronico.Opcional"));
+        }
+
+        [Fact]
         public void GerarArquivoTISSLeOErroEOXMLDaInstanciaQueGerouOArquivo()
         {
             // A target that keeps the generated file in an instance field, as a class ordinarily does.
