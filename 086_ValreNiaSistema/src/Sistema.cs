@@ -353,7 +353,7 @@ namespace ValreNia.Sistema
         /// <summary>
         /// Clears the cached proxy and reloads the proxy entries from HKLM\Software\ValreNia into
         /// cParametros. The next read of GetProxy therefore rebuilds the proxy from the registry.
-        /// OpenSubKey returns null when the key is missing.
+        /// Without the key (OpenSubKey returns null) no proxy entries are loaded.
         /// </summary>
         public void ResetProxy()
         {
@@ -367,7 +367,7 @@ namespace ValreNia.Sistema
             // Address and port are copied only as a pair, and user and password only as a pair and
             // only together with an address. This keeps GetProxy from hitting its "incomplete"
             // errors for data that came from the registry.
-            if (lRegistryKey.GetValue("ProxyAddress") != null && lRegistryKey.GetValue("ProxyAddress").ToString().Length > 0 && lRegistryKey.GetValue("ProxyPort") != null && lRegistryKey.GetValue("ProxyPort").ToString().Length > 0)
+            if (lRegistryKey != null && lRegistryKey.GetValue("ProxyAddress") != null && lRegistryKey.GetValue("ProxyAddress").ToString().Length > 0 && lRegistryKey.GetValue("ProxyPort") != null && lRegistryKey.GetValue("ProxyPort").ToString().Length > 0)
             {
                 cParametros.pAddItem("Sistema", "ProxyAddress", lRegistryKey.GetValue("ProxyAddress").ToString());
                 cParametros.pAddItem("Sistema", "ProxyPort", lRegistryKey.GetValue("ProxyPort").ToString());

@@ -98,6 +98,38 @@ namespace ValreNia.Sistema.Tests
             erro = Assert.Throws<Exception>(() => sis.CriarAssembly("syroTo.UpdatingEventArgs"));
             Assert.Contains("passo 'Activator.CreateInstance", erro.InnerException.Message);
         }
+
+        [Fact]
+        public void ResetProxySemAChaveDoRegistroFicaSemProxy()
+        {
+            // A station without HKLM\Software\ValreNia: a second domain reads an empty registry store of its own
+            // (Mono's MONO_REGISTRY_PATH); this domain's store is fixed first.
+            Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software")?.Close();
+            string lVazio = Path.Combine(Path.GetTempPath(), "reg086-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(lVazio);
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", lVazio);
+            AppDomain lEstacao = AppDomain.CreateDomain("EstacaoSemChave", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                lEstacao.DoCallBack(ResetarProxy);
+                Assert.False((bool)lEstacao.GetData("HasProxy"));
+            }
+            finally
+            {
+                AppDomain.Unload(lEstacao);
+                Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", null);
+                Directory.Delete(lVazio, true);
+            }
+        }
+
+        private static void ResetarProxy()
+        {
+            var sis = new Sistema();
+            sis.Parametros.pAddItem("Sistema", "ProxyAddress", "proxy.exemplo");
+            sis.Parametros.pAddItem("Sistema", "ProxyPort", "3128");
+            sis.ResetProxy();
+            AppDomain.CurrentDomain.SetData("HasProxy", sis.HasProxy);
+        }
     }
 
     /// <summary>A screen as CriarAssembly creates it: constructor (Sistema, Parametros).</summary>
