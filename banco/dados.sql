@@ -1,7 +1,8 @@
 -- Seed rows of the clinic's database (banco/schema.sql): small and consistent.
 -- Lots (080): 1 consultations, 2 SP/SADT, 3 fees, 4 SP/SADT whose guide lacks a required datum
 -- (no clinical indication, a patient without card number), 5 SP/SADT whose first guide's procedure has no
--- prescription (its bill is linked to none).
+-- prescription (its bill is linked to none), 6 consultations sent as SP/SADT guides (TISSGeraSADT) with a medicine and
+-- a material billed.
 INSERT INTO Clinica (IdChClinica, IdEmpresa, Nome, Razao, CNES) VALUES (1, 16, 'Clinica Exemplo', 'Clinica Exemplo Ltda', '1234567');
 
 INSERT INTO Convenio VALUES (10, 'Saude Exemplo', '11222333000181', '123456', '0001234', '0001235', '16', '05', '05', '12',
@@ -20,7 +21,7 @@ INSERT INTO Prontuario (IdPaciente, IdCid) VALUES (500, 1);
 
 INSERT INTO Lote (IdLote, Numero, Tipo, IdChConvenio, IdChClinica, TISSGeraSADT) VALUES
   (1, '202612001', 'C', 10, 1, 'N'), (2, '202612002', 'Q', 10, 1, 'N'), (3, '202612003', 'H', 10, 1, 'N'), (4, '202612004', 'Q', 10, 1, 'N'),
-  (5, '202612005', 'Q', 10, 1, 'N');
+  (5, '202612005', 'Q', 10, 1, 'N'), (6, '202612006', 'C', 10, 1, 'S');
 
 INSERT INTO Autorizacao (IdAutorizacao, IdLote, IdConvenio, IdPaciente, IdChProfissionalMed, Numero, NumeroSpSadtTISS, NrNota,
   SenhaSpSadtTISS, Data, HoraIni, HoraFim, IndicacaoClinica, TipoSaida, TipoConsulta, Codigo, Codigo1AMB, Codigo2AMB, Negociacao) VALUES
@@ -30,13 +31,16 @@ INSERT INTO Autorizacao (IdAutorizacao, IdLote, IdConvenio, IdPaciente, IdChProf
   (3001, 3, 10, 501, 100, 'G2001', 'H3001', NULL, 'S2001', '2026-12-03 08:00:00', '08:00', '12:00', NULL, '5', NULL, NULL, NULL, NULL, NULL),
   (4001, 4, 10, 502, 100, 'G4001', NULL, NULL, NULL, '2026-12-04 08:00:00', '08:00', '10:00', NULL, '5', NULL, NULL, NULL, NULL, NULL),
   (5001, 5, 10, 500, 100, 'G5001', NULL, NULL, NULL, '2026-12-05 08:00:00', '08:00', '12:00', 'Quimioterapia ciclo 2', '5', NULL, NULL, NULL, NULL, NULL),
-  (5002, 5, 10, 501, 100, 'G5002', NULL, NULL, NULL, '2026-12-06 08:00:00', '08:00', '12:00', 'Quimioterapia ciclo 1', '5', NULL, NULL, NULL, NULL, NULL);
+  (5002, 5, 10, 501, 100, 'G5002', NULL, NULL, NULL, '2026-12-06 08:00:00', '08:00', '12:00', 'Quimioterapia ciclo 1', '5', NULL, NULL, NULL, NULL, NULL),
+  (6001, 6, 10, 500, 101, 'G6001', NULL, NULL, NULL, '2026-12-07 09:00:00', '09:00', '09:30', NULL, '1', '1', '10101012', NULL, NULL, NULL);
 
 INSERT INTO Exame (IdExame, Descricao) VALUES (1, 'Consulta em consultorio');
 INSERT INTO TabelaExame (IdTabelaExame, IdExame, Codigo, DescricaoExame) VALUES (1, 1, '10101012', 'Consulta em consultorio');
 INSERT INTO AgendaExame (IdAgenda, IdExame, Codigo, Data, HoraIni, HoraFim) VALUES
-  (1, 1, '10101012', '2026-12-01', '09:00', '09:30'), (2, 1, '10101012', '2026-12-02', '10:00', '10:30');
-INSERT INTO AgendaExameConfirmada (IdAgenda, IdAutorizacao, IdPlano, Valor) VALUES (1, 1001, 1, 150.00), (2, 1002, 1, 150.00);
+  (1, 1, '10101012', '2026-12-01', '09:00', '09:30'), (2, 1, '10101012', '2026-12-02', '10:00', '10:30'),
+  (3, 1, '10101012', '2026-12-07', '09:00', '09:30');
+INSERT INTO AgendaExameConfirmada (IdAgenda, IdAutorizacao, IdPlano, Valor) VALUES (1, 1001, 1, 150.00), (2, 1002, 1, 150.00),
+  (3, 6001, 1, 150.00);
 
 INSERT INTO Insumo (IdInsumo, Descricao, Origem, CodBrasindiceTISS) VALUES
   (900, 'Sessao de quimioterapia', 'T', NULL), (901, 'Cisplatina 50mg', 'M', '90012345'),
@@ -46,10 +50,10 @@ INSERT INTO TaxaHonorario (IdInTaxa, IdChConvenio, Codigo, Valor) VALUES (900, 1
 
 INSERT INTO Prescricao (IdPrescricao, IdAutorizacao, Data, HoraIni, HoraFim) VALUES (1, 2001, '2026-12-03', '08:00', '12:00'),
   (5, 5002, '2026-12-06', '08:00', '12:00');
-INSERT INTO Fatura (IdFatura, IdAutorizacao, IdPrescricao) VALUES (1, 2001, 1), (5, 5001, NULL), (6, 5002, 5);
+INSERT INTO Fatura (IdFatura, IdAutorizacao, IdPrescricao) VALUES (1, 2001, 1), (5, 5001, NULL), (6, 5002, 5), (7, 6001, NULL);
 INSERT INTO FaturaItem (IdFatura, IdInsumo, Quantidade, VlVenda, VlAcreDesc, TipoFracionamento, Dosagem) VALUES
   (1, 900, 1, 250.00, 0, NULL, 1), (1, 901, 2, 120.50, 0, NULL, 1), (1, 902, 3, 15.00, 0, NULL, 1),
-  (5, 900, 1, 250.00, 0, NULL, 1), (6, 900, 1, 250.00, 0, NULL, 1);
+  (5, 900, 1, 250.00, 0, NULL, 1), (6, 900, 1, 250.00, 0, NULL, 1), (7, 901, 1, 120.50, 0, NULL, 1), (7, 902, 2, 15.00, 0, NULL, 1);
 INSERT INTO AutorizacaoHonorario (IdAutorizacao, Codigo, Descricao, Data, HoraIni, HoraFim, Qtde, ViaAcesso, TecnicaUtilizada, Valor, ReducaoAcrescimo) VALUES
   (3001, '31602033', 'Aplicacao de quimioterapia', '2026-12-03', '08:00', '12:00', 1, 'U', 'C', 180.00, 1.00);
 

@@ -10,7 +10,7 @@ namespace lbTISS.Tests
     /// <summary>
     /// Os trabalhos COM de ValreNia.TISS.TISS como o hospedeiro os chama, sobre os lotes de banco/dados.sql
     /// (1 consultas, 2 SP/SADT, 3 honorários, 4 SP/SADT sem a indicação clínica, 5 SP/SADT cuja primeira guia
-    /// não tem prescrição do procedimento).
+    /// não tem prescrição do procedimento, 6 consultas em guias SP/SADT com medicamento e material faturados).
     /// </summary>
     public class TISSTests
     {
@@ -50,6 +50,22 @@ namespace lbTISS.Tests
             Assert.Equal("241.00", Texto(lDoc, "medicamentos"));
             Assert.Equal("45.00", Texto(lDoc, "materiais"));
             Assert.Equal("536.00", Texto(lDoc, "totalGeral"));
+        }
+
+        [Fact]
+        public void LoteConsultasEmGuiasSPSADT_TotaisSemAsDespesasNaoEscritas()
+        {
+            var lTISS = GeraLote(6);
+
+            Assert.False(lTISS.TemErro, lTISS.Erro);
+            var lDoc = Documento(lTISS.XMLString);
+            Assert.Equal("G6001", Texto(lDoc, "numeroGuiaPrestador"));
+            // As outras despesas não vão na guia de consulta, e os totais não as somam.
+            Assert.Equal("", Texto(lDoc, "outrasDespesas"));
+            Assert.Equal("150.00", Texto(lDoc, "servicosExecutados"));
+            Assert.Equal("0.00", Texto(lDoc, "materiais"));
+            Assert.Equal("0.00", Texto(lDoc, "medicamentos"));
+            Assert.Equal("150.00", Texto(lDoc, "totalGeral"));
         }
 
         [Fact]

@@ -359,8 +359,8 @@ namespace ValreNia.TISS
         		lTISS_XMLWriteElementString(pXML, "diarias", lTISSFormata_st_valorMonetario(0, false));
 
         		valor = 0;
-        		// Taxes are dropped for consultation batches too, while materials and medicines
-        		// are dropped only in fees-only mode.
+        		// Taxes, materials and medicines are dropped in fees-only mode and for
+        		// consultation batches, like the other expenses above.
         		if (!cSPSADTGerarSomenteHonorarios & !cDadosBanco.DadosLote.GuiaConsultaSADT)
         		{
         			valor = GuiaItem.ValorTotalTaxas;
@@ -369,7 +369,7 @@ namespace ValreNia.TISS
         		lTISS_XMLWriteElementString(pXML, "taxas", lTISSFormata_st_valorMonetario(valor, true));
 
         		valor = 0;
-        		if (!cSPSADTGerarSomenteHonorarios)
+        		if (!cSPSADTGerarSomenteHonorarios & !cDadosBanco.DadosLote.GuiaConsultaSADT)
         		{
         			valor = GuiaItem.ValorTotalMateriais;
         		}
@@ -378,7 +378,7 @@ namespace ValreNia.TISS
 
 
         		valor = 0;
-        		if (!cSPSADTGerarSomenteHonorarios)
+        		if (!cSPSADTGerarSomenteHonorarios & !cDadosBanco.DadosLote.GuiaConsultaSADT)
         		{
         			valor = GuiaItem.ValorTotalMedicamentos;
         		}
