@@ -887,7 +887,7 @@ public partial class Grid : UserControl
                     }
                     else
                     {
-                        s = grdData[j, LinhaTabela].Value.ToString();
+                        s = Convert.ToString(grdData[j, LinhaTabela].Value);
                     }
 
                     e.Graphics.DrawString(s, fonteLinha, Brushes.Black, left + posicaoColuna, topoLinha, new StringFormat());
