@@ -360,7 +360,7 @@ namespace RENSATO.UI.Windows.NFe
             this.DataRegistro.Caption = "Data de Registro";
             this.DataRegistro.DisplayFormat.FormatString = "d";
             this.DataRegistro.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            this.DataRegistro.FieldName = "NotaFiscal.DataEmissao";
+            this.DataRegistro.FieldName = "NotaFiscal.DataRegistro";
             this.DataRegistro.Name = "DataRegistro";
             this.DataRegistro.OptionsColumn.AllowEdit = false;
             this.DataRegistro.Visible = true;

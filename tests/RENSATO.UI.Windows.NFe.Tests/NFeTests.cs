@@ -159,10 +159,10 @@ namespace RENSATO.UI.Windows.NFe.Tests
         }
 
         private const string Nota5 = @"{""IdNFSe"":5,""IdentificacaoRps"":{""Numero"":""20""},""CodigoVerificacao"":null,
-            ""NotaFiscal"":{""IdNFiscal"":105,""Numero"":0,""Nome"":""Ana Paula da Silva"",""CNPJ_CPF"":""12345678909"",""Situacao"":2}}";
+            ""NotaFiscal"":{""IdNFiscal"":105,""Numero"":0,""DataRegistro"":""2026-12-10T09:00:00"",""DataEmissao"":""2026-12-12T09:05:00"",""Nome"":""Ana Paula da Silva"",""CNPJ_CPF"":""12345678909"",""Situacao"":2}}";
         // No Situacao: a new invoice as NFEConnector saves it.
         private const string Nota6 = @"{""IdNFSe"":6,""IdentificacaoRps"":{""Numero"":""21""},
-            ""NotaFiscal"":{""IdNFiscal"":106,""Numero"":0,""Nome"":""Construtora Horizonte S.A."",""CNPJ_CPF"":""45997418000153""}}";
+            ""NotaFiscal"":{""IdNFiscal"":106,""Numero"":0,""DataRegistro"":""2026-12-11T10:00:00"",""Nome"":""Construtora Horizonte S.A."",""CNPJ_CPF"":""45997418000153""}}";
 
         private FPesquisa AbrirPesquisa()
         {
@@ -188,6 +188,20 @@ namespace RENSATO.UI.Windows.NFe.Tests
             Assert.Equal(new[] { 5, 6 }, lista.Cast<NotaFiscalServicoEletronica>().Select(n => n.IdNFSe));
             var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "gNotas");
             Assert.Equal(new[] { "123.456.789-09", "45.997.418/0001-53" }, new[] { 0, 1 }.Select(i => grade.GetRowCellDisplayText(i, "NotaFiscal.DocumentoFormatado")));
+            tela.FindForm().Close();
+        }
+
+        [Fact]
+        public void Pesquisa_DataDeRegistroMostraORegistroDaNota()
+        {
+            var tela = AbrirPesquisa();
+
+            var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "gNotas");
+            var registro = Campo<DevExpress.XtraGrid.Columns.GridColumn>(tela, "DataRegistro");
+            // The new invoice (6) is registered and not yet issued.
+            Assert.Equal(new[] { new DateTime(2026, 12, 10).ToString("d"), new DateTime(2026, 12, 11).ToString("d") },
+                new[] { 0, 1 }.Select(i => grade.GetRowCellDisplayText(i, registro)));
+            Assert.Equal("", grade.GetRowCellDisplayText(1, Campo<DevExpress.XtraGrid.Columns.GridColumn>(tela, "DataEmissao")));
             tela.FindForm().Close();
         }
 
