@@ -31,7 +31,7 @@ namespace RENSATO.UI.Windows.Core.Barcode
                 // no capabilities.
                 CameraDevices.Camera.SnapshotResolution = CameraDevices.Camera.VideoCapabilities.OrderByDescending(x => x.FrameSize.Width).First();
                 // Only subscribed when a camera exists, so with no device the control shows
-                // nothing and Start will fail on the null camera.
+                // nothing and Start and Stop do nothing.
                 CameraDevices.Camera.NewFrame += Camera_NewFrame;
                 Disposed += (s, e) => CameraDevices.Camera.NewFrame -= Camera_NewFrame;
             }
@@ -100,7 +100,8 @@ namespace RENSATO.UI.Windows.Core.Barcode
         {
             try
             {
-                CameraDevices.Camera.Start();
+                if (CameraDevices.Camera != null)
+                    CameraDevices.Camera.Start();
             }
             catch (Exception fromException)
             {

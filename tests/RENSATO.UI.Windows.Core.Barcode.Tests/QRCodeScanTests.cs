@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using RENSATO.UI.Windows.Core.Barcode;
 using Xunit;
@@ -49,6 +50,20 @@ namespace RENSATO.UI.Windows.Core.Barcode.Tests
             finally
             {
                 File.Delete(arquivo);
+            }
+        }
+
+        [Fact]
+        public void Start_SemCamera_NaoFalha()
+        {
+            // Nenhuma câmera: sem WEBCAM_IMAGEM e sem a câmera guardada por outro teste.
+            Environment.SetEnvironmentVariable("WEBCAM_IMAGEM", null);
+            typeof(CameraDevices).GetField("_camera", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+
+            using (var scan = new QRCodeScan())
+            {
+                Assert.Null(Record.Exception(() => scan.Start()));
+                scan.Stop();
             }
         }
     }
