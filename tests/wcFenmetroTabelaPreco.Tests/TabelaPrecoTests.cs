@@ -168,6 +168,33 @@ namespace wcFenmetroTabelaPreco.Tests
         }
 
         [Fact]
+        public void TabelaParticularidade_NaInsercaoLimparATabelaEEscolherOutraGravaNaEscolhida()
+        {
+            try
+            {
+                using (var form = new frmTabelaParticularidade(NovoSistema(), Dados("IdTabela", 0, "IdExame", 4, "InsercaoViaCadastroExame", "S")))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    var tabelas = Achar<LookUpEdit>(form, "lookUpTabelas");
+                    tabelas.EditValue = (short)2;
+                    tabelas.EditValue = null;
+                    tabelas.EditValue = (short)1;
+                    Achar<TextEdit>(form, "txtCodigo").Text = "40101053";
+                    Achar<TextEdit>(form, "txtQtdeCH").EditValue = 90m;
+                    Achar<Button>(form, "cmdGravar").PerformClick();
+                }
+
+                Assert.Equal("40101053", Store("TabelaExame/Listar?IdTabela=1&IdExame=4").Rows.Cast<DataRow>().Single()["Codigo"]);
+            }
+            finally
+            {
+                var ws = (wcGmcTabelaPreco.TabelaPreco.TabelaPreco)NovoSistema().CriarWebService(typeof(wcGmcTabelaPreco.TabelaPreco.TabelaPreco));
+                ws.DeleteTabelaExame("", 1, 4);
+            }
+        }
+
+        [Fact]
         public void TabelaParticularidade_CodigoSemOitoDigitosNaoGrava()
         {
             using (Form form = AbrirParticularidade("4010105"))

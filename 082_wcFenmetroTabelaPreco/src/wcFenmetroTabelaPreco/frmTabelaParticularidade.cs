@@ -195,8 +195,8 @@ namespace wcFenmetroTabelaPreco
 
         private void lookUpTabelas_EditValueChanged(object sender, EventArgs e)
         {
-            // Throws if the lookup is cleared, since a null EditValue has no ToString.
-            cIdTabela = short.Parse(lookUpTabelas.EditValue.ToString());
+            // A cleared lookup (null EditValue) leaves no table chosen (0).
+            cIdTabela = Convert.ToInt16(lookUpTabelas.EditValue);
         }
 
     }
