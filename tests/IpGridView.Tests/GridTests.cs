@@ -89,25 +89,7 @@ namespace IpGridView.Tests
         public void ImpressaoDesenhaTodasAsLinhas()
         {
             var grade = GradeComValores();
-            var campos = BindingFlags.Instance | BindingFlags.NonPublic;
-            typeof(Grid).GetField("cColunasImpressao", campos).SetValue(grade, "Id;Valor;");
-            using (var bitmap = new System.Drawing.Bitmap(850, 1100))
-            using (var graphics = System.Drawing.Graphics.FromImage(bitmap))
-            {
-                var pagina = new System.Drawing.Printing.PrintPageEventArgs(graphics, new System.Drawing.Rectangle(50, 50, 750, 1000),
-                    new System.Drawing.Rectangle(0, 0, 850, 1100), new System.Drawing.Printing.PageSettings());
-                typeof(Grid).GetMethod("Begin_Print", campos).Invoke(grade, new object[] { null, null });
-                typeof(Grid).GetMethod("pdRelatorios_PrintPage", campos).Invoke(grade, new object[] { null, pagina });
-                Assert.False(pagina.HasMorePages);
-            }
-
-            Assert.Equal(3, (int)typeof(Grid).GetField("LinhaTabela", campos | BindingFlags.Public).GetValue(grade));
-        }
-
-        [Fact]
-        public void ImpressaoDeCelulaVaziaSegue()
-        {
-            var grade = GradeComValores();
+            // A row whose value cell is empty prints too.
             grade.grdData.Rows.Add(11, null);
             var campos = BindingFlags.Instance | BindingFlags.NonPublic;
             typeof(Grid).GetField("cColunasImpressao", campos).SetValue(grade, "Id;Valor;");
@@ -118,6 +100,7 @@ namespace IpGridView.Tests
                     new System.Drawing.Rectangle(0, 0, 850, 1100), new System.Drawing.Printing.PageSettings());
                 typeof(Grid).GetMethod("Begin_Print", campos).Invoke(grade, new object[] { null, null });
                 typeof(Grid).GetMethod("pdRelatorios_PrintPage", campos).Invoke(grade, new object[] { null, pagina });
+                Assert.False(pagina.HasMorePages);
             }
 
             Assert.Equal(4, (int)typeof(Grid).GetField("LinhaTabela", campos | BindingFlags.Public).GetValue(grade));
